@@ -1,0 +1,361 @@
+using System;
+using System.Numerics;
+using Microsoft.FSharp.Core;
+
+
+public partial class Certify
+{
+    /// <summary>
+    /// Innermost captured stage of a curried chain taking a local binding list, inductives,
+    /// free-variable bindings, a second local binding list, strings, a mode, an expression, a type
+    /// and an expression_ty, in that order. Each stage copies every earlier argument into the next
+    /// closure, so a partial application can be stored and reused without changing what was
+    /// captured.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36259 : FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Prims.list<Env.inductive> x_144_3;
+
+        public Prims.list<Env.fvbinding> x_144_4;
+
+        public Prims.list<Env.locbinding> x_144_5;
+
+        public Prims.list<string> x_144_6;
+
+        public Typing.mode x_144_7;
+
+        public Terms.expr x_144_8;
+
+        /// <summary>
+        /// x_144_2 and x_144_5 are both locbinding lists. They are kept as separate fields and
+        /// passed in separate positions, so reordering them would compile but mix the two
+        /// environments.
+        /// </summary>
+        public Cy_0_36259(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8)
+        {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+            this.x_144_4 = x_144_4;
+            this.x_144_5 = x_144_5;
+            this.x_144_6 = x_144_6;
+            this.x_144_7 = x_144_7;
+            this.x_144_8 = x_144_8;
+        }
+
+        /// <summary>
+        /// Does no checking itself. It only hands all eight captured values plus this type to
+        /// Cy_0_36258, whose argument order must match the constructor call exactly, because
+        /// several arguments share a type and a swap would still compile.
+        /// </summary>
+        public override FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> Invoke(Terms.typ x_144_9)
+        {
+            FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> _func_36258 = new Cy_0_36258(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8, x_144_9);
+
+            return _func_36258;
+        }
+    }
+
+    /// <summary>
+    /// Takes the expression, the seventh argument of the chain. It returns the closure that waits
+    /// for the type.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36260 : FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Prims.list<Env.inductive> x_144_3;
+
+        public Prims.list<Env.fvbinding> x_144_4;
+
+        public Prims.list<Env.locbinding> x_144_5;
+
+        public Prims.list<string> x_144_6;
+
+        public Typing.mode x_144_7;
+
+        public Cy_0_36260(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7)
+        {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+            this.x_144_4 = x_144_4;
+            this.x_144_5 = x_144_5;
+            this.x_144_6 = x_144_6;
+            this.x_144_7 = x_144_7;
+        }
+
+        /// <summary>
+        /// Allocates a new closure on every call rather than mutating fields, so one instance of
+        /// this stage can be applied to many expressions.
+        /// </summary>
+        public override FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> Invoke(Terms.expr x_144_8)
+        {
+            FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> _func_36259 = new Cy_0_36259(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8);
+
+            return _func_36259;
+        }
+    }
+
+    /// <summary>
+    /// Takes the mode, the sixth argument. Everything captured so far is forwarded unchanged.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36261 : FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Prims.list<Env.inductive> x_144_3;
+
+        public Prims.list<Env.fvbinding> x_144_4;
+
+        public Prims.list<Env.locbinding> x_144_5;
+
+        public Prims.list<string> x_144_6;
+
+        public Cy_0_36261(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6)
+        {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+            this.x_144_4 = x_144_4;
+            this.x_144_5 = x_144_5;
+            this.x_144_6 = x_144_6;
+        }
+
+        public override FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> Invoke(Typing.mode x_144_7)
+        {
+            FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> _func_36260 = new Cy_0_36260(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7);
+
+            return _func_36260;
+        }
+    }
+
+    /// <summary>
+    /// Takes the string list, the fifth argument, after the second local binding list.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36262 : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Prims.list<Env.inductive> x_144_3;
+
+        public Prims.list<Env.fvbinding> x_144_4;
+
+        public Prims.list<Env.locbinding> x_144_5;
+
+        public Cy_0_36262(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5)
+        {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+            this.x_144_4 = x_144_4;
+            this.x_144_5 = x_144_5;
+        }
+
+        public override FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<string> x_144_6)
+        {
+            FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> _func_36261 = new Cy_0_36261(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6);
+
+            return _func_36261;
+        }
+    }
+
+    /// <summary>
+    /// Takes the second local binding list, the fourth argument. It appears after the free-variable
+    /// bindings, unlike the first local binding list, which comes first.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36263 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Prims.list<Env.inductive> x_144_3;
+
+        public Prims.list<Env.fvbinding> x_144_4;
+
+        public Cy_0_36263(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4)
+        {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+            this.x_144_4 = x_144_4;
+        }
+
+        public override FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> Invoke(Prims.list<Env.locbinding> x_144_5)
+        {
+            FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> _func_36262 = new Cy_0_36262(x_144_2, x_144_3, x_144_4, x_144_5);
+
+            return _func_36262;
+        }
+    }
+
+    /// <summary>
+    /// Takes the free-variable bindings, the third argument.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36264 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Prims.list<Env.inductive> x_144_3;
+
+        public Cy_0_36264(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3)
+        {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+        }
+
+        public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> Invoke(Prims.list<Env.fvbinding> x_144_4)
+        {
+            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> _func_36263 = new Cy_0_36263(x_144_2, x_144_3, x_144_4);
+
+            return _func_36263;
+        }
+    }
+
+    /// <summary>
+    /// Takes the inductive list, the second argument.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36265 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>
+    {
+        public Prims.list<Env.locbinding> x_144_2;
+
+        public Cy_0_36265(Prims.list<Env.locbinding> x_144_2)
+        {
+            this.x_144_2 = x_144_2;
+        }
+
+        public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> Invoke(Prims.list<Env.inductive> x_144_3)
+        {
+            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> _func_36264 = new Cy_0_36264(x_144_2, x_144_3);
+
+            return _func_36264;
+        }
+    }
+
+    /// <summary>
+    /// Entry point of the chain. It captures nothing, so one shared instance can start every
+    /// application, and the first argument is the first local binding list.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36266 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>>
+    {
+        public Cy_0_36266()
+        {
+        }
+
+        public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> Invoke(Prims.list<Env.locbinding> x_144_2)
+        {
+            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> _func_36265 = new Cy_0_36265(x_144_2);
+
+            return _func_36265;
+        }
+    }
+
+    /// <summary>
+    /// Final stage of a curried binding helper taking a name, a type and a local binding list. It
+    /// prepends an LB_BvarTy entry for the name and type.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36267 : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>
+    {
+        public string x_173_2;
+
+        public Terms.typ x_173_3;
+
+        public Cy_0_36267(string x_173_2, Terms.typ x_173_3)
+        {
+            this.x_173_2 = x_173_2;
+            this.x_173_3 = x_173_3;
+        }
+
+        /// <summary>
+        /// Builds a new list with the binding at the head, which makes it the first entry a
+        /// front-to-back lookup meets. If the name is already bound, the earlier entry is shadowed,
+        /// not replaced. An empty input gives a one-element list, and the input list itself is left
+        /// untouched.
+        /// </summary>
+        public override Prims.list<Env.locbinding> Invoke(Prims.list<Env.locbinding> x_173_4)
+        {
+            Env.locbinding binding = new Env.LB_BvarTy(x_173_2, x_173_3);
+
+            Prims.list<Env.locbinding> _resultExpr_38900 = new Prims.Cons<Env.locbinding>(binding, x_173_4);
+
+            return _resultExpr_38900;
+        }
+    }
+
+    /// <summary>
+    /// Second stage of the binding helper. It captures the name and waits for the type.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36268 : FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>
+    {
+        public string x_173_2;
+
+        public Cy_0_36268(string x_173_2)
+        {
+            this.x_173_2 = x_173_2;
+        }
+
+        public override FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> Invoke(Terms.typ x_173_3)
+        {
+            FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> _func_36267 = new Cy_0_36267(x_173_2, x_173_3);
+
+            return _func_36267;
+        }
+    }
+
+    /// <summary>
+    /// Entry point of the binding helper. It captures nothing and takes the variable name first.
+    /// </summary>
+    [System.Serializable]
+    public class Cy_0_36269 : FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>>
+    {
+        public Cy_0_36269()
+        {
+        }
+
+        public override FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> Invoke(string x_173_2)
+        {
+            FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> _func_36268 = new Cy_0_36268(x_173_2);
+
+            return _func_36268;
+        }
+    }
+
+    [System.Serializable]
+    public partial class Cy_0_36336 : FSharpFunc<Terms.expr, Certify.result>
+    {
+        public bool x_177_3;
+
+        public string x_177_4;
+
+        public Prims.list<Env.inductive> x_177_5;
+
+        public Prims.list<Env.fvbinding> x_177_6;
+
+        public Typing.wfIG x_177_7;
+
+        public Prims.list<Env.locbinding> x_177_8;
+
+        public string x_177_9;
+
+        /// <summary>
+        /// Parameter order follows the field suffixes 3 through 9. x_177_4 and x_177_9 are both
+        /// strings, so swapping them at a call site would not be caught by the compiler.
+        /// </summary>
+        public Cy_0_36336(bool x_177_3, string x_177_4, Prims.list<Env.inductive> x_177_5, Prims.list<Env.fvbinding> x_177_6, Typing.wfIG x_177_7, Prims.list<Env.locbinding> x_177_8, string x_177_9)
+        {
+            this.x_177_3 = x_177_3;
+            this.x_177_4 = x_177_4;
+            this.x_177_5 = x_177_5;
+            this.x_177_6 = x_177_6;
+            this.x_177_7 = x_177_7;
+            this.x_177_8 = x_177_8;
+            this.x_177_9 = x_177_9;
+        }
+    }
+}

@@ -1,0 +1,430 @@
+using Microsoft.FSharp.Core;
+using System;
+
+public partial class Certify {
+  public partial class Cy_0_35195<x_26_2> : FSharpFunc<Prims.list<x_26_2>, bool> {
+    /// <summary>
+    /// Stops at the first element whose predicate result is true, so later elements are never
+    /// tested. An empty list (tag 1) gives false.
+    /// </summary>
+    public override bool Invoke(Prims.list<x_26_2> items) {
+      var matched = items;
+      if (matched.__tag == 1) {
+        return false;
+      };
+      if (matched.__tag == 2) {
+        var tail = ((Prims.Cons<x_26_2>)matched).field_2;
+        var head = ((Prims.Cons<x_26_2>)matched).field_1;
+        var found = x_27_4.Invoke(head);
+        if (found == true) {
+          return true;
+        };
+        // The recursion goes back through x_27_3 for the same element type rather than looping, so
+        // the predicate x_27_4 is passed along unchanged for each tail.
+        return ((FSharpFunc<FSharpFunc<x_26_2, bool>, FSharpFunc<Prims.list<x_26_2>, bool>>)x_27_3.TyApp<x_26_2>()).Invoke(x_27_4).Invoke(tail);
+      };
+      // Only tags 1 and 2 are handled. Any other tag means the list value is malformed for this
+      // match.
+      throw new Exception("Incomplete pattern match!");
+    }
+  }
+  public class Cy_0_35196<T> : FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>> {
+    public override FSharpFunc<Prims.list<T>, bool> Invoke(FSharpFunc<T, bool> predicate) {
+      FSharpFunc<Prims.list<T>, bool> exists = new Cy_0_35195<T>(predicate);
+      return exists;
+    }
+  }
+  public class Cy_0_35197 : Prims.All {
+    public override object TyApp<T>() {
+      FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>> existsFactory = new Cy_0_35196<T>();
+      return existsFactory;
+    }
+  }
+  public class Cy_0_35204<T> : FSharpFunc<T, bool> {
+    public T x_32;
+    public Cy_0_35204(T x_32) {
+      this.x_32 = x_32;
+    }
+    /// <summary>
+    /// x_32 is always the left operand and the candidate element is the right one, matching how the
+    /// insert helper looks for its own item.
+    /// </summary>
+    public override bool Invoke(T other) {
+      var equality = Prims.op_Equality;
+      var equalsItem = ((FSharpFunc<T, FSharpFunc<T, bool>>)equality.TyApp<T>()).Invoke(x_32);
+      return equalsItem.Invoke(other);
+    }
+  }
+  public class Cy_0_35209<T> : FSharpFunc<Prims.list<T>, Prims.list<T>> {
+    public T x_32;
+    public Cy_0_35209(T x_32) {
+      this.x_32 = x_32;
+    }
+    /// <summary>
+    /// This is an insert-if-absent. When an equal element is already present, the very same list is
+    /// returned and its length does not change. Otherwise x_32 becomes the new head.
+    /// </summary>
+    public override Prims.list<T> Invoke(Prims.list<T> items) {
+      // Membership uses Prims.op_Equality at type T through the Cy_0_35204 closure, so "equal"
+      // means whatever that operator decides for T.
+      var contains = ((FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>>)x_27_3.TyApp<T>()).Invoke(new Cy_0_35204<T>(x_32)).Invoke(items);
+      if (contains == true) {
+        return items;
+      };
+      return new Prims.Cons<T>(x_32, items);
+    }
+  }
+  public class Cy_0_35210<T> : FSharpFunc<T, FSharpFunc<Prims.list<T>, Prims.list<T>>> {
+    public override FSharpFunc<Prims.list<T>, Prims.list<T>> Invoke(T item) {
+      FSharpFunc<Prims.list<T>, Prims.list<T>> insert = new Cy_0_35209<T>(item);
+      return insert;
+    }
+  }
+  public class Cy_0_35211 : Prims.All {
+    public override object TyApp<T>() {
+      FSharpFunc<T, FSharpFunc<Prims.list<T>, Prims.list<T>>> insertFactory = new Cy_0_35210<T>();
+      return insertFactory;
+    }
+  }
+  public class Cy_0_35212 : Prims.All {
+    public override object TyApp<T>() {
+      Prims.list<T> empty = new Prims.Nil<T>();
+      return empty;
+    }
+  }
+  public class Cy_0_35222 : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> {
+    public Prims.list<Env.locbinding> x_38_1;
+    public Cy_0_35222(Prims.list<Env.locbinding> x_38_1) {
+      this.x_38_1 = x_38_1;
+    }
+    /// <summary>
+    /// This combines x_38_1 with rest. Each head of x_38_1 is inserted into rest before the tail is
+    /// handled. For example, with x_38_1 = [a, b] and rest = [c], where a is not in [c], the merged
+    /// list is [a, c], and then [b] is passed on together with [a, c].
+    /// </summary>
+    public override Prims.list<Env.locbinding> Invoke(Prims.list<Env.locbinding> rest) {
+      var matched = x_38_1;
+      if (matched.__tag == 1) {
+        // An empty first list leaves rest exactly as it was.
+        return rest;
+      };
+      if (matched.__tag == 2) {
+        var tail = ((Prims.Cons<Env.locbinding>)matched).field_2;
+        var head = ((Prims.Cons<Env.locbinding>)matched).field_1;
+        // Insertion goes through x_32_2, so a head that is already present in rest is not added a
+        // second time.
+        var insertHead = ((FSharpFunc<Env.locbinding, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>)x_32_2.TyApp<Env.locbinding>()).Invoke(head);
+        var merged = insertHead.Invoke(rest);
+        // The tail is handled only after the head has been merged. Reordering these steps changes
+        // which list the tail is checked against.
+        var appendTail = x_38.Invoke(tail);
+        return appendTail.Invoke(merged);
+      };
+      throw new Exception("Incomplete pattern match!");
+    }
+  }
+  public class Cy_0_35223 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> {
+    public override FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> Invoke(Prims.list<Env.locbinding> first) {
+      FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> append = new Cy_0_35222(first);
+      return append;
+    }
+  }
+  public class Cy_0_35232 : FSharpFunc<string, string> {
+    public string x_44_2;
+    public string x_44_3;
+    public Cy_0_35232(string x_44_2, string x_44_3) {
+      this.x_44_2 = x_44_2;
+      this.x_44_3 = x_44_3;
+    }
+    /// <summary>
+    /// The result is the plain concatenation first + second + third, with no separators. For
+    /// example, "a", "b", "c" gives "abc".
+    /// </summary>
+    public override string Invoke(string third) {
+      var concatFirst = Prims.strcat;
+      var withFirst = concatFirst.Invoke(x_44_2);
+      var firstTwo = withFirst.Invoke(x_44_3);
+      var concatAll = Prims.strcat;
+      var withFirstTwo = concatAll.Invoke(firstTwo);
+      return withFirstTwo.Invoke(third);
+    }
+  }
+  public class Cy_0_35233 : FSharpFunc<string, FSharpFunc<string, string>> {
+    public string x_44_2;
+    public Cy_0_35233(string x_44_2) {
+      this.x_44_2 = x_44_2;
+    }
+    public override FSharpFunc<string, string> Invoke(string second) {
+      FSharpFunc<string, string> concat = new Cy_0_35232(x_44_2, second);
+      return concat;
+    }
+  }
+  public class Cy_0_35234 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
+    public override FSharpFunc<string, FSharpFunc<string, string>> Invoke(string first) {
+      FSharpFunc<string, FSharpFunc<string, string>> concat = new Cy_0_35233(first);
+      return concat;
+    }
+  }
+  public class Cy_0_35263 : FSharpFunc<string, string> {
+    public string x_47_2;
+    public string x_47_3;
+    public string x_47_4;
+    public Cy_0_35263(string x_47_2, string x_47_3, string x_47_4) {
+      this.x_47_2 = x_47_2;
+      this.x_47_3 = x_47_3;
+      this.x_47_4 = x_47_4;
+    }
+    /// <summary>
+    /// This builds "Definition " + name + " := " + second + third + " " + last + ".". For example,
+    /// name "d", second "LB_BvarTy ", third "x" and last "t" give "Definition d := LB_BvarTy x t.".
+    /// </summary>
+    public override string Invoke(string last) {
+      // The pieces are assembled from the end backwards, so each strcat here prepends to the text
+      // built so far.
+      var concatLast = Prims.strcat;
+      var withLast = concatLast.Invoke(last);
+      var lastWithDot = withLast.Invoke(".");
+      var concatSpace = Prims.strcat;
+      var withSpace = concatSpace.Invoke(" ");
+      var spacedLast = withSpace.Invoke(lastWithDot);
+      var concatThird = Prims.strcat;
+      var withThird = concatThird.Invoke(x_47_4);
+      var fromThird = withThird.Invoke(spacedLast);
+      var concatSecond = Prims.strcat;
+      var withSecond = concatSecond.Invoke(x_47_3);
+      var body = withSecond.Invoke(fromThird);
+      var concatAssign = Prims.strcat;
+      var withAssign = concatAssign.Invoke(" := ");
+      var assignment = withAssign.Invoke(body);
+      var concatName = Prims.strcat;
+      var withName = concatName.Invoke(x_47_2);
+      var named = withName.Invoke(assignment);
+      var concatKeyword = Prims.strcat;
+      var withKeyword = concatKeyword.Invoke("Definition ");
+      return withKeyword.Invoke(named);
+    }
+  }
+  public class Cy_0_35264 : FSharpFunc<string, FSharpFunc<string, string>> {
+    public string x_47_2;
+    public string x_47_3;
+    public Cy_0_35264(string x_47_2, string x_47_3) {
+      this.x_47_2 = x_47_2;
+      this.x_47_3 = x_47_3;
+    }
+    public override FSharpFunc<string, string> Invoke(string third) {
+      FSharpFunc<string, string> definition = new Cy_0_35263(x_47_2, x_47_3, third);
+      return definition;
+    }
+  }
+  public class Cy_0_35265 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
+    public string x_47_2;
+    public Cy_0_35265(string x_47_2) {
+      this.x_47_2 = x_47_2;
+    }
+    public override FSharpFunc<string, FSharpFunc<string, string>> Invoke(string second) {
+      FSharpFunc<string, FSharpFunc<string, string>> definition = new Cy_0_35264(x_47_2, second);
+      return definition;
+    }
+  }
+  public class Cy_0_35266 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>>> {
+    public override FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> Invoke(string name) {
+      FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> definition = new Cy_0_35265(name);
+      return definition;
+    }
+  }
+  public class Cy_0_35326 : FSharpFunc<string, string> {
+    public Env.locbinding x_54_2;
+    public Cy_0_35326(Env.locbinding x_54_2) {
+      this.x_54_2 = x_54_2;
+    }
+    /// <summary>
+    /// The returned name is prefix followed by a fresh suffix from Prims.freshname. Each call
+    /// therefore yields a new name even for the same prefix.
+    /// </summary>
+    public override string Invoke(string prefix) {
+      var freshname = Prims.freshname;
+      var suffix = freshname.Invoke(true);
+      var concat = Prims.strcat;
+      var withPrefix = concat.Invoke(prefix);
+      var name = withPrefix.Invoke(suffix);
+      var boxToObject = Prims.boxToObject;
+      var boxed = ((FSharpFunc<Env.locbinding, object>)boxToObject.TyApp<Env.locbinding>()).Invoke(x_54_2);
+      // The boxed binding is registered under the new name as a side effect. The value returned by
+      // addBindings is not used, and the name itself is what gets returned.
+      var addBindings = Prims.addBindings;
+      var addBinding = addBindings.Invoke(boxed);
+      var added = addBinding.Invoke(name);
+      return name;
+    }
+  }
+  public class Cy_0_35327 : FSharpFunc<Env.locbinding, bool> {
+    public string x_51_5;
+    public Cy_0_35327(string x_51_5) {
+      this.x_51_5 = x_51_5;
+    }
+    /// <summary>
+    /// Only LB_BvarTy and LB_BvarKind bindings produce a definition in file x_51_5. Every other
+    /// binding writes nothing and yields true.
+    /// </summary>
+    public override bool Invoke(Env.locbinding binding) {
+      var scrutinee = binding;
+      // The freshen closure is created for every binding but is called only in the two matched
+      // branches, so no fresh name is used up for the other kinds.
+      FSharpFunc<string, string> freshen = new Cy_0_35326(binding);
+      if (scrutinee is Env.LB_BvarTy) {
+        var varName = ((Env.LB_BvarTy)scrutinee).field_1;
+        var varType = ((Env.LB_BvarTy)scrutinee).field_2;
+        // The fresh name is formed and registered before the definition text is built, and the
+        // definition is emitted under that name.
+        var defName = freshen.Invoke(varName);
+        var toCoqName = Prims.string_of_any_for_coq;
+        var coqName = ((FSharpFunc<string, string>)toCoqName.TyApp<string>()).Invoke(varName);
+        var toCoqType = Prims.string_of_any_for_coq;
+        var coqType = ((FSharpFunc<Terms.typ, string>)toCoqType.TyApp<Terms.typ>()).Invoke(varType);
+        var makeDefinition = Certify.x_47_6;
+        var named = makeDefinition.Invoke(defName);
+        // The constructor text keeps its trailing space because the definition builder places the
+        // next argument directly after it.
+        var withConstructor = named.Invoke("LB_BvarTy ");
+        var withName = withConstructor.Invoke(coqName);
+        var definition = withName.Invoke(coqType);
+        var printfile = Prims.printfile;
+        var printToFile = printfile.Invoke(x_51_5);
+        // The result of printfile becomes the result of this call.
+        return printToFile.Invoke(definition);
+      };
+      if (scrutinee is Env.LB_BvarKind) {
+        var varName = ((Env.LB_BvarKind)scrutinee).field_1;
+        var varKind = ((Env.LB_BvarKind)scrutinee).field_2;
+        var defName = freshen.Invoke(varName);
+        var toCoqName = Prims.string_of_any_for_coq;
+        var coqName = ((FSharpFunc<string, string>)toCoqName.TyApp<string>()).Invoke(varName);
+        var toCoqKind = Prims.string_of_any_for_coq;
+        var coqKind = ((FSharpFunc<Terms.kind, string>)toCoqKind.TyApp<Terms.kind>()).Invoke(varKind);
+        var makeDefinition = Certify.x_47_6;
+        var named = makeDefinition.Invoke(defName);
+        var withConstructor = named.Invoke("LB_BvarKind ");
+        var withName = withConstructor.Invoke(coqName);
+        var definition = withName.Invoke(coqKind);
+        var printfile = Prims.printfile;
+        var printToFile = printfile.Invoke(x_51_5);
+        return printToFile.Invoke(definition);
+      };
+      return true;
+    }
+  }
+  public class Cy_0_35328 : FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> {
+    public string x_51_5;
+    public Cy_0_35328(string x_51_5) {
+      this.x_51_5 = x_51_5;
+    }
+    /// <summary>
+    /// The bindings are written in list order, one definition per matched binding. An empty list
+    /// returns null, which stands for F# unit here.
+    /// </summary>
+    public override Microsoft.FSharp.Core.Unit Invoke(Prims.list<Env.locbinding> bindings) {
+      var matched = bindings;
+      if (matched.__tag == 1) {
+        return null;
+      };
+      if (matched.__tag == 2) {
+        var tail = ((Prims.Cons<Env.locbinding>)matched).field_2;
+        var head = ((Prims.Cons<Env.locbinding>)matched).field_1;
+        // The per-binding result is ignored, so the remaining bindings are still handled whatever
+        // it returns.
+        var printed = new Cy_0_35327(x_51_5).Invoke(head);
+        // The rest of the list is handled through Certify.x_51_4 with the same file name.
+        return Certify.x_51_4.Invoke(x_51_5).Invoke(tail);
+      };
+      throw new Exception("Incomplete pattern match!");
+    }
+  }
+  public class Cy_0_35329 : FSharpFunc<string, FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit>> {
+    public override FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> Invoke(string fileName) {
+      FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> printBindings = new Cy_0_35328(fileName);
+      return printBindings;
+    }
+  }
+  public class Cy_0_35334 : FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> {
+    public Prims.list<Env.locbinding> x_76_6;
+    public Prims.list<Env.inductive> x_76_7;
+    public Prims.list<Env.fvbinding> x_76_8;
+    public Prims.list<Env.locbinding> x_76_9;
+    public Cy_0_35334(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8, Prims.list<Env.locbinding> x_76_9) {
+      this.x_76_6 = x_76_6;
+      this.x_76_7 = x_76_7;
+      this.x_76_8 = x_76_8;
+      this.x_76_9 = x_76_9;
+    }
+    /// <summary>
+    /// x_76_9 goes to x_38 first and x_76_6 second. Swapping them changes the order of the combined
+    /// list.
+    /// </summary>
+    public override Prims.list<Env.locbinding> Invoke(Typing.wfEnv derivation) {
+      var appendTo = x_38.Invoke(x_76_9);
+      return appendTo.Invoke(x_76_6);
+    }
+  }
+  public class Cy_0_35335 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> {
+    public Prims.list<Env.locbinding> x_76_6;
+    public Prims.list<Env.inductive> x_76_7;
+    public Prims.list<Env.fvbinding> x_76_8;
+    public Cy_0_35335(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8) {
+      this.x_76_6 = x_76_6;
+      this.x_76_7 = x_76_7;
+      this.x_76_8 = x_76_8;
+    }
+    public override FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> Invoke(Prims.list<Env.locbinding> locals) {
+      FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> collect = new Cy_0_35334(x_76_6, x_76_7, x_76_8, locals);
+      return collect;
+    }
+  }
+  public class Cy_0_35336 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> {
+    public Prims.list<Env.locbinding> x_76_6;
+    public Prims.list<Env.inductive> x_76_7;
+    public Cy_0_35336(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7) {
+      this.x_76_6 = x_76_6;
+      this.x_76_7 = x_76_7;
+    }
+    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> Invoke(Prims.list<Env.fvbinding> freeVars) {
+      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> collect = new Cy_0_35335(x_76_6, x_76_7, freeVars);
+      return collect;
+    }
+  }
+  public class Cy_0_35337 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> {
+    public Prims.list<Env.locbinding> x_76_6;
+    public Cy_0_35337(Prims.list<Env.locbinding> x_76_6) {
+      this.x_76_6 = x_76_6;
+    }
+    public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> Invoke(Prims.list<Env.inductive> inductives) {
+      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> collect = new Cy_0_35336(x_76_6, inductives);
+      return collect;
+    }
+  }
+  /// <summary>
+  /// This is curried over five arguments. Each stage only captures its argument and returns the
+  /// next stage, and the work happens once the final argument is supplied.
+  /// </summary>
+  public class Cy_0_35338 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>>> {
+    public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<Env.locbinding> accumulated) {
+      FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> collect = new Cy_0_35337(accumulated);
+      return collect;
+    }
+  }
+  public partial class Cy_0_35405 : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
+    public Prims.list<Env.locbinding> x_78_3;
+    public Prims.list<Env.inductive> x_78_4;
+    public Prims.list<Env.fvbinding> x_78_5;
+    public Prims.list<Env.locbinding> x_78_6;
+    public Terms.kind x_78_7;
+    public Terms.basekind x_78_8;
+    public Cy_0_35405(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7, Terms.basekind x_78_8) {
+      this.x_78_3 = x_78_3;
+      this.x_78_4 = x_78_4;
+      this.x_78_5 = x_78_5;
+      this.x_78_6 = x_78_6;
+      this.x_78_7 = x_78_7;
+      this.x_78_8 = x_78_8;
+    }
+  }
+}

@@ -1,0 +1,168 @@
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
+public partial class Certify {
+    public partial class Cy_0_35405 : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
+        /// <summary>
+        /// Walks a well-formedness proof for a kind and returns the local bindings it yields. The
+        /// context lists fixed when the closure was built stay the same for every case here; only
+        /// the local context changes under a binder.
+        /// </summary>
+        public override Prims.list<Env.locbinding> Invoke(Typing.wfK derivation) {
+            // A base kind binds nothing, so the result comes from the environment proof alone,
+            // with the context passed through unchanged.
+            if (derivation is Typing.WFK_Base baseCase) {
+                Typing.wfEnv envDerivation = baseCase.field_5;
+                return Certify.x_76_5.Invoke(x_78_3).Invoke(x_78_4).Invoke(x_78_5).Invoke(x_78_6).Invoke(envDerivation);
+            }
+            if (derivation is Typing.WFK_ProdK kindProduct) {
+                string boundName = kindProduct.x_3063;
+                Terms.kind boundKind = kindProduct.x_3063_1;
+                // The bound kind is checked in the outer local context, before the new binder
+                // exists, so a kind cannot refer to the variable it introduces.
+                Prims.list<Env.locbinding> boundKindResult = Certify.x_78_2.Invoke(x_78_3).Invoke(x_78_4).Invoke(x_78_5).Invoke(x_78_6)
+                    .Invoke(boundKind).Invoke(kindProduct.x_3063_2).Invoke(kindProduct.field_10);
+                // The binder records the bound kind as given, so the body sees the same kind that
+                // was just checked.
+                Env.locbinding binding = new Env.LB_BvarKind(boundName, boundKind);
+                // The new binding goes at the head of the list, so it shadows any earlier local
+                // with the same name while the body is checked.
+                Prims.list<Env.locbinding> extendedLocals = new Prims.Cons<Env.locbinding>(binding, x_78_6);
+                // The result of the bound-kind proof takes the first argument slot here, where the
+                // outer call passed x_78_3. Results therefore thread from the binder's proof into
+                // the body's proof rather than being collected separately. Swapping the order of
+                // these two calls would check the body without that result.
+                return Certify.x_78_2.Invoke(boundKindResult).Invoke(x_78_4).Invoke(x_78_5).Invoke(extendedLocals)
+                    .Invoke(kindProduct.x_3063_3).Invoke(kindProduct.x_3063_4).Invoke(kindProduct.field_11);
+            }
+            if (derivation is Typing.WFK_ProdT typeProduct) {
+                string boundName = typeProduct.x_3070;
+                Terms.typ boundType = typeProduct.x_3070_1;
+                // The binder's annotation is a base kind, so it is wrapped in K_Base to give the
+                // kind against which the bound type is checked.
+                Terms.kind boundTypeKind = new Terms.K_Base(typeProduct.x_3070_2);
+                // Unlike the kind case, the bound part is a type, so it goes through the type
+                // well-formedness walker, x_88_6, instead of recursing into this one.
+                Prims.list<Env.locbinding> boundTypeResult = Certify.x_88_6.Invoke(x_78_3).Invoke(x_78_4).Invoke(x_78_5).Invoke(x_78_6)
+                    .Invoke(boundType).Invoke(boundTypeKind).Invoke(typeProduct.field_10);
+                // The type binder records the type itself, not its kind, which is why LB_BvarTy
+                // takes boundType.
+                Env.locbinding binding = new Env.LB_BvarTy(boundName, boundType);
+                Prims.list<Env.locbinding> extendedLocals = new Prims.Cons<Env.locbinding>(binding, x_78_6);
+                // As in the kind case, the bound part's result replaces the first argument and the
+                // body is checked under the extended locals.
+                return Certify.x_78_2.Invoke(boundTypeResult).Invoke(x_78_4).Invoke(x_78_5).Invoke(extendedLocals)
+                    .Invoke(typeProduct.x_3070_3).Invoke(typeProduct.x_3070_4).Invoke(typeProduct.field_11);
+            }
+            // Reached only if a wfK value is none of the three shapes handled above.
+            throw new System.Exception("Incomplete pattern match!");
+        }
+    }
+    /// <summary>
+    /// Second-to-last stage of the curried chain. It holds every argument except the proof and,
+    /// given the base kind, builds the walker that takes the proof.
+    /// </summary>
+    public class Cy_0_35406 : FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> {
+        public Prims.list<Env.locbinding> x_78_3;
+        public Prims.list<Env.inductive> x_78_4;
+        public Prims.list<Env.fvbinding> x_78_5;
+        public Prims.list<Env.locbinding> x_78_6;
+        public Terms.kind x_78_7;
+        public Cy_0_35406(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7) {
+            this.x_78_3 = x_78_3;
+            this.x_78_4 = x_78_4;
+            this.x_78_5 = x_78_5;
+            this.x_78_6 = x_78_6;
+            this.x_78_7 = x_78_7;
+        }
+        public override FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> Invoke(Terms.basekind x_78_8) {
+            FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> ak = new Certify.Cy_0_35405(x_78_3, x_78_4, x_78_5, x_78_6, x_78_7, x_78_8);
+            return ak;
+        }
+    }
+    /// <summary>
+    /// Each stage stores the arguments received so far and returns the next stage. Keep the field
+    /// order in step with the Cy_0_35405 constructor, since the positions decide which list plays
+    /// which role.
+    /// </summary>
+    public class Cy_0_35407 : FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> {
+        public Prims.list<Env.locbinding> x_78_3;
+        public Prims.list<Env.inductive> x_78_4;
+        public Prims.list<Env.fvbinding> x_78_5;
+        public Prims.list<Env.locbinding> x_78_6;
+        public Cy_0_35407(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6) {
+            this.x_78_3 = x_78_3;
+            this.x_78_4 = x_78_4;
+            this.x_78_5 = x_78_5;
+            this.x_78_6 = x_78_6;
+        }
+        public override FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> Invoke(Terms.kind x_78_7) {
+            FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> ak = new Certify.Cy_0_35406(x_78_3, x_78_4, x_78_5, x_78_6, x_78_7);
+            return ak;
+        }
+    }
+    public class Cy_0_35408 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> {
+        public Prims.list<Env.locbinding> x_78_3;
+        public Prims.list<Env.inductive> x_78_4;
+        public Prims.list<Env.fvbinding> x_78_5;
+        public Cy_0_35408(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5) {
+            this.x_78_3 = x_78_3;
+            this.x_78_4 = x_78_4;
+            this.x_78_5 = x_78_5;
+        }
+        public override FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> Invoke(Prims.list<Env.locbinding> x_78_6) {
+            FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> ak = new Certify.Cy_0_35407(x_78_3, x_78_4, x_78_5, x_78_6);
+            return ak;
+        }
+    }
+    public class Cy_0_35409 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> {
+        public Prims.list<Env.locbinding> x_78_3;
+        public Prims.list<Env.inductive> x_78_4;
+        public Cy_0_35409(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4) {
+            this.x_78_3 = x_78_3;
+            this.x_78_4 = x_78_4;
+        }
+        public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<Env.fvbinding> x_78_5) {
+            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> ak = new Certify.Cy_0_35408(x_78_3, x_78_4, x_78_5);
+            return ak;
+        }
+    }
+    public class Cy_0_35410 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> {
+        public Prims.list<Env.locbinding> x_78_3;
+        public Cy_0_35410(Prims.list<Env.locbinding> x_78_3) {
+            this.x_78_3 = x_78_3;
+        }
+        public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> Invoke(Prims.list<Env.inductive> x_78_4) {
+            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> ak = new Certify.Cy_0_35409(x_78_3, x_78_4);
+            return ak;
+        }
+    }
+    /// <summary>
+    /// Entry point of the curried function. Its arguments are bound in this order: the starting
+    /// local results, the inductives, the free-variable bindings, the local context, a kind, a base
+    /// kind, and finally the proof. No state is shared between calls.
+    /// </summary>
+    public class Cy_0_35411 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>>> {
+        public Cy_0_35411() {
+        }
+        public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> Invoke(Prims.list<Env.locbinding> x_78_3) {
+            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> ak = new Certify.Cy_0_35410(x_78_3);
+            return ak;
+        }
+    }
+    public partial class Cy_0_35670 : FSharpFunc<Typing.wfT, Prims.list<Env.locbinding>> {
+        public Prims.list<Env.locbinding> x_88_7;
+        public Prims.list<Env.inductive> x_88_8;
+        public Prims.list<Env.fvbinding> x_88_9;
+        public Prims.list<Env.locbinding> x_88_10;
+        public Terms.typ x_88_11;
+        public Terms.kind x_88_12;
+        public Cy_0_35670(Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8, Prims.list<Env.fvbinding> x_88_9, Prims.list<Env.locbinding> x_88_10, Terms.typ x_88_11, Terms.kind x_88_12) {
+            this.x_88_7 = x_88_7;
+            this.x_88_8 = x_88_8;
+            this.x_88_9 = x_88_9;
+            this.x_88_10 = x_88_10;
+            this.x_88_11 = x_88_11;
+            this.x_88_12 = x_88_12;
+        }
+    }
+}

@@ -1,0 +1,559 @@
+using Microsoft.FSharp.Core;
+using Prims;
+
+public partial class FiniteSet
+{
+    public partial class Cy_0_2074 : All
+    {
+        /// <summary>
+        /// Fixes the element type and returns the curried chain that starts at Cy_0_2073. The
+        /// caller must cast the returned object back to this exact function type, because TyApp is
+        /// typed as object.
+        /// </summary>
+        public override object TyApp<x_447>()
+        {
+            FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<Perm<x_447>, FSharpFunc<Partition<x_447>, Partition<x_447>>>>>>> ak = new Cy_0_2073<x_447>();
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Last link of the chain. Each earlier link copies every captured field into the next one, so
+    /// all four lists are present here even though not all of them are used.
+    /// </summary>
+    public class Cy_0_2075<x_454> : FSharpFunc<Partition<x_454>, Partition<x_454>>
+    {
+        public list<x_454> x_459;
+        public list<x_454> x_459_1;
+        public list<x_454> x_459_2;
+        public list<x_454> x_459_3;
+
+        public Cy_0_2075(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2, list<x_454> x_459_3)
+        {
+            this.x_459 = x_459;
+            this.x_459_1 = x_459_1;
+            this.x_459_2 = x_459_2;
+            this.x_459_3 = x_459_3;
+        }
+
+        /// <summary>
+        /// The incoming partition x_459_5 is not read, so the result depends only on the lists
+        /// captured earlier. A fresh Part_Admit is built on every call, and no instance is shared
+        /// between calls.
+        /// </summary>
+        public override Partition<x_454> Invoke(Partition<x_454> x_459_5)
+        {
+            // The result is built from the first, third and fourth lists only, in that order; the
+            // second list is carried along the chain but does not reach Part_Admit. Reordering
+            // these arguments changes which lists the result holds.
+            Partition<x_454> ak = new Part_Admit<x_454>(x_459, x_459_2, x_459_3);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Holds the four lists while it waits for the permutation. Each Invoke returns a new
+    /// Cy_0_2075, so a partly applied value can be reused without sharing state.
+    /// </summary>
+    public class Cy_0_2076<x_454> : FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>
+    {
+        public list<x_454> x_459;
+        public list<x_454> x_459_1;
+        public list<x_454> x_459_2;
+        public list<x_454> x_459_3;
+
+        public Cy_0_2076(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2, list<x_454> x_459_3)
+        {
+            this.x_459 = x_459;
+            this.x_459_1 = x_459_1;
+            this.x_459_2 = x_459_2;
+            this.x_459_3 = x_459_3;
+        }
+
+        /// <summary>
+        /// The permutation x_459_4 is accepted to match the curried signature but is not stored;
+        /// the next closure gets the same four lists it would get for any permutation.
+        /// </summary>
+        public override FSharpFunc<Partition<x_454>, Partition<x_454>> Invoke(Perm<x_454> x_459_4)
+        {
+            FSharpFunc<Partition<x_454>, Partition<x_454>> ak = new Cy_0_2075<x_454>(x_459, x_459_1, x_459_2, x_459_3);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Holds three lists and adds the fourth. The field order must match the constructor order of
+    /// Cy_0_2076, because the lists are passed by position.
+    /// </summary>
+    public class Cy_0_2077<x_454> : FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>
+    {
+        public list<x_454> x_459;
+        public list<x_454> x_459_1;
+        public list<x_454> x_459_2;
+
+        public Cy_0_2077(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2)
+        {
+            this.x_459 = x_459;
+            this.x_459_1 = x_459_1;
+            this.x_459_2 = x_459_2;
+        }
+
+        public override FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>> Invoke(list<x_454> x_459_3)
+        {
+            FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>> ak = new Cy_0_2076<x_454>(x_459, x_459_1, x_459_2, x_459_3);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Holds the first two lists. Partial application stops here until the third list is supplied.
+    /// </summary>
+    public class Cy_0_2078<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>
+    {
+        public list<x_454> x_459;
+        public list<x_454> x_459_1;
+
+        public Cy_0_2078(list<x_454> x_459, list<x_454> x_459_1)
+        {
+            this.x_459 = x_459;
+            this.x_459_1 = x_459_1;
+        }
+
+        public override FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>> Invoke(list<x_454> x_459_2)
+        {
+            FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>> ak = new Cy_0_2077<x_454>(x_459, x_459_1, x_459_2);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Holds only the first list. Every further Invoke returns a new object and never changes this
+    /// one.
+    /// </summary>
+    public class Cy_0_2079<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>
+    {
+        public list<x_454> x_459;
+
+        public Cy_0_2079(list<x_454> x_459)
+        {
+            this.x_459 = x_459;
+        }
+
+        public override FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>> Invoke(list<x_454> x_459_1)
+        {
+            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>> ak = new Cy_0_2078<x_454>(x_459, x_459_1);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Has no captured state, so one instance can start any number of independent chains.
+    /// </summary>
+    public class Cy_0_2080<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>>
+    {
+        public Cy_0_2080()
+        {
+        }
+
+        public override FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>> Invoke(list<x_454> x_459)
+        {
+            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>> ak = new Cy_0_2079<x_454>(x_459);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2081 : All
+    {
+        public Cy_0_2081()
+        {
+        }
+
+        /// <summary>
+        /// Entry point for the chain Cy_0_2080 through Cy_0_2075. Applying four lists a, b, c, d,
+        /// then a permutation, then a partition yields Part_Admit(a, c, d).
+        /// </summary>
+        public override object TyApp<x_454>()
+        {
+            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>> ak = new Cy_0_2080<x_454>();
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Last link of the second chain. Its fields keep the same positions as in Cy_0_2075, and only
+    /// the choice of lists passed to Part_Admit differs.
+    /// </summary>
+    public class Cy_0_2082<x_461> : FSharpFunc<Partition<x_461>, Partition<x_461>>
+    {
+        public list<x_461> x_465;
+        public list<x_461> x_465_1;
+        public list<x_461> x_465_2;
+        public list<x_461> x_465_3;
+
+        public Cy_0_2082(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2, list<x_461> x_465_3)
+        {
+            this.x_465 = x_465;
+            this.x_465_1 = x_465_1;
+            this.x_465_2 = x_465_2;
+            this.x_465_3 = x_465_3;
+        }
+
+        /// <summary>
+        /// The partition argument is ignored; every call builds a new Part_Admit from the captured
+        /// lists.
+        /// </summary>
+        public override Partition<x_461> Invoke(Partition<x_461> x_465_5)
+        {
+            // The result takes the first, second and fourth lists, in that order, and skips the
+            // third. This differs from the sibling chain under Cy_0_2081, which skips the second
+            // list, so the two chains give different results from the same inputs.
+            Partition<x_461> ak = new Part_Admit<x_461>(x_465, x_465_1, x_465_3);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2083<x_461> : FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>
+    {
+        public list<x_461> x_465;
+        public list<x_461> x_465_1;
+        public list<x_461> x_465_2;
+        public list<x_461> x_465_3;
+
+        public Cy_0_2083(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2, list<x_461> x_465_3)
+        {
+            this.x_465 = x_465;
+            this.x_465_1 = x_465_1;
+            this.x_465_2 = x_465_2;
+            this.x_465_3 = x_465_3;
+        }
+
+        /// <summary>
+        /// As in Cy_0_2076, the permutation is not kept, so only the four lists pass on to
+        /// Cy_0_2082.
+        /// </summary>
+        public override FSharpFunc<Partition<x_461>, Partition<x_461>> Invoke(Perm<x_461> x_465_4)
+        {
+            FSharpFunc<Partition<x_461>, Partition<x_461>> ak = new Cy_0_2082<x_461>(x_465, x_465_1, x_465_2, x_465_3);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2084<x_461> : FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>
+    {
+        public list<x_461> x_465;
+        public list<x_461> x_465_1;
+        public list<x_461> x_465_2;
+
+        public Cy_0_2084(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2)
+        {
+            this.x_465 = x_465;
+            this.x_465_1 = x_465_1;
+            this.x_465_2 = x_465_2;
+        }
+
+        public override FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>> Invoke(list<x_461> x_465_3)
+        {
+            FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>> ak = new Cy_0_2083<x_461>(x_465, x_465_1, x_465_2, x_465_3);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2085<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>
+    {
+        public list<x_461> x_465;
+        public list<x_461> x_465_1;
+
+        public Cy_0_2085(list<x_461> x_465, list<x_461> x_465_1)
+        {
+            this.x_465 = x_465;
+            this.x_465_1 = x_465_1;
+        }
+
+        public override FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>> Invoke(list<x_461> x_465_2)
+        {
+            FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>> ak = new Cy_0_2084<x_461>(x_465, x_465_1, x_465_2);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2086<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>
+    {
+        public list<x_461> x_465;
+
+        public Cy_0_2086(list<x_461> x_465)
+        {
+            this.x_465 = x_465;
+        }
+
+        public override FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>> Invoke(list<x_461> x_465_1)
+        {
+            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>> ak = new Cy_0_2085<x_461>(x_465, x_465_1);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2087<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>>
+    {
+        public Cy_0_2087()
+        {
+        }
+
+        public override FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>> Invoke(list<x_461> x_465)
+        {
+            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>> ak = new Cy_0_2086<x_461>(x_465);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2088 : All
+    {
+        public Cy_0_2088()
+        {
+        }
+
+        /// <summary>
+        /// Entry point for the chain Cy_0_2087 through Cy_0_2082. With lists a, b, c, d, a
+        /// permutation and a partition it yields Part_Admit(a, b, d).
+        /// </summary>
+        public override object TyApp<x_461>()
+        {
+            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>> ak = new Cy_0_2087<x_461>();
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Last link of the chain that begins with a single element instead of a list. Its fields keep
+    /// the order in which the arguments were applied.
+    /// </summary>
+    public class Cy_0_2089<x_467> : FSharpFunc<Partition<x_467>, Partition<x_467>>
+    {
+        public x_467 x_470;
+        public list<x_467> x_470_1;
+        public list<x_467> x_470_2;
+        public list<x_467> x_470_3;
+
+        public Cy_0_2089(x_467 x_470, list<x_467> x_470_1, list<x_467> x_470_2, list<x_467> x_470_3)
+        {
+            this.x_470 = x_470;
+            this.x_470_1 = x_470_1;
+            this.x_470_2 = x_470_2;
+            this.x_470_3 = x_470_3;
+        }
+
+        /// <summary>
+        /// The partition argument x_470_4 is not consulted; the value comes only from the captured
+        /// lists.
+        /// </summary>
+        public override Partition<x_467> Invoke(Partition<x_467> x_470_4)
+        {
+            // The leading element x_470 is stored through the chain but is not passed here;
+            // Part_Admit gets exactly the three lists, in the order they were applied.
+            Partition<x_467> ak = new Part_Admit<x_467>(x_470_1, x_470_2, x_470_3);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Waits for the third list. It takes no permutation, so this chain is one step shorter than
+    /// the chains under Cy_0_2081 and Cy_0_2088.
+    /// </summary>
+    public class Cy_0_2090<x_467> : FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>
+    {
+        public x_467 x_470;
+        public list<x_467> x_470_1;
+        public list<x_467> x_470_2;
+
+        public Cy_0_2090(x_467 x_470, list<x_467> x_470_1, list<x_467> x_470_2)
+        {
+            this.x_470 = x_470;
+            this.x_470_1 = x_470_1;
+            this.x_470_2 = x_470_2;
+        }
+
+        public override FSharpFunc<Partition<x_467>, Partition<x_467>> Invoke(list<x_467> x_470_3)
+        {
+            FSharpFunc<Partition<x_467>, Partition<x_467>> ak = new Cy_0_2089<x_467>(x_470, x_470_1, x_470_2, x_470_3);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2091<x_467> : FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>
+    {
+        public x_467 x_470;
+        public list<x_467> x_470_1;
+
+        public Cy_0_2091(x_467 x_470, list<x_467> x_470_1)
+        {
+            this.x_470 = x_470;
+            this.x_470_1 = x_470_1;
+        }
+
+        public override FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>> Invoke(list<x_467> x_470_2)
+        {
+            FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>> ak = new Cy_0_2090<x_467>(x_470, x_470_1, x_470_2);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2092<x_467> : FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>
+    {
+        public x_467 x_470;
+
+        public Cy_0_2092(x_467 x_470)
+        {
+            this.x_470 = x_470;
+        }
+
+        public override FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>> Invoke(list<x_467> x_470_1)
+        {
+            FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>> ak = new Cy_0_2091<x_467>(x_470, x_470_1);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Takes the element first. Null and the default value are stored like any other element,
+    /// because no step in this chain checks them.
+    /// </summary>
+    public class Cy_0_2093<x_467> : FSharpFunc<x_467, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>>
+    {
+        public Cy_0_2093()
+        {
+        }
+
+        public override FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>> Invoke(x_467 x_470)
+        {
+            FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>> ak = new Cy_0_2092<x_467>(x_470);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2094 : All
+    {
+        public Cy_0_2094()
+        {
+        }
+
+        /// <summary>
+        /// Entry point for the chain Cy_0_2093 through Cy_0_2089. It takes one element, three lists
+        /// and a partition, with no permutation step. With element e and lists a, b, c it yields
+        /// Part_Admit(a, b, c).
+        /// </summary>
+        public override object TyApp<x_467>()
+        {
+            FSharpFunc<x_467, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>> ak = new Cy_0_2093<x_467>();
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Has the same structure and result as Cy_0_2089, but lives in the separate chain reached from
+    /// Cy_0_2099.
+    /// </summary>
+    public class Cy_0_2095<x_472> : FSharpFunc<Partition<x_472>, Partition<x_472>>
+    {
+        public x_472 x_475;
+        public list<x_472> x_475_1;
+        public list<x_472> x_475_2;
+        public list<x_472> x_475_3;
+
+        public Cy_0_2095(x_472 x_475, list<x_472> x_475_1, list<x_472> x_475_2, list<x_472> x_475_3)
+        {
+            this.x_475 = x_475;
+            this.x_475_1 = x_475_1;
+            this.x_475_2 = x_475_2;
+            this.x_475_3 = x_475_3;
+        }
+
+        /// <summary>
+        /// The partition argument is not read; each call yields a new Part_Admit.
+        /// </summary>
+        public override Partition<x_472> Invoke(Partition<x_472> x_475_4)
+        {
+            // Like Cy_0_2089, only the three lists reach Part_Admit and the leading element is
+            // left out, so two calls that differ only in that element give equal arguments to
+            // Part_Admit.
+            Partition<x_472> ak = new Part_Admit<x_472>(x_475_1, x_475_2, x_475_3);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2096<x_472> : FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>
+    {
+        public x_472 x_475;
+        public list<x_472> x_475_1;
+        public list<x_472> x_475_2;
+
+        public Cy_0_2096(x_472 x_475, list<x_472> x_475_1, list<x_472> x_475_2)
+        {
+            this.x_475 = x_475;
+            this.x_475_1 = x_475_1;
+            this.x_475_2 = x_475_2;
+        }
+
+        public override FSharpFunc<Partition<x_472>, Partition<x_472>> Invoke(list<x_472> x_475_3)
+        {
+            FSharpFunc<Partition<x_472>, Partition<x_472>> ak = new Cy_0_2095<x_472>(x_475, x_475_1, x_475_2, x_475_3);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2097<x_472> : FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>
+    {
+        public x_472 x_475;
+        public list<x_472> x_475_1;
+
+        public Cy_0_2097(x_472 x_475, list<x_472> x_475_1)
+        {
+            this.x_475 = x_475;
+            this.x_475_1 = x_475_1;
+        }
+
+        public override FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>> Invoke(list<x_472> x_475_2)
+        {
+            FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>> ak = new Cy_0_2096<x_472>(x_475, x_475_1, x_475_2);
+            return ak;
+        }
+    }
+
+    public class Cy_0_2098<x_472> : FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>>
+    {
+        public x_472 x_475;
+
+        public Cy_0_2098(x_472 x_475)
+        {
+            this.x_475 = x_475;
+        }
+
+        public override FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>> Invoke(list<x_472> x_475_1)
+        {
+            FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>> ak = new Cy_0_2097<x_472>(x_475, x_475_1);
+            return ak;
+        }
+    }
+
+    /// <summary>
+    /// Head of the second element-first chain. It has no state and returns a new Cy_0_2098 for each
+    /// element.
+    /// </summary>
+    public class Cy_0_2099<x_472> : FSharpFunc<x_472, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>>>
+    {
+        public Cy_0_2099()
+        {
+        }
+
+        public override FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>> Invoke(x_472 x_475)
+        {
+            FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>> ak = new Cy_0_2098<x_472>(x_475);
+            return ak;
+        }
+    }
+
+    public partial class Cy_0_2100 : All
+    {
+        public Cy_0_2100()
+        {
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using FSharp = Microsoft.FSharp.Core;
+
+#nullable enable
+
+public partial class Typing
+{
+  /// <summary>
+  /// Holds the value-typing inputs gathered so far and waits for the checking mode; applying it
+  /// yields the closure that still needs the environment proof, with the typing finally produced by
+  /// Cy_0_31795 once that last argument arrives.
+  /// </summary>
+  public class Cy_0_31796 : FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>
+  {
+    /// <summary>
+    /// The bundle of five mutually recursive checking functions, passed along unchanged through
+    /// every stage so the final step can call back into the recursion; its type must match the one
+    /// in Cy_0_31797 and Cy_0_31798 exactly, or the hand-off between stages fails to compile.
+    /// </summary>
+    public fix5<FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Env.locbinding, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharp.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4493;
+    /// <summary>
+    /// The value being typed, captured when the chain was started and never changed by these
+    /// stages.
+    /// </summary>
+    public Terms.value x_4493_1;
+    /// <summary>
+    /// A type captured with the value and passed through unchanged; these stages neither inspect
+    /// nor change it.
+    /// </summary>
+    public Terms.typ x_4493_2;
+    /// <summary>
+    /// The inductive definitions in scope; no stage here reads or filters them, they are only
+    /// carried forward.
+    /// </summary>
+    public Prims.list<Env.inductive> x_4493_3;
+    public Prims.list<Env.fvbinding> x_4493_4;
+    public Prims.list<Env.locbinding> x_4493_5;
+    /// <summary>
+    /// The list of names supplied at the previous stage, kept in the order it arrived.
+    /// </summary>
+    public Prims.list<string> x_4493_6;
+    /// <summary>
+    /// The constructor only stores its arguments, so building a stage never starts any checking
+    /// work; nothing is validated here, including null references.
+    /// </summary>
+    public Cy_0_31796(fix5<FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Env.locbinding, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharp.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4493, Terms.value x_4493_1, Terms.typ x_4493_2, Prims.list<Env.inductive> x_4493_3, Prims.list<Env.fvbinding> x_4493_4, Prims.list<Env.locbinding> x_4493_5, Prims.list<string> x_4493_6)
+    {
+      this.x_4493 = x_4493;
+      this.x_4493_1 = x_4493_1;
+      this.x_4493_2 = x_4493_2;
+      this.x_4493_3 = x_4493_3;
+      this.x_4493_4 = x_4493_4;
+      this.x_4493_5 = x_4493_5;
+      this.x_4493_6 = x_4493_6;
+    }
+    /// <summary>
+    /// Each call builds a fresh closure rather than changing this object, so one partial
+    /// application can be reused with different modes and each result stays independent. Applying
+    /// it to the environment proof, which may be an empty option, completes the typing.
+    /// </summary>
+    public override FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> Invoke(mode x_4493_7)
+    {
+      // The argument order passed to Cy_0_31795 must follow the field order here, with the mode
+      // appended last; swapping two arguments of the same list type would still compile but would
+      // bind the wrong inputs.
+      FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> ak = new Cy_0_31795(x_4493, x_4493_1, x_4493_2, x_4493_3, x_4493_4, x_4493_5, x_4493_6, x_4493_7);
+      return ak;
+    }
+  }
+
+  /// <summary>
+  /// The stage before Cy_0_31796: it takes the list of names and returns a closure that still needs
+  /// the mode and then the environment proof. The chain lets callers supply inputs one at a time
+  /// and share a partly applied checker.
+  /// </summary>
+  public class Cy_0_31797 : FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>
+  {
+    /// <summary>
+    /// The same recursive function bundle as in the other stages, carried forward unchanged.
+    /// </summary>
+    public fix5<FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Env.locbinding, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharp.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4493;
+    public Terms.value x_4493_1;
+    public Terms.typ x_4493_2;
+    public Prims.list<Env.inductive> x_4493_3;
+    public Prims.list<Env.fvbinding> x_4493_4;
+    public Prims.list<Env.locbinding> x_4493_5;
+    /// <summary>
+    /// Stores the captured inputs only; no checking happens until the last argument of the chain is
+    /// supplied.
+    /// </summary>
+    public Cy_0_31797(fix5<FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Env.locbinding, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharp.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4493, Terms.value x_4493_1, Terms.typ x_4493_2, Prims.list<Env.inductive> x_4493_3, Prims.list<Env.fvbinding> x_4493_4, Prims.list<Env.locbinding> x_4493_5)
+    {
+      this.x_4493 = x_4493;
+      this.x_4493_1 = x_4493_1;
+      this.x_4493_2 = x_4493_2;
+      this.x_4493_3 = x_4493_3;
+      this.x_4493_4 = x_4493_4;
+      this.x_4493_5 = x_4493_5;
+    }
+    /// <summary>
+    /// Returns a new closure each time, so applying this stage twice with different name lists
+    /// gives two independent checkers over the same value and bindings.
+    /// </summary>
+    public override FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>> Invoke(Prims.list<string> x_4493_6)
+    {
+      // The new name list goes in as the last captured field, becoming x_4493_6 of the next stage;
+      // its position after the local bindings matters because both are lists and a misordering
+      // would still compile.
+      FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>> ak = new Cy_0_31796(x_4493, x_4493_1, x_4493_2, x_4493_3, x_4493_4, x_4493_5, x_4493_6);
+      return ak;
+    }
+  }
+
+  /// <summary>
+  /// The earliest stage shown: it takes the local bindings, then hands on to stages that accept the
+  /// names, the mode and the environment proof in that fixed order. So a full typing takes four
+  /// more applications after this one: local bindings, names, mode, and environment proof.
+  /// </summary>
+  public class Cy_0_31798 : FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>
+  {
+    /// <summary>
+    /// The mutually recursive checkers, passed through so the last stage can recurse into kinds,
+    /// types, values and expressions.
+    /// </summary>
+    public fix5<FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Env.locbinding, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharp.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4493;
+    public Terms.value x_4493_1;
+    public Terms.typ x_4493_2;
+    public Prims.list<Env.inductive> x_4493_3;
+    /// <summary>
+    /// The free-variable bindings supplied earlier; they are only carried forward, never read here.
+    /// </summary>
+    public Prims.list<Env.fvbinding> x_4493_4;
+    /// <summary>
+    /// Like the other constructors, this only records references; inputs that are shared stay
+    /// shared with the caller.
+    /// </summary>
+    public Cy_0_31798(fix5<FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.inductive>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharp.FSharpFunc<Prims.list<Env.fvbinding>, FSharp.FSharpFunc<Prims.list<Env.locbinding>, FSharp.FSharpFunc<Env.locbinding, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharp.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4493, Terms.value x_4493_1, Terms.typ x_4493_2, Prims.list<Env.inductive> x_4493_3, Prims.list<Env.fvbinding> x_4493_4)
+    {
+      this.x_4493 = x_4493;
+      this.x_4493_1 = x_4493_1;
+      this.x_4493_2 = x_4493_2;
+      this.x_4493_3 = x_4493_3;
+      this.x_4493_4 = x_4493_4;
+    }
+    /// <summary>
+    /// Each application allocates a new Cy_0_31797, so the local binding list passed here is fixed
+    /// for every later application made from that result.
+    /// </summary>
+    public override FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>> Invoke(Prims.list<Env.locbinding> x_4493_5)
+    {
+      // The local bindings become the sixth captured input, placed after the free-variable
+      // bindings to match the constructor order of Cy_0_31797.
+      FSharp.FSharpFunc<Prims.list<string>, FSharp.FSharpFunc<mode, FSharp.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>> ak = new Cy_0_31797(x_4493, x_4493_1, x_4493_2, x_4493_3, x_4493_4, x_4493_5);
+      return ak;
+    }
+  }
+}

@@ -1,0 +1,227 @@
+public partial class Typing {
+    public partial class Cy_0_29642 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> {
+        public override Prims.optionP<Typing.Subtyping> Invoke(Terms.typ x_3976_4) {
+            Typing.Subtyping ak;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>> al;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>> am;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> an;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> ao;
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> ap;
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> aq;
+            Prims.optionP<Typing.Subtyping> ar;
+            Terms.typ @as;
+            Typing.type_equiv at;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>> au;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>> av;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> aw;
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>> ax;
+            Prims.DepTuple<Terms.typ, Typing.type_equiv> ay;
+            Terms.typ az;
+            Typing.type_equiv ba;
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>> bb = Typing.x_3818_5.Invoke(x_3976);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>> bc = bb.Invoke(x_3976_1);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> bd = bc.Invoke(x_3976_2);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> bw = bd;
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>> be;
+            Prims.DepTuple<Terms.typ, Typing.type_equiv> bf;
+            Prims.list<Typing.al2binding> bg, bh;
+            Typing.Subtyping bi;
+            Prims.list<Typing.al2binding> bj, bk, bl;
+            Typing.type_equiv bm;
+            Typing.Subtyping bn, bo, bp;
+            Prims.optionP<Typing.Subtyping> bq, br;
+            Prims.list<Typing.al2binding> bs;
+            Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>> bt;
+            Prims.list<Typing.al2binding> bu;
+            // Normalisation starts with an empty al2binding list. The proof nodes built below also
+            // use fresh empty lists, so every judgement in the chain sits in that same empty
+            // context.
+            Prims.list<Typing.al2binding> bv = new Prims.Nil<Typing.al2binding>();
+            be = bw.Invoke(bv);
+            bf = be.Invoke(x_3976_3);
+            // Only tag 1 of the dependent tuple is unpacked. Any other tag falls through to the
+            // exception at the end of the method.
+            if (!(bf.__tag == 1)) {
+            } else {
+                // ba relates x_3976_3 to its normal form az. It becomes the ST_Refl step that
+                // opens the chain.
+                ba = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)bf).snd;
+                az = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)bf).fst;
+                // The normaliser is applied again to the same three environment lists, this time
+                // to reach the second type.
+                au = Typing.x_3818_5.Invoke(x_3976);
+                av = au.Invoke(x_3976_1);
+                aw = av.Invoke(x_3976_2);
+                Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> bx = aw;
+                bu = new Prims.Nil<Typing.al2binding>();
+                ax = bx.Invoke(bu);
+                ay = ax.Invoke(x_3976_4);
+                if (!(ay.__tag == 1)) {
+                } else {
+                    // at relates x_3976_4 to its normal form @as. Its direction is flipped with
+                    // TE_Sym below so that the chain can end at x_3976_4.
+                    at = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)ay).snd;
+                    @as = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)ay).fst;
+                    // MkFix2 pairs x_3836_7 with x_3913_7, so the subtyping check can reach the
+                    // subkinding check and the reverse. Passing the pair to x_3836_7 gives the
+                    // subtyping function that is used here.
+                    Microsoft.FSharp.Core.FSharpFunc<Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>>> by = Typing.x_3836_7;
+                    bt = new Util.MkFix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>(Typing.x_3836_7, Typing.x_3913_7);
+                    al = by.Invoke(bt);
+                    am = al.Invoke(x_3976);
+                    an = am.Invoke(x_3976_1);
+                    ao = an.Invoke(x_3976_2);
+                    Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> bz = ao;
+                    bs = new Prims.Nil<Typing.al2binding>();
+                    ap = bz.Invoke(bs);
+                    // The structural check runs on the normal forms az and @as, not on the
+                    // original types. Equivalence to the originals is restored by the steps that
+                    // wrap its proof.
+                    aq = ap.Invoke(az);
+                    ar = aq.Invoke(@as);
+                    // Tag 1 means the normal forms are not related, so no proof is produced and
+                    // NoneP is returned.
+                    if (!(ar.__tag == 1)) {
+                    } else {
+                        br = new Prims.NoneP<Typing.Subtyping>();
+                        return br;
+                    }
+                    // Tag 2 carries the proof ak of az <: @as. Any tag other than 1 or 2 reaches
+                    // the exception below.
+                    if (!(ar.__tag == 2)) {
+                    } else {
+                        ak = ((Prims.SomeP<Typing.Subtyping>)(object)ar).field_1;
+                        Prims.list<Env.inductive> ca = x_3976;
+                        Prims.list<Env.fvbinding> cb = x_3976_1;
+                        Prims.list<Env.locbinding> cc = x_3976_2;
+                        bg = new Prims.Nil<Typing.al2binding>();
+                        Prims.list<Typing.al2binding> cd = bg;
+                        Terms.typ ce = x_3976_3;
+                        Terms.typ cf = az;
+                        Terms.typ cg = x_3976_4;
+                        Prims.list<Env.inductive> ch = x_3976;
+                        Prims.list<Env.fvbinding> ci = x_3976_1;
+                        Prims.list<Env.locbinding> cj = x_3976_2;
+                        bh = new Prims.Nil<Typing.al2binding>();
+                        // First link: x_3976_3 <: az, lifted from the equivalence ba by ST_Refl.
+                        bi = new Typing.ST_Refl(ch, ci, cj, bh, x_3976_3, az, ba);
+                        Typing.Subtyping ck = bi;
+                        Prims.list<Env.inductive> cl = x_3976;
+                        Prims.list<Env.fvbinding> cm = x_3976_1;
+                        Prims.list<Env.locbinding> cn = x_3976_2;
+                        bj = new Prims.Nil<Typing.al2binding>();
+                        Prims.list<Typing.al2binding> co = bj;
+                        Terms.typ cp = az;
+                        Terms.typ cq = @as;
+                        Terms.typ cr = x_3976_4;
+                        Typing.Subtyping cs = ak;
+                        Prims.list<Env.inductive> ct = x_3976;
+                        Prims.list<Env.fvbinding> cu = x_3976_1;
+                        Prims.list<Env.locbinding> cv = x_3976_2;
+                        bk = new Prims.Nil<Typing.al2binding>();
+                        Prims.list<Typing.al2binding> cw = bk;
+                        Terms.typ cx = @as;
+                        Terms.typ cy = x_3976_4;
+                        Prims.list<Env.inductive> cz = x_3976;
+                        Prims.list<Env.fvbinding> da = x_3976_1;
+                        Prims.list<Env.locbinding> db = x_3976_2;
+                        bl = new Prims.Nil<Typing.al2binding>();
+                        // at proves an equivalence in the direction that is flipped here, so
+                        // TE_Sym yields @as equivalent to x_3976_4 and ST_Refl turns it into @as
+                        // <: x_3976_4.
+                        bm = new Typing.TE_Sym(cz, da, db, bl, @as, x_3976_4, at);
+                        bn = new Typing.ST_Refl(ct, cu, cv, cw, cx, cy, bm);
+                        // Inner transitivity joins az <: @as (ak) with @as <: x_3976_4 to give az
+                        // <: x_3976_4. Its middle type must be @as, matching the end of ak and the
+                        // start of bn.
+                        bo = new Typing.ST_Trans(cl, cm, cn, co, cp, cq, cr, cs, bn);
+                        // Outer transitivity joins x_3976_3 <: az with the inner result, giving
+                        // x_3976_3 <: x_3976_4. The middle type az has to match both halves.
+                        // Swapping the nesting order would change the type arguments each ST_Trans
+                        // needs.
+                        bp = new Typing.ST_Trans(ca, cb, cc, cd, ce, cf, cg, ck, bo);
+                        bq = new Prims.SomeP<Typing.Subtyping>(bp);
+                        return bq;
+                    }
+                    throw new System.Exception("Incomplete pattern match!");
+                }
+                throw new System.Exception("Incomplete pattern match!");
+            }
+            throw new System.Exception("Incomplete pattern match!");
+        }
+    }
+    /// <summary>
+    /// Third curried stage. It holds the three environment lists, and each first type applied to it
+    /// yields a Cy_0_29642 waiting for the second type.
+    /// </summary>
+    public class Cy_0_29643 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> {
+        public Prims.list<Env.inductive> x_3976;
+        public Prims.list<Env.fvbinding> x_3976_1;
+        public Prims.list<Env.locbinding> x_3976_2;
+        public Cy_0_29643(Prims.list<Env.inductive> x_3976, Prims.list<Env.fvbinding> x_3976_1, Prims.list<Env.locbinding> x_3976_2) {
+            this.x_3976 = x_3976;
+            this.x_3976_1 = x_3976_1;
+            this.x_3976_2 = x_3976_2;
+        }
+        public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> Invoke(Terms.typ x_3976_3) {
+            // A new closure is made for each first type, so partial applications never share
+            // state.
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> ak = new Typing.Cy_0_29642(x_3976, x_3976_1, x_3976_2, x_3976_3);
+            return ak;
+        }
+    }
+    /// <summary>
+    /// Second curried stage. It holds the inductive and fvbinding lists and adds the locbinding
+    /// list.
+    /// </summary>
+    public class Cy_0_29644 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> {
+        public Prims.list<Env.inductive> x_3976;
+        public Prims.list<Env.fvbinding> x_3976_1;
+        public Cy_0_29644(Prims.list<Env.inductive> x_3976, Prims.list<Env.fvbinding> x_3976_1) {
+            this.x_3976 = x_3976;
+            this.x_3976_1 = x_3976_1;
+        }
+        public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> Invoke(Prims.list<Env.locbinding> x_3976_2) {
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> ak = new Typing.Cy_0_29643(x_3976, x_3976_1, x_3976_2);
+            return ak;
+        }
+    }
+    /// <summary>
+    /// First curried stage after the inductive list. It adds the fvbinding list.
+    /// </summary>
+    public class Cy_0_29645 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> {
+        public Prims.list<Env.inductive> x_3976;
+        public Cy_0_29645(Prims.list<Env.inductive> x_3976) {
+            this.x_3976 = x_3976;
+        }
+        public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> Invoke(Prims.list<Env.fvbinding> x_3976_1) {
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> ak = new Typing.Cy_0_29644(x_3976, x_3976_1);
+            return ak;
+        }
+    }
+    /// <summary>
+    /// Entry point of the curried subtyping certificate. Arguments go in this order: inductives,
+    /// free-variable bindings, local bindings, first type, second type. The al2binding list is not
+    /// taken from the caller; it is always empty.
+    /// </summary>
+    public class Cy_0_29646 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>> {
+        public Cy_0_29646() {
+        }
+        public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> Invoke(Prims.list<Env.inductive> x_3976) {
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> ak = new Typing.Cy_0_29645(x_3976);
+            return ak;
+        }
+    }
+    public partial class Cy_0_29681 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> {
+        public Prims.list<Env.inductive> x_3990;
+        public Prims.list<Env.fvbinding> x_3990_1;
+        public Prims.list<Env.locbinding> x_3990_2;
+        public Terms.kind x_3990_3;
+        public Cy_0_29681(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1, Prims.list<Env.locbinding> x_3990_2, Terms.kind x_3990_3) {
+            this.x_3990 = x_3990;
+            this.x_3990_1 = x_3990_1;
+            this.x_3990_2 = x_3990_2;
+            this.x_3990_3 = x_3990_3;
+        }
+    }
+}

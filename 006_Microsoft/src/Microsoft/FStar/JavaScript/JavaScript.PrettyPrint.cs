@@ -1,0 +1,570 @@
+using Absyn;
+using Syntax;
+using System;
+using System.Text;
+using Microsoft.FSharp.Core;
+using Microsoft.FSharp.Collections;
+
+namespace Microsoft.FStar.JavaScript {
+  public static partial class PrettyPrint {
+    internal class fr : FSharpFunc<StringBuilder, Unit> {
+      /// <summary>
+      /// The field is public and read at Invoke time, not copied when the object is built. Changing
+      /// it after construction changes what is written.
+      /// </summary>
+      public string s;
+
+      internal fr (string s) {
+        this.s = s;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // StringBuilder.Append with a null string appends nothing, so a null s yields empty output
+        // rather than an exception.
+        fmt.Append(s);
+        // Returning null is how F# unit is represented at runtime. Callers ignore the value, and
+        // every piece in this file follows the same pattern.
+        return null;
+      }
+    }
+
+    internal class fs : FSharpFunc<StringBuilder, Unit> {
+      internal fs () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // A bare "." for member access. It is meant to be packed with squish so no space appears
+        // around it.
+        fmt.Append(".");
+        return null;
+      }
+    }
+
+    internal class ft : FSharpFunc<StringBuilder, Unit> {
+      public string x;
+
+      internal ft (string x) {
+        this.x = x;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append(x);
+        return null;
+      }
+    }
+
+    internal class fu : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal fu (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Uses squish, which packs the pieces tightly. fy, fz and the other sep-based pieces join
+        // the same kind of list with separators, so swapping the two changes only spacing, not
+        // content.
+        FormatExt.squish(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class fv : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal fv (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.squish(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class fw : FSharpFunc<StringBuilder, Unit> {
+      internal fw () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Writes only the keyword. Any space or parentheses after it must come from the enclosing
+        // list's join.
+        fmt.Append("catch");
+        return null;
+      }
+    }
+
+    internal class fx : FSharpFunc<StringBuilder, Unit> {
+      public string x;
+
+      internal fx (string x) {
+        this.x = x;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append(x);
+        return null;
+      }
+    }
+
+    internal class fy : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal fy (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Joins with FormatExt.sep. An empty list is passed straight through, so its behaviour is
+        // whatever sep does with no elements.
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class fz : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
+
+      internal fz (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(p, fmt);
+        return null;
+      }
+    }
+
+    internal class ga : FSharpFunc<StringBuilder, Unit> {
+      internal ga () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Emits the JavaScript literal undefined verbatim.
+        fmt.Append("undefined");
+        return null;
+      }
+    }
+
+    internal class gb : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
+      internal gb () {}
+
+      public override FSharpFunc<StringBuilder, Unit> Invoke (expr e) {
+        // Adapts PrettyPrint.expr to an F# function value so it can be passed to list mapping
+        // helpers. gu and hi wrap the same call.
+        return PrettyPrint.expr(e);
+      }
+    }
+
+    internal class gc : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
+
+      internal gc (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(p, fmt);
+        return null;
+      }
+    }
+
+    internal class gd : FSharpFunc<StringBuilder, Unit> {
+      internal gd () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // The separator between a property and its value in an object literal, used by gf.
+        fmt.Append(":");
+        return null;
+      }
+    }
+
+    internal class ge : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal ge (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class gf<a> : FSharpFunc<Tuple<a, prop, expr>, FSharpFunc<StringBuilder, Unit>> {
+      internal gf () {}
+
+      /// <summary>
+      /// The first tuple element is taken apart but never used, so only the property and value
+      /// reach the output. The type parameter a exists only so any first element is accepted.
+      /// </summary>
+      public override FSharpFunc<StringBuilder, Unit> Invoke (Tuple<a, prop, expr> tupledArg) {
+        a b = tupledArg.Item1;
+        prop c = tupledArg.Item2;
+        expr e = tupledArg.Item3;
+
+      // The list is built back to front with Cons, so output order is the property, then ":", then
+      // the value. Reordering the Cons calls changes the emitted text.
+      FSharpList<FSharpFunc<StringBuilder, Unit>> f = FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(PrettyPrint.prop(c), FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(new gd(), FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(PrettyPrint.expr(e), FSharpList<FSharpFunc<StringBuilder, Unit>>.Empty)));
+        // The three pieces are joined by FormatExt.sep rather than squish, so spacing around ":"
+        // follows the separator rule.
+        return new ge(f);
+      }
+    }
+
+    internal class gg : FSharpFunc<StringBuilder, Unit> {
+      internal gg () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Opens an object literal. It must be balanced by gj in the same enclosing list.
+        fmt.Append("{");
+        return null;
+      }
+    }
+
+    internal class gh : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
+
+      internal gh (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(p, fmt);
+        return null;
+      }
+    }
+
+    internal class gi : FSharpFunc<StringBuilder, Unit> {
+      public FSharpFunc<StringBuilder, Unit> p;
+
+      internal gi (FSharpFunc<StringBuilder, Unit> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // The wrapped piece writes into the same buffer. A null p would throw here when invoked,
+        // not when constructed.
+        p.Invoke(fmt);
+        return null;
+      }
+    }
+
+    internal class gj : FSharpFunc<StringBuilder, Unit> {
+      internal gj () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append("}");
+        return null;
+      }
+    }
+
+    internal class gk : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
+
+      internal gk (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(p, fmt);
+        return null;
+      }
+    }
+
+    internal class gl : FSharpFunc<StringBuilder, Unit> {
+      internal gl () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Emits the JavaScript keyword this verbatim.
+        fmt.Append("this");
+        return null;
+      }
+    }
+
+    internal class gm : FSharpFunc<StringBuilder, Unit> {
+      public string s;
+
+      internal gm (string s) {
+        this.s = s;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append(s);
+        return null;
+      }
+    }
+
+    internal class gn : FSharpFunc<StringBuilder, Unit> {
+      internal gn () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append(".");
+        return null;
+      }
+    }
+
+    internal class go : FSharpFunc<StringBuilder, Unit> {
+      public string x;
+
+      internal go (string x) {
+        this.x = x;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append(x);
+        return null;
+      }
+    }
+
+    internal class gp : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal gp (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.squish(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class gq : FSharpFunc<StringBuilder, Unit> {
+      internal gq () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Opens a bracketed index or array. It must be balanced by gr.
+        fmt.Append("[");
+        return null;
+      }
+    }
+
+    internal class gr : FSharpFunc<StringBuilder, Unit> {
+      internal gr () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        fmt.Append("]");
+        return null;
+      }
+    }
+
+    internal class gs : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal gs (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.squish(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class gt : FSharpFunc<StringBuilder, Unit> {
+      internal gt () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // The trailing space is part of the keyword. When this piece is packed with squish,
+        // nothing else separates "new" from the constructor expression that follows.
+        fmt.Append("new ");
+        return null;
+      }
+    }
+
+    internal class gu : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
+      internal gu () {}
+
+      public override FSharpFunc<StringBuilder, Unit> Invoke (expr e) {
+        return PrettyPrint.expr(e);
+      }
+    }
+
+    internal class gv : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
+
+      internal gv (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(p, fmt);
+        return null;
+      }
+    }
+
+    internal class gw : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal gw (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.squish(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class gx : FSharpFunc<StringBuilder, Unit> {
+      public string op;
+
+      internal gx (string op) {
+        this.op = op;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // The operator text is written exactly as given. Any spacing comes from the surrounding
+        // sep or squish, not from this piece.
+        fmt.Append(op);
+        return null;
+      }
+    }
+
+    internal class gy : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal gy (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class gz : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal gz (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class ha : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal ha (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class hb : FSharpFunc<StringBuilder, Unit> {
+      public string op;
+
+      internal hb (string op) {
+        this.op = op;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // Same as gx. The operator string is appended unchanged.
+        fmt.Append(op);
+        return null;
+      }
+    }
+
+    internal class hc : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal hc (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class hd : FSharpFunc<StringBuilder, Unit> {
+      internal hd () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // The "?" of a conditional expression. he supplies the matching ":".
+        fmt.Append("?");
+        return null;
+      }
+    }
+
+    internal class he : FSharpFunc<StringBuilder, Unit> {
+      internal he () {}
+
+      public override Unit Invoke (StringBuilder fmt) {
+        // The ":" of a conditional expression. It is kept separate from gd although it writes the
+        // same text.
+        fmt.Append(":");
+        return null;
+      }
+    }
+
+    internal class hf : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal hf (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class hg : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal hg (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class hh : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
+
+      internal hh (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+        this.lst = lst;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(lst, fmt);
+        return null;
+      }
+    }
+
+    internal class hi : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
+      internal hi () {}
+
+      public override FSharpFunc<StringBuilder, Unit> Invoke (expr e) {
+        return PrettyPrint.expr(e);
+      }
+    }
+
+    internal class hj : FSharpFunc<StringBuilder, Unit> {
+      public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
+
+      internal hj (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+        this.p = p;
+      }
+
+      public override Unit Invoke (StringBuilder fmt) {
+        FormatExt.sep(p, fmt);
+        return null;
+      }
+    }
+  }
+}

@@ -1,0 +1,171 @@
+using System;
+using Microsoft.FSharp.Core;
+
+namespace Microsoft.FStar
+{
+  public static partial class Parser
+  {
+    public static FParsec.Primitives.Reply<Sugar.synpat, a> bindingPattern1<a>(FParsec.State<a> s)
+    {
+      // Label attached to the first branch so errors name this rule.
+      string b = "constrPattern 1.1";
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> c = FParsec.Primitives.op_GreaterGreaterEquals(new adn<a>(), new adw<a>());
+      // Falls back to the second parser only when the labelled branch fails without consuming
+      // input.
+      return FParsec.Primitives.op_LessBarGreater(new adx<a>(b, c), new ady<a>()).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synpat, a> bindingPattern<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new adz<a>(), new aef<a>()).Invoke(s);
+    }
+
+    /// <summary>
+    /// Returns a function taking a range and a pattern, so the caller supplies the position once
+    /// the operand is known.
+    /// </summary>
+    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a> dfi<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aeg<a>(), sequence(new aeh<a>(), new aei<a>())), new aem<a>()), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aen<a>(), new aeo<a>()), new aer<a>())).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synpat, a> atomicPattern<a>(FParsec.State<a> s)
+    {
+      // Alternatives are tried in order with <|>; an earlier branch that consumes input and then
+      // fails stops the later ones from being tried, so order matters.
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(new aes<a>(), new aev<a>()), FParsec.Primitives.op_GreaterGreaterEquals(new aew<a>(), new afc<a>())), FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new afd<a>(), new afe<a>()), new aff())), FParsec.Primitives.op_GreaterGreaterEquals(new afg<a>(), new afj<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new afk<a>(), sequence(new afl<a>(), new afm<a>())), new afq<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new afr<a>(), Lexer.btOptList("emptyList", sequence(new afs<a>(), new aft<a>()))), new afx<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new afy<a>(), new afz<a>()), new agy<a>())).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synpat>, a> fieldPattern<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new agz<a>(), new ahd<a>()).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.binding, a> localBinding<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ahh<a>(), new ahu<a>()).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> value1<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ahv<a>(), new aif<a>()).Invoke(s);
+    }
+
+    /// <summary>
+    /// r1 is the range at which the enclosing expression began; it is passed down so the built node
+    /// starts there.
+    /// </summary>
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> pathExp<a>(long r1, FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new aig<a>(), new aij<a>(r1)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> pathOrTyAppExp<a>(long r1, FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new aik<a>(), new aiw<a>(r1)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> constantExp<a>(long r1, FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new aix<a>(), new aja<a>(r1)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> lambdaExp<a>(long r1, FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ajb<a>(), new ajc<a>()), new aji<a>(r1)).Invoke(s);
+    }
+
+    /// <summary>
+    /// v_or_e is the inner parser supplied by the caller, so the same rule serves both values and
+    /// expressions.
+    /// </summary>
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> parenOrUnitExp<a>(long r1, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
+    {
+      var d = new ajj<a>();
+      // Label reported in parse errors when the unit-or-parenthesised branch fails.
+      string b = "maybe unit";
+      // Parses an inner expression and pairs it with an optional type, as the result type shows.
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Sugar.synexpr, FSharpOption<Sugar.typ>>, a>> c = FParsec.Primitives.op_GreaterGreaterEquals(v_or_e, new ajo<a>());
+      // The first alternative is tried before plain parenthesised parsing; if it fails without
+      // consuming input, FParsec falls back to the second branch.
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(d, new ajp<a>(b, c)), new ajt<a>(r1)), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aju<a>(), v_or_e), new ajy<a>(r1))).Invoke(s);
+    }
+
+    /// <summary>
+    /// Fields are parsed with the caller's v_or_e, matching what the enclosing context allows.
+    /// </summary>
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> recordExp<a>(long r1, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ajz<a>(), new aka<a>()), new akk<a>(v_or_e)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> listExp<a>(long r1, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
+    {
+      // An absent element sequence is accepted and reported as "emptyList", so an empty list
+      // literal parses.
+      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new akl<a>(), Lexer.btOptList("emptyList", sequence(new akm<a>(), v_or_e))), new akq<a>(r1)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> value<a>(FParsec.State<a> s)
+    {
+      // Captures the start position before any input is consumed, so the range passed on covers
+      // the whole value from its first character.
+      long b = Lexer.rangeOfPos(s.Position);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new akr<a>(), new akx<a>(b)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> argValue<a>(FParsec.State<a> s)
+    {
+      // The start range is taken here, ahead of parsing, for the same reason as in value.
+      long b = Lexer.rangeOfPos(s.Position);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new aky<a>(), new ale<a>(b)).Invoke(s);
+    }
+
+    /// <summary>
+    /// Yields a function of two ranges and an expression, applied later by the caller to build the
+    /// node.
+    /// </summary>
+    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfj<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new alf<a>(), new alg<a>()), new alh()), FParsec.Primitives.op_GreaterGreaterEquals(new ali<a>(), new alq<a>())).Invoke(s);
+    }
+
+
+    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfk<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_BarGreaterGreater(new alr<a>(), new alv()).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>, a> fieldExp<a>(FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new alw<a>(), new alz<a>(v_or_e)).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> atomicExp1<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ama<a>(), new amh<a>()).Invoke(s);
+    }
+
+    /// <summary>
+    /// Parses only the leading token of an atomic expression and returns its text, to decide how to
+    /// continue.
+    /// </summary>
+    public static FParsec.Primitives.Reply<string, a> firstAtomicExp1<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new ami<a>(), new amj<a>()), new amk<a>()).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> exp1<a>(FParsec.State<a> s)
+    {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new aml<a>(), new aph<a>()).Invoke(s);
+    }
+
+    public static FParsec.Primitives.Reply<Sugar.synexpr, a> exp<a>(FParsec.State<a> s)
+    {
+      // Records where the expression begins before the parser advances, so the built node's range
+      // starts at this point.
+      var b = Lexer.rangeOfPos(s.Position);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new api<a>(), new apo<a>(b)).Invoke(s);
+    }
+  }
+}

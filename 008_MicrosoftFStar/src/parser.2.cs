@@ -1,0 +1,162 @@
+using FParsec;
+using System;
+using Microsoft.FSharp.Core;
+using Microsoft.FSharp.Collections;
+
+namespace Microsoft.FStar
+{
+  public static partial class Parser
+  {
+    //** ARGUMENTS
+    public static Primitives.Reply<Sugar.synexpr, a> argExp<a>(FParsec.State<a> s) {
+      // The range is taken from the position before anything is parsed, so it marks where the
+      // argument starts, not where it ends.
+      long range = Lexer.rangeOfPos(s.Position);
+      // The second step is built from the start range and is chosen only after the first parser
+      // succeeds, through bind.
+      return FParsec.Primitives.op_GreaterGreaterEquals(
+        new app<a>(),
+        new apv<a>(range)).Invoke(s);
+    }
+
+    /// <summary>
+    /// This returns a builder that takes two longs and an expression and produces an expression,
+    /// not a finished tree. The alternatives are tried in order, and a branch that has consumed
+    /// input commits.
+    /// </summary>
+    public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfl<a>(FParsec.State<a> s) {
+      // In the paired steps, >>. drops the first parser's result, and |>> maps the second result
+      // into the builder.
+      return FParsec.Primitives.op_LessBarGreater(
+        FParsec.Primitives.op_LessBarGreater(
+          FParsec.Primitives.op_LessBarGreater(
+            FParsec.Primitives.op_LessBarGreater(
+              FParsec.Primitives.op_LessBarGreater(
+                FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new apw<a>(), new apx<a>()), new apy()),
+                FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new apz<a>(), new aqa<a>()), new aqb())),
+              FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new aqc<a>(), new aqd<a>()), new aqe())),
+            FParsec.Primitives.op_GreaterGreaterEquals(new aqf<a>(), new aqi<a>())),
+          FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new aqj<a>(), new aqk<a>()), new aql())),
+        FParsec.Primitives.op_GreaterGreaterEquals(new aqm<a>(), new aqu<a>())
+        ).Invoke(s);
+    }
+
+    public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfm<a>(FParsec.State<a> s) {
+      return FParsec.Primitives.op_BarGreaterGreater(new aqv<a>(), new aqz()).Invoke(s);
+    }
+
+    //* BINDINGS
+    public static Primitives.Reply<Sugar.matching, a> patternClause<a>(FParsec.State<a> s) {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ara<a>(), new arn<a>()).Invoke(s);
+    }
+    //* END BINDINGS
+    //* LET BINDINGS
+    public static Primitives.Reply<BindingSet, a> letBindings<a>(FParsec.State<a> s) {
+      // The value from the first parser is discarded, and the binding set is built from the second
+      // parser's result through bind.
+      return FParsec.Primitives.op_GreaterGreaterEquals(
+        FParsec.Primitives.op_GreaterGreaterDot(new aro<a>(), new arp<a>()),
+        new arv<a>()).Invoke(s);
+    }
+    public static Primitives.Reply<FSharpList<Sugar.binding>, a> localBindingList<a>(FParsec.State<a> s) {
+      // This parses bindings through sequence with a unit-valued parser as the second argument,
+      // and returns them as an F# list.
+      return sequence<Unit, a, Sugar.binding>(new arw<a>(), new arx<a>()).Invoke(s);
+    }
+
+    //* END LET BINDINGS
+
+    public static Primitives.Reply<Sugar.typ, a> typ1<a>(FParsec.State<a> s) {
+      // The order of these alternatives matters. Because FParsec choice commits once input is
+      // consumed, two branches with a common prefix will not backtrack to each other unless the
+      // earlier one fails before consuming anything.
+      FSharpFunc<FParsec.State<a>, Primitives.Reply<Sugar.typ, a>> simple =
+        FParsec.Primitives.op_LessBarGreater(
+          FParsec.Primitives.op_LessBarGreater(
+            FParsec.Primitives.op_LessBarGreater(
+              FParsec.Primitives.op_LessBarGreater(
+                FParsec.Primitives.op_LessBarGreater(
+                  FParsec.Primitives.op_LessBarGreater(
+                    FParsec.Primitives.op_LessBarGreater(
+                      FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new ary<a>(), new arz<a>()), new asa()),
+                      FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new asb<a>(), FParsec.CharParsers.pint32<a>()), new ase<a>())),
+                    FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new asf<a>(), new asg<a>()), new asl<a>())),
+                  FParsec.Primitives.op_GreaterGreaterEquals(new asm<a>(), new asw<a>(s))),
+                FParsec.Primitives.op_GreaterGreaterEquals(new asx<a>(), new ata<a>())),
+              FParsec.Primitives.op_GreaterGreaterEquals(new atb<a>(), new aty<a>(s))),
+            FParsec.Primitives.op_GreaterGreaterEquals(new atz<a>(), new auc<a>())),
+          FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aud<a>(), new aue<a>()), new auo<a>()));
+      // The result holds only what the first two parsers yield; the value parsed by the last one
+      // is discarded, because .>> keeps its left side.
+      FSharpFunc<FParsec.State<a>, Primitives.Reply<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a>> binders =
+        FParsec.Primitives.op_DotGreaterGreater(
+          FParsec.Primitives.op_GreaterGreaterDot(new aup<a>(), new auq<a>()),
+          new aur<a>());
+      aux<a> lambda = new aux<a>();
+      // This text becomes the failure message for the type-level lambda branch when ifNextToken
+      // does not take the binders path.
+      string message = "not a type-level lambda";
+      // The alternatives are tried in order with FParsec's choice operator, so a later branch runs
+      // only if the earlier ones fail without consuming input. A lambda attempt that consumes
+      // input and then fails therefore stops the whole choice rather than falling through.
+      return FParsec.Primitives.op_LessBarGreater(
+        FParsec.Primitives.op_LessBarGreater(
+          FParsec.Primitives.op_LessBarGreater(
+            simple,
+            Lexer.ifNextToken<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Sugar.typ>(binders, lambda, new auy<a>(message, s))),
+          FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new auz<a>(), new ava<a>()), new avd<a>())),
+        FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ave<a>(), new avf<a>()), new avp<a>())
+        ).Invoke(s);
+    }
+
+    public static Primitives.Reply<Sugar.typ, a> typ<a>(FParsec.State<a> s) {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new avw<a>(), new awc<a>()).Invoke(s);
+    }
+
+    //* ARROW OR STAR AND TYPE
+    public static Primitives.Reply<FSharpFunc<Sugar.typ, Sugar.typ>, a> arrowOrStarAndType<a>(FParsec.State<a> s) {
+      return FParsec.Primitives.op_GreaterGreaterEquals(new awi<a>(), new awn<a>()).Invoke(s);
+    }
+    //* END ARROW OR STAR AND TYPE
+
+    public static Primitives.Reply<FSharpList<Sugar.typ>, a> typArgs<a>(FParsec.State<a> s) {
+      // This text is passed with typList to the first alternative.
+      string label = "typArgs 16.1";
+      FSharpFunc<FParsec.State<a>, Primitives.Reply<FSharpList<Sugar.typ>, a>> typList =
+        FParsec.Primitives.op_GreaterGreaterEquals(new awo<a>(), new aws<a>());
+      // The second alternative is tried only if the first fails without consuming input.
+      return FParsec.Primitives.op_LessBarGreater(
+        new awt<a>(label, typList),
+        FParsec.Primitives.op_GreaterGreaterEquals(new awu<a>(), new awy<a>())).Invoke(s);
+    }
+    public static Primitives.Reply<Sugar.typ, a> noarrow_typ<a>(FParsec.State<a> s) {
+      // This is a single bind. The type produced depends on the result of the first parser.
+      return FParsec.Primitives.op_GreaterGreaterEquals(new awz<a>(), new axh<a>()).Invoke(s);
+    }
+
+    //* END TYPES
+
+    //* FORMULAS
+    public static Primitives.Reply<Sugar.formula, a> formula1<a>(FParsec.State<a> s) {
+      // Formula forms are tried in this fixed order, so moving a branch can change which form is
+      // parsed when two of them share a leading token.
+      return FParsec.Primitives.op_LessBarGreater(
+        FParsec.Primitives.op_LessBarGreater(
+          FParsec.Primitives.op_LessBarGreater(
+            FParsec.Primitives.op_LessBarGreater(
+              FParsec.Primitives.op_LessBarGreater(
+                FParsec.Primitives.op_LessBarGreater(
+                  FParsec.Primitives.op_LessBarGreater(
+                    FParsec.Primitives.op_GreaterGreaterEquals(new ayj<a>(), new ays<a>()),
+                    FParsec.Primitives.op_GreaterGreaterEquals(new ayt<a>(), new azc<a>())),
+                  FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new azd<a>(), new aze<a>()), new azj<a>())),
+                FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new azk<a>(), new azl<a>()), new azq<a>())),
+              FParsec.Primitives.op_GreaterGreaterEquals(new azr<a>(), new azy<a>())),
+            FParsec.Primitives.op_GreaterGreaterEquals(new azz<a>(), new bah<a>())),
+          FParsec.Primitives.op_GreaterGreaterEquals(new bai<a>(), new bav<a>())),
+        FParsec.Primitives.op_GreaterGreaterEquals(new baw<a>(), new bbb<a>())
+        ).Invoke(s);
+    }
+    //* END FORMULAS
+  }
+}

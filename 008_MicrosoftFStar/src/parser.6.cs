@@ -1,0 +1,835 @@
+namespace Microsoft.FStar
+{
+  using System;
+  using System.Diagnostics;
+  using System.Text;
+  using Microsoft.FSharp.Core;
+  using Microsoft.FSharp.Collections;
+  using Microsoft.FSharp.Control;
+  using FParsec;
+  
+  public static partial class Parser
+  {
+    internal partial class arn<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>>>
+    {
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>> Invoke(long r1)
+      {
+        // Given position r1, parses a pattern with arb and passes it with r1 to arm to produce a
+        // match.
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synpat, a, Sugar.matching>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>) new arb<a>(), (FSharpFunc<Sugar.synpat, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>>>) new arm<a>(r1));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class aro<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    {
+      internal aro()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a> Invoke(FParsec.State<a> st)
+      {
+        // Each lexer wrapper below only forwards the state to one token parser, so it can be used
+        // where an FSharpFunc value is expected.
+        return Lexer.LET<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arp<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal arp()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        // Lexer.rhs yields the source position as a long; each type and binding built here takes
+        // it last, after its parts are parsed.
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arq<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    {
+      internal arq()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.REC<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arr<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<Microsoft.FSharp.Core.Unit>, a>>
+    {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public string msg;
+    
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p;
+    
+      internal arr(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p)
+      {
+        this.msg = msg;
+        this.p = p;
+      }
+    
+      /// <summary>
+      /// Wraps p so that its result becomes optional: the reply is Some(()) when p succeeds and
+      /// None otherwise, with msg as the label handed to Lexer.btOpt.
+      /// </summary>
+      public override FParsec.Primitives.Reply<FSharpOption<Microsoft.FSharp.Core.Unit>, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.btOpt<string, Microsoft.FSharp.Core.Unit, a>(this.msg, this.p, s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ars<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpList<Sugar.binding>, a>>
+    {
+      internal ars()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<FSharpList<Sugar.binding>, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.localBindingList<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class art : FSharpFunc<FSharpList<Sugar.binding>, BindingSet>
+    {
+      public long r;
+    
+      public FSharpOption<Microsoft.FSharp.Core.Unit> recOpt;
+    
+      internal art(long r, FSharpOption<Microsoft.FSharp.Core.Unit> recOpt)
+      {
+        this.r = r;
+        this.recOpt = recOpt;
+      }
+    
+      /// <summary>
+      /// Ends the let-binding chain. An empty binding list is passed through unchanged; no check is
+      /// made here.
+      /// </summary>
+      public override BindingSet Invoke(FSharpList<Sugar.binding> bindings)
+      {
+        long r = this.r;
+        FSharpOption<Microsoft.FSharp.Core.Unit> recOpt = this.recOpt;
+        // The "rec" flag is only whether the optional marker parsed: Some(()) means present, and
+        // F# represents None as null, so null means a plain non-recursive let.
+        return BindingSet.NewBindingSet(r, recOpt != null, bindings);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class aru<a> : FSharpFunc<FSharpOption<Microsoft.FSharp.Core.Unit>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>
+    {
+      public long r;
+    
+      internal aru(long r)
+      {
+        this.r = r;
+      }
+    
+      /// <summary>
+      /// Built per recOpt so the flag and the position r are captured before the bindings are
+      /// parsed; the result of localBindingList is mapped straight into a BindingSet.
+      /// </summary>
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>> Invoke(FSharpOption<Microsoft.FSharp.Core.Unit> recOpt)
+      {
+        return FParsec.Primitives.op_BarGreaterGreater<FSharpList<Sugar.binding>, a, BindingSet>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpList<Sugar.binding>, a>>) new ars<a>(), (FSharpFunc<FSharpList<Sugar.binding>, BindingSet>) new art(this.r, recOpt));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arv<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>
+    {
+      internal arv()
+      {
+      }
+    
+      /// <summary>
+      /// Second stage of a local let: r is the position already read, then an optional "rec", then
+      /// the binding list, all combined into one BindingSet carrying r.
+      /// </summary>
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>> Invoke(long r)
+      {
+        // Label passed to Lexer.btOpt with the REC parser; with no "rec" token the binding list is
+        // still parsed and recOpt comes back as None.
+        string msg = "rec 12";
+        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p = new arq<a>();
+        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<Microsoft.FSharp.Core.Unit>, a, BindingSet>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<Microsoft.FSharp.Core.Unit>, a>>) new arr<a>(msg, p), (FSharpFunc<FSharpOption<Microsoft.FSharp.Core.Unit>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>) new aru<a>(r));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arw<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    {
+      internal arw()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.AND<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.binding, a>>
+    {
+      internal arx()
+      {
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ary<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    {
+      internal ary()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.UNDERSCORE<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class arz<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal arz()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asa : FSharpFunc<long, Sugar.typ>
+    {
+      internal asa()
+      {
+      }
+    
+      public override Sugar.typ Invoke(long r)
+      {
+        // Anonymous type "_" keeps only its position.
+        return Sugar.typ.NewType_anon(r);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asb<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    {
+      internal asb()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.META_TID<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asc<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal asc()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asd : FSharpFunc<long, Sugar.typ>
+    {
+      public int i;
+    
+      internal asd(int i)
+      {
+        this.i = i;
+      }
+    
+      public override Sugar.typ Invoke(long r)
+      {
+        // Meta type id: the int from the earlier parse is paired with the position read after it.
+        return Sugar.typ.NewType_tid(this.i, r);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ase<a> : FSharpFunc<int, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      internal ase()
+      {
+      }
+    
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(int i)
+      {
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new asc<a>(), (FSharpFunc<long, Sugar.typ>) new asd(i));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asf<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    {
+      internal asf()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.META_NAMED<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asg<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<byte[], a>>
+    {
+      internal asg()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<byte[], a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.STRING_BYTES<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ash<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    {
+      internal ash()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.typ1<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asi<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal asi()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    internal class asj : FSharpFunc<long, Sugar.typ>
+    {
+      public byte[] s;
+    
+      public Sugar.typ t;
+    
+      internal asj(byte[] s, Sugar.typ t)
+      {
+        this.s = s;
+        this.t = t;
+      }
+    
+      public override Sugar.typ Invoke(long r)
+      {
+        // The named type's name arrives as raw bytes from STRING_BYTES and is decoded with
+        // Util.unicodeEncoding; bytes in a different encoding would give a different name string.
+        return Sugar.typ.NewType_named(((Encoding) Util.unicodeEncoding).GetString(this.s), this.t, r);
+      }
+    }
+    
+    
+    internal class ask<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      public byte[] s;
+    
+      internal ask(byte[] s)
+      {
+        this.s = s;
+      }
+    
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.typ t)
+      {
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new asi<a>(), (FSharpFunc<long, Sugar.typ>) new asj(this.s, t));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asl<a> : FSharpFunc<byte[], FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      internal asl()
+      {
+      }
+    
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(byte[] s)
+      {
+        // Named meta type: string bytes, then a typ1 argument, then the position, in that order; s
+        // is captured so the name is decoded only once the position is known.
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new ash<a>(), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>) new ask<a>(s));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asm<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
+    {
+      internal asm()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.ident, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.tvar<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asn<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    {
+      internal asn()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.COLON_COLON<a>(st);
+      }
+    }
+    
+    
+    internal class aso<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public string msg;
+    
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public FParsec.State<a> state;
+    
+      internal aso(string msg, FParsec.State<a> state)
+      {
+        this.msg = msg;
+        this.state = state;
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> b)
+      {
+        // Both aso and atd rewind to the saved state through Lexer.prestore, so a failed lookahead
+        // consumes nothing from the caller's point of view.
+        return Lexer.prestore<a, Sugar.typ>(this.msg, this.state, b);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asp<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>
+    {
+      internal asp()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.kind, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.kind<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asq<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    {
+      internal asq()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.RARROW<a>(st);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asr<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    {
+      internal asr()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.typ<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ass<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal ass()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ast : FSharpFunc<long, Sugar.typ>
+    {
+      public Sugar.ident tv;
+    
+      public Sugar.kind k;
+    
+      public Sugar.typ t;
+    
+      internal ast(Sugar.ident tv, Sugar.kind k, Sugar.typ t)
+      {
+        this.tv = tv;
+        this.k = k;
+        this.t = t;
+      }
+    
+      public override Sugar.typ Invoke(long r)
+      {
+        // Builds a one-binder quantified type: tv with its kind always present (Some k), then the
+        // body t, then position r. Several binders are not gathered here.
+        return Sugar.typ.NewType_qtyp(FSharpList<Sugar.typar>.Cons(Sugar.typar.NewTypar(this.tv, FSharpOption<Sugar.kind>.Some(this.k)), FSharpList<Sugar.typar>.Empty), this.t, r);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asu<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      public Sugar.ident tv;
+    
+      public Sugar.kind k;
+    
+      internal asu(Sugar.ident tv, Sugar.kind k)
+      {
+        this.tv = tv;
+        this.k = k;
+      }
+    
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.typ t)
+      {
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new ass<a>(), (FSharpFunc<long, Sugar.typ>) new ast(this.tv, this.k, t));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asv<a> : FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      public Sugar.ident tv;
+    
+      internal asv(Sugar.ident tv)
+      {
+        this.tv = tv;
+      }
+    
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.kind k)
+      {
+        // Order matters: the arrow must come directly after the kind, and only typ after it
+        // becomes the body; the position is read last through ast.
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new asq<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new asr<a>()), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>) new asu<a>(this.tv, k));
+      }
+    }
+    
+    
+    internal class asw<a> : FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      public FParsec.State<a> s;
+    
+      internal asw(FParsec.State<a> s)
+      {
+        this.s = s;
+      }
+    
+      /// <summary>
+      /// Entry for a type-variable-led form: tv has already been parsed from state s, which is kept
+      /// for rewinding.
+      /// </summary>
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.ident tv)
+      {
+        asn<a> p = new asn<a>();
+        string msg = "try tvar";
+        // The state from before tvar consumed input; it is needed so the restore in aso can rewind
+        // to it.
+        FParsec.State<a> state = this.s;
+        // If the next token is "::", the type variable is kind-annotated: parse a kind, "->" and a
+        // body to form a quantified type. Otherwise the input is restored to the state saved
+        // before tvar, using the "try tvar" label, so that other type alternatives can try the
+        // same tokens.
+        return Parser.ifNextTokenNot<string, a, Sugar.typ>(p, new aso<a>(msg, state), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new asp<a>(), (FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>) new asv<a>(tv)));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
+    {
+      internal asx()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.ident, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.tvar<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asy<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal asy()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class asz : FSharpFunc<long, Sugar.typ>
+    {
+      public Sugar.ident tv;
+    
+      internal asz(Sugar.ident tv)
+      {
+        this.tv = tv;
+      }
+    
+      public override Sugar.typ Invoke(long r)
+      {
+        // A bare type variable carries no kind (None, passed as null); only the "::" path in ast
+        // attaches one.
+        return Sugar.typ.NewType_var(Sugar.typar.NewTypar(this.tv, (FSharpOption<Sugar.kind>) null), r);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ata<a> : FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      internal ata()
+      {
+      }
+    
+      public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.ident tv)
+      {
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(
+          (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) 
+          new asy<a>(), (FSharpFunc<long, Sugar.typ>) new asz(tv));
+      }
+    }
+    
+    
+    [Serializable]
+    internal class atb<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
+    {
+      internal atb()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.ident, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.ident<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class atc<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    {
+      internal atc()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
+      {
+        return Lexer.COLON<a>(st);
+      }
+    }
+    
+    
+    internal class atd<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public string msg;
+    
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      public FParsec.State<a> state;
+    
+      internal atd(string msg, FParsec.State<a> state)
+      {
+        this.msg = msg;
+        this.state = state;
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> b)
+      {
+        return Lexer.prestore<a, Sugar.typ>(this.msg, this.state, b);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ate<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    {
+      internal ate()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.noarrow_typ<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class atf<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>>, a>>
+    {
+      internal atf()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>>, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.arrowOrStar<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class atg<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    {
+      internal atg()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> s)
+      {
+        return Parser.typ<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ath<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    {
+      internal ath()
+      {
+      }
+    
+      public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
+      {
+        return Lexer.rhs<a>(s);
+      }
+    }
+    
+    
+    [Serializable]
+    internal class ati : FSharpFunc<long, Sugar.typ>
+    {
+      public Sugar.ident id;
+    
+      public Sugar.typ t;
+    
+      public FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT;
+    
+      public Sugar.typ dfp;
+    
+      internal ati(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT, Sugar.typ dfp)
+      {
+        this.id = id;
+        this.t = t;
+        this.mkT = mkT;
+        this.dfp = dfp;
+      }
+    
+      public override Sugar.typ Invoke(long r)
+      {
+        // mkT comes from arrowOrStar and builds either the arrow or the star form; the binder is
+        // always Some(id) here, so this path always yields a dependent (named) form: id, its
+        // domain t, the codomain dfp and position r.
+        return FSharpFunc<FSharpOption<Sugar.ident>, Sugar.typ>.InvokeFast<Sugar.typ, long, Sugar.typ>(
+            this.mkT, FSharpOption<Sugar.ident>.Some(this.id), this.t, this.dfp, r);
+      }
+    }
+    
+    
+    [Serializable]
+    internal partial class atj<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    {
+      public Sugar.ident id;
+    
+      public Sugar.typ t;
+    
+      public FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT;
+    
+      /// <summary>
+      /// Holds the binder name, the domain type and the constructor chosen by arrowOrStar until the
+      /// codomain is parsed.
+      /// </summary>
+      internal atj(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT)
+      {
+        this.id = id;
+        this.t = t;
+        this.mkT = mkT;
+      }
+    }
+  }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.Diagnostics;
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
+
+namespace Microsoft.FStar
+{
+  using static Absyn;
+  using static Util;
+  using static ProofState;
+  using static ProofCommon;
+
+  [CompilationMapping(SourceConstructFlags.Module)]
+  public static partial class Proof
+  {
+    /// <summary>
+    /// This curried callback takes five arguments and returns a du closure over them. Nothing is
+    /// evaluated until that closure is given a value.
+    /// </summary>
+    [Serializable]
+    internal class dt : OptimizedClosures.FSharpFunc<FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>>, Unit, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>
+    {
+      public override FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>> Invoke(FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
+      {
+        // All five arguments, plus this parent, are captured in the order the du constructor
+        // expects. If either signature is reordered, the other must be changed to match.
+        return (FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>) new Proof.du(this, _arg19, _arg18, _arg17, _arg16, _arg15);
+      }
+    }
+
+    [Serializable]
+    internal partial class du : FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>
+    {
+      [DebuggerNonUserCode]
+      internal du(Proof.dt a, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
+      {
+        this.anc = a;
+        this._arg19 = _arg19;
+        this._arg18 = _arg18;
+        this._arg17 = _arg17;
+        this._arg16 = _arg16;
+        this._arg15 = _arg15;
+      }
+
+      /// <summary>
+      /// The captured visitors and binders are read but never called. For any input this returns a
+      /// pair of units and leaves no trace.
+      /// </summary>
+      [DebuggerNonUserCode]
+      public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg14)
+      {
+        Proof.dt parent = this.anc;
+        FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> kindVisitor = this._arg19;
+        FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> typVisitor = this._arg18;
+        FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> expVisitor = this._arg17;
+        Unit unit;
+        // Utils.unused only marks the captured value as read. Removing these lines would not
+        // change the result.
+        Utils.unused(unit = this._arg16);
+        FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> binders = this._arg15;
+        Unit unit1;
+        Utils.unused(unit1 = null);
+        // The result is always a pair of two null units, because the F# unit value is represented
+        // as null.
+        return new Tuple<Unit, Unit>((Unit) null, (Unit) null);
+      }
+    }
+
+    /// <summary>
+    /// This callback ignores its kind, its accumulator tuple and its unit argument. It always
+    /// returns a unit pair, so nothing is collected for kinds.
+    /// </summary>
+    [Serializable]
+    internal class dv : OptimizedClosures.FSharpFunc<kind, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>>, Unit, Tuple<Unit, Unit>>
+    {
+      internal dv()
+      {
+      }
+
+      public override Tuple<Unit, Unit> Invoke(kind _arg22, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> _arg21, Unit _arg20)
+      {
+        Unit unit1;
+        Utils.unused(unit1 = null);
+        Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> tuple1;
+        Utils.unused(tuple1 = _arg21);
+        Unit unit2;
+        Utils.unused(unit2 = _arg20);
+        return new Tuple<Unit, Unit>((Unit) null, (Unit) null);
+      }
+    }
+
+    /// <summary>
+    /// This is the same as dv for the expression position: no argument is inspected, and the result
+    /// is always a unit pair.
+    /// </summary>
+    [Serializable]
+    internal class dw : OptimizedClosures.FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>>, Unit, Tuple<Unit, Unit>>
+    {
+      internal dw()
+      {
+      }
+
+      public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg25, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> _arg24, Unit _arg23)
+      {
+        Unit unit;
+        Utils.unused(unit = null);
+        Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> tuple1;
+        Utils.unused(tuple1 = _arg24);
+        Unit unit1;
+        Utils.unused(unit1 = _arg23);
+        return new Tuple<Unit, Unit>((Unit) null, (Unit) null);
+      }
+    }
+
+    [Serializable]
+    internal partial class dy<a, b, c> : OptimizedClosures.FSharpFunc<a, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>>, c, FSharpList<ProofState.polyinst>, b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>
+    {
+      internal dy(info info)
+      {
+        this.info = info;
+      }
+
+      /// <summary>
+      /// The first and the third arguments are only carried along into dz.
+      /// </summary>
+      public override FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>> Invoke(a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
+      {
+        // Info is passed again on its own, because dz uses it for both the instance search and the
+        // predicate check.
+        return (FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>) new Proof.dz<a, b, c>(info, this, _arg69, visitor, _arg68, insts, binders);
+      }
+    }
+
+    [Serializable]
+    internal partial class dz<a, b, c> : FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>
+    {
+      [DebuggerNonUserCode]
+      internal dz(info info, Proof.dy<a, b, c> d, a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
+      {
+        this.info = info;
+        this.ane = d;
+        this._arg69 = _arg69;
+        this.visitor = visitor;
+        this._arg68 = _arg68;
+        this.insts = insts;
+        this.binders = binders;
+      }
+
+      /// <summary>
+      /// This returns the rewritten type, the ops that go with it, and the instance list that
+      /// should be used from now on.
+      /// </summary>
+      [DebuggerNonUserCode]
+      public override Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>> Invoke(withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind> t)
+      {
+        Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption;
+        ProofState.polyinst polyinst;
+        FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> fsharpFunc = this.visitor;
+        // Tag 7 is the only case that looks up an existing instance. Any other tag skips the
+        // instance list and is handed to the visitor or rejected below.
+        if (t.v.Tag == 7)
+        {
+          // The instance list is searched in order and the first match wins, so duplicate entries
+          // after the first are never reached. An empty list always falls through to Proof.amn.
+          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption1 = ListModule.TryFind<ProofState.polyinst>((FSharpFunc<ProofState.polyinst, bool>) new Proof.dx(this.info, t), this.insts);
+          if (fsharpOption1 != null)
+          {
+            fsharpOption = fsharpOption1;
+            polyinst = fsharpOption.Value;
+            // A hit makes no new instance: the monomorphic type comes from the found instance, the
+            // op list is empty, and the instance list goes back unchanged.
+            return new Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>(new Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>(Proof.monoTypOfInst(polyinst), FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>.Empty), this.insts);
+          }
+          // On a miss, Proof.amn receives the same visitor, instances and binders, so it can build
+          // a new instance or fail.
+          return Proof.amn<b>(this.info, fsharpFunc, this.insts, this.binders, t, null);
+        }
+        else
+        {
+          kind kind = t.sort;
+          // Only a Kind_tcon sort with a non-null first item is checked for an irrelevant
+          // polymorphic predicate. Every other sort goes straight to the visitor.
+          if (kind.Tag == 5)
+          {
+            object option = ((kind.Kind_tcon) kind).Item1;
+            // The null test runs before Proof.amm, so amm is only called when the Kind_tcon item
+            // is present.
+            if (option != null && Proof.amm(this.info, t))
+              throw new Proof.Irrelevant_poly_pred(t);
+          }
+          // This path returns the visitor's tuple as it is, which passes on any instances the
+          // visitor added.
+          return FSharpFunc<FSharpList<ProofState.polyinst>, b>.InvokeFast<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>(fsharpFunc, this.insts, this.binders, t);
+        }
+      }
+    }
+  }
+}
