@@ -1,31 +1,31 @@
 using Microsoft.FSharp.Core;
 using System;
-using Env = Prims.list<Util.tup<string, FreeNames.vsortT>>;
+using Scope = Prims.list<Util.tup<string, FreeNames.vsortT>>;
 using BinderFix = Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.e>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.f>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.g>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>>>;
 using BinderMkFix = Terms.MkFix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.e>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.f>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.g>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>>>;
 using EnvEntry = Util.tup<string, FreeNames.vsortT>;
 public partial class Binders {
-    public partial class Cy_0_10281 : FSharpFunc<Env,Prims.DepTuple<Env,g>> {
+    public partial class Cy_0_10281 : FSharpFunc<Scope,Prims.DepTuple<Scope,g>> {
         /// <summary>
         /// Threads the environment through one value: each case returns the environment reached
         /// after it plus a g node that records the environment at each step. The fields x_1634 and
         /// x_1634_1 are set in the other part of this partial class through the constructor called
         /// in Cy_0_10282.
         /// </summary>
-        public override Prims.DepTuple<Env,g> Invoke(Env x_1634_2) {
+        public override Prims.DepTuple<Scope,g> Invoke(Scope x_1634_2) {
             // The whole walk is tied through the four-slot fix record; only the MkFix case carries
             // the binders, so anything else falls through to the throw at the end.
             if (x_1634 is BinderMkFix mkFix) {
-                FSharpFunc<BinderFix,FSharpFunc<Terms.expr,FSharpFunc<Env,Prims.DepTuple<Env,h>>>> exprBinder = mkFix.field_4;
-                FSharpFunc<BinderFix,FSharpFunc<Terms.value,FSharpFunc<Env,Prims.DepTuple<Env,g>>>> valueBinder = mkFix.field_3;
-                FSharpFunc<BinderFix,FSharpFunc<Terms.typ,FSharpFunc<Env,Prims.DepTuple<Env,f>>>> typBinder = mkFix.field_2;
-                FSharpFunc<BinderFix,FSharpFunc<Terms.kind,FSharpFunc<Env,Prims.DepTuple<Env,e>>>> kindBinder = mkFix.field_1;
+                FSharpFunc<BinderFix,FSharpFunc<Terms.expr,FSharpFunc<Scope,Prims.DepTuple<Scope,h>>>> exprBinder = mkFix.field_4;
+                FSharpFunc<BinderFix,FSharpFunc<Terms.value,FSharpFunc<Scope,Prims.DepTuple<Scope,g>>>> valueBinder = mkFix.field_3;
+                FSharpFunc<BinderFix,FSharpFunc<Terms.typ,FSharpFunc<Scope,Prims.DepTuple<Scope,f>>>> typBinder = mkFix.field_2;
+                FSharpFunc<BinderFix,FSharpFunc<Terms.kind,FSharpFunc<Scope,Prims.DepTuple<Scope,e>>>> kindBinder = mkFix.field_1;
                 Terms.value boundValue = x_1634_1;
                 if (boundValue is Terms.V_Var) {
                     Terms.gvar<string> variable = ((Terms.V_Var)boundValue).field_1;
-                    Env resultEnv = x_1634_2;
+                    Scope resultEnv = x_1634_2;
                     g binding = new BNDV_Var(x_1634_2,variable);
-                    Prims.DepTuple<Env,g> result = new Prims.DconDepTuple<Env,g>(resultEnv,binding);
+                    Prims.DepTuple<Scope,g> result = new Prims.DconDepTuple<Scope,g>(resultEnv,binding);
                     return result;
                 }
                 if (boundValue is Terms.V_Fun) {
@@ -35,31 +35,31 @@ public partial class Binders {
                     // The parameter type is bound in the incoming environment, before the
                     // parameter is added, so the parameter's own name is not in scope inside its
                     // type annotation.
-                    FSharpFunc<Terms.typ,FSharpFunc<Env,Prims.DepTuple<Env,f>>> typStep = typBinder.Invoke(x_1634);
-                    FSharpFunc<Env,Prims.DepTuple<Env,f>> typEnvStep = typStep.Invoke(argType);
-                    Prims.DepTuple<Env,f> typResult = typEnvStep.Invoke(x_1634_2);
-                    if (typResult is Prims.DconDepTuple<Env,f> typPair) {
+                    FSharpFunc<Terms.typ,FSharpFunc<Scope,Prims.DepTuple<Scope,f>>> typStep = typBinder.Invoke(x_1634);
+                    FSharpFunc<Scope,Prims.DepTuple<Scope,f>> typEnvStep = typStep.Invoke(argType);
+                    Prims.DepTuple<Scope,f> typResult = typEnvStep.Invoke(x_1634_2);
+                    if (typResult is Prims.DconDepTuple<Scope,f> typPair) {
                         f typBinding = typPair.snd;
-                        Env typEnv = typPair.fst;
-                        FSharpFunc<Terms.expr,FSharpFunc<Env,Prims.DepTuple<Env,h>>> bodyStep = exprBinder.Invoke(x_1634);
-                        FSharpFunc<Env,Prims.DepTuple<Env,h>> bodyEnvStep = bodyStep.Invoke(body);
+                        Scope typEnv = typPair.fst;
+                        FSharpFunc<Terms.expr,FSharpFunc<Scope,Prims.DepTuple<Scope,h>>> bodyStep = exprBinder.Invoke(x_1634);
+                        FSharpFunc<Scope,Prims.DepTuple<Scope,h>> bodyEnvStep = bodyStep.Invoke(body);
                         // The parameter joins the environment the type step returned, not the
                         // incoming one, and is pushed on the front, so it shadows any earlier
                         // entry with the same name while the body is bound.
                         FreeNames.vsortT sort = new FreeNames.TermNameT();
                         EnvEntry entry = new Util.Tup<string,FreeNames.vsortT>(argName,sort);
-                        Env extendedEnv = new Prims.Cons<EnvEntry>(entry,typEnv);
-                        Prims.DepTuple<Env,h> bodyResult = bodyEnvStep.Invoke(extendedEnv);
-                        if (bodyResult is Prims.DconDepTuple<Env,h> bodyPair) {
+                        Scope extendedEnv = new Prims.Cons<EnvEntry>(entry,typEnv);
+                        Prims.DepTuple<Scope,h> bodyResult = bodyEnvStep.Invoke(extendedEnv);
+                        if (bodyResult is Prims.DconDepTuple<Scope,h> bodyPair) {
                             h bodyBinding = bodyPair.snd;
-                            Env bodyEnv = bodyPair.fst;
+                            Scope bodyEnv = bodyPair.fst;
                             // The node keeps the incoming, post-type and post-body environments,
                             // so a checker can see exactly what was in scope at each of the three
                             // points.
                             g binding = new BNDV_Fun(x_1634_2,argName,argType,body,typEnv,bodyEnv,typBinding,bodyBinding);
                             // The body's final environment is returned, so the extended list,
                             // including this parameter, flows on to whatever follows this value.
-                            Prims.DepTuple<Env,g> result = new Prims.DconDepTuple<Env,g>(bodyEnv,binding);
+                            Prims.DepTuple<Scope,g> result = new Prims.DconDepTuple<Scope,g>(bodyEnv,binding);
                             return result;
                         }
                         throw new Exception("Incomplete pattern match!");
@@ -72,23 +72,23 @@ public partial class Binders {
                     string argName = ((Terms.V_FunT)boundValue).field_1;
                     // This mirrors the V_Fun case, with a kind in place of the type and the
                     // parameter recorded as a type name rather than a term name.
-                    FSharpFunc<Terms.kind,FSharpFunc<Env,Prims.DepTuple<Env,e>>> kindStep = kindBinder.Invoke(x_1634);
-                    FSharpFunc<Env,Prims.DepTuple<Env,e>> kindEnvStep = kindStep.Invoke(argKind);
-                    Prims.DepTuple<Env,e> kindResult = kindEnvStep.Invoke(x_1634_2);
-                    if (kindResult is Prims.DconDepTuple<Env,e> kindPair) {
+                    FSharpFunc<Terms.kind,FSharpFunc<Scope,Prims.DepTuple<Scope,e>>> kindStep = kindBinder.Invoke(x_1634);
+                    FSharpFunc<Scope,Prims.DepTuple<Scope,e>> kindEnvStep = kindStep.Invoke(argKind);
+                    Prims.DepTuple<Scope,e> kindResult = kindEnvStep.Invoke(x_1634_2);
+                    if (kindResult is Prims.DconDepTuple<Scope,e> kindPair) {
                         e kindBinding = kindPair.snd;
-                        Env kindEnv = kindPair.fst;
-                        FSharpFunc<Terms.expr,FSharpFunc<Env,Prims.DepTuple<Env,h>>> bodyStep = exprBinder.Invoke(x_1634);
-                        FSharpFunc<Env,Prims.DepTuple<Env,h>> bodyEnvStep = bodyStep.Invoke(body);
+                        Scope kindEnv = kindPair.fst;
+                        FSharpFunc<Terms.expr,FSharpFunc<Scope,Prims.DepTuple<Scope,h>>> bodyStep = exprBinder.Invoke(x_1634);
+                        FSharpFunc<Scope,Prims.DepTuple<Scope,h>> bodyEnvStep = bodyStep.Invoke(body);
                         FreeNames.vsortT sort = new FreeNames.TypeNameT();
                         EnvEntry entry = new Util.Tup<string,FreeNames.vsortT>(argName,sort);
-                        Env extendedEnv = new Prims.Cons<EnvEntry>(entry,kindEnv);
-                        Prims.DepTuple<Env,h> bodyResult = bodyEnvStep.Invoke(extendedEnv);
-                        if (bodyResult is Prims.DconDepTuple<Env,h> bodyPair) {
+                        Scope extendedEnv = new Prims.Cons<EnvEntry>(entry,kindEnv);
+                        Prims.DepTuple<Scope,h> bodyResult = bodyEnvStep.Invoke(extendedEnv);
+                        if (bodyResult is Prims.DconDepTuple<Scope,h> bodyPair) {
                             h bodyBinding = bodyPair.snd;
-                            Env bodyEnv = bodyPair.fst;
+                            Scope bodyEnv = bodyPair.fst;
                             g binding = new BNDV_FunT(x_1634_2,argName,argKind,body,kindEnv,bodyEnv,kindBinding,bodyBinding);
-                            Prims.DepTuple<Env,g> result = new Prims.DconDepTuple<Env,g>(bodyEnv,binding);
+                            Prims.DepTuple<Scope,g> result = new Prims.DconDepTuple<Scope,g>(bodyEnv,binding);
                             return result;
                         }
                         throw new Exception("Incomplete pattern match!");
@@ -96,9 +96,9 @@ public partial class Binders {
                     throw new Exception("Incomplete pattern match!");
                 }
                 if (boundValue is Terms.V_Unit) {
-                    Env resultEnv = x_1634_2;
+                    Scope resultEnv = x_1634_2;
                     g binding = new BNDV_Unit(x_1634_2);
-                    Prims.DepTuple<Env,g> result = new Prims.DconDepTuple<Env,g>(resultEnv,binding);
+                    Prims.DepTuple<Scope,g> result = new Prims.DconDepTuple<Scope,g>(resultEnv,binding);
                     return result;
                 }
                 if (boundValue is Terms.V_Const) {
@@ -131,19 +131,19 @@ public partial class Binders {
                         if (valueCurryResult is Prims.DconDepTuple<Terms.expr,Terms.CurryV> valueCurryPair) {
                             Terms.CurryV valueCurry = valueCurryPair.snd;
                             Terms.expr fullyApplied = valueCurryPair.fst;
-                            FSharpFunc<Terms.expr,FSharpFunc<Env,Prims.DepTuple<Env,h>>> exprStep = exprBinder.Invoke(x_1634);
-                            FSharpFunc<Env,Prims.DepTuple<Env,h>> exprEnvStep = exprStep.Invoke(fullyApplied);
+                            FSharpFunc<Terms.expr,FSharpFunc<Scope,Prims.DepTuple<Scope,h>>> exprStep = exprBinder.Invoke(x_1634);
+                            FSharpFunc<Scope,Prims.DepTuple<Scope,h>> exprEnvStep = exprStep.Invoke(fullyApplied);
                             // The curried expression is bound in the incoming environment. The
                             // fresh name is never added to that environment, so it stays free.
-                            Prims.DepTuple<Env,h> exprResult = exprEnvStep.Invoke(x_1634_2);
-                            if (exprResult is Prims.DconDepTuple<Env,h> exprPair) {
+                            Prims.DepTuple<Scope,h> exprResult = exprEnvStep.Invoke(x_1634_2);
+                            if (exprResult is Prims.DconDepTuple<Scope,h> exprPair) {
                                 h exprBinding = exprPair.snd;
-                                Env exprEnv = exprPair.fst;
+                                Scope exprEnv = exprPair.fst;
                                 // Both the partial application after the type arguments and the
                                 // full application are kept, together with the two curry
                                 // witnesses, so each curry step can be checked on its own.
                                 g binding = new BNDV_Const(x_1634_2,constName,typeArgs,valueArgs,typeApplied,fullyApplied,freshName,exprEnv,typeCurry,valueCurry,exprBinding);
-                                Prims.DepTuple<Env,g> result = new Prims.DconDepTuple<Env,g>(exprEnv,binding);
+                                Prims.DepTuple<Scope,g> result = new Prims.DconDepTuple<Scope,g>(exprEnv,binding);
                                 return result;
                             }
                             throw new Exception("Incomplete pattern match!");
@@ -157,22 +157,22 @@ public partial class Binders {
                     Terms.value innerValue = ((Terms.V_Ascribe)boundValue).field_1;
                     // The inner value is bound first, and the ascribed type is then bound in the
                     // environment that value produced, not in the incoming one.
-                    FSharpFunc<Terms.value,FSharpFunc<Env,Prims.DepTuple<Env,g>>> valueStep = valueBinder.Invoke(x_1634);
-                    FSharpFunc<Env,Prims.DepTuple<Env,g>> valueEnvStep = valueStep.Invoke(innerValue);
-                    Prims.DepTuple<Env,g> valueResult = valueEnvStep.Invoke(x_1634_2);
-                    if (valueResult is Prims.DconDepTuple<Env,g> valuePair) {
+                    FSharpFunc<Terms.value,FSharpFunc<Scope,Prims.DepTuple<Scope,g>>> valueStep = valueBinder.Invoke(x_1634);
+                    FSharpFunc<Scope,Prims.DepTuple<Scope,g>> valueEnvStep = valueStep.Invoke(innerValue);
+                    Prims.DepTuple<Scope,g> valueResult = valueEnvStep.Invoke(x_1634_2);
+                    if (valueResult is Prims.DconDepTuple<Scope,g> valuePair) {
                         g valueBinding = valuePair.snd;
-                        Env valueEnv = valuePair.fst;
-                        FSharpFunc<Terms.typ,FSharpFunc<Env,Prims.DepTuple<Env,f>>> typStep = typBinder.Invoke(x_1634);
-                        FSharpFunc<Env,Prims.DepTuple<Env,f>> typEnvStep = typStep.Invoke(ascribedType);
-                        Prims.DepTuple<Env,f> typResult = typEnvStep.Invoke(valueEnv);
-                        if (typResult is Prims.DconDepTuple<Env,f> typPair) {
+                        Scope valueEnv = valuePair.fst;
+                        FSharpFunc<Terms.typ,FSharpFunc<Scope,Prims.DepTuple<Scope,f>>> typStep = typBinder.Invoke(x_1634);
+                        FSharpFunc<Scope,Prims.DepTuple<Scope,f>> typEnvStep = typStep.Invoke(ascribedType);
+                        Prims.DepTuple<Scope,f> typResult = typEnvStep.Invoke(valueEnv);
+                        if (typResult is Prims.DconDepTuple<Scope,f> typPair) {
                             f typBinding = typPair.snd;
-                            Env typEnv = typPair.fst;
+                            Scope typEnv = typPair.fst;
                             g binding = new BNDV_Ascribe(x_1634_2,innerValue,ascribedType,valueEnv,typEnv,valueBinding,typBinding);
                             // The type step's environment is the result, since it is the last step
                             // in the order above.
-                            Prims.DepTuple<Env,g> result = new Prims.DconDepTuple<Env,g>(typEnv,binding);
+                            Prims.DepTuple<Scope,g> result = new Prims.DconDepTuple<Scope,g>(typEnv,binding);
                             return result;
                         }
                         throw new Exception("Incomplete pattern match!");
@@ -188,12 +188,12 @@ public partial class Binders {
     /// Partially applies the binder to the fix record. The value is supplied next, and the
     /// environment is supplied when the returned function is invoked.
     /// </summary>
-    public class Cy_0_10282 : FSharpFunc<Terms.value,FSharpFunc<Env,Prims.DepTuple<Env,g>>> {
+    public class Cy_0_10282 : FSharpFunc<Terms.value,FSharpFunc<Scope,Prims.DepTuple<Scope,g>>> {
         public BinderFix x_1634;
         public Cy_0_10282(BinderFix x_1634) {
             this.x_1634 = x_1634;
         }
-        public override FSharpFunc<Env,Prims.DepTuple<Env,g>> Invoke(Terms.value x_1634_1) {
+        public override FSharpFunc<Scope,Prims.DepTuple<Scope,g>> Invoke(Terms.value x_1634_1) {
             return new Cy_0_10281(x_1634, x_1634_1);
         }
     }

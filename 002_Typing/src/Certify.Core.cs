@@ -1,16 +1,9 @@
-using Util;
+using static Util;
 using Microsoft.FSharp.Core;
-using FreeNames;
+using static FreeNames;
 using static Terms;
 using System.Numerics;
-using static FreeNames.Module1;
-using static Pprint;
-using static Typing;
 using static Prims;
-using static Util.Module1;
-using static FreeNames.Module1;
-using static Typing.Module1;
-using static ElabM.Module1;
 
 
 

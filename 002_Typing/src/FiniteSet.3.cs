@@ -95,7 +95,7 @@ public partial class FiniteSet {
     }
   }
 
-  public class Perm_Cons<x_302> : FiniteSet.Perm<x_302> {
+  public partial class Perm_Cons<x_302> : FiniteSet.Perm<x_302> {
     public x_302 x_302_1;
     public Prims.list<x_302> x_302_2;
     public Prims.list<x_302> x_302_3;

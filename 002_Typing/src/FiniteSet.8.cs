@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 
 public partial class FiniteSet
 {

@@ -105,7 +105,7 @@ public partial class FiniteSet
       this.y_0_994 = y_0_994;
     }
   }
-  public class Mem_hd<x_140> : Mem<x_140>
+  public partial class Mem_hd<x_140> : Mem<x_140>
   {
     public x_140 x_140_1;
     public Prims.list<x_140> x_140_2;
@@ -139,7 +139,7 @@ public partial class FiniteSet
           .GenericEqualityIntrinsic(x_140_2, other.x_140_2);
     }
   }
-  public class Mem_tl<x_141> : Mem<x_141>
+  public partial class Mem_tl<x_141> : Mem<x_141>
   {
     public x_141 x_141_1;
     public x_141 x_141_2;
@@ -197,7 +197,7 @@ public partial class FiniteSet
   /// A proof for the empty list carries only the element, so two such proofs are equal exactly when
   /// their elements are equal.
   /// </summary>
-  public class NotMem_nil<x_145_1> : NotMem<x_145_1>
+  public partial class NotMem_nil<x_145_1> : NotMem<x_145_1>
   {
     public x_145_1 x_145_2;
     public override string ToString()
@@ -219,7 +219,7 @@ public partial class FiniteSet
           .GenericEqualityIntrinsic(x_145_2, other.x_145_2);
     }
   }
-  public class NotMem_tl<x_146> : NotMem<x_146>
+  public partial class NotMem_tl<x_146> : NotMem<x_146>
   {
     public x_146 x_146_1;
     public x_146 x_146_2;
@@ -283,7 +283,7 @@ public partial class FiniteSet
   /// The base case. A list paired with the empty list shares no element, so only that one list is
   /// stored.
   /// </summary>
-  public class Disjoint_nil<x_152> : Disjoint<x_152>
+  public partial class Disjoint_nil<x_152> : Disjoint<x_152>
   {
     public Prims.list<x_152> x_152_1;
     public override string ToString()

@@ -80,15 +80,15 @@ public partial class FreeNames
             // x_1280 carries the four mutually recursive walkers (kind, typ, value, expr). Only
             // the MkFix case (tag 1) is handled; any other tag reaches the final throw.
             Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>> cw = x_1280;
-            if (!(cw.Tag == 1)) {
+            if (!(cw.__tag == 1)) {
             }
             else {
                 // Item4 walks expressions, Item3 walks values, Item2 walks types. Item1 (kinds) is
                 // unpacked but not called for any value case here.
-                cv = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).Item4;
-                cu = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).Item3;
-                ct = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).Item2;
-                cs = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).Item1;
+                cv = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).field_4;
+                cu = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).field_3;
+                ct = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).field_2;
+                cs = ((Terms.MkFix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>)cw).field_1;
                 // Each case below returns on its own. Falling past all of them means an unknown
                 // value constructor and throws.
                 cr = x_1280_1;
@@ -111,15 +111,15 @@ public partial class FreeNames
                 if (!(cr is Terms.V_Var)) {
                 }
                 else {
-                    cq = ((Terms.V_Var)cr).gv;
+                    cq = ((Terms.V_Var)cr).field_1;
                     FreeNames.c dl;
                     Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c> dm;
                     // Only a bound-style name (tag 1) is looked up in scope. A free name (tag 2)
                     // is never collected.
-                    if (!(cq.Tag == 1)) {
+                    if (!(cq.__tag == 1)) {
                     }
                     else {
-                        cp = ((Terms.GV_Bound<string>)cq).name;
+                        cp = ((Terms.GV_Bound<string>)cq).field_1;
                         // decideMem is generic, so it is instantiated at the pair type first. The
                         // looked-up pair is (name, TermNameT), which means a type-sorted entry
                         // with the same string does not match.
@@ -144,10 +144,10 @@ public partial class FreeNames
                         // NotMem (tag 2) means the name is not in scope, so it is prepended to the
                         // accumulator. Example: scope [("x",Term)] with accumulator [] and
                         // variable "y" gives [("y",Term)].
-                        if (!(co.Tag == 2)) {
+                        if (!(co.__tag == 2)) {
                         }
                         else {
-                            ck = ((Util.InrStar<FiniteSet.Mem<Util.tup<string, FreeNames.vsortT>>, FiniteSet.NotMem<Util.tup<string, FreeNames.vsortT>>>)co).v;
+                            ck = ((Util.InrStar<FiniteSet.Mem<Util.tup<string, FreeNames.vsortT>>, FiniteSet.NotMem<Util.tup<string, FreeNames.vsortT>>>)co).field_1;
                             string dy = cp;
                             dp = new FreeNames.TermNameT();
                             dq = new Util.Tup<string, FreeNames.vsortT>(dy, dp);
@@ -162,10 +162,10 @@ public partial class FreeNames
                         // Mem (tag 1) means the name is in scope, so the accumulator is returned
                         // as is. Example: variable "x" with scope [("x",Term)] leaves []
                         // unchanged. The Mem witness cj backs FBV_Var2.
-                        if (!(co.Tag == 1)) {
+                        if (!(co.__tag == 1)) {
                         }
                         else {
-                            cj = ((Util.InlStar<FiniteSet.Mem<Util.tup<string, FreeNames.vsortT>>, FiniteSet.NotMem<Util.tup<string, FreeNames.vsortT>>>)co).v;
+                            cj = ((Util.InlStar<FiniteSet.Mem<Util.tup<string, FreeNames.vsortT>>, FiniteSet.NotMem<Util.tup<string, FreeNames.vsortT>>>)co).field_1;
                             Prims.list<Util.tup<string, FreeNames.vsortT>> ea = x_1280_3;
                             dn = new FreeNames.FBV_Var2(x_1280_2, x_1280_3, cp, cj);
                             @do = new Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>(ea, dn);
@@ -175,12 +175,12 @@ public partial class FreeNames
                         // sum gains another case.
                         throw new System.Exception("Incomplete pattern match!");
                     }
-                    if (!(cq.Tag == 2)) {
+                    if (!(cq.__tag == 2)) {
                     }
                     else {
                         // A free name is recorded in the proof (FBV_FVar) but never added to the
                         // accumulator.
-                        ci = ((Terms.GV_Free<string>)cq).lname;
+                        ci = ((Terms.GV_Free<string>)cq).field_1;
                         Prims.list<Util.tup<string, FreeNames.vsortT>> eb = x_1280_3;
                         dl = new FreeNames.FBV_FVar(x_1280_2, x_1280_3, ci);
                         dm = new Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>(eb, dl);
@@ -194,16 +194,16 @@ public partial class FreeNames
                     // A function walks its parameter type first, then its body. Both use the scope
                     // as it stood outside the function for the type, while the accumulator threads
                     // from the type into the body.
-                    ch = ((Terms.V_Fun)cr).e;
-                    cg = ((Terms.V_Fun)cr).t;
-                    cf = ((Terms.V_Fun)cr).n;
+                    ch = ((Terms.V_Fun)cr).field_3;
+                    cg = ((Terms.V_Fun)cr).field_2;
+                    cf = ((Terms.V_Fun)cr).field_1;
                     // The type walk runs under x_1280_2 without the function's own name. Names
                     // inside the annotation are judged against the outer scope only.
                     cb = ct.Invoke(x_1280);
                     cc = cb.Invoke(cg);
                     cd = cc.Invoke(x_1280_2);
                     ce = cd.Invoke(x_1280_3);
-                    if (!(ce.Tag == 1)) {
+                    if (!(ce.__tag == 1)) {
                     }
                     else {
                         ca = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>)ce).snd;
@@ -223,7 +223,7 @@ public partial class FreeNames
                         // type.
                         bx = ec.Invoke(dk);
                         by = bx.Invoke(bz);
-                        if (!(by.Tag == 1)) {
+                        if (!(by.__tag == 1)) {
                         }
                         else {
                             bu = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>)by).snd;
@@ -254,9 +254,9 @@ public partial class FreeNames
                 if (!(cr is Terms.V_Const)) {
                 }
                 else {
-                    bs = ((Terms.V_Const)cr).tc;
-                    br = ((Terms.V_Const)cr).tau;
-                    bq = ((Terms.V_Const)cr).l;
+                    bs = ((Terms.V_Const)cr).field_3;
+                    br = ((Terms.V_Const)cr).field_2;
+                    bq = ((Terms.V_Const)cr).field_1;
                     // freshname(false) supplies the head name. It is wrapped as a free variable,
                     // and a free variable is never collected (see the GV_Free case above). So only
                     // the curried arguments can add entries.
@@ -272,7 +272,7 @@ public partial class FreeNames
                     // evidence describes.
                     bm = eg.Invoke(dd);
                     bn = bm.Invoke(br);
-                    if (!(bn.Tag == 1)) {
+                    if (!(bn.__tag == 1)) {
                     }
                     else {
                         bk = ((Prims.DconDepTuple<Terms.expr, Terms.CurryT>)bn).snd;
@@ -280,7 +280,7 @@ public partial class FreeNames
                         bg = Terms.curryv;
                         bh = bg.Invoke(bj);
                         bi = bh.Invoke(bs);
-                        if (!(bi.Tag == 1)) {
+                        if (!(bi.__tag == 1)) {
                         }
                         else {
                             bf = ((Prims.DconDepTuple<Terms.expr, Terms.CurryV>)bi).snd;
@@ -291,7 +291,7 @@ public partial class FreeNames
                             bb = ba.Invoke(be);
                             bc = bb.Invoke(x_1280_2);
                             bd = bc.Invoke(x_1280_3);
-                            if (!(bd.Tag == 1)) {
+                            if (!(bd.__tag == 1)) {
                             }
                             else {
                                 az = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>)bd).snd;
@@ -315,13 +315,13 @@ public partial class FreeNames
                 if (!(cr is Terms.V_Ascribe)) {
                 }
                 else {
-                    ax = ((Terms.V_Ascribe)cr).t;
-                    aw = ((Terms.V_Ascribe)cr).v;
+                    ax = ((Terms.V_Ascribe)cr).field_2;
+                    aw = ((Terms.V_Ascribe)cr).field_1;
                     @as = cu.Invoke(x_1280);
                     at = @as.Invoke(aw);
                     au = at.Invoke(x_1280_2);
                     av = au.Invoke(x_1280_3);
-                    if (!(av.Tag == 1)) {
+                    if (!(av.__tag == 1)) {
                     }
                     else {
                         ar = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>)av).snd;
@@ -332,7 +332,7 @@ public partial class FreeNames
                         an = am.Invoke(ax);
                         ao = an.Invoke(x_1280_2);
                         ap = ao.Invoke(aq);
-                        if (!(ap.Tag == 1)) {
+                        if (!(ap.__tag == 1)) {
                         }
                         else {
                             al = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>)ap).snd;

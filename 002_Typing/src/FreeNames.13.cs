@@ -1,8 +1,7 @@
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 using static FreeNames;
-using static Global;
 using static Terms;
 
 public partial class FreeNames {

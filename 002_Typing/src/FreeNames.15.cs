@@ -1,8 +1,8 @@
 using System;
 using Microsoft.FSharp.Core;
-using Prims;
-using Terms;
-using Util;
+using static Prims;
+using static Terms;
+using static Util;
 
 public partial class FreeNames {
     /// <summary>

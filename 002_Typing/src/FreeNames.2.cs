@@ -107,7 +107,7 @@ public partial class FreeNames {
     }
   }
   
-  public class MkAsTypeName : AsTypeName {
+  public partial class MkAsTypeName : AsTypeName {
     public string x_995;
 
     /// <summary>

@@ -1,13 +1,6 @@
 using Microsoft.FSharp.Core;
 
 public partial class FreeNames {
-  private static string ShowWith<T>(Prims.All printer, T value) {
-    // The printer is instantiated at T and cast through object; this cast fails at run time unless
-    // TyApp<T> yields a function from T to string.
-    FSharpFunc<T, string> print = (FSharpFunc<T, string>)(object)printer.TyApp<T>();
-    return print.Invoke(value);
-  }
-
   /// <summary>
   /// Folds right to left, so the result is strcat(parts[0], strcat(parts[1], ... parts[n-1])). For
   /// "(", "a", ")" the fold starts with ")", then gives "a)", then "(a)". An empty parts array

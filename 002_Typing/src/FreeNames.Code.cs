@@ -105,14 +105,14 @@ public partial class FreeNames {
   /// Base record for the kind case. __tag names the variant. The first two lists are the name lists
   /// before checking, then the kind covered, then the name list after.
   /// </summary>
-  public class FreeBoundKind {
+  public class a {
     public int __tag;
     public Prims.list<Util.tup<string, vsortT>> y_0_5165;
     public Prims.list<Util.tup<string, vsortT>> y_0_5166;
     public Terms.kind y_0_5167;
     public Prims.list<Util.tup<string, vsortT>> y_0_5168;
 
-    public FreeBoundKind(
+    public a(
       int __tag,
       Prims.list<Util.tup<string, vsortT>> y_0_5165,
       Prims.list<Util.tup<string, vsortT>> y_0_5166,
@@ -128,16 +128,16 @@ public partial class FreeNames {
   }
 
   /// <summary>
-  /// Same layout as FreeBoundKind, but covering a type.
+  /// Same layout as a, but covering a type.
   /// </summary>
-  public class FreeBoundTyp {
+  public class b {
     public int __tag;
     public Prims.list<Util.tup<string, vsortT>> y_0_5169;
     public Prims.list<Util.tup<string, vsortT>> y_0_5170;
     public Terms.typ y_0_5171;
     public Prims.list<Util.tup<string, vsortT>> y_0_5172;
 
-    public FreeBoundTyp(
+    public b(
       int __tag,
       Prims.list<Util.tup<string, vsortT>> y_0_5169,
       Prims.list<Util.tup<string, vsortT>> y_0_5170,
@@ -153,16 +153,16 @@ public partial class FreeNames {
   }
 
   /// <summary>
-  /// Same layout as FreeBoundKind, but covering a value.
+  /// Same layout as a, but covering a value.
   /// </summary>
-  public class FreeBoundValue {
+  public class c {
     public int __tag;
     public Prims.list<Util.tup<string, vsortT>> y_0_5173;
     public Prims.list<Util.tup<string, vsortT>> y_0_5174;
     public Terms.value y_0_5175;
     public Prims.list<Util.tup<string, vsortT>> y_0_5176;
 
-    public FreeBoundValue(
+    public c(
       int __tag,
       Prims.list<Util.tup<string, vsortT>> y_0_5173,
       Prims.list<Util.tup<string, vsortT>> y_0_5174,
@@ -178,16 +178,16 @@ public partial class FreeNames {
   }
 
   /// <summary>
-  /// Same layout as FreeBoundKind, but covering an expression.
+  /// Same layout as a, but covering an expression.
   /// </summary>
-  public class FreeBoundExpr {
+  public class d {
     public int __tag;
     public Prims.list<Util.tup<string, vsortT>> y_0_5177;
     public Prims.list<Util.tup<string, vsortT>> y_0_5178;
     public Terms.expr y_0_5179;
     public Prims.list<Util.tup<string, vsortT>> y_0_5180;
 
-    public FreeBoundExpr(
+    public d(
       int __tag,
       Prims.list<Util.tup<string, vsortT>> y_0_5177,
       Prims.list<Util.tup<string, vsortT>> y_0_5178,
@@ -206,7 +206,7 @@ public partial class FreeNames {
   /// Tag 1. A base kind binds nothing, so the second list is passed again as the after-list. Here
   /// the after-list always equals x_1009_1.
   /// </summary>
-  public class FBK_Base : FreeBoundKind {
+  public class FBK_Base : a {
     public Prims.list<Util.tup<string, vsortT>> x_1009;
     public Prims.list<Util.tup<string, vsortT>> x_1009_1;
     public Terms.basekind x_1009_2;
@@ -271,7 +271,7 @@ public partial class FreeNames {
   /// It is not either of the first two lists. x_1013 is kept on this record only and never reaches
   /// the base.
   /// </summary>
-  public class FBK_ProdK : FreeBoundKind {
+  public class FBK_ProdK : a {
     public Prims.list<Util.tup<string, vsortT>> x_1012;
     public Prims.list<Util.tup<string, vsortT>> x_1012_1;
     public string x_1012_2;
@@ -279,8 +279,8 @@ public partial class FreeNames {
     public Terms.kind x_1012_4;
     public Prims.list<Util.tup<string, vsortT>> x_1013;
     public Prims.list<Util.tup<string, vsortT>> x_1013_1;
-    public FreeBoundKind field_8;
-    public FreeBoundKind field_9;
+    public a field_8;
+    public a field_9;
 
     public FBK_ProdK(
       Prims.list<Util.tup<string, vsortT>> x_1012,
@@ -290,8 +290,8 @@ public partial class FreeNames {
       Terms.kind x_1012_4,
       Prims.list<Util.tup<string, vsortT>> x_1013,
       Prims.list<Util.tup<string, vsortT>> x_1013_1,
-      FreeBoundKind field_8,
-      FreeBoundKind field_9
+      a field_8,
+      a field_9
     ) : base(
       2,
       x_1012,
@@ -346,8 +346,8 @@ public partial class FreeNames {
       Terms.kind otherResultKind;
       Prims.list<Util.tup<string, vsortT>> otherThird;
       Prims.list<Util.tup<string, vsortT>> otherFourth;
-      FreeBoundKind otherLeft;
-      FreeBoundKind otherRight;
+      a otherLeft;
+      a otherRight;
       {
         object other = y_0_5241;
 
@@ -376,7 +376,7 @@ public partial class FreeNames {
     }
   }
 
-  public partial class FBK_ProdT : FreeBoundKind {
+  public partial class FBK_ProdT : a {
     public Prims.list<Util.tup<string, vsortT>> x_1018;
     public Prims.list<Util.tup<string, vsortT>> x_1018_1;
     public string x_1018_2;
@@ -384,12 +384,12 @@ public partial class FreeNames {
     public Terms.kind x_1018_4;
     public Prims.list<Util.tup<string, vsortT>> x_1019;
     public Prims.list<Util.tup<string, vsortT>> x_1019_1;
-    public FreeBoundTyp field_8;
-    public FreeBoundKind field_9;
+    public b field_8;
+    public a field_9;
 
     /// <summary>
     /// Tag 3. This is like FBK_ProdK, but the bound name's annotation is a type, so field_8 is a
-    /// FreeBoundTyp and not a FreeBoundKind. The after-list is again x_1019_1.
+    /// b and not a a. The after-list is again x_1019_1.
     /// </summary>
     public FBK_ProdT(
       Prims.list<Util.tup<string, vsortT>> x_1018,
@@ -399,8 +399,8 @@ public partial class FreeNames {
       Terms.kind x_1018_4,
       Prims.list<Util.tup<string, vsortT>> x_1019,
       Prims.list<Util.tup<string, vsortT>> x_1019_1,
-      FreeBoundTyp field_8,
-      FreeBoundKind field_9
+      b field_8,
+      a field_9
     ) : base(
       3,
       x_1018,

@@ -7,7 +7,7 @@ using Microsoft.FSharp.Collections;
 using fStar2 = Util;
 using fStar5 = FiniteSet;
 using Entry = Util.tup<string, FreeNames.vsortT>;
-using Env = Prims.list<Util.tup<string, FreeNames.vsortT>>;
+using Scope = Prims.list<Util.tup<string, FreeNames.vsortT>>;
 using Fix = Terms.MkFix<
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>,
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>,
@@ -51,7 +51,7 @@ public partial class FreeNames
                     // free. The lookup result also supplies the membership or non-membership fact
                     // the proof needs.
                     string name = boundVar.field_1;
-                    var decideMem = (m.FSharpFunc<Entry, m.FSharpFunc<Env, fStar2.DisjStar<fStar5.Mem<Entry>, fStar5.NotMem<Entry>>>>)
+                    var decideMem = (m.FSharpFunc<Entry, m.FSharpFunc<Scope, fStar2.DisjStar<fStar5.Mem<Entry>, fStar5.NotMem<Entry>>>>)
                         fStar5.decideMem.TyApp<Entry>();
                     // The entry must carry the type-name tag to match binders pushed by T_ProdK;
                     // an entry pushed by a term binder with the same string does not count as a
@@ -66,11 +66,11 @@ public partial class FreeNames
                         // The free name is prepended, so the accumulated list is newest first and
                         // may hold duplicates if the same unbound name occurs twice.
                         Entry freeEntry = new fStar2.Tup<string, FreeNames.vsortT>(name, new FreeNames.TypeNameT());
-                        Env extended = new fStar.Cons<Entry>(freeEntry, x_1222_3);
+                        Scope extended = new fStar.Cons<Entry>(freeEntry, x_1222_3);
                         // The proof keeps the non-membership evidence so the result can be checked
                         // against the bound list used for the lookup.
                         FreeNames.b proof = new FreeNames.FBT_Var1(x_1222_2, x_1222_3, name, notMember.field_1);
-                        return new fStar.DconDepTuple<Env, FreeNames.b>(extended, proof);
+                        return new fStar.DconDepTuple<Scope, FreeNames.b>(extended, proof);
                     }
                     var member = membership as fStar2.InlStar<fStar5.Mem<Entry>, fStar5.NotMem<Entry>>;
                     if (member != null)
@@ -78,7 +78,7 @@ public partial class FreeNames
                         // An already bound name adds nothing; the accumulator is returned as
                         // received.
                         FreeNames.b proof = new FreeNames.FBT_Var2(x_1222_2, x_1222_3, name, member.field_1);
-                        return new fStar.DconDepTuple<Env, FreeNames.b>(x_1222_3, proof);
+                        return new fStar.DconDepTuple<Scope, FreeNames.b>(x_1222_3, proof);
                     }
                     throw new Exception("Incomplete pattern match!");
                 }
@@ -88,7 +88,7 @@ public partial class FreeNames
                     // Names marked free by the term itself are not added to the list; only the
                     // proof records them.
                     FreeNames.b proof = new FreeNames.FBT_FVar(x_1222_2, x_1222_3, freeVar.field_1);
-                    return new fStar.DconDepTuple<Env, FreeNames.b>(x_1222_3, proof);
+                    return new fStar.DconDepTuple<Scope, FreeNames.b>(x_1222_3, proof);
                 }
                 throw new Exception("Incomplete pattern match!");
             }
@@ -97,14 +97,14 @@ public partial class FreeNames
             if (type is fStar1.T_Unit)
             {
                 FreeNames.b proof = new FreeNames.FBT_Unit(x_1222_2, x_1222_3);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(x_1222_3, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(x_1222_3, proof);
             }
 
             fStar1.T_Ind tInd = type as fStar1.T_Ind;
             if (tInd != null)
             {
                 FreeNames.b proof = new FreeNames.FBT_Ind(x_1222_2, x_1222_3, tInd.field_1);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(x_1222_3, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(x_1222_3, proof);
             }
 
             fStar1.T_VApp tVApp = type as fStar1.T_VApp;
@@ -116,7 +116,7 @@ public partial class FreeNames
                 // incoming list and the argument starts from whatever the head returned, so names
                 // come out in traversal order and swapping the calls changes the result.
                 var headResult = typFn.Invoke(x_1222).Invoke(head).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (headResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
@@ -124,7 +124,7 @@ public partial class FreeNames
                 // The argument is a value, so it goes through the value walker, while the head
                 // stays in the type walker; both use the same bound list.
                 var argResult = valueFn.Invoke(x_1222).Invoke(arg).Invoke(x_1222_2).Invoke(headResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.c>;
+                    as fStar.DconDepTuple<Scope, FreeNames.c>;
                 if (argResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
@@ -133,7 +133,7 @@ public partial class FreeNames
                 // passed here must be exactly the ones used for the recursive calls.
                 FreeNames.b proof = new FreeNames.FBT_VApp(x_1222_2, x_1222_3, head, arg,
                     headResult.fst, argResult.fst, headResult.snd, argResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(argResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(argResult.fst, proof);
             }
 
             fStar1.T_App tApp = type as fStar1.T_App;
@@ -142,20 +142,20 @@ public partial class FreeNames
                 fStar1.typ head = tApp.field_1;
                 fStar1.typ arg = tApp.field_2;
                 var headResult = typFn.Invoke(x_1222).Invoke(head).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (headResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 var argResult = typFn.Invoke(x_1222).Invoke(arg).Invoke(x_1222_2).Invoke(headResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (argResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_App(x_1222_2, x_1222_3, head, arg,
                     headResult.fst, argResult.fst, headResult.snd, argResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(argResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(argResult.fst, proof);
             }
 
             fStar1.T_Prod tProd = type as fStar1.T_Prod;
@@ -165,7 +165,7 @@ public partial class FreeNames
                 fStar1.typ domain = tProd.field_2;
                 fStar1.typ body = tProd.field_3;
                 var domainResult = typFn.Invoke(x_1222).Invoke(domain).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (domainResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
@@ -174,16 +174,16 @@ public partial class FreeNames
                 // domain, so a name used in the domain is still judged against the outer scope;
                 // the free-name accumulator carries over from the domain unchanged.
                 Entry binderEntry = new fStar2.Tup<string, FreeNames.vsortT>(binder, new FreeNames.TermNameT());
-                Env inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
+                Scope inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
                 var bodyResult = typFn.Invoke(x_1222).Invoke(body).Invoke(inner).Invoke(domainResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (bodyResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_Prod(x_1222_2, x_1222_3, binder, domain, body,
                     domainResult.fst, bodyResult.fst, domainResult.snd, bodyResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(bodyResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(bodyResult.fst, proof);
             }
 
             fStar1.T_ProdK tProdK = type as fStar1.T_ProdK;
@@ -193,7 +193,7 @@ public partial class FreeNames
                 fStar1.kind domain = tProdK.field_2;
                 fStar1.typ body = tProdK.field_3;
                 var domainResult = kindFn.Invoke(x_1222).Invoke(domain).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.a>;
+                    as fStar.DconDepTuple<Scope, FreeNames.a>;
                 if (domainResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
@@ -202,16 +202,16 @@ public partial class FreeNames
                 // the body's type variables are what it can shadow; a T_Var lookup only matches
                 // entries tagged as type names.
                 Entry binderEntry = new fStar2.Tup<string, FreeNames.vsortT>(binder, new FreeNames.TypeNameT());
-                Env inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
+                Scope inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
                 var bodyResult = typFn.Invoke(x_1222).Invoke(body).Invoke(inner).Invoke(domainResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (bodyResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_ProdK(x_1222_2, x_1222_3, binder, domain, body,
                     domainResult.fst, bodyResult.fst, domainResult.snd, bodyResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(bodyResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(bodyResult.fst, proof);
             }
 
             fStar1.T_Ref tRef = type as fStar1.T_Ref;
@@ -221,7 +221,7 @@ public partial class FreeNames
                 fStar1.typ baseType = tRef.field_2;
                 fStar1.typ refinement = tRef.field_3;
                 var baseResult = typFn.Invoke(x_1222).Invoke(baseType).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (baseResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
@@ -229,16 +229,16 @@ public partial class FreeNames
                 // The refinement sees the binder as a bound term name while the base type does
                 // not; the free-name list continues from the base result.
                 Entry binderEntry = new fStar2.Tup<string, FreeNames.vsortT>(binder, new FreeNames.TermNameT());
-                Env inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
+                Scope inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
                 var refinementResult = typFn.Invoke(x_1222).Invoke(refinement).Invoke(inner).Invoke(baseResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (refinementResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_Ref(x_1222_2, x_1222_3, binder, baseType, refinement,
                     baseResult.fst, refinementResult.fst, baseResult.snd, refinementResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(refinementResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(refinementResult.fst, proof);
             }
 
             fStar1.T_Lam tLam = type as fStar1.T_Lam;
@@ -248,22 +248,22 @@ public partial class FreeNames
                 fStar1.typ domain = tLam.field_2;
                 fStar1.typ body = tLam.field_3;
                 var domainResult = typFn.Invoke(x_1222).Invoke(domain).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (domainResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 Entry binderEntry = new fStar2.Tup<string, FreeNames.vsortT>(binder, new FreeNames.TermNameT());
-                Env inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
+                Scope inner = new fStar.Cons<Entry>(binderEntry, x_1222_2);
                 var bodyResult = typFn.Invoke(x_1222).Invoke(body).Invoke(inner).Invoke(domainResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (bodyResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_Lam(x_1222_2, x_1222_3, binder, domain, body,
                     domainResult.fst, bodyResult.fst, domainResult.snd, bodyResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(bodyResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(bodyResult.fst, proof);
             }
 
             fStar1.T_Afn tAfn = type as fStar1.T_Afn;
@@ -272,13 +272,13 @@ public partial class FreeNames
                 fStar1.typ inner = tAfn.field_1;
                 // This wrapper adds no binder; its inner type is walked in the same scope.
                 var innerResult = typFn.Invoke(x_1222).Invoke(inner).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (innerResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_Afn(x_1222_2, x_1222_3, inner, innerResult.fst, innerResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(innerResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(innerResult.fst, proof);
             }
 
             fStar1.T_Ascribe tAscribe = type as fStar1.T_Ascribe;
@@ -289,20 +289,20 @@ public partial class FreeNames
                 // The ascribed type is walked before its kind, and the kind walk continues from
                 // the type's accumulator.
                 var typeResult = typFn.Invoke(x_1222).Invoke(ascribed).Invoke(x_1222_2).Invoke(x_1222_3)
-                    as fStar.DconDepTuple<Env, FreeNames.b>;
+                    as fStar.DconDepTuple<Scope, FreeNames.b>;
                 if (typeResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 var kindResult = kindFn.Invoke(x_1222).Invoke(kind).Invoke(x_1222_2).Invoke(typeResult.fst)
-                    as fStar.DconDepTuple<Env, FreeNames.a>;
+                    as fStar.DconDepTuple<Scope, FreeNames.a>;
                 if (kindResult == null)
                 {
                     throw new Exception("Incomplete pattern match!");
                 }
                 FreeNames.b proof = new FreeNames.FBT_Asc(x_1222_2, x_1222_3, ascribed, kind,
                     typeResult.fst, kindResult.fst, typeResult.snd, kindResult.snd);
-                return new fStar.DconDepTuple<Env, FreeNames.b>(kindResult.fst, proof);
+                return new fStar.DconDepTuple<Scope, FreeNames.b>(kindResult.fst, proof);
             }
 
             // Reached only for a type form not listed above; new type forms need their own case

@@ -1,4 +1,4 @@
-using Prims;
+using static Prims;
 using Microsoft.FSharp.Core;
 
 public partial class Subst {

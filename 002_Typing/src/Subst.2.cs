@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
-using Prims;
-using FreeNames;
-using Terms;
+using static Prims;
+using static FreeNames;
+using static Terms;
 
 public partial class Subst {
     /// <summary>

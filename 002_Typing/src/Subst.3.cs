@@ -44,7 +44,7 @@ public partial class Subst {
   }
   
   // SubstT_BVar
-  public class SubstT_BVar : SubstT
+  public partial class SubstT_BVar : SubstT
   {
     public Prims.list<Util.tup<string, FreeNames.vsortT>> x_1760;
     public string x_1760_1;

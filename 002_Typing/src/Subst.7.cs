@@ -2,15 +2,6 @@ using Microsoft.FSharp.Core;
                 
  public partial class Subst{
   /// <summary>
-  /// Reads a printer that is polymorphic over the element type, instantiates it at T, and casts the
-  /// result to a function from T to string. The cast goes through object first, because TyApp's
-  /// static return type does not convert to FSharpFunc directly. If the printer yields something
-  /// other than a function over T, an InvalidCastException is thrown at the cast.
-  /// </summary>
-  private static string ShowForCoq<T>(Prims.All printer, T value){
-    return ((FSharpFunc<T,string>)(object)printer.TyApp<T>()).Invoke(value);
-  }
-  /// <summary>
   /// The constructor takes ten arguments. The last five are proof side-conditions and are stored
   /// and compared like ordinary data.
   /// </summary>

@@ -1,6 +1,6 @@
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
-using Prims;
+using static Prims;
 
 public partial class Typing {
 

@@ -1,6 +1,6 @@
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 
 public partial class Typing
 {

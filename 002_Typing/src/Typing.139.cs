@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 using static Terms;
 public partial class Typing {
   public partial class Cy_0_31724 : FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, value_ty>>>>> {

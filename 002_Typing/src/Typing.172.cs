@@ -1,7 +1,7 @@
-using FiniteSet;
-using Prims;
-using Terms;
-using Env;
+using static FiniteSet;
+using static Prims;
+using static Terms;
+using static Env;
 using Microsoft.FSharp.Core;
 
 public partial class Typing

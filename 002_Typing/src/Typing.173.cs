@@ -1,8 +1,8 @@
-using Prims;
+using static Prims;
 using Microsoft.FSharp.Core;
-using Env;
-using Terms;
-using FiniteSet;
+using static Env;
+using static Terms;
+using static FiniteSet;
 public partial class Typing {
     public partial class Cy_0_32680 : FSharpFunc<kind, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>> {
         /// <summary>

@@ -1,21 +1,20 @@
-using Env;
+using static Env;
 
-using FiniteSet;
+using static FiniteSet;
 
 using Microsoft.FSharp.Collections;
 
 using Microsoft.FSharp.Core;
 
-using Prims;
+using static Prims;
 
 
 
 
 using System.Runtime.CompilerServices;
 
-using Terms;
+using static Terms;
 
-using toStrings;
 
 public partial class Typing
 {

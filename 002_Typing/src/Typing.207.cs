@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Reflection;
-using Prims;
+using static Prims;
 public partial class Typing {
   public partial class Cy_0_34235 : FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>> {
     /// <summary>

@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 
 public partial class Typing {
     public partial class Cy_0_28426 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<DepTuple<kind_equiv, type_equiv>>>> {

@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 
 public partial class Typing {
   public partial class Cy_0_30472 : FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>

@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 using System.Runtime.CompilerServices;
 
 public partial class Typing {

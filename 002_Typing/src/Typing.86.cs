@@ -1,9 +1,9 @@
-using Env;
-using FiniteSet;
+using static Env;
+using static FiniteSet;
 using Microsoft.FSharp.Core;
-using Prims;
-using Terms;
-using Util;
+using static Prims;
+using static Terms;
+using static Util;
 public partial class Typing
 {
   public partial class Cy_0_30564 : FSharpFunc<list<locbinding>, FSharpFunc<Bindings, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<basekind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<value_ty, FSharpFunc<list<locbinding>, FSharpFunc<list<typ>, FSharpFunc<list<value>, FSharpFunc<PatternTypeMatch, FSharpFunc<list<locbinding>, FSharpFunc<Append<locbinding>, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<expression_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> {

@@ -1,9 +1,9 @@
 using Microsoft.FSharp.Core;
-using Prims;
-using Terms;
-using Env;
-using Util;
-using FiniteSet;
+using static Prims;
+using static Terms;
+using static Env;
+using static Util;
+using static FiniteSet;
 
 public partial class Typing
 {

@@ -1,9 +1,9 @@
-using Env;
-using FiniteSet;
+using static Env;
+using static FiniteSet;
 using Labels;
 using Microsoft.FSharp.Core;
-using Prims;
-using Terms;
+using static Prims;
+using static Terms;
 using static Typing;
 
 public partial class Typing

@@ -1,11 +1,9 @@
-using Env;
-using FiniteSet;
+using static Env;
+using static FiniteSet;
 using Microsoft.FSharp.Core;
-using Prims;
-using Terms;
+using static Prims;
+using static Terms;
 using TSet;
-using static Env.__;
-using static Terms.__;
 
 public partial class Typing
 {

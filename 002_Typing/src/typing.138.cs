@@ -1,6 +1,6 @@
 using dotnet = global::System;
 using lang = global::Microsoft.FSharp.Core;
-using Prims;
+using static Prims;
 #pragma warning disable 1178
 
 public class Typing

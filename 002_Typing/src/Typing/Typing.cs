@@ -1,8 +1,8 @@
 using System;
 using System.Numerics;
-using FSharp = Microsoft.FSharp.Core;
+using FS = Microsoft.FSharp.Core;
 
-namespace Typing
+public partial class Typing
 {
   public partial class VE_Fun : value_equiv
   {

@@ -1,7 +1,5 @@
 using Microsoft.FSharp.Core;
 using System.Numerics;
-namespace lib_35_757d_d22_4c5__stlc20_f_8e__star_eq
-{
     public partial class Typing {
       public partial class TE_Unascribe : type_equiv {
         public override string ToString() {
@@ -218,4 +216,3 @@ namespace lib_35_757d_d22_4c5__stlc20_f_8e__star_eq
         }
       }
     }
-}
