@@ -35,7 +35,7 @@ namespace Microsoft.FStar
         public bcf(Sugar.typ.Type_lam obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public Sugar.ays Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
+        public Sugar.ident Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 1)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Sugar.typ Item2 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item2; }}
@@ -182,30 +182,30 @@ namespace Microsoft.FStar
     [global::System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
     [global::System.Serializable]
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
-    public class typar : global::System.IEquatable<Sugar.typar>, global::System.Collections.IStructuralEquatable
+    public partial class typar : global::System.IEquatable<Sugar.typar>, global::System.Collections.IStructuralEquatable
     {
       /// <summary>
       /// typar has a single case, index 0. The kind is optional, and an FSharpOption None is
       /// represented as null, so item2 may be null.
       /// </summary>
       [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 0)]
-      public static Sugar.typar NewTypar(Sugar.ays item1, global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind> item2)
+      public static Sugar.typar NewTypar(Sugar.ident item1, global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind> item2)
       {
         return new Sugar.typar(item1, item2);
       }
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-      internal readonly Sugar.ays item1;
+      internal readonly Sugar.ident item1;
       [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       internal readonly global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind> item2;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal typar(Sugar.ays item1, global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind> item2) { this.item1 = item1; this.item2 = item2;}
+      internal typar(Sugar.ident item1, global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind> item2) { this.item1 = item1; this.item2 = item2;}
       /// <summary>
       /// Case 0, field 0. The field index must match the constructor's argument order for F#
       /// reflection to read the right value.
       /// </summary>
       [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 0, 0)]
       [global::System.Diagnostics.DebuggerNonUserCode]
-      public Sugar.ays Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get {return item1;}}
+      public Sugar.ident Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get {return item1;}}
       [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 0, 1)]
       [global::System.Diagnostics.DebuggerNonUserCode]
       public global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind> Item2 {[global::System.Diagnostics.DebuggerNonUserCode]get {return item2;}}
@@ -251,7 +251,7 @@ namespace Microsoft.FStar
         // The running value from the item2 step is shifted left by 6 and, as unsigned, right by 2
         // before item1's hash is added. Swapping the two lines would change every hash already
         // stored in a table.
-        num = (-1640531527 + (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ays>(comp, obj.item1) + ((num << 6) + ((int)(((uint)num) >> 2)))));
+        num = (-1640531527 + (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, obj.item1) + ((num << 6) + ((int)(((uint)num) >> 2)))));
         return num;
       }
 
@@ -276,7 +276,7 @@ namespace Microsoft.FStar
         {
           // item1 is compared first and short-circuits, so item2 is compared only when item1
           // matches.
-          if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ays>(comp, this.item1, other.item1))
+          if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ident>(comp, this.item1, other.item1))
           {
             return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind>>(comp, this.item2, other.item2);
           }
@@ -300,7 +300,7 @@ namespace Microsoft.FStar
           Sugar.typar obj3 = (Sugar.typar)obj;
           // ER comparison treats NaN as equal to itself, which keeps this method reflexive for use
           // in hashed collections.
-          if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ays>(obj2.item1, obj3.item1))
+          if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(obj2.item1, obj3.item1))
           {
             return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind>>(obj2.item2, obj3.item2);
           }
@@ -471,7 +471,7 @@ namespace Microsoft.FStar
       /// as is.
       /// </summary>
       [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 5)]
-      public static Sugar.formula NewForm_exists(Sugar.ays item1, Sugar.typ item2, Sugar.formula item3, long item4, FSharpList<Sugar.atom> item5, bool item6)
+      public static Sugar.formula NewForm_exists(Sugar.ident item1, Sugar.typ item2, Sugar.formula item3, long item4, FSharpList<Sugar.atom> item5, bool item6)
       {
         return new Sugar.formula.Form_exists(item1, item2, item3, item4, item5, item6);
       }

@@ -375,7 +375,7 @@ namespace Microsoft.FStar
             [Serializable]
             [SpecialName]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
-            public class Expr_typed : synexpr
+            public partial class Expr_typed : synexpr
             {
                 /// <summary>
                 /// The backing fields are hidden in the debugger so that only the ItemN properties
@@ -446,7 +446,7 @@ namespace Microsoft.FStar
             [Serializable]
             [SpecialName]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
-            public class Expr_const : synexpr
+            public partial class Expr_const : synexpr
             {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 internal readonly sconst item1;
@@ -495,17 +495,17 @@ namespace Microsoft.FStar
             [Serializable]
             [SpecialName]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
-            public class Expr_id_get : synexpr
+            public partial class Expr_id_get : synexpr
             {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                internal readonly ays item;
+                internal readonly ident item;
 
                 /// <summary>
                 /// Tag 2 must match case 2 in both Equals methods. This single-field case compares
                 /// item only through the generic helper.
                 /// </summary>
                 [DebuggerNonUserCode]
-                internal Expr_id_get(ays item)
+                internal Expr_id_get(ident item)
                     : base(2)
                 {
                     this.item = item;
@@ -516,7 +516,7 @@ namespace Microsoft.FStar
                 /// </summary>
                 [DebuggerNonUserCode]
                 [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
-                public ays Item
+                public ident Item
                 {
                     [DebuggerNonUserCode]
                     get
@@ -529,7 +529,7 @@ namespace Microsoft.FStar
             [Serializable]
             [SpecialName]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
-            public class Expr_lid_get : synexpr
+            public partial class Expr_lid_get : synexpr
             {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 internal readonly bool item1;

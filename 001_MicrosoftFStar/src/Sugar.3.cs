@@ -140,7 +140,7 @@ namespace Microsoft.FStar {
                     hash = CombineHash(hash, assume.item2.GetHashCode(comp));
                     // item1 is an FSharpOption, whose None is null at run time; the generic hash
                     // helper accepts that, where calling GetHashCode(comp) on it would not.
-                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sugar.ays>>(comp, assume.item1));
+                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sugar.ident>>(comp, assume.item1));
                     return hash;
                 }
                 case 5: {
@@ -148,7 +148,7 @@ namespace Microsoft.FStar {
                     hash = 5;
                     hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<long>(comp, val.item3));
                     hash = CombineHash(hash, val.item2.GetHashCode(comp));
-                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ays>(comp, val.item1));
+                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, val.item1));
                     return hash;
                 }
                 case 6: {
@@ -156,7 +156,7 @@ namespace Microsoft.FStar {
                     hash = 6;
                     hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<long>(comp, externVal.item4));
                     hash = CombineHash(hash, externVal.item3.GetHashCode(comp));
-                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ays>(comp, externVal.item2));
+                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, externVal.item2));
                     hash = CombineHash(hash, externVal.item1.GetHashCode(comp));
                     return hash;
                 }
@@ -173,7 +173,7 @@ namespace Microsoft.FStar {
                     hash = 8;
                     hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<long>(comp, externRef.item3));
                     hash = CombineHash(hash, externRef.item2.GetHashCode(comp));
-                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ays>(comp, externRef.item1));
+                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, externRef.item1));
                     return hash;
                 }
                 case 9: {
@@ -189,7 +189,7 @@ namespace Microsoft.FStar {
                     hash = 10;
                     hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<long>(comp, logicFunction.item3));
                     hash = CombineHash(hash, logicFunction.item2.GetHashCode(comp));
-                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ays>(comp, logicFunction.item1));
+                    hash = CombineHash(hash, Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, logicFunction.item1));
                     return hash;
                 }
                 // Only tag 0 should reach this branch; any other unlisted tag fails the cast. A
@@ -252,7 +252,7 @@ namespace Microsoft.FStar {
                     Sugar.ModuleImplDecl.Def_assume right = (Sugar.ModuleImplDecl.Def_assume)other;
                     // The option field goes through the generic helper, which handles None (null)
                     // on either side.
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sugar.ays>>(comp, left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sugar.ident>>(comp, left.item1, right.item1)
                         && left.item2.Equals((object)right.item2, comp)
                         && left.item3.Equals((object)right.item3, comp)
                         && left.item4 == right.item4;
@@ -260,7 +260,7 @@ namespace Microsoft.FStar {
                 case 5: {
                     Sugar.ModuleImplDecl.Def_val left = (Sugar.ModuleImplDecl.Def_val)this;
                     Sugar.ModuleImplDecl.Def_val right = (Sugar.ModuleImplDecl.Def_val)other;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ays>(comp, left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ident>(comp, left.item1, right.item1)
                         && left.item2.Equals((object)right.item2, comp)
                         && left.item3 == right.item3;
                 }
@@ -268,7 +268,7 @@ namespace Microsoft.FStar {
                     Sugar.ModuleImplDecl.Def_extern_val left = (Sugar.ModuleImplDecl.Def_extern_val)this;
                     Sugar.ModuleImplDecl.Def_extern_val right = (Sugar.ModuleImplDecl.Def_extern_val)other;
                     return left.item1.Equals((object)right.item1, comp)
-                        && Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ays>(comp, left.item2, right.item2)
+                        && Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ident>(comp, left.item2, right.item2)
                         && left.item3.Equals((object)right.item3, comp)
                         && left.item4 == right.item4;
                 }
@@ -282,7 +282,7 @@ namespace Microsoft.FStar {
                 case 8: {
                     Sugar.ModuleImplDecl.Def_extern_ref left = (Sugar.ModuleImplDecl.Def_extern_ref)this;
                     Sugar.ModuleImplDecl.Def_extern_ref right = (Sugar.ModuleImplDecl.Def_extern_ref)other;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ays>(comp, left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ident>(comp, left.item1, right.item1)
                         && left.item2.Equals((object)right.item2, comp)
                         && left.item3 == right.item3;
                 }
@@ -296,7 +296,7 @@ namespace Microsoft.FStar {
                 case 10: {
                     Sugar.ModuleImplDecl.Def_logic_function left = (Sugar.ModuleImplDecl.Def_logic_function)this;
                     Sugar.ModuleImplDecl.Def_logic_function right = (Sugar.ModuleImplDecl.Def_logic_function)other;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ays>(comp, left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Sugar.ident>(comp, left.item1, right.item1)
                         && left.item2.Equals((object)right.item2, comp)
                         && left.item3 == right.item3;
                 }
@@ -347,7 +347,7 @@ namespace Microsoft.FStar {
                 case 4: {
                     Sugar.ModuleImplDecl.Def_assume left = (Sugar.ModuleImplDecl.Def_assume)this;
                     Sugar.ModuleImplDecl.Def_assume right = (Sugar.ModuleImplDecl.Def_assume)obj;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sugar.ays>>(left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sugar.ident>>(left.item1, right.item1)
                         && left.item2.Equals(right.item2)
                         && left.item3.Equals(right.item3)
                         && left.item4 == right.item4;
@@ -355,7 +355,7 @@ namespace Microsoft.FStar {
                 case 5: {
                     Sugar.ModuleImplDecl.Def_val left = (Sugar.ModuleImplDecl.Def_val)this;
                     Sugar.ModuleImplDecl.Def_val right = (Sugar.ModuleImplDecl.Def_val)obj;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ays>(left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(left.item1, right.item1)
                         && left.item2.Equals(right.item2)
                         && left.item3 == right.item3;
                 }
@@ -363,7 +363,7 @@ namespace Microsoft.FStar {
                     Sugar.ModuleImplDecl.Def_extern_val left = (Sugar.ModuleImplDecl.Def_extern_val)this;
                     Sugar.ModuleImplDecl.Def_extern_val right = (Sugar.ModuleImplDecl.Def_extern_val)obj;
                     return left.item1.Equals(right.item1)
-                        && Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ays>(left.item2, right.item2)
+                        && Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(left.item2, right.item2)
                         && left.item3.Equals(right.item3)
                         && left.item4 == right.item4;
                 }
@@ -377,7 +377,7 @@ namespace Microsoft.FStar {
                 case 8: {
                     Sugar.ModuleImplDecl.Def_extern_ref left = (Sugar.ModuleImplDecl.Def_extern_ref)this;
                     Sugar.ModuleImplDecl.Def_extern_ref right = (Sugar.ModuleImplDecl.Def_extern_ref)obj;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ays>(left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(left.item1, right.item1)
                         && left.item2.Equals(right.item2)
                         && left.item3 == right.item3;
                 }
@@ -391,7 +391,7 @@ namespace Microsoft.FStar {
                 case 10: {
                     Sugar.ModuleImplDecl.Def_logic_function left = (Sugar.ModuleImplDecl.Def_logic_function)this;
                     Sugar.ModuleImplDecl.Def_logic_function right = (Sugar.ModuleImplDecl.Def_logic_function)obj;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ays>(left.item1, right.item1)
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(left.item1, right.item1)
                         && left.item2.Equals(right.item2)
                         && left.item3 == right.item3;
                 }

@@ -23,7 +23,7 @@ namespace Microsoft.FStar
             /// </summary>
             [Serializable]
             [DebuggerTypeProxy(typeof(Pat_tupleProxy))]
-            public class Pat_tuple : synpat
+            public partial class Pat_tuple : synpat
             {
                 /// <summary>
                 /// Readonly and set only in the constructor, so a node never changes after it is
@@ -56,21 +56,21 @@ namespace Microsoft.FStar
 
             [Serializable]
             [DebuggerTypeProxy(typeof(Pat_recdProxy))]
-            public class Pat_recd : synpat
+            public partial class Pat_recd : synpat
             {
                 /// <summary>
-                /// Each entry pairs a (LongIdent, ays) tuple with the sub-pattern for that entry.
+                /// Each entry pairs a (LongIdent, ident) tuple with the sub-pattern for that entry.
                 /// </summary>
-                internal readonly FSharpList<Tuple<Tuple<LongIdent, ays>, synpat>> item1;
+                internal readonly FSharpList<Tuple<Tuple<LongIdent, ident>, synpat>> item1;
                 internal readonly long item2;
 
-                internal Pat_recd(FSharpList<Tuple<Tuple<LongIdent, ays>, synpat>> item1, long item2) : base(6)
+                internal Pat_recd(FSharpList<Tuple<Tuple<LongIdent, ident>, synpat>> item1, long item2) : base(6)
                 {
                     this.item1 = item1;
                     this.item2 = item2;
                 }
 
-                public FSharpList<Tuple<Tuple<LongIdent, ays>, synpat>> Item1
+                public FSharpList<Tuple<Tuple<LongIdent, ident>, synpat>> Item1
                 {
                     get { return item1; }
                 }
@@ -83,7 +83,7 @@ namespace Microsoft.FStar
 
             [Serializable]
             [DebuggerTypeProxy(typeof(Pat_parenProxy))]
-            public class Pat_paren : synpat
+            public partial class Pat_paren : synpat
             {
                 internal readonly synpat item1;
                 internal readonly long item2;
@@ -107,7 +107,7 @@ namespace Microsoft.FStar
 
             [Serializable]
             [DebuggerTypeProxy(typeof(Pat_typedProxy))]
-            public class Pat_typed : synpat
+            public partial class Pat_typed : synpat
             {
                 internal readonly synpat item1;
                 /// <summary>
@@ -142,7 +142,7 @@ namespace Microsoft.FStar
 
             [Serializable]
             [DebuggerTypeProxy(typeof(Pat_tvarProxy))]
-            public class Pat_tvar : synpat
+            public partial class Pat_tvar : synpat
             {
                 internal readonly typar item1;
                 internal readonly long item2;
@@ -170,7 +170,7 @@ namespace Microsoft.FStar
 
             [Serializable]
             [DebuggerTypeProxy(typeof(Pat_uvarProxy))]
-            public class Pat_uvar : synpat
+            public partial class Pat_uvar : synpat
             {
                 /// <summary>
                 /// A case with a single field names it item and exposes it as Item. Cases with
@@ -274,7 +274,7 @@ namespace Microsoft.FStar
                     get { return _obj.item1; }
                 }
 
-                public ays Item2
+                public ident Item2
                 {
                     get { return _obj.item2; }
                 }
@@ -351,7 +351,7 @@ namespace Microsoft.FStar
                     _obj = obj;
                 }
 
-                public FSharpList<Tuple<Tuple<LongIdent, ays>, synpat>> Item1
+                public FSharpList<Tuple<Tuple<LongIdent, ident>, synpat>> Item1
                 {
                     get { return _obj.item1; }
                 }

@@ -2,8 +2,8 @@ namespace Microsoft.FStar
 {
     using FSharp.Core;
     using FSharp.Collections;
-    using Util;
-    using Absyn;
+    using static Microsoft.FStar.Util;
+    using static Microsoft.FStar.Absyn;
     using System;
 
     public static partial class AbsynUtils
@@ -15,7 +15,7 @@ namespace Microsoft.FStar
         /// itself, so the captured delegates are part of its serialized state.
         /// </summary>
         [Serializable]
-        internal class bo<env, k, t, e> : OptimizedClosures.FSharpFunc<env, FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, kind, Tuple<k, env>>
+        internal class bo<env, k, t, e> : OptimizedClosures.FSharpFunc<env, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, kind, Tuple<k, env>>
         {
             /// <summary>
             /// Takes a kind visitor, a type visitor and an expression visitor, and yields a kind
@@ -24,38 +24,38 @@ namespace Microsoft.FStar
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public FSharpFunc<
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
-                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                    FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>,
-                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                    FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>,
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>>>>
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
+                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                    FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>,
+                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                    FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>,
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>>>>
             kindVisitorOf;
             /// <summary>
             /// Same three visitor arguments as kindVisitorOf, but it yields a type visitor over
-            /// withinfo&lt;afy, kind&gt;.
+            /// withinfo&lt;__n6a6762bfe0b4a39da6a8bb2b, kind&gt;.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public FSharpFunc<
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
-                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                    FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>,
-                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                    FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>,
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>>>>
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
+                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                    FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>,
+                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                    FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>,
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>>>>
             typVisitorOf;
             /// <summary>
             /// Same three visitor arguments again; it yields an expression visitor over
-            /// withinfo&lt;agx, withinfo&lt;afy, kind&gt;&gt;.
+            /// withinfo&lt;__n97c5934c9705f63414a8f628, withinfo&lt;__n6a6762bfe0b4a39da6a8bb2b, kind&gt;&gt;.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public FSharpFunc<
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
-                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                    FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>,
-                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                    FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>,
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>>>>
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
+                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                    FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>,
+                FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                    FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>,
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>>>>
             expVisitorOf;
 
             /// <summary>
@@ -72,7 +72,7 @@ namespace Microsoft.FStar
             /// with.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpFunc<withinfo<afy, kind>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<t, env>>>>
+            public FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<t, env>>>>
                 combine_typ;
 
             /// <summary>
@@ -80,7 +80,7 @@ namespace Microsoft.FStar
             /// continue with.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpFunc<withinfo<agx, withinfo<afy, kind>>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<e, env>>>>
+            public FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<e, env>>>>
                 combine_exp;
 
             /// <summary>
@@ -88,41 +88,41 @@ namespace Microsoft.FStar
             /// type visitor that typVisitorOf produces.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>
+            public FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>
                 visit_typ;
 
             internal bo(
                 FSharpFunc<
-                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
-                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                        FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>,
-                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                        FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>,
-                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>>>>
+                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
+                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                        FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>,
+                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                        FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>,
+                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>>>>
                 kindVisitorOf,
                 FSharpFunc<
-                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
-                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                        FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>,
-                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                        FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>,
-                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>>>>
+                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
+                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                        FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>,
+                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                        FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>,
+                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>>>>
                 typVisitorOf,
                 FSharpFunc<
-                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
-                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                        FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>,
-                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>,
-                        FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>,
-                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<withinfo<agx, withinfo<afy, kind>>, Tuple<e, env>>>>>>>
+                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
+                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                        FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>,
+                    FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
+                        FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>,
+                    FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<e, env>>>>>>>
                 expVisitorOf,
                 FSharpFunc<kind, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<k, env>>>>
                     combine_kind,
-                FSharpFunc<withinfo<afy, kind>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<t, env>>>>
+                FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<t, env>>>>
                     combine_typ,
-                FSharpFunc<withinfo<agx, withinfo<afy, kind>>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<e, env>>>>
+                FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<e, env>>>>
                     combine_exp,
-                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>>, FSharpFunc<withinfo<afy, kind>, Tuple<t, env>>>>
+                FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>
                     visit_typ)
             {
                 // Fields are only stored here and read in Invoke, so a closure keeps the behaviour
@@ -142,7 +142,7 @@ namespace Microsoft.FStar
             /// Every argument, including a null or empty binder list, is passed to bgx unchanged;
             /// this method adds no checks of its own.
             /// </summary>
-            public override Tuple<k, env> Invoke(env environment, FSharpList<Disj<bvdef<withinfo<afy, kind>>, bvdef<withinfo<agx, withinfo<afy, kind>>>>> binders, kind kindToVisit)
+            public override Tuple<k, env> Invoke(env environment, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> binders, kind kindToVisit)
             {
                 // The generic arguments are given to bgx in the order t, e, env, k, which differs
                 // from this class's order env, k, t, e. Reordering either list without the other
