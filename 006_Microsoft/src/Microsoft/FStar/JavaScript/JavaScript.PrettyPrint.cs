@@ -1,5 +1,4 @@
-using Absyn;
-using Syntax;
+using static Microsoft.FStar.JavaScript.Syntax;
 using System;
 using System.Text;
 using Microsoft.FSharp.Core;

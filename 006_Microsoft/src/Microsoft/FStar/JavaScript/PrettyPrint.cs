@@ -171,7 +171,7 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// StringBuilder.Append(bool) writes the .NET text of the value, which is "True" or "False".
+      /// Writes the JavaScript literal of the value, "true" or "false".
       /// </summary>
       [Serializable]
       internal class dr : FSharpFunc<StringBuilder,Unit>
@@ -183,7 +183,7 @@ namespace Microsoft.FStar.JavaScript {
         }
         public override Unit Invoke (StringBuilder fmt)
         {
-          fmt.Append(b);
+          fmt.Append(b ? "true" : "false");
           return null;
         }
       }
@@ -195,9 +195,8 @@ namespace Microsoft.FStar.JavaScript {
         }
         public override Unit Invoke (StringBuilder fmt)
         {
-          // The leading '#' is part of the literal text and is written exactly as shown. dt does
-          // the same for its literal.
-          fmt.Append("#null");
+          // The JavaScript literal null; dt writes undefined the same way.
+          fmt.Append("null");
           return null;
         }
       }
@@ -209,7 +208,7 @@ namespace Microsoft.FStar.JavaScript {
         }
         public override Unit Invoke (StringBuilder fmt)
         {
-          fmt.Append("#undefined");
+          fmt.Append("undefined");
           return null;
         }
       }
