@@ -219,11 +219,12 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// A tag on a data constructor; its cases are built nowhere in these files.
+        /// The tag of an assumption: an axiom asserted as it stands (tag 0), or a constant declared
+        /// from its type (tag 1).
         /// </summary>
         [DebuggerDisplay("{__DebugDisplay(),nq}")]
         [Serializable]
-        public abstract partial class atag : IEquatable<atag>, IStructuralEquatable, ICase
+        public partial class atag : IEquatable<atag>, IStructuralEquatable, ICase
         {
             internal readonly int _tag;
             internal atag(int _tag) { this._tag = _tag; }
@@ -237,10 +238,23 @@ namespace Microsoft.FStar
             public sealed override int GetHashCode() { return GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
             [DebuggerNonUserCode] internal object __DebugDisplay() { return Show(this); }
             public override string ToString() { return Show(this); }
+
+            public static class Tags
+            {
+                public const int Assumption = 0;
+                public const int Declaration = 1;
+            }
+
+            [CompilationMapping(F.UnionCase, 0)]
+            public static atag Assumption { get { return _unique_Assumption; } }
+            internal static readonly atag _unique_Assumption = new atag(0);
+            [CompilationMapping(F.UnionCase, 1)]
+            public static atag Declaration { get { return _unique_Declaration; } }
+            internal static readonly atag _unique_Declaration = new atag(1);
         }
 
         /// <summary>
-        /// A reference to an external definition; its cases are built nowhere in these files.
+        /// A reference to an external definition: the library that holds it.
         /// </summary>
         [DebuggerDisplay("{__DebugDisplay(),nq}")]
         [Serializable]
@@ -258,6 +272,19 @@ namespace Microsoft.FStar
             public sealed override int GetHashCode() { return GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
             [DebuggerNonUserCode] internal object __DebugDisplay() { return Show(this); }
             public override string ToString() { return Show(this); }
+
+            [CompilationMapping(F.UnionCase, 0)]
+            public static externref NewExternref(string item) { return new Externref(item); }
+
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            public sealed class Externref : externref
+            {
+                internal readonly string item;
+                internal Externref(string item) : base(0) { this.item = item; }
+                [CompilationMapping(F.Field, 0, 0)] public string Item { get { return item; } }
+                internal override object[] Fields { get { return new object[] { item }; } }
+            }
         }
     }
 }
