@@ -7,5 +7,11 @@ public static class Program
     {
         Console.WriteLine("// JavaScript printer (part 006)");
         JavaScriptExample.Run();
+        Console.WriteLine();
+        Console.WriteLine("// Proof declarations of a datatype (part 009)");
+        ProofsExample.Run();
+        Console.WriteLine();
+        Console.WriteLine("// Prover declarations of a datatype and a binding (part 012)");
+        EncodingExample.Run();
     }
 }

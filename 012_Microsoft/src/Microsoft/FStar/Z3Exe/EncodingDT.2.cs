@@ -5,10 +5,11 @@ namespace Microsoft.FStar.Z3Exe {
   using Microsoft.FSharp.Collections;
   using static Absyn;
   using static BasicDT;
-  using static Env;
+  using static Microsoft.FStar.Z3Exe.Env;
   using static Sugar;
   using static Tcenv;
   using static Term;
+  using kind = Absyn.kind;
   public static partial class EncodingDT {
     /// <summary>
     /// Sequences sa and then f through Util.bind, starting from the state given to Invoke. sa's

@@ -44,7 +44,7 @@ namespace Microsoft.FStar.Z3Exe
                                 // general path, except tag 4, which throws.
                                 if(tycon.Item2.TailOrNull == null)
                                 {
-                                    return new EncodingDT.kg(new EncodingDT.kd(), new EncodingDT.kf(name, tycon.Item3));
+                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.kf(name, tycon.Item3));
                                 }
 
                                 break;
@@ -55,16 +55,16 @@ namespace Microsoft.FStar.Z3Exe
                                 if(tycon.Item2.TailOrNull == null && tycon.Item3.Tag == 1)
                                 {
                                     Sugar.logic_array array = ((Sugar.logic_tag.Logic_array)tags.HeadOrDefault).Item;
-                                    return new EncodingDT.li(new EncodingDT.kh(), new EncodingDT.lh(name, array));
+                                    return new EncodingDT.BindWithStateB(new EncodingDT.GetStateB(), new EncodingDT.EncodeArrayFromState(name, array));
                                 }
 
                                 break;
                             case 3:
-                                return new EncodingDT.jw(new EncodingDT.jt(), new EncodingDT.jv(name));
+                                return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.jv(name));
                             case 4:
                                 if(tycon.Item2.TailOrNull == null)
                                 {
-                                    return new EncodingDT.kc(new EncodingDT.jx(), new EncodingDT.kb(name, tycon.Item3, tycon.Item4));
+                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.kb(name, tycon.Item3, tycon.Item4));
                                 }
 
                                 // A tag-4 declaration with a non-empty Item2 is treated as
@@ -79,18 +79,18 @@ namespace Microsoft.FStar.Z3Exe
                         break;
                     }
 
-                    // With config.auc set, the declaration whose name matches Const.pf_lid gets a
-                    // dedicated encoding; comparison is by the string form of the long identifier.
+                    // With config.auc set, the declaration whose name matches Const.pf_lid is built in
+                    // and emits nothing; comparison is by the string form of the long identifier.
                     if(config.auc && string.Equals(name.str, Const.pf_lid.str))
                     {
-                        return new EncodingDT.jm();
+                        return new EncodingDT.ReturnUnit();
                     }
 
-                    return new EncodingDT.js(new EncodingDT.jn(), new EncodingDT.jr(tycon.Item2, tycon.Item6, tycon.Item5, name, tycon.Item3));
+                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.jr(tycon.Item2, tycon.Item6, tycon.Item5, name, tycon.Item3));
                 }
 
                 case 1:
-                    return new EncodingDT.lj();
+                    return new EncodingDT.ReturnUnit();
                 case 3:
                 {
                     Absyn.sigelt.Sig_datacon_typ datacon = (Absyn.sigelt.Sig_datacon_typ)_arg25;
@@ -109,15 +109,15 @@ namespace Microsoft.FStar.Z3Exe
                     // consulted.
                     if(is_unfold_lid(name))
                     {
-                        return new EncodingDT.lx(new EncodingDT.lp(), new EncodingDT.lw(typ));
+                        return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.lw(typ));
                     }
 
                     switch(datacon.Item.Item4.Value.Tag)
                     {
                         case 0:
-                            return new EncodingDT.iq(new EncodingDT.ik(), new EncodingDT.ip(args, name, typ));
+                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.ip(args, name, typ));
                         case 1:
-                            return new EncodingDT.ji(new EncodingDT.ir(), new EncodingDT.jh(args, name, typ));
+                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.jh(args, name, typ));
                     }
 
                     break;
@@ -128,7 +128,7 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_value_decl valueDecl = (Absyn.sigelt.Sig_value_decl)_arg25;
                     typ = valueDecl.Item2;
                     name = valueDecl.Item1;
-                    return new EncodingDT.lo(new EncodingDT.lk(), new EncodingDT.ln(typ, name));
+                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.ln(typ, name));
                 }
 
                 case 5:
@@ -136,7 +136,7 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_extern_value externValue = (Absyn.sigelt.Sig_extern_value)_arg25;
                     typ = externValue.Item3;
                     name = externValue.Item2;
-                    return new EncodingDT.lo(new EncodingDT.lk(), new EncodingDT.ln(typ, name));
+                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.ln(typ, name));
                 }
 
                 case 7:
@@ -213,7 +213,7 @@ namespace Microsoft.FStar.Z3Exe
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1})]
         public static FSharpFunc<BasicDT.opState, System.Tuple<Unit, BasicDT.opState>> encodeBinding(Tcenv.env env_pfx, Tcenv.binding b)
         {
-            return new EncodingDT.oj(new EncodingDT.ma(), new EncodingDT.oi(env_pfx, b));
+            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.oi(env_pfx, b));
         }
 
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1, 1})]
