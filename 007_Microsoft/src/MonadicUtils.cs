@@ -4,7 +4,6 @@ using Microsoft.FSharp.Collections;
 
 namespace Microsoft{
   namespace FStar{
-    [CompilationMapping(SourceConstructFlags.Module)]
     public static partial class MonadicUtils{
       [Serializable]
       internal class gf : OptimizedClosures.FSharpFunc<

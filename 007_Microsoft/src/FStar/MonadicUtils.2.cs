@@ -2,11 +2,10 @@ using System;
 using System.Diagnostics;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
-using Absyn;
+using static Microsoft.FStar.Absyn;
 
 namespace Microsoft.FStar
 {
-    [CompilationMapping(SourceConstructFlags.Module)]
     public static partial class MonadicUtils
     {
         [Serializable]

@@ -194,12 +194,12 @@ namespace Microsoft.FStar
                 /// </summary>
                 [System.Diagnostics.DebuggerNonUserCode()]
                 public override Tuple<Unit, bool> Invoke(Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, TSort> t) {
-                // The tag 6 case answers at once with a unit value (null, since F# represents unit
-                // as null) paired with true, and v is never called for it. Every other tag goes
+                // The tag 11 case (Typ_unknown) answers at once with a unit value (null, since F#
+                // represents unit as null) paired with true, and v is never called for it. Every other tag goes
                 // through v unchanged, so this check only decides for that one case. If the tag
                 // numbering of the term type changes, this constant has to change with it, or the
                 // short-cut will fire on the wrong case.
-                if (t.v.Tag == 6)
+                if (t.v.Tag == 11)
                 {
                   return new Tuple<Unit, bool>(null, true);
                 }

@@ -5,7 +5,6 @@ using Microsoft.FSharp.Collections;
 
 namespace Microsoft.FStar {
 
-  [CompilationMapping(SourceConstructFlags.Module)]
   public static partial class MonadicUtils {
 
     /// <summary>
