@@ -27,8 +27,8 @@ public class TargetTests
         Assert.Equal(tUvar_castVal.NewTUcast(Name("int"), new tValue.TVal_var(Tuple.Create("y", Name("int")))),
                      tUvar_castVal.NewTUcast(Name("int"), new tValue.TVal_var(Tuple.Create("y", Name("int")))));
         // unification variables are equal only when they are the same cell
-        var cell = Unionfind.fresh<tUvar_inferred>(new tUvar_inferred.TUunknown(tKind.TKind_star));
+        var cell = new Unionfind.cell<tUvar_inferred>(new tUvar_inferred.TUunknown(tKind.TKind_star));
         Assert.Equal<tType>(new tType.TType_inferred(cell), new tType.TType_inferred(cell));
-        Assert.NotEqual<tType>(new tType.TType_inferred(cell), new tType.TType_inferred(Unionfind.fresh<tUvar_inferred>(new tUvar_inferred.TUunknown(tKind.TKind_star))));
+        Assert.NotEqual<tType>(new tType.TType_inferred(cell), new tType.TType_inferred(new Unionfind.cell<tUvar_inferred>(new tUvar_inferred.TUunknown(tKind.TKind_star))));
     }
 }

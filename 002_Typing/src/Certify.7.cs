@@ -1,4 +1,4 @@
-using FSharp = Microsoft.FSharp;
+using FS = Microsoft.FSharp;
 using Microsoft.FSharp.Core;
 
 public partial class Certify {

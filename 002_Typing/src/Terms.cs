@@ -340,10 +340,11 @@ public partial class Terms
     public int __tag;
     public gvar(int __tag) { this.__tag = __tag; }
   }
+  /// <summary>A bound variable is named by a string whatever the free-name type T.</summary>
   public class GV_Bound<T> : gvar<T>
   {
-    public T field_1;
-    public GV_Bound(T field_1) : base(1) { this.field_1 = field_1; }
+    public string field_1;
+    public GV_Bound(string field_1) : base(1) { this.field_1 = field_1; }
     public override string ToString() { return Prims.App("GV_Bound", field_1); }
     public override bool Equals(object other) { GV_Bound<T> that = other as GV_Bound<T>; return that != null && Same(field_1, that.field_1); }
   }
@@ -415,4 +416,5 @@ public partial class Terms
     public override string ToString() { return Prims.App("CurryV_Cons", field_1, field_2, field_3, field_4, field_5); }
     public override bool Equals(object other) { CurryV_Cons that = other as CurryV_Cons; return that != null && Same(field_1, that.field_1) && Same(field_2, that.field_2) && Same(field_3, that.field_3) && Same(field_4, that.field_4) && Same(field_5, that.field_5); }
   }
+
 }

@@ -14,7 +14,7 @@ using Microsoft.FSharp.Core;
             Terms.kind otherKind2 = other.x_2846_2;
             Terms.kind otherKind1 = other.x_2846_1;
             Terms.kind otherKind = other.x_2846;
-            FSharpList<Typing.al2binding> otherAlBindings = null;
+            Prims.list<Typing.al2binding> otherAlBindings = null;
             Prims.list<Typing.al2binding> otherAls = other.x_2845_3;
             Prims.list<Env.locbinding> otherLocs = other.x_2845_2;
             Prims.list<Env.fvbinding> otherFvs = other.x_2845_1;

@@ -1,12 +1,4 @@
 public partial class Typing {
-  /// <summary>
-  /// Applies a generic printer to one field. TyApp&lt;T&gt; instantiates the printer at T, and the
-  /// result must be an FSharpFunc&lt;T, string&gt;, otherwise the cast throws InvalidCastException.
-  /// </summary>
-  private static string ShowForCoq<T>(Prims.All printer, T value) {
-    object applied = printer.TyApp<T>();
-    return ((Microsoft.FSharp.Core.FSharpFunc<T, string>)applied).Invoke(value);
-  }
   public partial class ST_ProdK : Subtyping {
     public override string ToString() {
       // Prints the step as a parenthesised application: the constructor name, then each field in

@@ -1,5 +1,5 @@
 using Microsoft.FSharp.Core;
-public static partial class Typing
+public partial class Typing
 {
   public partial class Cy_0_32853 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.kind,Typing.wfT>>
   {

@@ -4,13 +4,6 @@ using WT = Typing.wfT;
 public partial class Typing
 {
     /// <summary>
-    /// The printer is stored once for all types, so it is instantiated at T through TyApp and cast
-    /// back to a function from T to string before being applied.
-    /// </summary>
-    private static string ShowForCoq<T>(Prims.All printer, T value) =>
-        ((FSharpFunc<T, string>)(object)printer.TyApp<T>()).Invoke(value);
-
-    /// <summary>
     /// Joins the parts right to left, so ("a", "b", "c") becomes strcat "a" (strcat "b" "c"). At
     /// least one part is required, because an empty array fails on the first index.
     /// </summary>

@@ -2,27 +2,6 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing {
 
-  private static string ShowForCoq<T>(Prims.All printer, T value) {
-    // The printer is generic; TyApp fixes its type argument to T, and the result is cast to a
-    // curried function from T to string. The cast throws if the printer's instantiation is not
-    // that function type.
-    var show = (FSharpFunc<T, string>)(object)printer.TyApp<T>();
-    return show.Invoke(value);
-  }
-
-  private static string StrcatAll(params string[] parts) {
-    var strcat = Prims.strcat;
-    string s = parts[parts.Length - 1];
-    for (int i = parts.Length - 2; i >= 0; i--) {
-      // Folds right to left, so each part is prepended to the text built so far; for ("(", "a",
-      // ")") the steps give "a)" and then "(a)", keeping the parts in argument order. parts must
-      // hold at least one element, since an empty array makes parts[-1] throw
-      // IndexOutOfRangeException.
-      s = strcat.Invoke(parts[i]).Invoke(s);
-    }
-    return s;
-  }
-
   /// <summary>
   /// Evidence that a value has a reference type, holding the environment parts, the mode, the
   /// value, the reference type's components and two pieces of sub-evidence.

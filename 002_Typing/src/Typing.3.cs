@@ -1,14 +1,6 @@
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  /// <summary>
-  /// Gets the printer at type T from the polymorphic printer, then applies it; the cast fails at
-  /// run time if TyApp does not return an FSharpFunc from T to string.
-  /// </summary>
-  private static string ShowWith<T>(Prims.All printer, T value) {
-    object shown = printer.TyApp<T>();
-    return ((FSharpFunc<T, string>)shown).Invoke(value);
-  }
   public partial class KCE_AnyStar : Typing.KindCompatElim {
     public override string ToString() {
       return ("(" + (" " + ("KCE_AnyStar" + (" " + (ShowWith<Terms.basekind>(Prims.string_of_any_for_coq, x_2483) +

@@ -13,17 +13,17 @@ public partial class Typing
             // Prints as "( WFC_Cons a b ... )" with one space between fields; plain data fields
             // use string_of_any_for_coq and proof fields use string_of_any_for_coq_p, so keep that
             // split when adding fields.
-            return Prims.strcat("( WFC_Cons ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.inductive>>(this.x_3355), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.ikind>>(this.x_3355_1), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<string>(this.x_3355_2), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.typ>(this.x_3355_3), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.constructor>>(this.x_3355_4), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.basekind>(this.x_3356), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<ConcreteKind>(this.field_7), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<wfT>(this.field_8), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<constrAfn>(this.field_9), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<wfConstrs>(this.field_10), ")"))))))))))))))))))));
+            return StrcatAll("( WFC_Cons ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.inductive>>(this.x_3355), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.ikind>>(this.x_3355_1), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<string>(this.x_3355_2), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.typ>(this.x_3355_3), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.constructor>>(this.x_3355_4), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.basekind>(this.x_3356), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<ConcreteKind>(this.field_7), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<wfT>(this.field_8), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<constrAfn>(this.field_9), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<wfConstrs>(this.field_10), ")"))))))))))))))))))));
         }
 
         /// <summary>
@@ -111,17 +111,17 @@ public partial class Typing
         {
             // The output lists every stored field in declaration order inside one pair of
             // parentheses, so nested proofs print as nested parenthesised terms.
-            return Prims.strcat("( CA_Base ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.ikind>>(this.x_3364), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.inductive>>(this.x_3364_1), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.locbinding>>(this.x_3364_2), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.typ>(this.x_3364_3), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.basekind>(this.x_3364_4), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<string>(this.x_3365), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.kind>(this.x_3365_1), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<FiniteSet.Mem<Env.ikind>>(this.field_8), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<BaseType>(this.field_9), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<wfT>(this.field_10), ")"))))))))))))))))))));
+            return StrcatAll("( CA_Base ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.ikind>>(this.x_3364), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.inductive>>(this.x_3364_1), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.locbinding>>(this.x_3364_2), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.typ>(this.x_3364_3), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.basekind>(this.x_3364_4), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<string>(this.x_3365), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.kind>(this.x_3365_1), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<FiniteSet.Mem<Env.ikind>>(this.field_8), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<BaseType>(this.field_9), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<wfT>(this.field_10), ")"))))))))))))))))))));
         }
 
         public override bool Equals(object y_0_26626)
@@ -204,18 +204,18 @@ public partial class Typing
         {
             // Eleven fields give eleven separators and closing calls; a missing " " or a misplaced
             // ")" would still compile but yield a malformed term.
-            return Prims.strcat("( CA_Prod ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.ikind>>(this.x_3370), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.inductive>>(this.x_3370_1), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Prims.list<Env.locbinding>>(this.x_3370_2), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<string>(this.x_3371), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.typ>(this.x_3371_1), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.basekind>(this.x_3371_2), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.typ>(this.x_3372), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq<Terms.basekind>(this.x_3372_1), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<wfT>(this.field_9), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<constrAfn>(this.field_10), Prims.strcat(" ",
-            Prims.strcat(Prims.string_of_any_for_coq_p<AffineCheck>(this.field_11), ")"))))))))))))))))))))));
+            return StrcatAll("( CA_Prod ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.ikind>>(this.x_3370), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.inductive>>(this.x_3370_1), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Prims.list<Env.locbinding>>(this.x_3370_2), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<string>(this.x_3371), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.typ>(this.x_3371_1), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.basekind>(this.x_3371_2), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.typ>(this.x_3372), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq<Terms.basekind>(this.x_3372_1), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<wfT>(this.field_9), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<constrAfn>(this.field_10), StrcatAll(" ",
+            StrcatAll(string_of_any_for_coq_p<AffineCheck>(this.field_11), ")"))))))))))))))))))))));
         }
 
         public override bool Equals(object y_0_26733)

@@ -18,7 +18,7 @@ public partial class Typing {
         /// </summary>
         public override Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Typing.Bindings, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> Invoke(Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_3490_8) {
             var matchValue = x_3490_1;
-            if (matchValue.Tag == DCon.Fix5) {
+            if (matchValue.__tag == 1) {
                 {
                     // field_5 of the Fix5 bundle extends an environment. It takes inductives, free
                     // bindings, local bindings, the new local binding, the current environment and
@@ -34,7 +34,7 @@ public partial class Typing {
                             var x = ((T_ProdK)kR).field_2;
                             var x4 = ((T_ProdK)kR).field_1;
                             var matchValue1 = x_3490_6;
-                            if (matchValue1.Tag == DCon.Cons) {
+                            if (matchValue1.__tag == 2) {
                                 {
                                     var xs = ((Cons<string>)matchValue1).field_2;
                                     var x1 = ((Cons<string>)matchValue1).field_1;
@@ -57,7 +57,7 @@ public partial class Typing {
                                     // subst_x is the evidence that the substitution holds. Both
                                     // are needed by Bindings_tcons.
                                     var matchValue2 = f4.Invoke(new T_Var(new GV_Bound<string>(x1)));
-                                    if (matchValue2.Tag == DCon.MkDepTuple2) {
+                                    if (matchValue2.__tag == 1) {
                                         {
                                             var subst_x = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue2).snd;
                                             var t_x = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue2).fst;
@@ -70,11 +70,11 @@ public partial class Typing {
                                             // The value-variable list passes through untouched
                                             // because only a type name was used.
                                             var matchValue3 = gB.Invoke(new Cons<Env.locbinding>(new LB_BvarKind(x1, x), x_3490_4)).Invoke(t_x).Invoke(xs).Invoke(x_3490_7).Invoke(pat_var__2);
-                                            if (matchValue3.Tag == DCon.MkDepTuple2) {
+                                            if (matchValue3.__tag == 1) {
                                                 {
                                                     var binds_env = ((DconDepTuple<Prims.list<Env.locbinding>, DepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>)matchValue3).snd;
                                                     var rest_pat_vars = ((DconDepTuple<Prims.list<Env.locbinding>, DepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>)matchValue3).fst;
-                                                    if (binds_env.Tag == DCon.MkDepTuple2) {
+                                                    if (binds_env.__tag == 1) {
                                                         {
                                                             var env___ = ((DconDepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>)binds_env).snd;
                                                             var rest_binds = ((DconDepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>)binds_env).fst;
@@ -120,14 +120,14 @@ public partial class Typing {
                             var A = ((T_Prod)kR).field_1;
                             var input_var_tuple_3600008 = new DconDepTuple<Prims.list<string>, Prims.list<string>>(x_3490_6, x_3490_7);
                             var matchValue4 = input_var_tuple_3600008;
-                            if (matchValue4.Tag == DCon.MkDepTuple2) {
+                            if (matchValue4.__tag == 1) {
                                 {
                                     // Any leftover type name at a value binder is an error. The
                                     // order is fixed: all type variables come first, then value
                                     // variables.
-                                    if (matchValue4.fst.Tag == DCon.Nil) {
+                                    if (matchValue4.fst.__tag == 1) {
                                         {
-                                            if (matchValue4.snd.Tag == DCon.Cons) {
+                                            if (matchValue4.snd.__tag == 2) {
                                                 {
                                                     var xs1 = ((Cons<string>)matchValue4.snd).field_2;
                                                     var x5 = ((Cons<string>)matchValue4.snd).field_1;
@@ -149,7 +149,7 @@ public partial class Typing {
                                                     // binders, and subst_e is the evidence for
                                                     // Bindings_vcons.
                                                     var matchValue5 = k1.Invoke(new V_Var(new GV_Bound<string>(x5)));
-                                                    if (matchValue5.Tag == DCon.MkDepTuple2) {
+                                                    if (matchValue5.__tag == 1) {
                                                         {
                                                             var e_x = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue5).fst;
                                                             var subst_e = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue5).snd;
@@ -160,11 +160,11 @@ public partial class Typing {
                                                             // branch has already checked that it is empty. Only
                                                             // the tail xs1 of the value names remains.
                                                             var f6 = lB.Invoke(new Cons<Env.locbinding>(new LB_BvarTy(x5, B), x_3490_4)).Invoke(e_x).Invoke(new Nil<string>()).Invoke(xs1).Invoke(a);
-                                                            if (f6.Tag == DCon.MkDepTuple2) {
+                                                            if (f6.__tag == 1) {
                                                                 {
                                                                     var deferred_binds = ((DconDepTuple<Prims.list<Env.locbinding>, DepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>)f6).snd;
                                                                     var deferred = ((DconDepTuple<Prims.list<Env.locbinding>, DepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>)f6).fst;
-                                                                    if (deferred_binds.Tag == DCon.MkDepTuple2) {
+                                                                    if (deferred_binds.__tag == 1) {
                                                                         {
                                                                             var env_x = ((DconDepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>)deferred_binds).snd;
                                                                             var rest_bindings = ((DconDepTuple<Typing.Bindings, Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>>)deferred_binds).fst;
@@ -217,11 +217,11 @@ public partial class Typing {
                     var input_var_tuple_3600008_1 = new DconDepTuple<Prims.list<string>, Prims.list<string>>(x_3490_6, x_3490_7);
                     {
                         var matchValue6 = input_var_tuple_3600008_1;
-                        if (matchValue6.Tag == DCon.MkDepTuple2) {
+                        if (matchValue6.__tag == 1) {
                             {
-                                if (matchValue6.fst.Tag == DCon.Nil) {
+                                if (matchValue6.fst.__tag == 1) {
                                     {
-                                        if (matchValue6.snd.Tag == DCon.Nil) {
+                                        if (matchValue6.snd.__tag == 1) {
                                             {
                                                 // Success base case. The local list x_3490_4 and the
                                                 // environment x_3490_8 are returned as received,

@@ -1,14 +1,6 @@
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  /// <summary>
-  /// The printer is generic, so it is instantiated at T and then cast through object to an F#
-  /// function from T to string. If the instantiation does not give that function type, the cast
-  /// throws InvalidCastException.
-  /// </summary>
-  private static string ShowForCoq<T>(Prims.All printer, T value) {
-    return ((FSharpFunc<T, string>)(object)printer.TyApp<T>()).Invoke(value);
-  }
   public partial class TE_Afn : Typing.type_equiv {
     public override string ToString() {
       Prims.All show = Prims.string_of_any_for_coq;

@@ -2,28 +2,9 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
 using static FiniteSet;
 using static Prims;
-using static Bvars;
 using static Terms;
-using static Constructors;
-using static STerms;
-using static STypTraversals;
-using static BvarBindings;
-using static BVMisc;
-using static Pats;
-using static Constvs;
-using static Cvars;
-using static TypingInfo;
 using static Env;
-using static TypError;
-using static Duplicates;
-using static Debug;
-using static Print;
 using static System.String;
-using static SList;
-using static SUtils;
-using static EnvFacts;
-using static Terms_Equiv_Beta;
-using static Datatypes;
 using System;
 using System.Numerics;
 
@@ -34,30 +15,30 @@ public partial class Typing {
 /// here; the work runs only once the last argument, the optional environment evidence, is supplied
 /// and the typed expression with its evidence comes back.
 /// </summary>
-public class Cy_0_30016 : FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>> {
+public class Cy_0_30016 : FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>> {
   /// <summary>
   /// The tuple of five mutually recursive checkers, for base kinds, kinds, values, expressions and
   /// environment extension, passed unchanged down the chain so later stages can recurse into any of
   /// them.
   /// </summary>
-  public fix5<FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<locbinding, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094;
+  public fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094;
 
   /// <summary>
   /// Captured context handed on unchanged to the next stage. The field order here matches the
   /// constructor parameter order of the next stage, so reordering one without the other silently
   /// swaps values of the same type.
   /// </summary>
-  public FSharpList<inductive> x_4094_1;
+  public list<inductive> x_4094_1;
 
-  public FSharpList<fvbinding> x_4094_2;
+  public list<fvbinding> x_4094_2;
 
-  public FSharpList<locbinding> x_4094_3;
+  public list<locbinding> x_4094_3;
 
   /// <summary>
   /// Two string lists are captured, x_4094_4 and x_4094_8, and both share a type, so only their
   /// position tells them apart.
   /// </summary>
-  public FSharpList<string> x_4094_4;
+  public list<string> x_4094_4;
 
   public mode x_4094_5;
 
@@ -65,13 +46,13 @@ public class Cy_0_30016 : FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Pa
 
   public typ x_4094_7;
 
-  public FSharpList<string> x_4094_8;
+  public list<string> x_4094_8;
 
   /// <summary>
   /// The constructor stores arguments and does no checking, so null or inconsistent context
   /// surfaces only when a later stage uses it.
   /// </summary>
-  public Cy_0_30016(fix5<FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<locbinding, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094, FSharpList<inductive> x_4094_1, FSharpList<fvbinding> x_4094_2, FSharpList<locbinding> x_4094_3, FSharpList<string> x_4094_4, mode x_4094_5, expr x_4094_6, typ x_4094_7, FSharpList<string> x_4094_8) {
+  public Cy_0_30016(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094, list<inductive> x_4094_1, list<fvbinding> x_4094_2, list<locbinding> x_4094_3, list<string> x_4094_4, mode x_4094_5, expr x_4094_6, typ x_4094_7, list<string> x_4094_8) {
     this.x_4094 = x_4094;
     (this).x_4094_1 = x_4094_1;
     (this).x_4094_2 = x_4094_2;
@@ -87,10 +68,10 @@ public class Cy_0_30016 : FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Pa
   /// The argument becomes x_4094_9 in the next stage. A fresh object is built on every call, so one
   /// partially applied stage can be reused with different arguments without the calls interfering.
   /// </summary>
-  public override FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>> Invoke(FSharpList<string> x_4094_9) {
+  public override FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>> Invoke(list<string> x_4094_9) {
     // Arguments are passed in the same order as the fields, with the new argument last, matching
     // the constructor of Cy_0_30015.
-    FSharpFunc<Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>> ak = new Cy_0_30015(x_4094, (this).x_4094_1, (this).x_4094_2, (this).x_4094_3, (this).x_4094_4, (this).x_4094_5, (this).x_4094_6, (this).x_4094_7, (this).x_4094_8, x_4094_9);
+    FSharpFunc<Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>> ak = new Cy_0_30015(x_4094, (this).x_4094_1, (this).x_4094_2, (this).x_4094_3, (this).x_4094_4, (this).x_4094_5, (this).x_4094_6, (this).x_4094_7, (this).x_4094_8, x_4094_9);
     return ak;
   }
 }
@@ -101,16 +82,16 @@ public class Cy_0_30016 : FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Pa
 /// one more field than the one before it, so the whole chain has to be changed together whenever an
 /// argument is added or removed.
 /// </summary>
-public class Cy_0_30017 : FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>> {
-  public fix5<FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<locbinding, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094;
+public class Cy_0_30017 : FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>> {
+  public fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094;
 
-  public FSharpList<inductive> x_4094_1;
+  public list<inductive> x_4094_1;
 
-  public FSharpList<fvbinding> x_4094_2;
+  public list<fvbinding> x_4094_2;
 
-  public FSharpList<locbinding> x_4094_3;
+  public list<locbinding> x_4094_3;
 
-  public FSharpList<string> x_4094_4;
+  public list<string> x_4094_4;
 
   public mode x_4094_5;
 
@@ -123,7 +104,7 @@ public class Cy_0_30017 : FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<s
   /// free-variable bindings, local bindings, a string list, the mode, the expression under check
   /// and a type.
   /// </summary>
-  public Cy_0_30017(fix5<FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<locbinding, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094, FSharpList<inductive> x_4094_1, FSharpList<fvbinding> x_4094_2, FSharpList<locbinding> x_4094_3, FSharpList<string> x_4094_4, mode x_4094_5, expr x_4094_6, typ x_4094_7) {
+  public Cy_0_30017(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094, list<inductive> x_4094_1, list<fvbinding> x_4094_2, list<locbinding> x_4094_3, list<string> x_4094_4, mode x_4094_5, expr x_4094_6, typ x_4094_7) {
     this.x_4094 = x_4094;
     (this).x_4094_1 = x_4094_1;
     (this).x_4094_2 = x_4094_2;
@@ -137,27 +118,27 @@ public class Cy_0_30017 : FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<s
   /// <summary>
   /// Applying this stage to a string list supplies the argument stored as x_4094_8 in Cy_0_30016.
   /// </summary>
-  public override FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>> Invoke(FSharpList<string> x_4094_8) {
+  public override FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>> Invoke(list<string> x_4094_8) {
     // Arguments are passed in field order with the new argument appended, as Cy_0_30016's
     // constructor expects.
-    FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>> ak = new Cy_0_30016(x_4094, (this).x_4094_1, (this).x_4094_2, (this).x_4094_3, (this).x_4094_4, (this).x_4094_5, (this).x_4094_6, (this).x_4094_7, x_4094_8);
+    FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>> ak = new Cy_0_30016(x_4094, (this).x_4094_1, (this).x_4094_2, (this).x_4094_3, (this).x_4094_4, (this).x_4094_5, (this).x_4094_6, (this).x_4094_7, x_4094_8);
     return ak;
   }
 }
 
-public partial class Cy_0_30018 : FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<FSharpList<string>, FSharpFunc<FSharpList<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>>> {
+public partial class Cy_0_30018 : FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<typ, FSharpFunc<StripQual, FSharpFunc<value, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>>> {
   /// <summary>
   /// The same recursive checker tuple as in the later stages, passed unchanged down the chain.
   /// </summary>
-  public fix5<FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<FSharpList<inductive>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<FSharpList<string>, FSharpFunc<mode, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<FSharpList<string>, DepTuple<FSharpList<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<FSharpList<fvbinding>, FSharpFunc<FSharpList<locbinding>, FSharpFunc<locbinding, FSharpFunc<FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, FSharpOption<DepTuple<FSharpList<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094;
+  public fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4094;
 
-  public FSharpList<inductive> x_4094_1;
+  public list<inductive> x_4094_1;
 
-  public FSharpList<fvbinding> x_4094_2;
+  public list<fvbinding> x_4094_2;
 
-  public FSharpList<locbinding> x_4094_3;
+  public list<locbinding> x_4094_3;
 
-  public FSharpList<string> x_4094_4;
+  public list<string> x_4094_4;
 
   public mode x_4094_5;
 

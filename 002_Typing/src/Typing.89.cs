@@ -2,12 +2,9 @@ using System.Linq;
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
 using static FiniteSet;
-using static TranslationToC;
 using static Env;
 using static Terms;
-using static Names;
 using static Util;
-using static EqDecidable;
 using static Typing;
 
 public partial class Typing

@@ -1,6 +1,5 @@
 using static Env;
 using static FiniteSet;
-using Labels;
 using Microsoft.FSharp.Core;
 using static Prims;
 using static Terms;

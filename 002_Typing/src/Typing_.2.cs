@@ -2,12 +2,8 @@ using System.Numerics;
 using Microsoft.FSharp.Core;
 using static Util;
 using static Prims;
-using static Parser;
 using static Env;
 using static Terms;
-using static EquivReasoning;
-using static Confluence;
-using static Equivalence;
 using static Typing;
 
 public partial class Typing {

@@ -3,7 +3,6 @@ using static FiniteSet;
 using Microsoft.FSharp.Core;
 using static Prims;
 using static Terms;
-using TSet;
 
 public partial class Typing
 {

@@ -4,12 +4,8 @@ using System;
 using System.Numerics;
 using static Env;
 using static Microsoft.FSharp.Core.ExtraTopLevelOperators;
-using static Primitives;
-using static StratEval;
 using static Terms;
 using static Typing;
-using static Typing.Eta;
-using static Typing.Normal;
 
 public partial class Typing {
     public partial class Cy_0_29706 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>> {

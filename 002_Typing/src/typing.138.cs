@@ -3,7 +3,7 @@ using lang = global::Microsoft.FSharp.Core;
 using static Prims;
 #pragma warning disable 1178
 
-public class Typing
+public partial class Typing
 {
     /// <summary>
     /// Holds everything captured so far plus the inductive declarations; applying it to the

@@ -1,11 +1,7 @@
-using M;
 using Microsoft.FSharp.Core;
 using static Terms;
 using static Env;
 using static FiniteSet;
-using static WF;
-using static WFtoString;
-using static Context_manipulation;
 public partial class Typing
 {
     //Module: Typing
