@@ -9,8 +9,8 @@ namespace Microsoft.FStar
 {
 	public static partial class Parser
 	{
-internal partial class bjp<a> : FSharpFunc<State<a>,Reply<Sugar.typ,a>>{
-public override Reply<Sugar.typ,a> Invoke (State<a> s){
+internal partial class AnnotTypeParser<TUserState> : FSharpFunc<State<TUserState>,Reply<Sugar.typ,TUserState>>{
+public override Reply<Sugar.typ,TUserState> Invoke (State<TUserState> s){
 return Microsoft.FStar.Parser.typ(s);}}
 
 [Serializable]
@@ -31,12 +31,12 @@ public Sugar.ident id;
 internal bjr (Sugar.ident id){
 this.id=id;}
 public override FSharpFunc<State<a>,Reply<Sugar.funionConstrDecl,a>> Invoke (long r){
-// Parses the token matched by bjo, keeps only the following type, and builds a union case whose
+// Parses the token matched by AnnotColon, keeps only the following type, and builds a union case whose
 // constructor carries that type and the position r obtained before this parser was built.
-return FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new bjo<a>(),new bjp<a>()),new bjq(id,r));}}
+return FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new AnnotColon<a>(),new AnnotTypeParser<a>()),new bjq(id,r));}}
 
 [Serializable]
-internal class bjs<a> : FSharpFunc<Sugar.ident,FSharpFunc<State<a>,Reply<Sugar.funionConstrDecl,a>>>{
+internal partial class bjs<a> : FSharpFunc<Sugar.ident,FSharpFunc<State<a>,Reply<Sugar.funionConstrDecl,a>>>{
 internal bjs (){
 }
 }
@@ -57,13 +57,13 @@ public override FSharpFunc<State<a>,Reply<string,a>> Invoke (Sugar.funionConstrD
 return new bjt<a>();}}
 
 [Serializable]
-internal class bjv<a> : FSharpFunc<State<a>,Reply<Sugar.funionConstrDecl,a>>{
+internal partial class bjv<a> : FSharpFunc<State<a>,Reply<Sugar.funionConstrDecl,a>>{
 internal bjv (){
 }
 }
 
 [Serializable]
-internal class bjw<a> : FSharpFunc<State<a>,Reply<string,a>>{
+internal partial class bjw<a> : FSharpFunc<State<a>,Reply<string,a>>{
 internal bjw (){
 }
 }
@@ -105,13 +105,13 @@ public override Sugar.tyconDefnRepr Invoke (long r){
 return Sugar.tyconDefnRepr.NewTyconCore_union(constrs,r);}}
 
 [Serializable]
-internal class bkb<a> : FSharpFunc<FSharpList<Sugar.funionConstrDecl>,FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>>{
+internal partial class bkb<a> : FSharpFunc<FSharpList<Sugar.funionConstrDecl>,FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>>{
 internal bkb (){
 }
 }
 
 [Serializable]
-internal class bkc<a> : FSharpFunc<State<a>,Reply<Sugar.typ,a>>{
+internal partial class bkc<a> : FSharpFunc<State<a>,Reply<Sugar.typ,a>>{
 internal bkc (){
 }
 }
@@ -144,13 +144,13 @@ public override Sugar.tyconDefnRepr Invoke (long r){
 return Sugar.tyconDefnRepr.NewTyconCore_abbrev(t,r);}}
 
 [Serializable]
-internal class bkg<a> : FSharpFunc<Sugar.typ,FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>>{
+internal partial class bkg<a> : FSharpFunc<Sugar.typ,FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>>{
 internal bkg (){
 }
 }
 
 [Serializable]
-internal class bkh<a> : FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>{
+internal partial class bkh<a> : FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>{
 internal bkh (){
 }
 }
@@ -167,7 +167,7 @@ public override Reply<Sugar.tyconDefnRepr,a> Invoke (State<a> s){
 return Lexer.bt(msg,p,s);}}
 
 [Serializable]
-internal class bkj<a> : FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>{
+internal partial class bkj<a> : FSharpFunc<State<a>,Reply<Sugar.tyconDefnRepr,a>>{
 internal bkj (){
 }
 }
@@ -236,7 +236,7 @@ public override FSharpFunc<State<a>,Reply<Sugar.tyconDefn,a>> Invoke (long r1){
 return Lexer.ifNextToken(new bkm<a>(),new bkp<a>(tci,r1),FParsec.Primitives.preturn<Sugar.tyconDefn,a>(Sugar.tyconDefn.NewTyconDefn(tci,Sugar.tyconDefnRepr.NewTyconCore_repr_hidden(r1),r1)));}}
 
 [Serializable]
-internal class bkr<a> : FSharpFunc<Sugar.tyconInfo,FSharpFunc<State<a>,Reply<Sugar.tyconDefn,a>>>{
+internal partial class bkr<a> : FSharpFunc<Sugar.tyconInfo,FSharpFunc<State<a>,Reply<Sugar.tyconDefn,a>>>{
 internal bkr (){
 }
 }
@@ -249,7 +249,7 @@ public override Reply<Unit,a> Invoke (State<a> st){
 return Lexer.AND(st);}}
 
 [Serializable]
-internal class bkt<a> : FSharpFunc<State<a>,Reply<Sugar.tyconDefn,a>>{
+internal partial class bkt<a> : FSharpFunc<State<a>,Reply<Sugar.tyconDefn,a>>{
 internal bkt (){
 }
 }
@@ -362,7 +362,7 @@ public override Reply<Unit,a> Invoke (State<a> st){
 return Lexer.ASSUME(st);}}
 
 [Serializable]
-internal class blf<a> : FSharpFunc<State<a>,Reply<Unit,a>>{
+internal partial class blf<a> : FSharpFunc<State<a>,Reply<Unit,a>>{
 internal blf (){
 }
 }

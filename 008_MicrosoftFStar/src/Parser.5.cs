@@ -167,7 +167,7 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amk<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal partial class amk<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
             public amk()
             {

@@ -1,14 +1,10 @@
 using System;
 using System.Diagnostics;
 using Microsoft.FSharp.Core;
-using basic_rs;
-using FSharp.PowerPack.Compatibility.Map;
-using FSharp.PowerPack.Compatibility;
-using FSharp.PowerPack;
 using Microsoft.FSharp.Compatibility.OCaml;
 using FParsec;
 using Microsoft.FSharp.Collections;
-using Sugar;
+using static Microsoft.FStar.Sugar;
 using static FParsec.Primitives;
 using Microsoft.FStar;
 
@@ -823,7 +819,7 @@ namespace Microsoft.FStar
     }
     
     [Serializable]
-    internal class TermparFollow<TUserState> : FSharpFunc<ident, FSharpFunc<State<TUserState>, Reply<TyparDecl, TUserState>>>
+    internal partial class TermparFollow<TUserState> : FSharpFunc<ident, FSharpFunc<State<TUserState>, Reply<TyparDecl, TUserState>>>
     {
     
       internal TermparFollow()
@@ -832,7 +828,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class UnitParser<TUserState> : FSharpFunc<State<TUserState>, Reply<Unit, TUserState>>
+    internal partial class UnitParser<TUserState> : FSharpFunc<State<TUserState>, Reply<Unit, TUserState>>
     {
       internal UnitParser()
       {
@@ -840,7 +836,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class BinderTokenParser1<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
+    internal partial class BinderTokenParser1<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
     {
       internal BinderTokenParser1()
       {
@@ -848,7 +844,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class BinderTokenParser2<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
+    internal partial class BinderTokenParser2<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
     {
       internal BinderTokenParser2()
       {
@@ -856,7 +852,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class BinderTokenParser3<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
+    internal partial class BinderTokenParser3<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
     {
       internal BinderTokenParser3()
       {
@@ -864,7 +860,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class BinderTokenParser4<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
+    internal partial class BinderTokenParser4<TUserState> : FSharpFunc<State<TUserState>, Reply<string, TUserState>>
     {
       internal BinderTokenParser4()
       {
@@ -872,7 +868,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class BinderIdentParser<TUserState> : FSharpFunc<State<TUserState>, Reply<ident, TUserState>>
+    internal partial class BinderIdentParser<TUserState> : FSharpFunc<State<TUserState>, Reply<ident, TUserState>>
     {
       internal BinderIdentParser()
       {
@@ -904,7 +900,7 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class BareTyparDeclBuilder : FSharpFunc<ident, Sugar.TyparDecl>
+    internal partial class BareTyparDeclBuilder : FSharpFunc<ident, Sugar.TyparDecl>
     {
       internal BareTyparDeclBuilder()
       {

@@ -129,57 +129,57 @@ namespace Microsoft.FStar
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> kind1<a>(FParsec.State<a> s)
     {
-      // bfs and bgb are built with the state s from kind1's entry, not the state after the
+      // TconIdentFollow and DconIdentFollow are built with the state s from kind1's entry, not the state after the
       // identifier is read. Whatever they take from it refers to where kind1 began.
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> kindFromConOrTypar = FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.bfg<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.bfh<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.bfs<a>(s))), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.bft<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.bgb<a>(s)));
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> kindFromConOrTypar = FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.bfg<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.bfh<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.TconIdentFollow<a>(s))), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.DconIdentParser<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.DconIdentFollow<a>(s)));
       string msg = "not dcon";
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> notDcon = FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new Parser.bgc<a>(), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.bgg<a>());
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> notDcon = FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new Parser.ArrowTypeParser<a>(), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.ArrowTypeFollow<a>());
       // The alternatives run in order. First comes a constructor or type parameter, then notDcon
-      // wrapped by bgh with msg. Last is a kind between two tokens, where ">>." and ".>>" keep
+      // wrapped by KindBacktrack with msg. Last is a kind between two tokens, where ">>." and ".>>" keep
       // only the middle kind. A later branch is reached only if the earlier ones fail without
       // consuming input.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(kindFromConOrTypar, (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.bgh<a>(msg, notDcon)), FParsec.Primitives.op_DotGreaterGreater<Sugar.kind, a, string>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bgi<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.bgj<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bgk<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(kindFromConOrTypar, (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.KindBacktrack<a>(msg, notDcon)), FParsec.Primitives.op_DotGreaterGreater<Sugar.kind, a, string>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.KindLParenParser<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.ParenKindParser<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.KindRParenParser<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> kind<a>(FParsec.State<a> s)
     {
-      // bgl's kind is passed to bgq, which parses whatever follows and returns the final kind.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.bgl<a>(), (FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.bgq<a>()).Invoke(s);
+      // Kind1Parser's kind is passed to Kind1Follow, which parses whatever follows and returns the final kind.
+      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.Kind1Parser<a>(), (FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.Kind1Follow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> baseKind<a>(FParsec.State<a> s)
     {
       // There are three alternatives. One token gives Kind_star with no further work. Another
-      // token's text goes to bgu together with the entry state s. The last is mapped to a kind by
-      // bgw without further parsing.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bgr<a>(), FParsec.Primitives.preturn<Sugar.kind, a>(Sugar.kind.Kind_star)), FParsec.Primitives.op_GreaterGreaterEquals<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bgs<a>(), (FSharpFunc<string, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.bgu<a>(s))), FParsec.Primitives.op_BarGreaterGreater<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bgv<a>(), (FSharpFunc<string, Sugar.kind>) new Parser.bgw())).Invoke(s);
+      // token's text goes to BaseKindFollow together with the entry state s. The last is mapped to a kind by
+      // UnknownKindBuilder without further parsing.
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.StarParser<a>(), FParsec.Primitives.preturn<Sugar.kind, a>(Sugar.kind.Kind_star)), FParsec.Primitives.op_GreaterGreaterEquals<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.BaseKindIdentParser<a>(), (FSharpFunc<string, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.BaseKindFollow<a>(s))), FParsec.Primitives.op_BarGreaterGreater<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.UnderscoreParser<a>(), (FSharpFunc<string, Sugar.kind>) new Parser.UnknownKindBuilder())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.TyparDecl, a> typeOrTermParWithAnnot<a>(FParsec.State<a> s)
     {
-      // Lexer.ifNextToken gets bgx and bhb, plus a parser that reads an identifier and hands it to
-      // bhg.
-      return Lexer.ifNextToken<Sugar.ident, a, Sugar.TyparDecl>(new Parser.bgx<a>(), new Parser.bhb<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.TyparDecl>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.bhc<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.TyparDecl, a>>>) new Parser.bhg<a>())).Invoke(s);
+      // Lexer.ifNextToken gets TvarParser and TyparFollow, plus a parser that reads an identifier and hands it to
+      // TermparFollow.
+      return Lexer.ifNextToken<Sugar.ident, a, Sugar.TyparDecl>(new Parser.TvarParser<a>(), new Parser.TyparFollow<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.TyparDecl>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.TermparIdentParser<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.TyparDecl, a>>>) new Parser.TermparFollow<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, a> typParamDeclList<a>(FParsec.State<a> s)
     {
-      return Parser.seqBind<Sugar.TyparDecl, Unit, a>(new Parser.bib<a>(), new Parser.bic<a>()).Invoke(s);
+      return Parser.seqBind<Sugar.TyparDecl, Unit, a>(new Parser.SkipToFirstTpDecl<a>(), new Parser.TypParamDeclParser<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.typar>, a> quantTypParams<a>(FParsec.State<a> s)
     {
-      // The leading token is discarded and the TyparDecl entries are read by Parser.sequence. bik
+      // The leading token is discarded and the TyparDecl entries are read by Parser.sequence. CheckTypeParsOnly
       // turns the declarations into the typar list, so the declared and returned element types
       // differ.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.typar>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bid<a>(), Parser.sequence<string, a, Sugar.TyparDecl>(new Parser.bie<a>(), new Parser.bif<a>())), (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.typar>, a>>>) new Parser.bik<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.typar>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.TypParamListLess<a>(), Parser.sequence<string, a, Sugar.TyparDecl>(new Parser.TypParamListComma<a>(), new Parser.NextTypParamDeclParser<a>())), (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.typar>, a>>>) new Parser.CheckTypeParsOnly<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.tyconInfo, a> typeNameTyparsAndKind<a>(FParsec.State<a> s)
     {
-      // The long identifier read by bil goes to biu, which parses the rest and builds the
+      // The long identifier read by PathParser goes to TyconFromPath, which parses the rest and builds the
       // tyconInfo.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.LongIdent, a, Sugar.tyconInfo>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.LongIdent, a>>) new Parser.bil<a>(), (FSharpFunc<Sugar.LongIdent, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.tyconInfo, a>>>) new Parser.biu<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.LongIdent, a, Sugar.tyconInfo>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.LongIdent, a>>) new Parser.PathParser<a>(), (FSharpFunc<Sugar.LongIdent, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.tyconInfo, a>>>) new Parser.TyconFromPath<a>()).Invoke(s);
     }
   }
 }

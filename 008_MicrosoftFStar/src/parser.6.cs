@@ -193,7 +193,7 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class arx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.binding, a>>
+    internal partial class arx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.binding, a>>
     {
       internal arx()
       {

@@ -6,7 +6,7 @@ namespace Microsoft.FStar
 {
   public static partial class Parser
   {
-    internal class TypeParIdent<TUserState> : FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.ident, TUserState>>
+    internal partial class TypeParIdent<TUserState> : FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.ident, TUserState>>
     {
       internal TypeParIdent()
         : base()
@@ -140,7 +140,7 @@ namespace Microsoft.FStar
       }
     }
 
-    internal class AfterAnnotLParen<TUserState> : FSharpFunc<string, FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.TyparDecl, TUserState>>>
+    internal partial class AfterAnnotLParen<TUserState> : FSharpFunc<string, FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.TyparDecl, TUserState>>>
     {
       internal AfterAnnotLParen()
         : base()
@@ -289,9 +289,9 @@ namespace Microsoft.FStar
       {
         // Only plain type parameters convert. Any other case throws MatchFailureException, so
         // callers must filter term parameters first, as CheckTypeParsOnly does.
-        if (decl is Sugar.TyparDecl.TyparDecl)
+        if (decl is Sugar.TyparDecl._TyparDecl)
         {
-          return ((Sugar.TyparDecl.TyparDecl)decl).Item;
+          return ((Sugar.TyparDecl._TyparDecl)decl).Item;
         }
         throw new MatchFailureException(@"C:\cygwin\home\fendetra\fstar\fine2\fine\fstar-0.7.1-alpha\src\parser/parser.fs", 1122, 28);
       }
@@ -660,7 +660,7 @@ namespace Microsoft.FStar
       }
     }
 
-    internal class FieldFromIdent<TUserState> : FSharpFunc<Sugar.ident, FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.fieldDecl, TUserState>>>
+    internal partial class FieldFromIdent<TUserState> : FSharpFunc<Sugar.ident, FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.fieldDecl, TUserState>>>
     {
       internal FieldFromIdent()
         : base()
@@ -681,7 +681,7 @@ namespace Microsoft.FStar
       }
     }
 
-    internal class RecordFieldDeclParser<TUserState> : FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.fieldDecl, TUserState>>
+    internal partial class RecordFieldDeclParser<TUserState> : FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.fieldDecl, TUserState>>
     {
       internal RecordFieldDeclParser()
         : base()
@@ -761,7 +761,7 @@ namespace Microsoft.FStar
       }
     }
 
-    internal class RecordFromRange<TUserState> : FSharpFunc<long, FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.tyconDefnRepr, TUserState>>>
+    internal partial class RecordFromRange<TUserState> : FSharpFunc<long, FSharpFunc<State<TUserState>, Primitives.Reply<Sugar.tyconDefnRepr, TUserState>>>
     {
       internal RecordFromRange()
         : base()
