@@ -80,11 +80,10 @@ namespace FParsec
     }
     public override string ToString()
     {
-      var sb = new System.Text.StringBuilder();
+      var seen = new System.Collections.Generic.List<string>();
       for (var e = this; e != null; e = e.Tail)
-        if (sb.ToString().IndexOf(e.Head, StringComparison.Ordinal) < 0)
-          sb.Append(sb.Length == 0 ? "" : "; ").Append(e.Head);
-      return sb.ToString();
+        if (!seen.Contains(e.Head)) seen.Add(e.Head);
+      return string.Join("; ", seen);
     }
   }
 

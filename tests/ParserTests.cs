@@ -6,6 +6,8 @@ using Microsoft.FSharp.Core;
 using Microsoft.FStar;
 using Xunit;
 
+// Shares the console with the other tests that redirect it; a collection runs its tests one at a time.
+[Collection("Console")]
 public class ParserTests {
   // Runs a rule over the whole text; the tree as printed, without its ranges.
   static string Parse<T>(Func<State<Unit>, Primitives.Reply<T, Unit>> rule, string text) {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
+[Collection("Console")]
 public class ProgramTests {
   [Fact]
   public void NoCommandPrintsUsageAndFails() {
