@@ -48,8 +48,8 @@ public partial class Certify {
         dowfK = new Cy_0_35411();
         x_88_6 = new Cy_0_35676();
         dowfT = new Cy_0_35676();
-        x_117_4 = new Cy_0_35925();
-        dowfV = new Cy_0_35925();
+        x_117_4 = new CheckValue();
+        dowfV = new CheckValue();
         x_144_1 = new Cy_0_36266();
         dowfE = new Cy_0_36266();
         x_173_5 = new Cy_0_36269();

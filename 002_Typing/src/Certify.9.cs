@@ -30,7 +30,7 @@ public partial class Certify {
             // same order as the curried signature; swapping two lists of the same element type,
             // such as outerLocals and locals, would still compile but check against the wrong
             // scope.
-            return new Certify.CheckValueWithType(outerLocals, inductives, freeVars, locals, names, mode, value, typ);
+            return new Certify.Cy_0_35917(outerLocals, inductives, freeVars, locals, names, mode, value, typ);
         }
     }
 
@@ -182,33 +182,33 @@ public partial class Certify {
         }
     }
 
-    public partial class CheckExpressionWithType : FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> {
+    public partial class Cy_0_36258 : FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> {
         /// <summary>
         /// Same environment fields, in the same order, as the value check stages, so both checks
         /// can be given one shared environment.
         /// </summary>
-        public Prims.list<Env.locbinding> outerLocals;
-        public Prims.list<Env.inductive> inductives;
-        public Prims.list<Env.fvbinding> freeVars;
-        public Prims.list<Env.locbinding> locals;
-        public Prims.list<string> names;
-        public Typing.mode mode;
+        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.fvbinding> x_144_4;
+        public Prims.list<Env.locbinding> x_144_5;
+        public Prims.list<string> x_144_6;
+        public Typing.mode x_144_7;
         /// <summary>
         /// The expression and typ are the last two arguments gathered before the expression typing
         /// is applied, mirroring value and typ in the value check.
         /// </summary>
-        public Terms.expr expression;
-        public Terms.typ typ;
+        public Terms.expr x_144_8;
+        public Terms.typ x_144_9;
 
-        public CheckExpressionWithType(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Prims.list<string> names, Typing.mode mode, Terms.expr expression, Terms.typ typ) {
-            this.outerLocals = outerLocals;
-            this.inductives = inductives;
-            this.freeVars = freeVars;
-            this.locals = locals;
-            this.names = names;
-            this.mode = mode;
-            this.expression = expression;
-            this.typ = typ;
+        public Cy_0_36258(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8, Terms.typ x_144_9) {
+            this.x_144_2 = x_144_2;
+            this.x_144_3 = x_144_3;
+            this.x_144_4 = x_144_4;
+            this.x_144_5 = x_144_5;
+            this.x_144_6 = x_144_6;
+            this.x_144_7 = x_144_7;
+            this.x_144_8 = x_144_8;
+            this.x_144_9 = x_144_9;
         }
     }
 }

@@ -101,7 +101,7 @@ public partial class Typing
       bool _ir1 =
       Prims.debug_println.Invoke("About to call unify");
       Prims.option<Prims.list<Env.locbinding>> _res =
-      x_2983.Invoke(this.x_3041).Invoke(this.x_3041_1).Invoke(this.x_3041_2).Invoke(x_3041_3);
+      Unify.unify_typ.Invoke(this.x_3041).Invoke(this.x_3041_1).Invoke(this.x_3041_2).Invoke(x_3041_3);
       // Tag 1 is the None case: unification found no assignment, so the pattern cannot match this
       // scrutinee and checking stops here.
       if (_res.__tag == 1)

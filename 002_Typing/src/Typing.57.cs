@@ -150,24 +150,24 @@ public partial class Typing
   /// Takes the bound variables of the value.
   public partial class Cy_0_30006 : FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, ExprCont>>>
   {
-    public Fix fix;
-    public Prims.list<Env.inductive> inductives;
-    public Prims.list<Env.fvbinding> fvbindings;
-    public Prims.list<Env.locbinding> locbindings;
-    public Prims.list<string> names;
-    public mode checkMode;
-    public Terms.expr expr;
-    public Terms.typ exprTyp;
-    public Prims.list<string> exprFvs;
-    public Prims.list<string> exprBvs;
-    public FiniteSet.Partition<string> exprPartition;
-    public expression_ty exprTyping;
-    public string varName;
-    public Terms.typ declTyp;
-    public Terms.typ bodyTyp;
-    public StripQual stripQual;
-    public Terms.value value;
-    public Terms.typ valueTyp;
-    public Prims.list<string> valueFvs;
+    public Fix x_4094;
+    public Prims.list<Env.inductive> x_4094_1;
+    public Prims.list<Env.fvbinding> x_4094_2;
+    public Prims.list<Env.locbinding> x_4094_3;
+    public Prims.list<string> x_4094_4;
+    public mode x_4094_5;
+    public Terms.expr x_4094_6;
+    public Terms.typ x_4094_7;
+    public Prims.list<string> x_4094_8;
+    public Prims.list<string> x_4094_9;
+    public FiniteSet.Partition<string> x_4094_10;
+    public expression_ty x_4094_11;
+    public string x_4094_12;
+    public Terms.typ x_4094_13;
+    public Terms.typ x_4094_14;
+    public StripQual x_4094_15;
+    public Terms.value x_4094_16;
+    public Terms.typ x_4094_17;
+    public Prims.list<string> x_4094_18;
   }
 }

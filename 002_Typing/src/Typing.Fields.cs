@@ -21,28 +21,6 @@ public partial class Typing
     public Terms.kind x_3665_5;
     public Cy_0_28874(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3, Prims.list<Typing.al2binding> x_3665_4, Terms.kind x_3665_5) { this.x_3665 = x_3665; this.x_3665_1 = x_3665_1; this.x_3665_2 = x_3665_2; this.x_3665_3 = x_3665_3; this.x_3665_4 = x_3665_4; this.x_3665_5 = x_3665_5; }
   }
-  public partial class Cy_0_30006
-  {
-    public Typing.fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4094;
-    public Prims.list<Env.inductive> x_4094_1;
-    public Prims.list<Env.fvbinding> x_4094_2;
-    public Prims.list<Env.locbinding> x_4094_3;
-    public Prims.list<string> x_4094_4;
-    public mode x_4094_5;
-    public Terms.expr x_4094_6;
-    public Terms.typ x_4094_7;
-    public Prims.list<string> x_4094_8;
-    public Prims.list<string> x_4094_9;
-    public FiniteSet.Partition<string> x_4094_10;
-    public expression_ty x_4094_11;
-    public string x_4094_12;
-    public Terms.typ x_4094_13;
-    public Terms.typ x_4094_14;
-    public StripQual x_4094_15;
-    public Terms.value x_4094_16;
-    public Terms.typ x_4094_17;
-    public Prims.list<string> x_4094_18;
-  }
   public partial class Cy_0_34841
   {
     public Prims.list<Env.inductive> x_5003;

@@ -259,4 +259,20 @@ public partial class Typing
     public Typing.pattern_equiv field_10;
     public PE_ConsT(Prims.list<Typing.al2binding> x_2805, string x_2805_1, Prims.list<string> x_2805_2, string x_2806, Prims.list<string> x_2806_1, string x_2807, string x_2807_1, Terms.kind x_2807_2, Prims.list<Typing.al2binding> x_2807_3, Typing.pattern_equiv field_10) : base(1, x_2805, new Terms.MkPattern(x_2805_1, new Prims.Cons<string>(x_2807, x_2805_2), new Prims.Nil<string>()), new Terms.MkPattern(x_2806, new Prims.Cons<string>(x_2807_1, x_2806_1), new Prims.Nil<string>()), x_2807_3) { this.x_2805 = x_2805; this.x_2805_1 = x_2805_1; this.x_2805_2 = x_2805_2; this.x_2806 = x_2806; this.x_2806_1 = x_2806_1; this.x_2807 = x_2807; this.x_2807_1 = x_2807_1; this.x_2807_2 = x_2807_2; this.x_2807_3 = x_2807_3; this.field_10 = field_10; }
   }
+  /// <summary>A refinement {x:t | phi} has t's kind when phi is a proposition under x:t.</summary>
+  public class WFT_Ref : Typing.wfT
+  {
+    public Prims.list<Env.inductive> x_3124;
+    public Prims.list<Env.fvbinding> x_3124_1;
+    public Prims.list<Env.locbinding> x_3124_2;
+    public string x_3125;
+    public Terms.typ x_3125_1;
+    public Terms.basekind x_3125_2;
+    public Terms.typ x_3125_3;
+    public Typing.wfT field_8;
+    public Typing.wfT field_9;
+    public WFT_Ref(Prims.list<Env.inductive> x_3124, Prims.list<Env.fvbinding> x_3124_1, Prims.list<Env.locbinding> x_3124_2, string x_3125, Terms.typ x_3125_1, Terms.basekind x_3125_2, Terms.typ x_3125_3, Typing.wfT field_8, Typing.wfT field_9) : base(9, x_3124, x_3124_1, x_3124_2, new Terms.T_Ref(x_3125, x_3125_1, x_3125_3), new Terms.K_Base(x_3125_2)) { this.x_3124 = x_3124; this.x_3124_1 = x_3124_1; this.x_3124_2 = x_3124_2; this.x_3125 = x_3125; this.x_3125_1 = x_3125_1; this.x_3125_2 = x_3125_2; this.x_3125_3 = x_3125_3; this.field_8 = field_8; this.field_9 = field_9; }
+    public override string ToString() { return Prims.App("WFT_Ref", x_3124, x_3124_1, x_3124_2, x_3125, x_3125_1, x_3125_2, x_3125_3, Prims.P(field_8), Prims.P(field_9)); }
+    public override bool Equals(object other) { WFT_Ref that = other as WFT_Ref; return that != null && Same(x_3124, that.x_3124) && Same(x_3124_1, that.x_3124_1) && Same(x_3124_2, that.x_3124_2) && Same(x_3125, that.x_3125) && Same(x_3125_1, that.x_3125_1) && Same(x_3125_2, that.x_3125_2) && Same(x_3125_3, that.x_3125_3) && Same(field_8, that.field_8) && Same(field_9, that.field_9); }
+  }
 }
