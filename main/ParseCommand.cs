@@ -17,7 +17,7 @@ namespace Main {
         return 2;
       }
       string text = File.ReadAllText(args[0]);
-      var reply = Parser.file<Unit>(new State<Unit>(text, null, args[0]));
+      var reply = Parser.file<Unit>(new State<Unit>(text));
       if (reply.Status != Primitives.ReplyStatus.Ok) {
         Position p = reply.State.Position;
         Console.Error.WriteLine("{0}:{1}:{2}: syntax error: {3}", args[0], p.Line, p.Column, reply.Error);

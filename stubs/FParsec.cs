@@ -10,40 +10,24 @@ namespace FParsec
 {
   public sealed class Position
   {
-    public readonly string StreamName;
-    public readonly long Index, Line, Column;
-    public Position(string streamName, long index, long line, long column)
-    {
-      StreamName = streamName; Index = index; Line = line; Column = column;
-    }
-    public override string ToString()
-    {
-      return string.Format("{0}(Ln: {1}, Col: {2})", string.IsNullOrEmpty(StreamName) ? "" : StreamName + ": ", Line, Column);
-    }
+    public readonly long Line, Column;
+    public Position(long line, long column) { Line = line; Column = column; }
   }
 
-  /// <summary>An immutable position in the text with the user state; advancing yields a new State.</summary>
-  public sealed class State<TUserState> : IEquatable<State<TUserState>>
+  /// <summary>An immutable position in the text; advancing yields a new State.</summary>
+  public sealed class State<TUserState>
   {
     private readonly string text;
     private readonly int index, line, lineBegin;
-    private readonly TUserState userState;
-    private readonly string streamName;
 
-    public State(string text, TUserState userState, string streamName) : this(text, 0, 1, 0, userState, streamName) { }
+    public State(string text) : this(text, 0, 1, 0) { }
 
-    private State(string text, int index, int line, int lineBegin, TUserState userState, string streamName)
+    private State(string text, int index, int line, int lineBegin)
     {
       this.text = text; this.index = index; this.line = line; this.lineBegin = lineBegin;
-      this.userState = userState; this.streamName = streamName;
     }
 
-    public Position Position { get { return new Position(streamName, index, line, index - lineBegin + 1); } }
-    public long Index { get { return index; } }
-    public long Line { get { return line; } }
-    public long Column { get { return index - lineBegin + 1; } }
-    public TUserState UserState { get { return userState; } }
-    public string StreamName { get { return streamName; } }
+    public Position Position { get { return new Position(line, index - lineBegin + 1); } }
     public bool IsEndOfStream { get { return index >= text.Length; } }
     /// <summary>The char at offset i from here, or '\uffff' past the end.</summary>
     public char Peek(int i) { return index + i < text.Length ? text[index + i] : '\uffff'; }
@@ -55,15 +39,13 @@ namespace FParsec
       int l = line, lb = lineBegin, end = Math.Min(text.Length, index + n);
       for (int i = index; i < end; i++)
         if (text[i] == '\n') { l++; lb = i + 1; }
-      return new State<TUserState>(text, end, l, lb, userState, streamName);
+      return new State<TUserState>(text, end, l, lb);
     }
 
     public bool Equals(State<TUserState> other)
     {
       return other != null && index == other.index && ReferenceEquals(text, other.text);
     }
-    public override bool Equals(object obj) { return Equals(obj as State<TUserState>); }
-    public override int GetHashCode() { return index; }
   }
 
   /// <summary>The messages of a failed reply, newest first.</summary>

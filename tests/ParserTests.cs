@@ -12,8 +12,8 @@ public class ParserTests {
   // Runs a rule over the whole text; the tree as printed, without its ranges.
   static string Parse<T>(Func<State<Unit>, Primitives.Reply<T, Unit>> rule, string text) {
     var r = Primitives.op_DotGreaterGreater(FSharpFunc<State<Unit>, Primitives.Reply<T, Unit>>.FromConverter(s => rule(s)),
-      FSharpFunc<State<Unit>, Primitives.Reply<Unit, Unit>>.FromConverter(Lexer.EOF)).Invoke(new State<Unit>(text, null, "t"));
-    Assert.True(r.Status == Primitives.ReplyStatus.Ok, text + " @ " + r.State.Position + ": " + r.Error);
+      FSharpFunc<State<Unit>, Primitives.Reply<Unit, Unit>>.FromConverter(Lexer.EOF)).Invoke(new State<Unit>(text));
+    Assert.True(r.Status == Primitives.ReplyStatus.Ok, text + " @ " + r.State.Position.Line + ":" + r.State.Position.Column + ": " + r.Error);
     return Regex.Replace(r.Result.ToString(), @"(, -?\d{5,})|(?<=\w)\(-?\d{5,}\)", "");
   }
 

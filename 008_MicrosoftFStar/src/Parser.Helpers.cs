@@ -29,12 +29,6 @@ namespace Microsoft.FStar
       {
         return new BindingSet(item1, item2, item3);
       }
-      [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
-      public long Item1 { get { return item1; } }
-      [CompilationMapping(SourceConstructFlags.Field, 0, 1)]
-      public bool Item2 { get { return item2; } }
-      [CompilationMapping(SourceConstructFlags.Field, 0, 2)]
-      public FSharpList<Sugar.binding> Item3 { get { return item3; } }
     }
 
     /// <summary>p, then any number of (sep, p); a sep that consumed input must be followed by p.</summary>
