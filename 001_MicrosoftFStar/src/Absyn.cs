@@ -456,20 +456,12 @@ namespace Microsoft.FStar
             public static aqual Private { get { return _Private; } }
         }
 
-        /// <summary>What a unification variable stands for: not yet known, or fixed to a type.</summary>
+        /// <summary>What a unification variable stands for; only named as the content of the cells
+        /// that ProofState numbers, no case is built or read.</summary>
         [Serializable]
         public class uvar_basis : Union<uvar_basis>
         {
             internal uvar_basis(int tag) : base(tag) { }
-            static readonly uvar_basis _Uvar = new uvar_basis(0);
-            public static uvar_basis Uvar { get { return _Uvar; } }
-            public static uvar_basis NewFixed(TYP item) { return new Fixed(item); }
-            [Serializable] public sealed class Fixed : uvar_basis
-            {
-                public TYP Item { get; }
-                internal Fixed(TYP item) : base(1) { Item = item; }
-                internal override object[] Fields { get { return new object[] { Item }; } }
-            }
         }
 
         /// <summary>A signature element: one top-level declaration.</summary>

@@ -324,37 +324,23 @@ public Tuple<string, tType> Item { [DebuggerNonUserCode]get { return item; } }
 }
 
 /// <summary>
-/// Kinds of target types: ordinary (star), affine and propositional types, and the arrows of
-/// type constructors, over a type (TKind_karrow) or over a value of a type (TKind_dkarrow).
-/// Cases without fields are single shared instances of this class.
+/// Kinds of target types: the kind of ordinary types (star), a single shared instance.
 /// </summary>
 [Serializable][DebuggerDisplay("{__DebugDisplay(),nq}")][CompilationMapping(SourceConstructFlags.SumType)]
 public partial class tKind : IEquatable<tKind>, IStructuralEquatable {
 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 internal readonly int _tag;
 internal static readonly tKind _unique_TKind_star = new tKind(0);
-internal static readonly tKind _unique_TKind_affine = new tKind(1);
-internal static readonly tKind _unique_TKind_prop = new tKind(2);
 [DebuggerNonUserCode]
 internal tKind(int tag) { _tag = tag; }
 [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
 public static tKind TKind_star { get { return _unique_TKind_star; } }
-[CompilationMapping(SourceConstructFlags.UnionCase, 1)]
-public static tKind TKind_affine { get { return _unique_TKind_affine; } }
-[CompilationMapping(SourceConstructFlags.UnionCase, 2)]
-public static tKind TKind_prop { get { return _unique_TKind_prop; } }
 public int Tag { get { return _tag; } }
 [SpecialName][DebuggerNonUserCode]
 internal string __DebugDisplay() {
 return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<tKind, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
 }
-internal object[] fields() {
-switch (this) {
-case TKind_karrow c: return new object[] { c.item1, c.item2 };
-case TKind_dkarrow c: return new object[] { c.item1, c.item2 };
-default: return new object[0];
-}
-}
+internal object[] fields() { return new object[0]; }
 public int GetHashCode(IEqualityComparer comp) { return Structural.Hash(_tag, fields(), comp); }
 public sealed override int GetHashCode() { return GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
 public bool Equals(object obj, IEqualityComparer comp) {
@@ -363,26 +349,6 @@ return that != null && Structural.Equal(_tag, fields(), that._tag, that.fields()
 }
 public bool Equals(tKind obj) { return obj != null && Structural.Equal(_tag, fields(), obj._tag, obj.fields(), null); }
 public sealed override bool Equals(object obj) { return Equals(obj as tKind); }
-[Serializable][SpecialName]
-public class TKind_karrow : tKind {
-internal readonly tKind item1;
-internal readonly tKind item2;
-internal TKind_karrow(tKind item1, tKind item2) : base(3) { this.item1 = item1; this.item2 = item2; }
-[CompilationMapping(SourceConstructFlags.Field, 3, 0)]
-public tKind Item1 { get { return item1; } }
-[CompilationMapping(SourceConstructFlags.Field, 3, 1)]
-public tKind Item2 { get { return item2; } }
-}
-[Serializable][SpecialName]
-public class TKind_dkarrow : tKind {
-internal readonly tType item1;
-internal readonly tKind item2;
-internal TKind_dkarrow(tType item1, tKind item2) : base(4) { this.item1 = item1; this.item2 = item2; }
-[CompilationMapping(SourceConstructFlags.Field, 4, 0)]
-public tType Item1 { get { return item1; } }
-[CompilationMapping(SourceConstructFlags.Field, 4, 1)]
-public tKind Item2 { get { return item2; } }
-}
 }
 
 /// <summary>An argument of a concrete type: a type (Targ) or a value (Varg).</summary>
@@ -422,7 +388,7 @@ public tValue Item { get { return item; } }
 
 /// <summary>
 /// Payload of a unification cell for an inferred type: not solved yet, holding the kind the
-/// solution must have (TUunknown), or solved (TUfixed).
+/// solution must have (TUunknown).
 /// </summary>
 [Serializable][DebuggerDisplay("{__DebugDisplay(),nq}")][CompilationMapping(SourceConstructFlags.SumType)]
 public abstract class tUvar_inferred : IEquatable<tUvar_inferred>, IStructuralEquatable {
@@ -433,7 +399,7 @@ public int Tag { get { return _tag; } }
 internal string __DebugDisplay() {
 return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<tUvar_inferred, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
 }
-internal object[] fields() { return new object[] { this is TUunknown u ? (object)u.item : ((TUfixed)this).item }; }
+internal object[] fields() { return new object[] { ((TUunknown)this).item }; }
 public int GetHashCode(IEqualityComparer comp) { return Structural.Hash(_tag, fields(), comp); }
 public sealed override int GetHashCode() { return GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
 public bool Equals(object obj, IEqualityComparer comp) {
@@ -448,13 +414,6 @@ internal readonly tKind item;
 internal TUunknown(tKind item) : base(0) { this.item = item; }
 [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
 public tKind Item { get { return item; } }
-}
-[Serializable][SpecialName]
-public class TUfixed : tUvar_inferred {
-internal readonly tType item;
-internal TUfixed(tType item) : base(1) { this.item = item; }
-[CompilationMapping(SourceConstructFlags.Field, 1, 0)]
-public tType Item { get { return item; } }
 }
 }
 }

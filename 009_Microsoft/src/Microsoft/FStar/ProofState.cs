@@ -98,19 +98,17 @@ namespace Microsoft.FStar
 
         public static class Ops
         {
-            /// <summary>The ops emitted so far, latest first.</summary>
-            [Serializable] public sealed class context { public FSharpList<ProofCommon.op> ops = FSharpList<ProofCommon.op>.Empty; }
+            [Serializable] public sealed class context { }
         }
 
         public static class StringConstants
         {
-            [Serializable] public sealed class context { public readonly HashMultiMap<string, int> ids = new HashMultiMap<string, int>(17, HashIdentity.Structural<string>()); }
+            [Serializable] public sealed class context { }
         }
 
         public static class Disequalities
         {
-            /// <summary>The pairs of sorts whose values were declared distinct.</summary>
-            [Serializable] public sealed class context { public FSharpList<Tuple<int, int>> pairs = FSharpList<Tuple<int, int>>.Empty; }
+            [Serializable] public sealed class context { }
         }
 
         public static class Uvars
@@ -368,7 +366,7 @@ namespace Microsoft.FStar
         /// </summary>
         public static class Z3Symbols
         {
-            [Serializable] public sealed class context { public readonly HashMultiMap<string, string> owners = new HashMultiMap<string, string>(17, HashIdentity.Structural<string>()); }
+            [Serializable] public sealed class context { }
 
             internal static string enc(string letter, params int[] ns) { return letter + "_" + string.Join("_", ns); }
 

@@ -61,14 +61,12 @@ namespace Microsoft.FStar.Z3Exe
             }
         }
 
-        /// <summary>The two runs a double-sided term talks about.</summary>
+        /// <summary>The run a double-sided term talks about; only named as the argument of an
+        /// array's projection, which refuses every side, so no case is built or read.</summary>
         [Serializable]
         public class side : Absyn.Union<side>
         {
             internal side(int tag) : base(tag) { }
-            static readonly side _Left = new side(0), _Right = new side(1);
-            public static side Left { get { return _Left; } }
-            public static side Right { get { return _Right; } }
         }
 
         /// <summary>A term: a function symbol applied to sorted arguments (none for a constant).</summary>
