@@ -13,7 +13,7 @@ namespace Main {
   /// bindings see the earlier ones), printing its certified type and appending its certificate to
   /// CERT. INPUT holds one item per entry, each a keyword and a term in the notation the checker
   /// prints terms in:
-  ///   inductive ( MkIndType [ ( MkIKind "nat" ( K_Base BK_Comp))] [ ( MkConstructor "Z" ( T_Ind "nat"))])
+  ///   inductive ( MkIndType [ ( MkIKind "nat" ( K_Base BK_Comp))] [ ( MkConstructor "Z" ( T_Ind "nat")); ( MkConstructor "S" ( T_Prod "n" ( T_Ind "nat") ( T_Ind "nat")))])
   ///   global ( FV_VlName "zero" ( T_Ind "nat"))
   ///   let "one" ( E_Value ( V_Const "S" [] [ ( V_Var ( GV_Free "zero"))]))
   /// Lines starting with # are comments.

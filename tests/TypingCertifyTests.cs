@@ -45,15 +45,16 @@ public class TypingCertifyTests
   }
 
   [Fact]
-  public void TypingRulesAcceptTypeAbstractionApplicationAndLet()
+  public void TypingRulesAcceptTypeAbstractionApplicationLetAndSubtyping()
   {
     string input =
       "let \"id\" ( E_Value ( V_FunT \"a\" ( K_Base BK_Comp) ( E_Value ( V_Fun \"x\" ( T_Var ( GV_Bound \"a\")) ( E_Value ( V_Var ( GV_Bound \"x\")))))))\n" +
       "let \"u\" ( E_App ( E_TApp ( E_Value ( V_Var ( GV_Bound \"id\"))) T_Unit) V_Unit)\n" +
-      "let \"l\" ( E_LetIn \"y\" ( E_Value V_Unit) ( E_Value ( V_Var ( GV_Bound \"y\"))))\n";
+      "let \"l\" ( E_LetIn \"y\" ( E_Value V_Unit) ( E_Value ( V_Var ( GV_Bound \"y\"))))\n" +
+      "let \"a\" ( E_Ascribe ( E_Value V_Unit) T_Unit)\n";
     Assert.Equal(0, Certify(input, out string output, out string certificate));
     Assert.Contains("Certified type: ( T_ProdK \"a\" ( K_Base BK_Comp) ( T_Prod \"x\" ( T_Var ( GV_Bound \"a\")) ( T_Var ( GV_Bound \"a\"))))", output);
-    Assert.Equal(2, output.Split("Certified type: T_Unit").Length - 1);
+    Assert.Equal(3, output.Split("Certified type: T_Unit").Length - 1);
   }
 
   [Theory]

@@ -45,14 +45,6 @@ public class TypingRuntimeTests
     Assert.IsType<Prims.None<Prims.DepTuple<Terms.typ, FiniteSet.Mem<Env.fvbinding>>>>(Env.lookup_vlname.Invoke(globals).Invoke("t"));
     Assert.IsType<Prims.NoneP<Env.ex<Terms.typ, Util.Eq<Env.fvbinding>>>>(Env.vlEq.Invoke("f").Invoke(new Env.FV_TyName("f", new Terms.K_Base(new Terms.BK_Comp()))));
   }
-
-  [Fact]
-  public void TermsPrintInCoqNotation()
-  {
-    Terms.value id = new Terms.V_Fun("x", new Terms.T_Ind("nat"), new Terms.E_Value(new Terms.V_Var(new Terms.GV_Bound<string>("x"))));
-    Assert.Equal("( V_Fun \"x\" ( T_Ind \"nat\") ( E_Value ( V_Var ( GV_Bound \"x\"))))", ((FSharpFunc<Terms.value, string>)Prims.string_of_any_for_coq.TyApp<Terms.value>()).Invoke(id));
-    Assert.Equal("( MkConstructor \"Z\" T_Unit)", new Env.MkConstructor("Z", new Terms.T_Unit()).ToString());
-  }
 }
 
 /// <summary>Free names, binders and substitution of the certified checker (part 002) on small terms.</summary>

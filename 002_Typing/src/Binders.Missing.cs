@@ -1,11 +1,11 @@
 using Microsoft.FSharp.Core;
 using Scope = Prims.list<Util.tup<string, FreeNames.vsortT>>;
 using Fix = Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.e>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.f>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.g>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>>>;
+using static Prims;
 
 /// <summary>The pieces of Binders that no first-commit file holds.</summary>
 public partial class Binders
 {
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
   /// <summary>The kind walker's entry: the fix record, then (Cy_0_10100) the kind, then the scope (Cy_0_10099).</summary>
   public class Cy_0_10101 : FSharpFunc<Fix, FSharpFunc<Terms.kind, FSharpFunc<Scope, Prims.DepTuple<Scope, e>>>>
   {

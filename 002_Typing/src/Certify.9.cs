@@ -26,7 +26,7 @@ public partial class Certify {
         }
 
         public override FSharpFunc<Typing.value_ty, Prims.list<Env.locbinding>> Invoke(Terms.typ typ) {
-            // The typ is appended last, so CheckValueWithType receives the eight fields in the
+            // The typ is appended last, so Cy_0_35917 receives the eight fields in the
             // same order as the curried signature; swapping two lists of the same element type,
             // such as outerLocals and locals, would still compile but check against the wrong
             // scope.

@@ -150,10 +150,8 @@ public partial class Typing
 
                 Prims.list<Typing.al2binding> extended =
                   new Prims.Cons<Typing.al2binding>(new Typing.AL2_Type(leftName, rightName, leftDomain), x_3665_4);
-                // Uses Cy_0_28850 rather than Cy_0_28793 here, matching the switch of the bound
-                // variable from a type to a value variable.
                 bool needsRename =
-                  Typing.x_3544_3.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28850(rightBody));
+                  Typing.x_3544_3.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28793(rightBody));
                 if (needsRename)
                 {
                     // subst_kv puts a V_Var in for the bound name where the K_ProdK case puts a

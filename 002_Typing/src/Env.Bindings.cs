@@ -1,4 +1,5 @@
 using Microsoft.FSharp.Core;
+using static Prims;
 
 /// <summary>
 /// The local bindings, the binding evidence and the name lookups of Env that its static
@@ -6,9 +7,6 @@ using Microsoft.FSharp.Core;
 /// </summary>
 public partial class Env
 {
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
-  static bool SameName(string a, string b) { return ((FSharpFunc<string, FSharpFunc<string, bool>>)Prims.op_Equality.TyApp<string>()).Invoke(a).Invoke(b); }
-
   /// <summary>
   /// Searches the list head first for a binding that names the string (name returns null for a
   /// binding of another sort) and returns its payload with a membership proof; the earliest

@@ -1,6 +1,7 @@
 using Microsoft.FSharp.Core;
 using Scope = Prims.list<Util.tup<string, FreeNames.vsortT>>;
 using Fix = Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>>;
+using static Prims;
 
 /// <summary>The pieces of FreeNames that no first-commit file holds.</summary>
 public partial class FreeNames
@@ -29,7 +30,6 @@ public partial class FreeNames
     /// <summary>The last stage of the type walker: holds the fix record, the type and the bound names; Invoke takes the result list.</summary>
     public Cy_0_7807(Fix x_1222, Terms.typ x_1222_1, Scope x_1222_2) { this.x_1222 = x_1222; this.x_1222_1 = x_1222_1; this.x_1222_2 = x_1222_2; }
   }
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
   /// <summary>The kind walker's entry: the fix record first, then (Cy_0_7654) the kind, then the two lists (Cy_0_7653, Cy_0_7652).</summary>
   public class Cy_0_7655 : FSharpFunc<Fix, FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>>>
   {

@@ -9,7 +9,6 @@ using Microsoft.FSharp.Core;
 /// </summary>
 public partial class Prims
 {
-  public Prims() { }
   public class list<T>
   {
     public int __tag;
@@ -96,7 +95,8 @@ public partial class Prims
     public abstract dynamic TyApp<T>();
   }
 
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
+  public static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
+  public static bool SameName(string a, string b) { return ((FSharpFunc<string, FSharpFunc<string, bool>>)Prims.op_Equality.TyApp<string>()).Invoke(a).Invoke(b); }
 
   // ---- Coq printer -------------------------------------------------------------------------
   // Strings print as Coq string literals, lists as [a; b; c], a registered value (addBindings) as
@@ -145,7 +145,7 @@ public partial class Prims
     public Fun(System.Func<T, R> f) { this.f = f; }
     public override R Invoke(T x) { return f(x); }
   }
-  static FSharpFunc<T, R> F<T, R>(System.Func<T, R> f) { return new Fun<T, R>(f); }
+  public static FSharpFunc<T, R> F<T, R>(System.Func<T, R> f) { return new Fun<T, R>(f); }
 
   class Printer : All
   {

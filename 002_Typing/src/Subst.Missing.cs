@@ -4,6 +4,7 @@ using Entry = Util.tup<string, FreeNames.vsortT>;
 using Repl = Util.Either<Terms.value, Terms.typ>;
 using Fix = Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.kind, Subst.SubstK>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.typ, Subst.SubstT>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.value, Subst.SubstV>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.expr, Subst.SubstE>>>>>;
 using MkFix = Terms.MkFix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.kind, Subst.SubstK>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.typ, Subst.SubstT>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.value, Subst.SubstV>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.expr, Subst.SubstE>>>>>;
+using static Prims;
 
 /// <summary>The pieces of Subst that no first-commit file holds.</summary>
 public partial class Subst
@@ -97,7 +98,6 @@ public partial class Subst
     }
     static Prims.DepTuple<Terms.value, SubstV> Pair(Terms.value v, SubstV pf) { return new Prims.DconDepTuple<Terms.value, SubstV>(v, pf); }
     static Prims.DepTuple<Terms.value, SubstV> Fail(string msg) { return ((FSharpFunc<string, Prims.DepTuple<Terms.value, SubstV>>)Prims.raise.TyApp<Prims.DepTuple<Terms.value, SubstV>>()).Invoke(msg); }
-    static bool SameName(string a, string b) { return ((FSharpFunc<string, FSharpFunc<string, bool>>)Prims.op_Equality.TyApp<string>()).Invoke(a).Invoke(b); }
     static string Show(Terms.value v) { return ((FSharpFunc<Terms.value, string>)Util.tostr.TyApp<Terms.value>()).Invoke(v); }
   }
   /// <summary>The four substitution routines tied into one fix record.</summary>
@@ -227,7 +227,6 @@ public partial class Subst
     public Cy_0_14211(Fix x_2130, Terms.expr x_2130_1, Scope x_2130_2) { this.x_2130 = x_2130; this.x_2130_1 = x_2130_1; this.x_2130_2 = x_2130_2; }
     public override FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>> Invoke(string x_2130_3) { return new Cy_0_14210(x_2130, x_2130_1, x_2130_2, x_2130_3); }
   }
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
   public class SubstT_Lam : Subst.SubstT
   {
     public Prims.list<Util.tup<string, FreeNames.vsortT>> x_1823;

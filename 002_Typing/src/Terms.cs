@@ -1,4 +1,5 @@
 using Microsoft.FSharp.Core;
+using static Prims;
 
 /// <summary>
 /// The checked language: kinds, types, values and expressions, with the fix record the generic
@@ -7,9 +8,6 @@ using Microsoft.FSharp.Core;
 /// </summary>
 public partial class Terms
 {
-  public Terms() { }
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
-  static FSharpFunc<T, R> F<T, R>(System.Func<T, R> f) { return FSharpFunc<T, R>.FromConverter(new System.Converter<T, R>(f)); }
 
   /// <summary>curryt e [t1; ...; tn] = e [t1] ... [tn], with evidence of how it was built.</summary>
   public static FSharpFunc<expr, FSharpFunc<Prims.list<typ>, Prims.DepTuple<expr, CurryT>>> curryt =

@@ -258,11 +258,11 @@ public partial class Typing {
                                     // x_3544_3 decides from the two binder names and a deferred
                                     // list whether renaming is needed. The list is passed as a
                                     // function of unit, built from the second body dk by
-                                    // Cy_0_29513.
+                                    // Cy_0_28793.
                                     cw = Typing.x_3544_3.Invoke(dl);
                                     cx = cw.Invoke(di);
                                     Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> ge = cx;
-                                    fo = new Typing.Cy_0_29513(dk);
+                                    fo = new Typing.Cy_0_28793(dk);
                                     cy = ge.Invoke(fo);
                                     // When the test returns false, the bodies are compared
                                     // directly under cz (see the call further down). When it
@@ -436,11 +436,11 @@ public partial class Typing {
                                     bk = ex;
                                     // The same renaming test as in the K_ProdT case. Here the
                                     // deferred list is built from the second body bv by
-                                    // Cy_0_29570.
+                                    // Cy_0_28793.
                                     bh = Typing.x_3544_3.Invoke(bw);
                                     bi = bh.Invoke(bt);
                                     Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> hg = bi;
-                                    ev = new Typing.Cy_0_29570(bv);
+                                    ev = new Typing.Cy_0_28793(bv);
                                     bj = hg.Invoke(ev);
                                     if (!bj) {
                                     } else {

@@ -14,47 +14,12 @@ using ValueResult = Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>,
 /// </summary>
 public partial class Typing
 {
-  /// <summary>Deferred free bound names of a kind.</summary>
+  /// <summary>Deferred free bound names of a kind (the body of a K_ProdT or K_ProdK).</summary>
   public class Cy_0_28793 : FSharpFunc<Unit, Prims.list<string>>
   {
     public Terms.kind x_3680;
     public Cy_0_28793(Terms.kind x_3680) { this.x_3680 = x_3680; }
     public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_kind_nopf.Invoke(x_3680); }
-  }
-  /// <summary>Deferred free bound names of a kind (the body of a K_ProdT).</summary>
-  public class Cy_0_28850 : FSharpFunc<Unit, Prims.list<string>>
-  {
-    public Terms.kind x_3690;
-    public Cy_0_28850(Terms.kind x_3690) { this.x_3690 = x_3690; }
-    public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_kind_nopf.Invoke(x_3690); }
-  }
-  /// <summary>Deferred free bound names of a type (the range of a product).</summary>
-  public class Cy_0_29304 : FSharpFunc<Unit, Prims.list<string>>
-  {
-    public Terms.typ x_3860;
-    public Cy_0_29304(Terms.typ x_3860) { this.x_3860 = x_3860; }
-    public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_typ_nopf.Invoke(x_3860); }
-  }
-  /// <summary>Deferred free bound names of a type (the body of a T_ProdK).</summary>
-  public class Cy_0_29373 : FSharpFunc<Unit, Prims.list<string>>
-  {
-    public Terms.typ x_3880;
-    public Cy_0_29373(Terms.typ x_3880) { this.x_3880 = x_3880; }
-    public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_typ_nopf.Invoke(x_3880); }
-  }
-  /// <summary>Deferred free bound names of a kind (the body of a K_ProdT).</summary>
-  public class Cy_0_29513 : FSharpFunc<Unit, Prims.list<string>>
-  {
-    public Terms.kind x_3940;
-    public Cy_0_29513(Terms.kind x_3940) { this.x_3940 = x_3940; }
-    public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_kind_nopf.Invoke(x_3940); }
-  }
-  /// <summary>Deferred free bound names of a kind (the body of a K_ProdK).</summary>
-  public class Cy_0_29570 : FSharpFunc<Unit, Prims.list<string>>
-  {
-    public Terms.kind x_3960;
-    public Cy_0_29570(Terms.kind x_3960) { this.x_3960 = x_3960; }
-    public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_kind_nopf.Invoke(x_3960); }
   }
   /// <summary>
   /// Accepts a local type equality whose left side is the type x_3750, with the proof that it is;

@@ -1,4 +1,5 @@
 using Microsoft.FSharp.Core;
+using static Prims;
 
 /// <summary>
 /// The Typing derivation cases that no first-commit file declares, and the fields and constructors
@@ -7,7 +8,6 @@ using Microsoft.FSharp.Core;
 /// </summary>
 public partial class Typing
 {
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
   /// <summary>A bound term variable has the type its local binding gives it, in a well-formed environment.</summary>
   public class WFV_Var : Typing.value_ty
   {

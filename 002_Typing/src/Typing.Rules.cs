@@ -17,8 +17,6 @@ using KQ = Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft
 /// </summary>
 public partial class Typing
 {
-  static bool IsB<T>(Terms.basekind b) { return b is T; }
-
   public partial class Cy_0_27792
   {
     /// <summary>KindCompat x_2459 k: an affine binder may only range over erasable or affine kinds; the others over any kind.</summary>

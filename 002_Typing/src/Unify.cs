@@ -1,4 +1,5 @@
 using Microsoft.FSharp.Core;
+using static Prims;
 
 /// <summary>
 /// First-order matching of a pattern's type against the scrutinee's type, used when a match is
@@ -9,7 +10,6 @@ using Microsoft.FSharp.Core;
 /// </summary>
 public partial class Unify
 {
-  public Unify() { }
   public static FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.list<Env.locbinding>>>>>> unify_typ =
     FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.list<Env.locbinding>>>>>>.FromConverter(tvars =>
     FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.list<Env.locbinding>>>>>.FromConverter(vars =>
@@ -24,7 +24,6 @@ public partial class Unify
   {
     return ((FSharpFunc<string, FSharpFunc<Prims.list<string>, bool>>)FiniteSet.mem.TyApp<string>()).Invoke(x).Invoke(l);
   }
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
 
   static bool Typ(Prims.list<string> tvars, Prims.list<string> vars, Terms.typ p, Terms.typ s, ref Prims.list<Env.locbinding> eqs)
   {

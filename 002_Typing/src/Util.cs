@@ -1,4 +1,5 @@
 using Microsoft.FSharp.Core;
+using static Prims;
 
 /// <summary>
 /// Small proof-carrying helpers shared by the modules: pairs, sums, decidable disjunction, equality
@@ -6,9 +7,6 @@ using Microsoft.FSharp.Core;
 /// </summary>
 public partial class Util
 {
-  public Util() { }
-  static bool Same<T>(T a, T b) { return LanguagePrimitives.HashCompare.GenericEqualityIntrinsic(a, b); }
-  static FSharpFunc<T, R> F<T, R>(System.Func<T, R> f) { return FSharpFunc<T, R>.FromConverter(new System.Converter<T, R>(f)); }
 
   class ToStr : Prims.All
   {
