@@ -8,7 +8,7 @@ public partial class Typing {
     /// locals, then the optional environment. Reordering any stage means changing every class in
     /// the chain.
     /// </summary>
-    public class Cy_0_32624 : FSharpFunc<
+    public class AffineTypeAwaitsLocals : FSharpFunc<
         Prims.list<Env.locbinding>,
         FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>
     >
@@ -17,7 +17,7 @@ public partial class Typing {
         /// The same fix5 bundle is passed unchanged down the whole chain, so the stage that finally
         /// checks can call the kind, type, value, expression and binding checkers recursively. Its
         /// five type arguments must match, slot for slot, the ones declared in the other stages and
-        /// in Cy_0_32627, or the constructors will not accept it.
+        /// in AffineTypeAwaitsType, or the constructors will not accept it.
         /// </summary>
         public Typing.fix5<FSharpFunc<
             Prims.list<Env.inductive>,
@@ -62,12 +62,12 @@ public partial class Typing {
         /// </summary>
         public Terms.typ typ;
         /// <summary>
-        /// The inductive definitions supplied at the Cy_0_32626 stage. They are kept as given, so
+        /// The inductive definitions supplied at the AffineTypeAwaitsInductives stage. They are kept as given, so
         /// an empty list reaches the final check as empty.
         /// </summary>
         public Prims.list<Env.inductive> inductives;
         /// <summary>
-        /// The free-variable bindings supplied at the Cy_0_32625 stage. Each later call gets its
+        /// The free-variable bindings supplied at the AffineTypeAwaitsGlobals stage. Each later call gets its
         /// own stage object carrying them, so applying the same partial function to different local
         /// lists never mixes results.
         /// </summary>
@@ -76,7 +76,7 @@ public partial class Typing {
         /// The constructor only stores references. Nothing here checks for null, and a null
         /// argument is carried along until the final stage uses it.
         /// </summary>
-        public Cy_0_32624(
+        public AffineTypeAwaitsLocals(
             Typing.fix5<FSharpFunc<
                 Prims.list<Env.inductive>,
                 FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<
@@ -133,9 +133,9 @@ public partial class Typing {
         > Invoke(Prims.list<Env.locbinding> locals)
         {
             // Building the next stage instead of checking here is what keeps the currying intact:
-            // the check runs only once the optional environment argument arrives, in Cy_0_32623,
+            // the check runs only once the optional environment argument arrives, in AffineTypeCheck,
             // so every earlier partial application stays cheap and has no side effects.
-            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> ak = new Typing.Cy_0_32623(this.recursion, this.typ, this.inductives, this.freeVars, locals);
+            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> ak = new Typing.AffineTypeCheck(this.recursion, this.typ, this.inductives, this.freeVars, locals);
             return ak;
         }
     }
@@ -143,9 +143,9 @@ public partial class Typing {
     /// <summary>
     /// Second stage of the chain. It already has the recursive checkers, the type and the
     /// inductives, and waits for the free-variable bindings. It is one of the three stages that sit
-    /// between Cy_0_32626 and Cy_0_32624.
+    /// between AffineTypeAwaitsInductives and AffineTypeAwaitsLocals.
     /// </summary>
-    public class Cy_0_32625 : FSharpFunc<
+    public class AffineTypeAwaitsGlobals : FSharpFunc<
         Prims.list<Env.fvbinding>,
         FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<
             Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,
@@ -154,7 +154,7 @@ public partial class Typing {
     >
     {
         /// <summary>
-        /// This field has to carry exactly the same fix5 instance received from Cy_0_32626.
+        /// This field has to carry exactly the same fix5 instance received from AffineTypeAwaitsInductives.
         /// Replacing it here would make the later stages recurse through a different set of
         /// checkers.
         /// </summary>
@@ -203,7 +203,7 @@ public partial class Typing {
         /// The inductive definitions fixed by the previous application.
         /// </summary>
         public Prims.list<Env.inductive> inductives;
-        public Cy_0_32625(
+        public AffineTypeAwaitsGlobals(
             Typing.fix5<FSharpFunc<
                 Prims.list<Env.inductive>,
                 FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<
@@ -250,7 +250,7 @@ public partial class Typing {
         }
         
         /// <summary>
-        /// Each call allocates a new Cy_0_32624. The stored fields are shared references rather
+        /// Each call allocates a new AffineTypeAwaitsLocals. The stored fields are shared references rather
         /// than copies, so one partially applied value can be reused with several free-binding
         /// lists.
         /// </summary>
@@ -264,7 +264,7 @@ public partial class Typing {
             FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<
                    Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,
                    Prims.DepTuple<Terms.kind, Typing.wfT>
-            >> ak = new Typing.Cy_0_32624(this.recursion, this.typ, this.inductives, freeVars);
+            >> ak = new Typing.AffineTypeAwaitsLocals(this.recursion, this.typ, this.inductives, freeVars);
             return ak;
         }
     }
@@ -273,7 +273,7 @@ public partial class Typing {
     /// First partial application after the type. It holds the recursive checkers and the type, and
     /// waits for the inductive definitions.
     /// </summary>
-    public class Cy_0_32626 : FSharpFunc<
+    public class AffineTypeAwaitsInductives : FSharpFunc<
        Prims.list<Env.inductive>,
        FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<
            Prims.list<Env.locbinding>,
@@ -283,7 +283,7 @@ public partial class Typing {
     >
     {
         /// <summary>
-        /// The recursive checker bundle, kept so that it can be passed on to Cy_0_32625.
+        /// The recursive checker bundle, kept so that it can be passed on to AffineTypeAwaitsGlobals.
         /// </summary>
         public Typing.fix5<FSharpFunc<
             Prims.list<Env.inductive>,
@@ -326,7 +326,7 @@ public partial class Typing {
         /// The type to check, captured when this stage was created.
         /// </summary>
         public Terms.typ typ;
-        public Cy_0_32626(
+        public AffineTypeAwaitsInductives(
             Typing.fix5<FSharpFunc<
                 Prims.list<Env.inductive>,
                 FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<
@@ -379,18 +379,18 @@ public partial class Typing {
                Prims.DepTuple<Terms.kind, Typing.wfT>
         >>> Invoke(Prims.list<Env.inductive> inductives)
         {
-            // The stages nest in the order Cy_0_32626, then Cy_0_32625, then Cy_0_32624, then
-            // Cy_0_32623. Each one captures the argument just received along with everything
+            // The stages nest in the order AffineTypeAwaitsInductives, then AffineTypeAwaitsGlobals, then AffineTypeAwaitsLocals, then
+            // AffineTypeCheck. Each one captures the argument just received along with everything
             // captured before it.
             FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<
                Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,
                Prims.DepTuple<Terms.kind, Typing.wfT>
-            >>> ak = new Typing.Cy_0_32625(this.recursion, this.typ, inductives);
+            >>> ak = new Typing.AffineTypeAwaitsGlobals(this.recursion, this.typ, inductives);
             return ak;
         }
     }
 
-    public partial class Cy_0_32627 : FSharpFunc<
+    public partial class AffineTypeAwaitsType : FSharpFunc<
         Terms.typ,
         FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<
             Prims.list<Env.fvbinding>,

@@ -11,7 +11,7 @@ using TypingFix = Typing.MkFix5<
 
 public partial class Typing
 {
-    public partial class Cy_0_32623 : FSharpFunc<BvarScope, TypeKinding>
+    public partial class AffineTypeCheck : FSharpFunc<BvarScope, TypeKinding>
     {
         /// <summary>
         /// Kinds the type under an affine qualifier: a computation-kinded (BK_Comp) type yields the

@@ -4,7 +4,7 @@ using Fix5Node = Typing.MkFix5<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.i
 
 public partial class Typing
 {
-  public partial class Cy_0_32676 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>
+  public partial class AscribedTypeCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>
   {
     /// <summary>
     /// Invoked once the other curried arguments are bound. On success it returns the ascribed kind

@@ -17,10 +17,10 @@ public partial class Cy_0_32874 : FSharpFunc<CheckerFixpoint, BasekindChecker> {
                                      public override BasekindChecker Invoke(CheckerFixpoint checkers){
                                        // A new checker instance is built on every call; nothing is
                                        // cached between calls.
-                                       BasekindChecker ak = new Cy_0_32873();
+                                       BasekindChecker ak = new BaseKindAwaitsBaseKind();
 return (ak);
                                      }
-       }public partial class Cy_0_32938 : FSharpFunc<WfEnvOption, BasekindResult> {
+       }public partial class KindOverKindCheck : FSharpFunc<WfEnvOption, BasekindResult> {
                                      /// <summary>
                                      /// Holds the full fixpoint of checkers so this step can call
                                      /// back into the kind, type, value, expression and environment
@@ -44,7 +44,7 @@ return (ak);
                                      /// stored as given, so the step sees the environment lists
                                      /// exactly as they were when it was built.
                                      /// </summary>
-                                     public Cy_0_32938(CheckerFixpoint x_4712, string x_4712_1, Terms.kind x_4712_2, Terms.kind x_4712_3, Prims.list<Env.inductive> x_4712_4, Prims.list<Env.fvbinding> x_4712_5, Prims.list<Env.locbinding> x_4712_6){
+                                     public KindOverKindCheck(CheckerFixpoint x_4712, string x_4712_1, Terms.kind x_4712_2, Terms.kind x_4712_3, Prims.list<Env.inductive> x_4712_4, Prims.list<Env.fvbinding> x_4712_5, Prims.list<Env.locbinding> x_4712_6){
                                        this.x_4712 = x_4712;
 this.x_4712_1 = x_4712_1;
 this.x_4712_2 = x_4712_2;

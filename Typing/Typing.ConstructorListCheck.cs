@@ -6,12 +6,12 @@ public partial class Typing {
   /// and once given the base kind it hands all five values to Cy_0_34627, which then takes the
   /// environment option.
   /// </summary>
-  public class Cy_0_34628 : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>> {
+  public class ConstructorAfnAwaitsBaseKind : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>> {
     public Prims.list<Env.inductive> x_4926_1;
     public Prims.list<Env.ikind> x_4926_2;
     public Prims.list<Env.locbinding> x_4926_3;
     public Terms.typ x_4926_4;
-    public Cy_0_34628 (Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2, Prims.list<Env.locbinding> x_4926_3, Terms.typ x_4926_4) {
+    public ConstructorAfnAwaitsBaseKind (Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2, Prims.list<Env.locbinding> x_4926_3, Terms.typ x_4926_4) {
       this.x_4926_1 = x_4926_1; this.x_4926_2 = x_4926_2; this.x_4926_3 = x_4926_3; this.x_4926_4 = x_4926_4;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>> Invoke (Terms.basekind x_4926_5) {
@@ -23,42 +23,42 @@ public partial class Typing {
   /// This stage holds three arguments and captures the type next. The order of the captured values
   /// must match the constructor of the following stage.
   /// </summary>
-  public class Cy_0_34629 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>> {
+  public class ConstructorAfnAwaitsType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>> {
     public Prims.list<Env.inductive> x_4926_1;
     public Prims.list<Env.ikind> x_4926_2;
     public Prims.list<Env.locbinding> x_4926_3;
-    public Cy_0_34629 (Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2, Prims.list<Env.locbinding> x_4926_3) {
+    public ConstructorAfnAwaitsType (Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2, Prims.list<Env.locbinding> x_4926_3) {
       this.x_4926_1 = x_4926_1; this.x_4926_2 = x_4926_2; this.x_4926_3 = x_4926_3;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>> Invoke (Terms.typ x_4926_4) {
-      Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>> next = (Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>) new Typing.Cy_0_34628 (x_4926_1, x_4926_2, x_4926_3, x_4926_4);
+      Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>> next = (Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>) new Typing.ConstructorAfnAwaitsBaseKind (x_4926_1, x_4926_2, x_4926_3, x_4926_4);
       return next;
     }
   }
   /// <summary>
   /// This stage holds inductives and kinds and takes the local bindings next.
   /// </summary>
-  public class Cy_0_34630 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>> {
+  public class ConstructorAfnAwaitsLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>> {
     public Prims.list<Env.inductive> x_4926_1;
     public Prims.list<Env.ikind> x_4926_2;
-    public Cy_0_34630 (Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2) {
+    public ConstructorAfnAwaitsLocals (Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2) {
       this.x_4926_1 = x_4926_1; this.x_4926_2 = x_4926_2;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>> Invoke (Prims.list<Env.locbinding> x_4926_3) {
-      Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>) new Typing.Cy_0_34629 (x_4926_1, x_4926_2, x_4926_3);
+      Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>) new Typing.ConstructorAfnAwaitsType (x_4926_1, x_4926_2, x_4926_3);
       return next;
     }
   }
   /// <summary>
   /// This stage holds only the inductives and takes the kind list next.
   /// </summary>
-  public class Cy_0_34631 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> {
+  public class ConstructorAfnAwaitsKinds : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> {
     public Prims.list<Env.inductive> x_4926_1;
-    public Cy_0_34631 (Prims.list<Env.inductive> x_4926_1) {
+    public ConstructorAfnAwaitsKinds (Prims.list<Env.inductive> x_4926_1) {
       this.x_4926_1 = x_4926_1;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>> Invoke (Prims.list<Env.ikind> x_4926_2) {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>) new Typing.Cy_0_34630 (x_4926_1, x_4926_2);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>) new Typing.ConstructorAfnAwaitsLocals (x_4926_1, x_4926_2);
       return next;
     }
   }
@@ -70,7 +70,7 @@ public partial class Typing {
     public Cy_0_34632 () {
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> Invoke (Prims.list<Env.inductive> x_4926_1) {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>>) new Typing.Cy_0_34631 (x_4926_1);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>>) new Typing.ConstructorAfnAwaitsKinds (x_4926_1);
       return next;
     }
   }

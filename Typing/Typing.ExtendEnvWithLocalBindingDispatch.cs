@@ -8,7 +8,7 @@ using TypingFix = Typing.fix5<
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>;
 
 public partial class Typing {
-public partial class Cy_0_34156 : FSharpFunc<string, EnvResult> {
+public partial class LocalBindingDispatch : FSharpFunc<string, EnvResult> {
 /// <summary>
 /// Dispatches on the runtime subtype of the stored local binding; each case passes that binding's
 /// two fields to its own checker, along with the captured fixpoint, inductives, free variables,
@@ -67,7 +67,7 @@ this.binding = binding;
 /// is known.
 /// </summary>
 public override FSharpFunc<string, EnvResult> Invoke(EnvResult environment) {
-return new Typing.Cy_0_34156(fixpoint, inductives, freeVars, locals, binding, environment);
+return new Typing.LocalBindingDispatch(fixpoint, inductives, freeVars, locals, binding, environment);
 }
 }
 

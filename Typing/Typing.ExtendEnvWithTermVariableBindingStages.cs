@@ -16,7 +16,7 @@ public partial class Typing
     /// environment yields the final stage, which still waits for one more string before the binding
     /// can be checked.
     /// </summary>
-    public class Cy_0_33335 : FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>
+    public class TermVarBindingAwaitsEnv : FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>
     {
         /// <summary>
         /// The five mutually recursive checking routines, carried unchanged through every stage so
@@ -33,7 +33,7 @@ public partial class Typing
         /// Arguments are stored as given; a null is not rejected here and only matters when the
         /// final stage uses it.
         /// </summary>
-        public Cy_0_33335(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, string name, Type type)
+        public TermVarBindingAwaitsEnv(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, string name, Type type)
         {
             this.recursors = recursors;
             this.inductives = inductives;
@@ -52,7 +52,7 @@ public partial class Typing
             // Nothing is computed here: the environment is only captured next to the earlier
             // arguments, so any failure in an argument surfaces only when the returned closure
             // receives its string.
-            FSharpFunc<string, EnvOption> clo = new Typing.Cy_0_33334(this.recursors, this.inductives, this.freeVars, this.locals, this.name, this.type, envOption);
+            FSharpFunc<string, EnvOption> clo = new Typing.TermVarBindingCheck(this.recursors, this.inductives, this.freeVars, this.locals, this.name, this.type, envOption);
             return clo;
         }
     }
@@ -61,7 +61,7 @@ public partial class Typing
     /// Stage that takes the type of the binding; its fields are the arguments fixed by earlier
     /// stages and must be passed on in the same order the next constructor expects.
     /// </summary>
-    public class Cy_0_33336 : FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>>
+    public class TermVarBindingAwaitsType : FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>>
     {
         public Recursors recursors;
         public Prims.list<Env.inductive> inductives;
@@ -69,7 +69,7 @@ public partial class Typing
         public Prims.list<Env.locbinding> locals;
         public string name;
 
-        public Cy_0_33336(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, string name)
+        public TermVarBindingAwaitsType(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, string name)
         {
             this.recursors = recursors;
             this.inductives = inductives;
@@ -80,7 +80,7 @@ public partial class Typing
 
         public override FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>> Invoke(Type type)
         {
-            FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>> clo = new Typing.Cy_0_33335(this.recursors, this.inductives, this.freeVars, this.locals, this.name, type);
+            FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>> clo = new Typing.TermVarBindingAwaitsEnv(this.recursors, this.inductives, this.freeVars, this.locals, this.name, type);
             return clo;
         }
     }
@@ -90,14 +90,14 @@ public partial class Typing
     /// option, then a final string, matching the curried order of the fifth recursor's signature
     /// minus its leading lists.
     /// </summary>
-    public class Cy_0_33337 : FSharpFunc<string, FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>>>
+    public class TermVarBindingAwaitsName : FSharpFunc<string, FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>>>
     {
         public Recursors recursors;
         public Prims.list<Env.inductive> inductives;
         public Prims.list<Env.fvbinding> freeVars;
         public Prims.list<Env.locbinding> locals;
 
-        public Cy_0_33337(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals)
+        public TermVarBindingAwaitsName(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals)
         {
             this.recursors = recursors;
             this.inductives = inductives;
@@ -107,12 +107,12 @@ public partial class Typing
 
         public override FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>> Invoke(string name)
         {
-            FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>> clo = new Typing.Cy_0_33336(this.recursors, this.inductives, this.freeVars, this.locals, name);
+            FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>> clo = new Typing.TermVarBindingAwaitsType(this.recursors, this.inductives, this.freeVars, this.locals, name);
             return clo;
         }
     }
 
-    public partial class Cy_0_33338 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>>>>
+    public partial class TermVarBindingAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Type, FSharpFunc<EnvOption, FSharpFunc<string, EnvOption>>>>>
     {
         public Recursors x_4787;
         public Prims.list<Env.inductive> x_4787_1;

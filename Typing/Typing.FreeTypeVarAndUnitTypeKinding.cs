@@ -1,6 +1,6 @@
 public partial class Typing {
-    public partial class Cy_0_31996 : Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
-        public Cy_0_31996(string x_4527_1, Prims.list<Env.inductive> x_4527_2, Prims.list<Env.fvbinding> x_4527_3, Prims.list<Env.locbinding> x_4527_4) {
+    public partial class FreeTypeVarCheck : Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
+        public FreeTypeVarCheck(string x_4527_1, Prims.list<Env.inductive> x_4527_2, Prims.list<Env.fvbinding> x_4527_3, Prims.list<Env.locbinding> x_4527_4) {
             this.x_4527_1 = x_4527_1;
             this.x_4527_2 = x_4527_2;
             this.x_4527_3 = x_4527_3;
@@ -55,11 +55,11 @@ public partial class Typing {
             throw new System.Exception("Incomplete pattern match!");
         }
     }
-    public class Cy_0_31997 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>> {
+    public class FreeTypeVarAwaitsLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>> {
         public string x_4527_1;
         public Prims.list<Env.inductive> x_4527_2;
         public Prims.list<Env.fvbinding> x_4527_3;
-        public Cy_0_31997(string x_4527_1, Prims.list<Env.inductive> x_4527_2, Prims.list<Env.fvbinding> x_4527_3) {
+        public FreeTypeVarAwaitsLocals(string x_4527_1, Prims.list<Env.inductive> x_4527_2, Prims.list<Env.fvbinding> x_4527_3) {
             this.x_4527_1 = x_4527_1;
             this.x_4527_2 = x_4527_2;
             this.x_4527_3 = x_4527_3;
@@ -67,43 +67,43 @@ public partial class Typing {
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> Invoke(Prims.list<Env.locbinding> x_4527_4) {
             // Last curried step: every argument but the final option is now captured, and the next
             // call runs the check.
-            var tempInstance = new Typing.Cy_0_31996(x_4527_1, x_4527_2, x_4527_3, x_4527_4);
+            var tempInstance = new Typing.FreeTypeVarCheck(x_4527_1, x_4527_2, x_4527_3, x_4527_4);
             return tempInstance;
         }
     }
-    public class Cy_0_31998 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>> {
+    public class FreeTypeVarAwaitsGlobals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>> {
         public string x_4527_1;
         public Prims.list<Env.inductive> x_4527_2;
-        public Cy_0_31998(string x_4527_1, Prims.list<Env.inductive> x_4527_2) {
+        public FreeTypeVarAwaitsGlobals(string x_4527_1, Prims.list<Env.inductive> x_4527_2) {
             this.x_4527_1 = x_4527_1;
             this.x_4527_2 = x_4527_2;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>> Invoke(Prims.list<Env.fvbinding> x_4527_3) {
             // Captures the free-variable bindings and defers to the next curried stage; nothing is
             // evaluated yet.
-            var tempInstance = new Typing.Cy_0_31997(x_4527_1, x_4527_2, x_4527_3);
+            var tempInstance = new Typing.FreeTypeVarAwaitsLocals(x_4527_1, x_4527_2, x_4527_3);
             return tempInstance;
         }
     }
-    public class Cy_0_31999 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>> {
+    public class FreeTypeVarAwaitsInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>> {
         public string x_4527_1;
-        public Cy_0_31999(string x_4527_1) {
+        public FreeTypeVarAwaitsInductives(string x_4527_1) {
             this.x_4527_1 = x_4527_1;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>> Invoke(Prims.list<Env.inductive> x_4527_2) {
             // Captures the inductive list; evaluation waits until all arguments have been
             // supplied.
-            var tempInstance = new Typing.Cy_0_31998(x_4527_1, x_4527_2);
+            var tempInstance = new Typing.FreeTypeVarAwaitsGlobals(x_4527_1, x_4527_2);
             return tempInstance;
         }
     }
-    public class Cy_0_32000 : Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>> {
-        public Cy_0_32000() {
+    public class FreeTypeVarAwaitsName : Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>> {
+        public FreeTypeVarAwaitsName() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>> Invoke(string x_4527_1) {
             // Captures the type-variable name, which is the first curried argument and the key
             // later looked up.
-            var tempInstance = new Typing.Cy_0_31999(x_4527_1);
+            var tempInstance = new Typing.FreeTypeVarAwaitsInductives(x_4527_1);
             return tempInstance;
         }
     }
@@ -113,15 +113,15 @@ public partial class Typing {
         // The argument holds the mutually recursive checkers, but this case never calls them: a
         // free type variable needs no recursive check, only a lookup and an environment check.
         public override Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>> Invoke(Typing.fix5<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>> x_4527) {
-            var tempInstance = new Typing.Cy_0_32000();
+            var tempInstance = new Typing.FreeTypeVarAwaitsName();
             return tempInstance;
         }
     }
-    public class Cy_0_32012 : Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
+    public class UnitTypeCheck : Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
         public Prims.list<Env.inductive> x_4536_1;
         public Prims.list<Env.fvbinding> x_4536_2;
         public Prims.list<Env.locbinding> x_4536_3;
-        public Cy_0_32012(Prims.list<Env.inductive> x_4536_1, Prims.list<Env.fvbinding> x_4536_2, Prims.list<Env.locbinding> x_4536_3) {
+        public UnitTypeCheck(Prims.list<Env.inductive> x_4536_1, Prims.list<Env.fvbinding> x_4536_2, Prims.list<Env.locbinding> x_4536_3) {
             this.x_4536_1 = x_4536_1;
             this.x_4536_2 = x_4536_2;
             this.x_4536_3 = x_4536_3;
@@ -144,37 +144,37 @@ public partial class Typing {
             throw new System.Exception("Incomplete pattern match!");
         }
     }
-    public class Cy_0_32013 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>> {
+    public class UnitTypeAwaitsLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>> {
         public Prims.list<Env.inductive> x_4536_1;
         public Prims.list<Env.fvbinding> x_4536_2;
-        public Cy_0_32013(Prims.list<Env.inductive> x_4536_1, Prims.list<Env.fvbinding> x_4536_2) {
+        public UnitTypeAwaitsLocals(Prims.list<Env.inductive> x_4536_1, Prims.list<Env.fvbinding> x_4536_2) {
             this.x_4536_1 = x_4536_1;
             this.x_4536_2 = x_4536_2;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> Invoke(Prims.list<Env.locbinding> x_4536_3) {
             // Last curried step for the unit case; the next call supplies the option and performs
             // the check.
-            var tempInstance = new Typing.Cy_0_32012(x_4536_1, x_4536_2, x_4536_3);
+            var tempInstance = new Typing.UnitTypeCheck(x_4536_1, x_4536_2, x_4536_3);
             return tempInstance;
         }
     }
-    public class Cy_0_32014 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>> {
+    public class UnitTypeAwaitsGlobals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>> {
         public Prims.list<Env.inductive> x_4536_1;
-        public Cy_0_32014(Prims.list<Env.inductive> x_4536_1) {
+        public UnitTypeAwaitsGlobals(Prims.list<Env.inductive> x_4536_1) {
             this.x_4536_1 = x_4536_1;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>> Invoke(Prims.list<Env.fvbinding> x_4536_2) {
-            var tempInstance = new Typing.Cy_0_32013(x_4536_1, x_4536_2);
+            var tempInstance = new Typing.UnitTypeAwaitsLocals(x_4536_1, x_4536_2);
             return tempInstance;
         }
     }
-    public class Cy_0_32015 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>> {
-        public Cy_0_32015() {
+    public class UnitTypeAwaitsInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>> {
+        public UnitTypeAwaitsInductives() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>> Invoke(Prims.list<Env.inductive> x_4536_1) {
             // Entry of the unit case: it takes no type argument, so currying starts directly with
             // the inductive list.
-            var tempInstance = new Typing.Cy_0_32014(x_4536_1);
+            var tempInstance = new Typing.UnitTypeAwaitsGlobals(x_4536_1);
             return tempInstance;
         }
     }

@@ -6,7 +6,7 @@ using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Primitives.Basics;
 
 public partial class Typing {
-  public partial class Cy_0_34301 : FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>> {
+  public partial class InductiveKindsCheck : FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>> {
     /// <summary>
     /// Checks each kind in the list and returns the one base kind they all share, together with its
     /// well-formedness derivation. The second argument carries the base kind expected for the empty
@@ -87,31 +87,31 @@ public partial class Typing {
   /// Curried stages that collect the inductives, the global well-formedness proof and the kind list
   /// before the final call runs the check.
   /// </summary>
-  public class Cy_0_34302 : FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>> {
+  public class InductiveKindsAwaitsKinds : FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>> {
     public Prims.list<Env.inductive> x_4908_1;
     public Typing.wfIG x_4908_2;
-    public Cy_0_34302(Prims.list<Env.inductive> x_4908_1, Typing.wfIG x_4908_2) {
+    public InductiveKindsAwaitsKinds(Prims.list<Env.inductive> x_4908_1, Typing.wfIG x_4908_2) {
     this.x_4908_1 = x_4908_1;
     this.x_4908_2 = x_4908_2;
   }
     public override FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>> Invoke(Prims.list<Env.ikind> x_4908_3) {
-      return new Typing.Cy_0_34301(x_4908_1, x_4908_2, x_4908_3);
+      return new Typing.InductiveKindsCheck(x_4908_1, x_4908_2, x_4908_3);
   }
   }
-  public class Cy_0_34303 : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>> {
+  public class InductiveKindsAwaitsGlobalsProof : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>> {
     public Prims.list<Env.inductive> x_4908_1;
-    public Cy_0_34303(Prims.list<Env.inductive> x_4908_1) {
+    public InductiveKindsAwaitsGlobalsProof(Prims.list<Env.inductive> x_4908_1) {
     this.x_4908_1 = x_4908_1;
   }
     public override FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>> Invoke(Typing.wfIG x_4908_2) {
-      return new Typing.Cy_0_34302(x_4908_1, x_4908_2);
+      return new Typing.InductiveKindsAwaitsKinds(x_4908_1, x_4908_2);
   }
   }
   public class Cy_0_34304 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>>> {
     public Cy_0_34304() {
   }
     public override FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>> Invoke(Prims.list<Env.inductive> x_4908_1) {
-      return new Typing.Cy_0_34303(x_4908_1);
+      return new Typing.InductiveKindsAwaitsGlobalsProof(x_4908_1);
   }
   }
   /// <summary>

@@ -27,14 +27,14 @@ public partial class Typing {
     /// Last stage of the curried typing function: holds the first six arguments and, given an
     /// expression, returns its type, two string lists, a partition and a derivation.
     /// </summary>
-    public class Cy_0_35127 : Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
+    public class CheckExprAwaitsExpr : Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
         public Prims.list<Env.inductive> x_5150;
         public Prims.list<Env.fvbinding> x_5150_1;
         public Typing.wfIG x_5150_2;
         public Prims.list<Env.locbinding> x_5150_3;
         public Prims.list<string> x_5150_4;
         public Typing.mode x_5150_5;
-        public Cy_0_35127(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2, Prims.list<Env.locbinding> x_5150_3, Prims.list<string> x_5150_4, Typing.mode x_5150_5) {
+        public CheckExprAwaitsExpr(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2, Prims.list<Env.locbinding> x_5150_3, Prims.list<string> x_5150_4, Typing.mode x_5150_5) {
             this.x_5150 = x_5150;
             this.x_5150_1 = x_5150_1;
             this.x_5150_2 = x_5150_2;
@@ -82,13 +82,13 @@ public partial class Typing {
     /// Stage that has inductives, free-variable bindings, graph, local bindings and names and waits
     /// for the mode.
     /// </summary>
-    public class Cy_0_35128 : Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> {
+    public class CheckExprAwaitsMode : Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> {
         public Prims.list<Env.inductive> x_5150;
         public Prims.list<Env.fvbinding> x_5150_1;
         public Typing.wfIG x_5150_2;
         public Prims.list<Env.locbinding> x_5150_3;
         public Prims.list<string> x_5150_4;
-        public Cy_0_35128(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2, Prims.list<Env.locbinding> x_5150_3, Prims.list<string> x_5150_4) {
+        public CheckExprAwaitsMode(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2, Prims.list<Env.locbinding> x_5150_3, Prims.list<string> x_5150_4) {
             this.x_5150 = x_5150;
             this.x_5150_1 = x_5150_1;
             this.x_5150_2 = x_5150_2;
@@ -99,7 +99,7 @@ public partial class Typing {
         /// Only captures the mode; no typing happens until the expression is supplied.
         /// </summary>
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> Invoke(Typing.mode x_5150_5) {
-            Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> next = new Typing.Cy_0_35127(x_5150, x_5150_1, x_5150_2, x_5150_3, x_5150_4, x_5150_5);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> next = new Typing.CheckExprAwaitsExpr(x_5150, x_5150_1, x_5150_2, x_5150_3, x_5150_4, x_5150_5);
             return next;
         }
     }
@@ -107,19 +107,19 @@ public partial class Typing {
     /// Stage that has inductives, free-variable bindings, graph and local bindings and waits for
     /// the list of names.
     /// </summary>
-    public class Cy_0_35129 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> {
+    public class CheckExprAwaitsNames : Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> {
         public Prims.list<Env.inductive> x_5150;
         public Prims.list<Env.fvbinding> x_5150_1;
         public Typing.wfIG x_5150_2;
         public Prims.list<Env.locbinding> x_5150_3;
-        public Cy_0_35129(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2, Prims.list<Env.locbinding> x_5150_3) {
+        public CheckExprAwaitsNames(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2, Prims.list<Env.locbinding> x_5150_3) {
             this.x_5150 = x_5150;
             this.x_5150_1 = x_5150_1;
             this.x_5150_2 = x_5150_2;
             this.x_5150_3 = x_5150_3;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> Invoke(Prims.list<string> x_5150_4) {
-            Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> next = new Typing.Cy_0_35128(x_5150, x_5150_1, x_5150_2, x_5150_3, x_5150_4);
+            Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> next = new Typing.CheckExprAwaitsMode(x_5150, x_5150_1, x_5150_2, x_5150_3, x_5150_4);
             return next;
         }
     }
@@ -127,45 +127,45 @@ public partial class Typing {
     /// Stage that has inductives, free-variable bindings and graph and waits for the local
     /// bindings.
     /// </summary>
-    public class Cy_0_35130 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> {
+    public class CheckExprAwaitsLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> {
         public Prims.list<Env.inductive> x_5150;
         public Prims.list<Env.fvbinding> x_5150_1;
         public Typing.wfIG x_5150_2;
-        public Cy_0_35130(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2) {
+        public CheckExprAwaitsLocals(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1, Typing.wfIG x_5150_2) {
             this.x_5150 = x_5150;
             this.x_5150_1 = x_5150_1;
             this.x_5150_2 = x_5150_2;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> Invoke(Prims.list<Env.locbinding> x_5150_3) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> next = new Typing.Cy_0_35129(x_5150, x_5150_1, x_5150_2, x_5150_3);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> next = new Typing.CheckExprAwaitsNames(x_5150, x_5150_1, x_5150_2, x_5150_3);
             return next;
         }
     }
     /// <summary>
     /// Stage that has inductives and free-variable bindings and waits for the graph.
     /// </summary>
-    public class Cy_0_35131 : Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> {
+    public class CheckExprAwaitsGlobalsProof : Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> {
         public Prims.list<Env.inductive> x_5150;
         public Prims.list<Env.fvbinding> x_5150_1;
-        public Cy_0_35131(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1) {
+        public CheckExprAwaitsGlobalsProof(Prims.list<Env.inductive> x_5150, Prims.list<Env.fvbinding> x_5150_1) {
             this.x_5150 = x_5150;
             this.x_5150_1 = x_5150_1;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> Invoke(Typing.wfIG x_5150_2) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> next = new Typing.Cy_0_35130(x_5150, x_5150_1, x_5150_2);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> next = new Typing.CheckExprAwaitsLocals(x_5150, x_5150_1, x_5150_2);
             return next;
         }
     }
     /// <summary>
     /// Stage that has only the inductives and waits for the free-variable bindings.
     /// </summary>
-    public class Cy_0_35132 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> {
+    public class CheckExprAwaitsGlobals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> {
         public Prims.list<Env.inductive> x_5150;
-        public Cy_0_35132(Prims.list<Env.inductive> x_5150) {
+        public CheckExprAwaitsGlobals(Prims.list<Env.inductive> x_5150) {
             this.x_5150 = x_5150;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_5150_1) {
-            Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> next = new Typing.Cy_0_35131(x_5150, x_5150_1);
+            Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> next = new Typing.CheckExprAwaitsGlobalsProof(x_5150, x_5150_1);
             return next;
         }
     }
@@ -181,7 +181,7 @@ public partial class Typing {
         /// never share or overwrite one another's captured values.
         /// </summary>
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> Invoke(Prims.list<Env.inductive> x_5150) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> next = new Typing.Cy_0_35132(x_5150);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> next = new Typing.CheckExprAwaitsGlobals(x_5150);
             return next;
         }
     }

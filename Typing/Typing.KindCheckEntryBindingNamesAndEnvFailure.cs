@@ -142,12 +142,12 @@ public partial class Typing {
   /// Final step of the curried failure reporter. The three lists and the binding captured earlier
   /// are kept but never read. Only the message string affects the outcome.
   /// </summary>
-  public class Cy_0_33103 : FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> {
+  public class EnvFailureAwaitsMessage : FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> {
     public Prims.list<Env.inductive> x_4762;
     public Prims.list<Env.fvbinding> x_4762_1;
     public Prims.list<Env.locbinding> x_4762_2;
     public Env.locbinding x_4762_3;
-    public Cy_0_33103(Prims.list<Env.inductive> x_4762, Prims.list<Env.fvbinding> x_4762_1, Prims.list<Env.locbinding> x_4762_2, Env.locbinding x_4762_3) : base() {
+    public EnvFailureAwaitsMessage(Prims.list<Env.inductive> x_4762, Prims.list<Env.fvbinding> x_4762_1, Prims.list<Env.locbinding> x_4762_2, Env.locbinding x_4762_3) : base() {
       this.x_4762 = x_4762;
       this.x_4762_1 = x_4762_1;
       this.x_4762_2 = x_4762_2;
@@ -177,18 +177,18 @@ public partial class Typing {
   /// added, then the message. Each class stores what it has received so far and passes it on to the
   /// next.
   /// </summary>
-  public class Cy_0_33104 : FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> {
+  public class EnvFailureAwaitsBinding : FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> {
     public Prims.list<Env.inductive> x_4762;
     public Prims.list<Env.fvbinding> x_4762_1;
     public Prims.list<Env.locbinding> x_4762_2;
-    public Cy_0_33104(Prims.list<Env.inductive> x_4762, Prims.list<Env.fvbinding> x_4762_1, Prims.list<Env.locbinding> x_4762_2) : base() {
+    public EnvFailureAwaitsBinding(Prims.list<Env.inductive> x_4762, Prims.list<Env.fvbinding> x_4762_1, Prims.list<Env.locbinding> x_4762_2) : base() {
       this.x_4762 = x_4762;
       this.x_4762_1 = x_4762_1;
       this.x_4762_2 = x_4762_2;
     }
 
     public override FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> Invoke(Env.locbinding x_4762_3) {
-      FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> d3 = new Typing.Cy_0_33103(x_4762, x_4762_1, x_4762_2, x_4762_3);
+      FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> d3 = new Typing.EnvFailureAwaitsMessage(x_4762, x_4762_1, x_4762_2, x_4762_3);
       return d3;
     }
   }
@@ -196,28 +196,28 @@ public partial class Typing {
   /// <summary>
   /// Captures the inductives and the free-variable bindings, and waits for the local binding list.
   /// </summary>
-  public class Cy_0_33105 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> {
+  public class EnvFailureAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> {
     public Prims.list<Env.inductive> x_4762;
     public Prims.list<Env.fvbinding> x_4762_1;
-    public Cy_0_33105(Prims.list<Env.inductive> x_4762, Prims.list<Env.fvbinding> x_4762_1) : base() {
+    public EnvFailureAwaitsLocals(Prims.list<Env.inductive> x_4762, Prims.list<Env.fvbinding> x_4762_1) : base() {
       this.x_4762 = x_4762;
       this.x_4762_1 = x_4762_1;
     }
 
     public override FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> Invoke(Prims.list<Env.locbinding> x_4762_2) {
-      FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> d2 = new Typing.Cy_0_33104(x_4762, x_4762_1, x_4762_2);
+      FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> d2 = new Typing.EnvFailureAwaitsBinding(x_4762, x_4762_1, x_4762_2);
       return d2;
     }
   }
 
-  public class Cy_0_33106 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> {
+  public class EnvFailureAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> {
     public Prims.list<Env.inductive> x_4762;
-    public Cy_0_33106(Prims.list<Env.inductive> x_4762) : base() {
+    public EnvFailureAwaitsGlobals(Prims.list<Env.inductive> x_4762) : base() {
       this.x_4762 = x_4762;
     }
 
     public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> Invoke(Prims.list<Env.fvbinding> x_4762_1) {
-      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> d1 = new Typing.Cy_0_33105(x_4762, x_4762_1);
+      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> d1 = new Typing.EnvFailureAwaitsLocals(x_4762, x_4762_1);
       return d1;
     }
   }
@@ -231,7 +231,7 @@ public partial class Typing {
     }
 
     public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> Invoke(Prims.list<Env.inductive> x_4762) {
-      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> d0 = new Typing.Cy_0_33106(x_4762);
+      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> d0 = new Typing.EnvFailureAwaitsGlobals(x_4762);
       return d0;
     }
   }

@@ -1,5 +1,5 @@
 public partial class Typing {
-    public partial class Cy_0_33158 : Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.option<Prims.DepTuple<Terms.kind, Prims.DepTuple<Typing.wfT, Prims.DepTuple<Terms.kind, Prims.DepTuple<Typing.wfT, Typing.kind_equiv>>>>>> {
+    public partial class KindEquivOrSubkindingCheck : Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.option<Prims.DepTuple<Terms.kind, Prims.DepTuple<Typing.wfT, Prims.DepTuple<Terms.kind, Prims.DepTuple<Typing.wfT, Typing.kind_equiv>>>>>> {
         /// <summary>
         /// Takes well-formedness evidence for the type at x_4772_9 and returns the source kind and
         /// evidence, the target kind and evidence, and a kind equivalence. It returns None only

@@ -21,10 +21,10 @@ public partial class Typing
     /// <summary>
     /// Curried stage that has already captured the five-part fix5 bundle, the three binding lists,
     /// the optional environment and the first typ, and now waits for the first kind. Applying it
-    /// never runs the equivalence check; it only returns the next stage, Cy_0_33161, which also
+    /// never runs the equivalence check; it only returns the next stage, KindEquivAwaitsFirstProof, which also
     /// holds that kind.
     /// </summary>
-    public class Cy_0_33162 : FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>>
+    public class KindEquivAwaitsFirstKind : FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>>
     {
         /// <summary>
         /// This fix5 bundle is passed unchanged through every stage of this chain. Each stage must
@@ -41,7 +41,7 @@ public partial class Typing
         /// </summary>
         public typ x_4772_5;
 
-        public Cy_0_33162(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4772, list<inductive> x_4772_1, list<fvbinding> x_4772_2, list<locbinding> x_4772_3, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>> x_4772_4, typ x_4772_5)
+        public KindEquivAwaitsFirstKind(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4772, list<inductive> x_4772_1, list<fvbinding> x_4772_2, list<locbinding> x_4772_3, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>> x_4772_4, typ x_4772_5)
         {
             this.x_4772 = x_4772;
             this.x_4772_1 = x_4772_1;
@@ -52,16 +52,16 @@ public partial class Typing
         }
 
         /// <summary>
-        /// Each call builds a new Cy_0_33161 and never mutates this object. A partially applied
+        /// Each call builds a new KindEquivAwaitsFirstProof and never mutates this object. A partially applied
         /// stage can therefore be reused with different kinds, and earlier results stay valid.
         /// </summary>
         public override FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>> Invoke(kind x_4772_6)
         {
-            // The argument order in this constructor call must match Cy_0_33161's parameter list
+            // The argument order in this constructor call must match KindEquivAwaitsFirstProof's parameter list
             // exactly. Several fields share a type (two typ, two kind, two wfT further down the
             // chain), so swapping any of them would still compile but would compare the wrong
             // pair.
-            FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>> ak = new Cy_0_33161(x_4772, x_4772_1, x_4772_2, x_4772_3, x_4772_4, x_4772_5, x_4772_6);
+            FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>> ak = new KindEquivAwaitsFirstProof(x_4772, x_4772_1, x_4772_2, x_4772_3, x_4772_4, x_4772_5, x_4772_6);
             return ak;
         }
     }
@@ -71,7 +71,7 @@ public partial class Typing
     /// first typ. The full remaining chain is typ, kind, wfT, typ, kind, wfT. It ends in an option
     /// that is either empty or a DepTuple of both kinds with their wfT witnesses and a kind_equiv.
     /// </summary>
-    public class Cy_0_33163 : FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>>>
+    public class KindEquivAwaitsFirstType : FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>>>
     {
         public fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4772;
         public list<inductive> x_4772_1;
@@ -83,7 +83,7 @@ public partial class Typing
         /// </summary>
         public option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>> x_4772_4;
 
-        public Cy_0_33163(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4772, list<inductive> x_4772_1, list<fvbinding> x_4772_2, list<locbinding> x_4772_3, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>> x_4772_4)
+        public KindEquivAwaitsFirstType(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4772, list<inductive> x_4772_1, list<fvbinding> x_4772_2, list<locbinding> x_4772_3, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>> x_4772_4)
         {
             this.x_4772 = x_4772;
             this.x_4772_1 = x_4772_1;
@@ -99,8 +99,8 @@ public partial class Typing
         public override FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>> Invoke(typ x_4772_5)
         {
             // The fields are forwarded in declaration order, and the new typ is appended last.
-            // Cy_0_33162 relies on exactly this order.
-            FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>> ak = new Cy_0_33162(x_4772, x_4772_1, x_4772_2, x_4772_3, x_4772_4, x_4772_5);
+            // KindEquivAwaitsFirstKind relies on exactly this order.
+            FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>> ak = new KindEquivAwaitsFirstKind(x_4772, x_4772_1, x_4772_2, x_4772_3, x_4772_4, x_4772_5);
             return ak;
         }
     }
@@ -137,7 +137,7 @@ public partial class Typing
         {
             // A new stage is returned on every call. Applying the same environment twice gives two
             // independent objects that hold the same references.
-            FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>>> ak = new Cy_0_33163(x_4772, x_4772_1, x_4772_2, x_4772_3, x_4772_4);
+            FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<kind, FSharpFunc<wfT, option<DepTuple<kind, DepTuple<wfT, DepTuple<kind, DepTuple<wfT, kind_equiv>>>>>>>>>>> ak = new KindEquivAwaitsFirstType(x_4772, x_4772_1, x_4772_2, x_4772_3, x_4772_4);
             return ak;
         }
     }

@@ -4,7 +4,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing
 {
-  public partial class Cy_0_32938 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>
+  public partial class KindOverKindCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>
   {
     public override Prims.DepTuple<Terms.basekind, Typing.wfK> Invoke(Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4712_7)
     {

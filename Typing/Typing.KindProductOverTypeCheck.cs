@@ -12,7 +12,7 @@ using KindArrowFix = Typing.MkFix5<
   Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>;
 
 public partial class Typing {
-  public partial class Cy_0_33019 : FSharpFunc<WfEnvOption, BaseKindWf> {
+  public partial class KindOverTypeCheck : FSharpFunc<WfEnvOption, BaseKindWf> {
     /// <summary>
     /// Checks a kind-level arrow whose domain is x_4724_2 and whose range is x_4724_3, both under
     /// wfenv. It returns the range's base kind paired with a WFK_ProdT proof, or raises through

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 #pragma warning disable 1591
 public partial class Typing {
-  public partial class Cy_0_32321 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
+  public partial class ProductTypeCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
     /// <summary>
     /// Checks that a dependent function type is well formed and returns its kind with a proof. The
     /// domain must have a concrete base kind, the bound variable is added to the context, and the

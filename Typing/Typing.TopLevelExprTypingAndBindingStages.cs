@@ -5,10 +5,10 @@ public partial class Typing {
     /// Third stage: adds the local bindings and hands all three lists on to the stage that takes a
     /// single binding, the optional environment and a name.
     /// </summary>
-    public class Cy_0_34180 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>> {
+    public class TopLevelLocalBindingAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>> {
         public Prims.list<Env.inductive> x_4888;
         public Prims.list<Env.fvbinding> x_4888_1;
-        public Cy_0_34180(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1) {
+        public TopLevelLocalBindingAwaitsLocals(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1) {
             this.x_4888 = x_4888;
             this.x_4888_1 = x_4888_1;
         }
@@ -17,7 +17,7 @@ public partial class Typing {
         /// bindings, then local bindings.
         /// </summary>
         public override FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>> Invoke(Prims.list<Env.locbinding> x_4888_2) {
-            FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>> _return = new Cy_0_34179(x_4888, x_4888_1, x_4888_2);
+            FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>> _return = new TopLevelLocalBindingAwaitsBinding(x_4888, x_4888_1, x_4888_2);
             return _return;
         }
     }
@@ -25,13 +25,13 @@ public partial class Typing {
     /// <summary>
     /// Second stage: adds the free-variable bindings to the captured inductives.
     /// </summary>
-    public class Cy_0_34181 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>> {
+    public class TopLevelLocalBindingAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>> {
         public Prims.list<Env.inductive> x_4888;
-        public Cy_0_34181(Prims.list<Env.inductive> x_4888) {
+        public TopLevelLocalBindingAwaitsGlobals(Prims.list<Env.inductive> x_4888) {
             this.x_4888 = x_4888;
         }
         public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4888_1) {
-            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>> _return = new Cy_0_34180(x_4888, x_4888_1);
+            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>> _return = new TopLevelLocalBindingAwaitsLocals(x_4888, x_4888_1);
             return _return;
         }
     }
@@ -44,7 +44,7 @@ public partial class Typing {
         public Cy_0_34182() {
         }
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>> Invoke(Prims.list<Env.inductive> x_4888) {
-            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>> _return = new Cy_0_34181(x_4888);
+            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>> _return = new TopLevelLocalBindingAwaitsGlobals(x_4888);
             return _return;
         }
     }
@@ -53,14 +53,14 @@ public partial class Typing {
     /// Holds every argument but the environment. A fresh fixpoint record is built on each call, so
     /// no state is carried between calls.
     /// </summary>
-    public class Cy_0_34199 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> {
+    public class TopLevelExprCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> {
         public Terms.expr x_4892;
         public Prims.list<Env.inductive> x_4892_1;
         public Prims.list<Env.fvbinding> x_4892_2;
         public Prims.list<Env.locbinding> x_4892_3;
         public Prims.list<string> x_4892_4;
         public mode x_4892_5;
-        public Cy_0_34199(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2, Prims.list<Env.locbinding> x_4892_3, Prims.list<string> x_4892_4, mode x_4892_5) {
+        public TopLevelExprCheck(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2, Prims.list<Env.locbinding> x_4892_3, Prims.list<string> x_4892_4, mode x_4892_5) {
             this.x_4892 = x_4892;
             this.x_4892_1 = x_4892_1;
             this.x_4892_2 = x_4892_2;
@@ -112,13 +112,13 @@ public partial class Typing {
     /// <summary>
     /// Fifth stage: captures the mode and returns the stage that takes the environment.
     /// </summary>
-    public class Cy_0_34200 : FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> {
+    public class TopLevelExprAwaitsMode : FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> {
         public Terms.expr x_4892;
         public Prims.list<Env.inductive> x_4892_1;
         public Prims.list<Env.fvbinding> x_4892_2;
         public Prims.list<Env.locbinding> x_4892_3;
         public Prims.list<string> x_4892_4;
-        public Cy_0_34200(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2, Prims.list<Env.locbinding> x_4892_3, Prims.list<string> x_4892_4) {
+        public TopLevelExprAwaitsMode(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2, Prims.list<Env.locbinding> x_4892_3, Prims.list<string> x_4892_4) {
             this.x_4892 = x_4892;
             this.x_4892_1 = x_4892_1;
             this.x_4892_2 = x_4892_2;
@@ -126,7 +126,7 @@ public partial class Typing {
             this.x_4892_4 = x_4892_4;
         }
         public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> Invoke(mode x_4892_5) {
-            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> _return = new Cy_0_34199(x_4892, x_4892_1, x_4892_2, x_4892_3, x_4892_4, x_4892_5);
+            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> _return = new TopLevelExprCheck(x_4892, x_4892_1, x_4892_2, x_4892_3, x_4892_4, x_4892_5);
             return _return;
         }
     }
@@ -134,19 +134,19 @@ public partial class Typing {
     /// <summary>
     /// Fourth stage: captures the list of names and returns the stage that takes the mode.
     /// </summary>
-    public class Cy_0_34201 : FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>> {
+    public class TopLevelExprAwaitsNames : FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>> {
         public Terms.expr x_4892;
         public Prims.list<Env.inductive> x_4892_1;
         public Prims.list<Env.fvbinding> x_4892_2;
         public Prims.list<Env.locbinding> x_4892_3;
-        public Cy_0_34201(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2, Prims.list<Env.locbinding> x_4892_3) {
+        public TopLevelExprAwaitsNames(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2, Prims.list<Env.locbinding> x_4892_3) {
             this.x_4892 = x_4892;
             this.x_4892_1 = x_4892_1;
             this.x_4892_2 = x_4892_2;
             this.x_4892_3 = x_4892_3;
         }
         public override FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> Invoke(Prims.list<string> x_4892_4) {
-            FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> _return = new Cy_0_34200(x_4892, x_4892_1, x_4892_2, x_4892_3, x_4892_4);
+            FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> _return = new TopLevelExprAwaitsMode(x_4892, x_4892_1, x_4892_2, x_4892_3, x_4892_4);
             return _return;
         }
     }
@@ -154,17 +154,17 @@ public partial class Typing {
     /// <summary>
     /// Third stage: captures the local bindings and returns the stage that takes the name list.
     /// </summary>
-    public class Cy_0_34202 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>> {
+    public class TopLevelExprAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>> {
         public Terms.expr x_4892;
         public Prims.list<Env.inductive> x_4892_1;
         public Prims.list<Env.fvbinding> x_4892_2;
-        public Cy_0_34202(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2) {
+        public TopLevelExprAwaitsLocals(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1, Prims.list<Env.fvbinding> x_4892_2) {
             this.x_4892 = x_4892;
             this.x_4892_1 = x_4892_1;
             this.x_4892_2 = x_4892_2;
         }
         public override FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>> Invoke(Prims.list<Env.locbinding> x_4892_3) {
-            FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>> _return = new Cy_0_34201(x_4892, x_4892_1, x_4892_2, x_4892_3);
+            FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>> _return = new TopLevelExprAwaitsNames(x_4892, x_4892_1, x_4892_2, x_4892_3);
             return _return;
         }
     }

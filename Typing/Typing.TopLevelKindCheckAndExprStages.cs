@@ -9,27 +9,27 @@ public partial class Typing
   /// declarations, and the global bindings arrive next. The steps from here are the local bindings,
   /// a list of strings, the mode and the optional environment.
   /// </summary>
-  public class Cy_0_34203 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>
+  public class TopLevelExprAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>
   {
     public Terms.expr x_4892;
     public Prims.list<Env.inductive> x_4892_1;
-    public Cy_0_34203(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1){this.x_4892 = x_4892; this.x_4892_1 = x_4892_1;}
+    public TopLevelExprAwaitsGlobals(Terms.expr x_4892, Prims.list<Env.inductive> x_4892_1){this.x_4892 = x_4892; this.x_4892_1 = x_4892_1;}
     /// <summary>
     /// Passes on everything captured so far, so each partial application is a new object and never
     /// changes an earlier one.
     /// </summary>
-    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4892_2){ return new Typing.Cy_0_34202(x_4892, x_4892_1, x_4892_2);}
+    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4892_2){ return new Typing.TopLevelExprAwaitsLocals(x_4892, x_4892_1, x_4892_2);}
   }
   
   /// <summary>
   /// First curried step after the expression, which is the inductive declarations. The same
   /// captured expression can be reused with different declaration lists.
   /// </summary>
-  public class Cy_0_34204 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>
+  public class TopLevelExprAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>
   {
     public Terms.expr x_4892;
-    public Cy_0_34204(Terms.expr x_4892){this.x_4892 = x_4892;}
-    public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4892_1){ return new Typing.Cy_0_34203(x_4892, x_4892_1);}
+    public TopLevelExprAwaitsInductives(Terms.expr x_4892){this.x_4892 = x_4892;}
+    public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4892_1){ return new Typing.TopLevelExprAwaitsGlobals(x_4892, x_4892_1);}
   }
   
   /// <summary>
@@ -42,20 +42,20 @@ public partial class Typing
     /// Capturing the expression is all that happens here. No checking runs until the last argument,
     /// the environment option, is supplied.
     /// </summary>
-    public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> Invoke(Terms.expr x_4892){ return new Typing.Cy_0_34204(x_4892);}
+    public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> Invoke(Terms.expr x_4892){ return new Typing.TopLevelExprAwaitsInductives(x_4892);}
   }
   
   /// <summary>
   /// This is the last step of the curried kind checker. Once the environment option arrives, it
   /// returns the base kind of x_4896 together with the wfK judgement that proves it.
   /// </summary>
-  public class Cy_0_34218 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>
+  public class TopLevelKindCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>
   {
     public Terms.kind x_4896;
     public Prims.list<Env.inductive> x_4896_1;
     public Prims.list<Env.fvbinding> x_4896_2;
     public Prims.list<Env.locbinding> x_4896_3;
-    public Cy_0_34218(Terms.kind x_4896, Prims.list<Env.inductive> x_4896_1, Prims.list<Env.fvbinding> x_4896_2, Prims.list<Env.locbinding> x_4896_3){this.x_4896 = x_4896; this.x_4896_1 = x_4896_1; this.x_4896_2 = x_4896_2; this.x_4896_3 = x_4896_3;}
+    public TopLevelKindCheck(Terms.kind x_4896, Prims.list<Env.inductive> x_4896_1, Prims.list<Env.fvbinding> x_4896_2, Prims.list<Env.locbinding> x_4896_3){this.x_4896 = x_4896; this.x_4896_1 = x_4896_1; this.x_4896_2 = x_4896_2; this.x_4896_3 = x_4896_3;}
     /// <summary>
     /// Ties the fixpoint knot by handing the five mutually recursive checkers to MkFix5, in the
     /// same order given here, and then starting from x_4736_6. If that order is changed, each
@@ -70,35 +70,35 @@ public partial class Typing
   /// Takes the local bindings and gives back the final step, which waits only for the environment
   /// option.
   /// </summary>
-  public class Cy_0_34219 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>
+  public class TopLevelKindAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>
   {
     public Terms.kind x_4896;
     public Prims.list<Env.inductive> x_4896_1;
     public Prims.list<Env.fvbinding> x_4896_2;
-    public Cy_0_34219(Terms.kind x_4896, Prims.list<Env.inductive> x_4896_1, Prims.list<Env.fvbinding> x_4896_2){this.x_4896 = x_4896; this.x_4896_1 = x_4896_1; this.x_4896_2 = x_4896_2;}
-    public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>> Invoke(Prims.list<Env.locbinding> x_4896_3){ return new Typing.Cy_0_34218(x_4896, x_4896_1, x_4896_2, x_4896_3);}
+    public TopLevelKindAwaitsLocals(Terms.kind x_4896, Prims.list<Env.inductive> x_4896_1, Prims.list<Env.fvbinding> x_4896_2){this.x_4896 = x_4896; this.x_4896_1 = x_4896_1; this.x_4896_2 = x_4896_2;}
+    public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>> Invoke(Prims.list<Env.locbinding> x_4896_3){ return new Typing.TopLevelKindCheck(x_4896, x_4896_1, x_4896_2, x_4896_3);}
   }
   
   /// <summary>
   /// Takes the global bindings for the kind checker. The local bindings and the environment still
   /// follow.
   /// </summary>
-  public class Cy_0_34220 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>
+  public class TopLevelKindAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>
   {
     public Terms.kind x_4896;
     public Prims.list<Env.inductive> x_4896_1;
-    public Cy_0_34220(Terms.kind x_4896, Prims.list<Env.inductive> x_4896_1){this.x_4896 = x_4896; this.x_4896_1 = x_4896_1;}
-    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>> Invoke(Prims.list<Env.fvbinding> x_4896_2){ return new Typing.Cy_0_34219(x_4896, x_4896_1, x_4896_2);}
+    public TopLevelKindAwaitsGlobals(Terms.kind x_4896, Prims.list<Env.inductive> x_4896_1){this.x_4896 = x_4896; this.x_4896_1 = x_4896_1;}
+    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>> Invoke(Prims.list<Env.fvbinding> x_4896_2){ return new Typing.TopLevelKindAwaitsLocals(x_4896, x_4896_1, x_4896_2);}
   }
   
   /// <summary>
   /// Takes the inductive declarations for the kind checker. The kind itself is already captured.
   /// </summary>
-  public class Cy_0_34221 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>
+  public class TopLevelKindAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>
   {
     public Terms.kind x_4896;
-    public Cy_0_34221(Terms.kind x_4896){this.x_4896 = x_4896;}
-    public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>> Invoke(Prims.list<Env.inductive> x_4896_1){ return new Typing.Cy_0_34220(x_4896, x_4896_1);}
+    public TopLevelKindAwaitsInductives(Terms.kind x_4896){this.x_4896 = x_4896;}
+    public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>> Invoke(Prims.list<Env.inductive> x_4896_1){ return new Typing.TopLevelKindAwaitsGlobals(x_4896, x_4896_1);}
   }
   
   /// <summary>
@@ -108,10 +108,10 @@ public partial class Typing
   /// </summary>
   public class Cy_0_34222 : FSharpFunc<Terms.kind, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>>
   {
-    public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>> Invoke(Terms.kind x_4896){ return new Typing.Cy_0_34221(x_4896);}
+    public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>> Invoke(Terms.kind x_4896){ return new Typing.TopLevelKindAwaitsInductives(x_4896);}
   }
   
-  public partial class Cy_0_34235 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>
+  public partial class TopLevelTypeKindingCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>
   {
     /// <summary>
     /// The type to check, paired with its kind and a wfT judgement once the environment option is
@@ -131,7 +131,7 @@ public partial class Typing
     /// arguments already curried before the environment.
     /// </summary>
     public Prims.list<Env.locbinding> x_4900_3;
-    public Cy_0_34235(Terms.typ x_4900, Prims.list<Env.inductive> x_4900_1, Prims.list<Env.fvbinding> x_4900_2, Prims.list<Env.locbinding> x_4900_3){this.x_4900 = x_4900; this.x_4900_1 = x_4900_1; this.x_4900_2 = x_4900_2; this.x_4900_3 = x_4900_3;}
+    public TopLevelTypeKindingCheck(Terms.typ x_4900, Prims.list<Env.inductive> x_4900_1, Prims.list<Env.fvbinding> x_4900_2, Prims.list<Env.locbinding> x_4900_3){this.x_4900 = x_4900; this.x_4900_1 = x_4900_1; this.x_4900_2 = x_4900_2; this.x_4900_3 = x_4900_3;}
   }
   
   #endregion

@@ -38,13 +38,13 @@ public partial class Typing
     /// This is a closure over the first five arguments of the local-binding lookup. It waits for
     /// the final string argument.
     /// </summary>
-    public class Cy_0_34177:Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>
+    public class TopLevelLocalBindingCheck:Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>
     {
         /// <summary>
         /// The constructor only stores its arguments. Nothing is checked or copied, so the closure
         /// shares the caller's lists and binding.
         /// </summary>
-        public Cy_0_34177(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1, Prims.list<Env.locbinding> x_4888_2, Env.locbinding x_4888_3, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4888_4)
+        public TopLevelLocalBindingCheck(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1, Prims.list<Env.locbinding> x_4888_2, Env.locbinding x_4888_3, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4888_4)
         {
             this.x_4888 = x_4888;
             this.x_4888_1 = x_4888_1;
@@ -103,9 +103,9 @@ public partial class Typing
     /// This is the partial application stage holding four arguments. Applying the optional
     /// environment yields the final closure.
     /// </summary>
-    public class Cy_0_34178:Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>
+    public class TopLevelLocalBindingAwaitsEnv:Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>
     {
-        public Cy_0_34178(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1, Prims.list<Env.locbinding> x_4888_2, Env.locbinding x_4888_3)
+        public TopLevelLocalBindingAwaitsEnv(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1, Prims.list<Env.locbinding> x_4888_2, Env.locbinding x_4888_3)
         {
             this.x_4888 = x_4888;
             this.x_4888_1 = x_4888_1;
@@ -119,7 +119,7 @@ public partial class Typing
         /// </summary>
         public override Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> Invoke(Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4888_4)
         {
-            Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> ar = new Typing.Cy_0_34177(x_4888, x_4888_1, x_4888_2, x_4888_3, x_4888_4);
+            Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> ar = new Typing.TopLevelLocalBindingCheck(x_4888, x_4888_1, x_4888_2, x_4888_3, x_4888_4);
             return ar;
         }
 
@@ -133,9 +133,9 @@ public partial class Typing
     /// This is the partial application stage holding the inductives, free-variable bindings and
     /// local-binding list. It waits for the single local binding.
     /// </summary>
-    public class Cy_0_34179:Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>
+    public class TopLevelLocalBindingAwaitsBinding:Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>
     {
-        public Cy_0_34179(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1, Prims.list<Env.locbinding> x_4888_2)
+        public TopLevelLocalBindingAwaitsBinding(Prims.list<Env.inductive> x_4888, Prims.list<Env.fvbinding> x_4888_1, Prims.list<Env.locbinding> x_4888_2)
         {
             this.x_4888 = x_4888;
             this.x_4888_1 = x_4888_1;
@@ -148,7 +148,7 @@ public partial class Typing
         /// </summary>
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> Invoke(Env.locbinding x_4888_3)
         {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> ar = new Typing.Cy_0_34178(x_4888, x_4888_1, x_4888_2, x_4888_3);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> ar = new Typing.TopLevelLocalBindingAwaitsEnv(x_4888, x_4888_1, x_4888_2, x_4888_3);
             return ar;
         }
 

@@ -4,7 +4,7 @@ using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Reflection;
 using static Prims;
 public partial class Typing {
-  public partial class Cy_0_34235 : FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>> {
+  public partial class TopLevelTypeKindingCheck : FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>> {
     /// <summary>
     /// This is the last step of the curried chain. The type and the three binding lists are already
     /// held from the earlier closures, so only the optional environment evidence arrives here. A
@@ -46,51 +46,51 @@ public partial class Typing {
   /// This closure holds the type, the inductives and the free-variable bindings, and waits for the
   /// local bindings.
   /// </summary>
-  public class Cy_0_34236 : FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>> {
+  public class TopLevelTypeKindingAwaitsLocals : FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>> {
     public Terms.typ x_4900;
     public list<Env.inductive> x_4900_1;
     public list<Env.fvbinding> x_4900_2;
-    public Cy_0_34236(Terms.typ x_4900, list<Env.inductive> x_4900_1, list<Env.fvbinding> x_4900_2){
+    public TopLevelTypeKindingAwaitsLocals(Terms.typ x_4900, list<Env.inductive> x_4900_1, list<Env.fvbinding> x_4900_2){
       this.x_4900 = x_4900;
       this.x_4900_1 = x_4900_1;
       this.x_4900_2 = x_4900_2;
     }
     public override FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>> Invoke(list<Env.locbinding> x_4900_3)
     {
-      // The arguments are passed in the order they were received. Cy_0_34235 expects exactly this
+      // The arguments are passed in the order they were received. TopLevelTypeKindingCheck expects exactly this
       // constructor order: the type first, then inductives, free-variable bindings and local
       // bindings.
-      FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>> ak = new Typing.Cy_0_34235(x_4900, x_4900_1, x_4900_2, x_4900_3);
+      FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>> ak = new Typing.TopLevelTypeKindingCheck(x_4900, x_4900_1, x_4900_2, x_4900_3);
       return ak;
     }
   }
   /// <summary>
   /// This closure holds the type and the inductives and waits for the free-variable bindings.
   /// </summary>
-  public class Cy_0_34237 : FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>> {
+  public class TopLevelTypeKindingAwaitsGlobals : FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>> {
     public Terms.typ x_4900;
     public list<Env.inductive> x_4900_1;
-    public Cy_0_34237(Terms.typ x_4900, list<Env.inductive> x_4900_1){
+    public TopLevelTypeKindingAwaitsGlobals(Terms.typ x_4900, list<Env.inductive> x_4900_1){
       this.x_4900 = x_4900;
       this.x_4900_1 = x_4900_1;
     }
     public override FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>> Invoke(list<Env.fvbinding> x_4900_2)
     {
-      FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>> ak = new Typing.Cy_0_34236(x_4900, x_4900_1, x_4900_2);
+      FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>> ak = new Typing.TopLevelTypeKindingAwaitsLocals(x_4900, x_4900_1, x_4900_2);
       return ak;
     }
   }
   /// <summary>
   /// This closure holds the type and waits for the list of inductive definitions.
   /// </summary>
-  public class Cy_0_34238 : FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>> {
+  public class TopLevelTypeKindingAwaitsInductives : FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>> {
     public Terms.typ x_4900;
-    public Cy_0_34238(Terms.typ x_4900){
+    public TopLevelTypeKindingAwaitsInductives(Terms.typ x_4900){
       this.x_4900 = x_4900;
     }
     public override FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>> Invoke(list<Env.inductive> x_4900_1)
     {
-      FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>> ak = new Typing.Cy_0_34237(x_4900, x_4900_1);
+      FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>> ak = new Typing.TopLevelTypeKindingAwaitsGlobals(x_4900, x_4900_1);
       return ak;
     }
   }
@@ -109,11 +109,11 @@ public partial class Typing {
     /// </summary>
     public override FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>> Invoke(Terms.typ x_4900)
     {
-      FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>> ak = new Typing.Cy_0_34238(x_4900);
+      FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>> ak = new Typing.TopLevelTypeKindingAwaitsInductives(x_4900);
       return ak;
     }
   }
-  public partial class Cy_0_34301 : FSharpFunc<option<Terms.basekind>,DepTuple<Terms.basekind,Typing.wfIKinds>> {
+  public partial class InductiveKindsCheck : FSharpFunc<option<Terms.basekind>,DepTuple<Terms.basekind,Typing.wfIKinds>> {
     /// <summary>
     /// These fields are the captured state of a closure from option&lt;basekind&gt; to a base kind
     /// with wfIKinds evidence. The inductives, their wfIG evidence and the ikind list are kept
@@ -122,7 +122,7 @@ public partial class Typing {
     public list<Env.inductive> x_4908_1;
     public Typing.wfIG x_4908_2;
     public list<Env.ikind> x_4908_3;
-    public Cy_0_34301(list<Env.inductive> x_4908_1, Typing.wfIG x_4908_2, list<Env.ikind> x_4908_3){
+    public InductiveKindsCheck(list<Env.inductive> x_4908_1, Typing.wfIG x_4908_2, list<Env.ikind> x_4908_3){
       this.x_4908_1 = x_4908_1;
       this.x_4908_2 = x_4908_2;
       this.x_4908_3 = x_4908_3;

@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
 public partial class Typing
 {
-  public partial class Cy_0_32853 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.kind,Typing.wfT>>
+  public partial class TypeKindingDispatch : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.kind,Typing.wfT>>
   {
     /// <summary>
     /// Final step of a curried rule: the last argument is the optional environment pair, and the

@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  public partial class Cy_0_32581 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
+  public partial class TypeLambdaCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
     /// <summary>
     /// Checks a type-level lambda: the domain must have a base kind that maps to a concrete kind,
     /// and the result pairs a product kind with a WFT_Lam proof. Each failure either raises with a
