@@ -50,14 +50,14 @@ public partial class Typing {
             // Tag 2 is the filled option result; the stored pair of kind and binding evidence is
             // then taken apart.
             if (found.__tag == 2) {
-                Prims.DepTuple<Terms.kind, Env.ICompBinds_I> entry = ((Prims.Some<Prims.DepTuple<Terms.kind, Env.ICompBinds_I>>)(object)found).field_1;
+                Prims.DepTuple<Terms.kind, Env.ICompBinds_I> entry = ((Prims.Some<Prims.DepTuple<Terms.kind, Env.ICompBinds_I>>)found).field_1;
                 if (entry.__tag == 1) {
                     // The binding evidence from the lookup shows that the name is bound in the
                     // inductive list and is passed on unchanged into the derivation.
-                    Env.ICompBinds_I binds = ((Prims.DconDepTuple<Terms.kind, Env.ICompBinds_I>)(object)entry).snd;
+                    Env.ICompBinds_I binds = ((Prims.DconDepTuple<Terms.kind, Env.ICompBinds_I>)entry).snd;
                     // k is the kind stored with the inductive declaration; this is the kind
                     // returned to the caller, not one computed from the name.
-                    Terms.kind k = ((Prims.DconDepTuple<Terms.kind, Env.ICompBinds_I>)(object)entry).fst;
+                    Terms.kind k = ((Prims.DconDepTuple<Terms.kind, Env.ICompBinds_I>)entry).fst;
                     // The environment check is curried over the same inductives, free-variable
                     // bindings and local bindings that were used for the name lookup, and then
                     // applied to the optional binding triple; passing different lists here would
@@ -72,7 +72,7 @@ public partial class Typing {
                     // the environment is well formed, so the check must run before the node is
                     // constructed.
                     if (envWitness.__tag == 1) {
-                        Typing.wfEnv G = ((FiniteSet.MkW<Typing.wfEnv>)(object)envWitness).field_1;
+                        Typing.wfEnv G = ((FiniteSet.MkW<Typing.wfEnv>)envWitness).field_1;
                         // WFT_Ind records the whole context (inductives, free-variable bindings,
                         // local bindings), the looked-up name, its kind k, the environment proof G
                         // and the binding evidence from the lookup; the result pairs k with this

@@ -21,8 +21,8 @@ public partial class Typing {
         // binding stores x_4613_2 together with x_4613_1.
         var domain = baseKinding.Invoke(x_4613).Invoke(x_4613_2).Invoke(x_4613_4).Invoke(x_4613_5).Invoke(x_4613_6).Invoke(x_4613_7);
         if (domain.__tag == 1) {
-          var domainWf = ((Prims.DconDepTuple<Terms.basekind, Typing.wfK>)(object) domain).snd;
-          var domainKind = ((Prims.DconDepTuple<Terms.basekind, Typing.wfK>)(object) domain).fst;
+          var domainWf = ((Prims.DconDepTuple<Terms.basekind, Typing.wfK>)domain).snd;
+          var domainKind = ((Prims.DconDepTuple<Terms.basekind, Typing.wfK>)domain).fst;
           // The environment proof and the local list must be extended with the same LB_BvarKind
           // binding. Otherwise the result is kinded against a scope that disagrees with its proof.
           var extendedEnv = extendEnv.Invoke(x_4613).Invoke(x_4613_4).Invoke(x_4613_5).Invoke(x_4613_6).Invoke(new Env.LB_BvarKind(x_4613_1, x_4613_2)).Invoke(x_4613_7).Invoke("ext 9");
@@ -35,10 +35,10 @@ public partial class Typing {
           // variable.
           var range = rangeKinding.Invoke(bodyLocals).Invoke(extendedEnv);
           if (range.__tag == 1) {
-            var rangeWf = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)(object) range).snd;
-            var rangeKind = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)(object) range).fst;
+            var rangeWf = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)range).snd;
+            var rangeKind = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)range).fst;
             if (rangeKind is Terms.K_Base) {
-              var rangeBase = ((Terms.K_Base)(object) rangeKind).field_1;
+              var rangeBase = ((Terms.K_Base)rangeKind).field_1;
               // Tag 1 is the rejection path. Tag 2 carries the ConcreteKind witness that the
               // derivation needs.
               var concrete = Typing.x_3453_3.Invoke(rangeBase);
@@ -50,7 +50,7 @@ public partial class Typing {
                 return rangeFail.Invoke(rangeMessage);
               }
               if (concrete.__tag == 2) {
-                var witness = ((Prims.SomeP<Typing.ConcreteKind>)(object) concrete).field_1;
+                var witness = ((Prims.SomeP<Typing.ConcreteKind>)concrete).field_1;
                 // The arrow takes the result's base kind, not the argument's.
                 Terms.kind resultKind = new Terms.K_Base(rangeBase);
                 // The derivation keeps both sub-derivations and the witness, so the arrow's proof

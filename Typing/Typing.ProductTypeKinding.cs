@@ -42,7 +42,7 @@ public partial class Typing {
         FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ,
         Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>,
         FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<string,
-        Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>)(object)fix).field_5;
+        Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>)fix).field_5;
       FSharpFunc<Typing.fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>,
         FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>,
         FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ,
@@ -59,7 +59,7 @@ public partial class Typing {
         FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ,
         Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>,
         FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<string,
-        Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>)(object)fix).field_2;
+        Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>)fix).field_2;
 
       // The domain is kinded against the unextended context: the inductives (x_4596_4), the
       // free-variable bindings (x_4596_5), the local bindings (x_4596_6) and the environment
@@ -81,14 +81,14 @@ public partial class Typing {
       if (!(domainResult.__tag == 1)) {
         throw new System.Exception("Incomplete pattern match!");
       }
-      Typing.wfT domainWf = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)(object)domainResult).snd;
-      Terms.kind domainKind = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)(object)domainResult).fst;
+      Typing.wfT domainWf = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)domainResult).snd;
+      Terms.kind domainKind = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)domainResult).fst;
       // Only base kinds are accepted here. Any other kind throws a generic exception rather than
       // the descriptive error below.
       if (!(domainKind is Terms.K_Base)) {
         throw new System.Exception("Incomplete pattern match!");
       }
-      Terms.basekind domainBase = ((Terms.K_Base)(object)domainKind).field_1;
+      Terms.basekind domainBase = ((Terms.K_Base)domainKind).field_1;
       // Typing.x_3453_3 classifies a base kind. Tag 1 takes the error path; tag 2 (SomeP) carries
       // the ConcreteKind evidence that WFT_Prod requires.
       Prims.optionP<Typing.ConcreteKind> domainConcrete = Typing.x_3453_3.Invoke(domainBase);
@@ -110,7 +110,7 @@ public partial class Typing {
       if (!(domainConcrete.__tag == 2)) {
         throw new System.Exception("Incomplete pattern match!");
       }
-      Typing.ConcreteKind domainConcreteKind = ((Prims.SomeP<Typing.ConcreteKind>)(object)domainConcrete).field_1;
+      Typing.ConcreteKind domainConcreteKind = ((Prims.SomeP<Typing.ConcreteKind>)domainConcrete).field_1;
 
       // The environment is extended only after the domain has passed its check. A bad domain
       // therefore raises before any extension work is done.
@@ -160,12 +160,12 @@ public partial class Typing {
       if (!(rangeResult.__tag == 1)) {
         throw new System.Exception("Incomplete pattern match!");
       }
-      Typing.wfT rangeWf = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)(object)rangeResult).snd;
-      Terms.kind rangeKind = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)(object)rangeResult).fst;
+      Typing.wfT rangeWf = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)rangeResult).snd;
+      Terms.kind rangeKind = ((Prims.DconDepTuple<Terms.kind, Typing.wfT>)rangeResult).fst;
       if (!(rangeKind is Terms.K_Base)) {
         throw new System.Exception("Incomplete pattern match!");
       }
-      Terms.basekind rangeBase = ((Terms.K_Base)(object)rangeKind).field_1;
+      Terms.basekind rangeBase = ((Terms.K_Base)rangeKind).field_1;
       Prims.optionP<Typing.ConcreteKind> rangeConcrete = Typing.x_3453_3.Invoke(rangeBase);
       // The range gets its own message so the error says which side of the arrow lacked a concrete
       // kind.
@@ -183,7 +183,7 @@ public partial class Typing {
       if (!(rangeConcrete.__tag == 2)) {
         throw new System.Exception("Incomplete pattern match!");
       }
-      Typing.ConcreteKind rangeConcreteKind = ((Prims.SomeP<Typing.ConcreteKind>)(object)rangeConcrete).field_1;
+      Typing.ConcreteKind rangeConcreteKind = ((Prims.SomeP<Typing.ConcreteKind>)rangeConcrete).field_1;
 
       // The arrow's kind is the range's base kind; the domain's kind does not affect it. For
       // example, a domain of base kind A and a range of base kind B yield K_Base(B).

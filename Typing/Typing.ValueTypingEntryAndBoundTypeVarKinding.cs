@@ -86,13 +86,13 @@ public partial class Typing {
             } else {
                 // The found pair carries the variable's kind and a membership witness for the
                 // local binding list (x_4518_4).
-                found = ((Prims.Some<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>)(object)lookup).field_1;
+                found = ((Prims.Some<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>)lookup).field_1;
                 if (!(found is Prims.DconDepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>)) {
                 } else {
                     // The membership witness comes from the same lookup that gave the kind.
                     // WFT_Var needs both to refer to the same binding.
-                    membership = ((Prims.DconDepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>)(object)found).snd;
-                    kind = ((Prims.DconDepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>)(object)found).fst;
+                    membership = ((Prims.DconDepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>)found).snd;
+                    kind = ((Prims.DconDepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>)found).fst;
                     // The environment check is curried and applied in the order inductives,
                     // free-variable bindings, local bindings, then the optional argument. The
                     // argument list must match what Typing.x_3449_7 expects.
@@ -105,7 +105,7 @@ public partial class Typing {
                     // a type error.
                     if (!(envResult is FiniteSet.MkW<Typing.wfEnv>)) {
                     } else {
-                        envProof = ((FiniteSet.MkW<Typing.wfEnv>)(object)envResult).field_1;
+                        envProof = ((FiniteSet.MkW<Typing.wfEnv>)envResult).field_1;
                         Terms.kind resultKind = kind;
                         // The WFT_Var proof is built from the exact inputs the lookup and the
                         // environment check were run on. Passing a different environment component
