@@ -11,7 +11,7 @@ public partial class Typing
 {
   /// Takes the value typing and hands every collected result on
   /// to the next step of the check.
-  public class Cy_0_30004 : FSharpFunc<value_ty, ExprCont>
+  public class CheckAppArgumentAwaitingValueTyping : FSharpFunc<value_ty, ExprCont>
   {
     /// <summary>
     /// The fix5 record contains the five checking functions for base kinds, kinds, values,
@@ -23,7 +23,7 @@ public partial class Typing
     public Prims.list<Env.fvbinding> fvbindings;
     public Prims.list<Env.locbinding> locbindings;
     /// <summary>
-    /// Carried unchanged through every step and later passed on to Cy_0_30003 together with
+    /// Carried unchanged through every step and later passed on to CheckAppArgumentAwaitingEnv together with
     /// checkMode.
     /// </summary>
     public Prims.list<string> names;
@@ -50,7 +50,7 @@ public partial class Typing
     /// type and qualifier stripper, and last the value's results. Each class in the chain repeats
     /// this order and adds one more field at the end.
     /// </summary>
-    public Cy_0_30004(Fix fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> names, mode checkMode, Terms.expr expr, Terms.typ exprTyp, Prims.list<string> exprFvs, Prims.list<string> exprBvs, FiniteSet.Partition<string> exprPartition, expression_ty exprTyping, string varName, Terms.typ declTyp, Terms.typ bodyTyp, StripQual stripQual, Terms.value value, Terms.typ valueTyp, Prims.list<string> valueFvs, Prims.list<string> valueBvs, FiniteSet.Partition<string> valuePartition)
+    public CheckAppArgumentAwaitingValueTyping(Fix fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> names, mode checkMode, Terms.expr expr, Terms.typ exprTyp, Prims.list<string> exprFvs, Prims.list<string> exprBvs, FiniteSet.Partition<string> exprPartition, expression_ty exprTyping, string varName, Terms.typ declTyp, Terms.typ bodyTyp, StripQual stripQual, Terms.value value, Terms.typ valueTyp, Prims.list<string> valueFvs, Prims.list<string> valueBvs, FiniteSet.Partition<string> valuePartition)
     {
       this.fix = fix;
       this.inductives = inductives;
@@ -76,15 +76,15 @@ public partial class Typing
     }
 
     /// <summary>
-    /// Receives the last missing piece, the value typing, and builds Cy_0_30003 with all twenty-two
-    /// collected results. The argument order must match Cy_0_30003's constructor exactly, because
+    /// Receives the last missing piece, the value typing, and builds CheckAppArgumentAwaitingEnv with all twenty-two
+    /// collected results. The argument order must match CheckAppArgumentAwaitingEnv's constructor exactly, because
     /// several neighbouring parameters share a type (the Prims.list&lt;string&gt; pairs, the
     /// Terms.typ triple and the two partitions), so a swap would still compile but would pass the
     /// wrong data on.
     /// </summary>
     public override ExprCont Invoke(value_ty valueTyping)
     {
-      return new Cy_0_30003(fix, inductives, fvbindings, locbindings, names, checkMode, expr, exprTyp, exprFvs, exprBvs, exprPartition, exprTyping, varName, declTyp, bodyTyp, stripQual, value, valueTyp, valueFvs, valueBvs, valuePartition, valueTyping);
+      return new CheckAppArgumentAwaitingEnv(fix, inductives, fvbindings, locbindings, names, checkMode, expr, exprTyp, exprFvs, exprBvs, exprPartition, exprTyping, varName, declTyp, bodyTyp, stripQual, value, valueTyp, valueFvs, valueBvs, valuePartition, valueTyping);
     }
   }
 
@@ -143,7 +143,7 @@ public partial class Typing
     /// </summary>
     public override FSharpFunc<value_ty, ExprCont> Invoke(FiniteSet.Partition<string> valuePartition)
     {
-      return new Cy_0_30004(fix, inductives, fvbindings, locbindings, names, checkMode, expr, exprTyp, exprFvs, exprBvs, exprPartition, exprTyping, varName, declTyp, bodyTyp, stripQual, value, valueTyp, valueFvs, valueBvs, valuePartition);
+      return new CheckAppArgumentAwaitingValueTyping(fix, inductives, fvbindings, locbindings, names, checkMode, expr, exprTyp, exprFvs, exprBvs, exprPartition, exprTyping, varName, declTyp, bodyTyp, stripQual, value, valueTyp, valueFvs, valueBvs, valuePartition);
     }
   }
 

@@ -25,10 +25,10 @@ public partial class Typing
   /// Deferred computation of the bound variables that occur free in the second body. It is wrapped
   /// in a thunk, so the list is built only if the callee of x_3544_3 invokes it.
   /// </summary>
-  public class Cy_0_28408 : FSharpFunc<Unit, Prims.list<string>>
+  public class FreeBoundVarsOfRightBody : FSharpFunc<Unit, Prims.list<string>>
   {
     public Terms.typ x_3576_10;
-    public Cy_0_28408(Terms.typ x_3576_10)
+    public FreeBoundVarsOfRightBody(Terms.typ x_3576_10)
     {
       this.x_3576_10 = x_3576_10;
     }
@@ -45,7 +45,7 @@ public partial class Typing
   /// right body is the Invoke argument. The result is None when either the kinds or the bodies
   /// differ. Otherwise it is the kind evidence paired with the type evidence.
   /// </summary>
-  public class Cy_0_28425 : FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>>
+  public class BoundBodyEquivAwaitingRightBody : FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>>
   {
     public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3576;
     public Prims.list<Env.inductive> x_3576_1;
@@ -57,7 +57,7 @@ public partial class Typing
     public Terms.kind x_3576_7;
     public Terms.kind x_3576_8;
     public Terms.typ x_3576_9;
-    public Cy_0_28425(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3576, Prims.list<Env.inductive> x_3576_1, Prims.list<Env.fvbinding> x_3576_2, Prims.list<Env.locbinding> x_3576_3, Prims.list<Typing.al2binding> x_3576_4, string x_3576_5, string x_3576_6, Terms.kind x_3576_7, Terms.kind x_3576_8, Terms.typ x_3576_9)
+    public BoundBodyEquivAwaitingRightBody(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3576, Prims.list<Env.inductive> x_3576_1, Prims.list<Env.fvbinding> x_3576_2, Prims.list<Env.locbinding> x_3576_3, Prims.list<Typing.al2binding> x_3576_4, string x_3576_5, string x_3576_6, Terms.kind x_3576_7, Terms.kind x_3576_8, Terms.typ x_3576_9)
     {
       this.x_3576 = x_3576;
       this.x_3576_1 = x_3576_1;
@@ -163,7 +163,7 @@ public partial class Typing
           bj = Typing.x_3544_3.Invoke(x_3576_5);
           bk = bj.Invoke(x_3576_6);
           FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool> cm = bk;
-          ck = new Typing.Cy_0_28408(x_3576_10);
+          ck = new Typing.FreeBoundVarsOfRightBody(x_3576_10);
           bl = cm.Invoke(ck);
           // Records that the left name and the right name are paired under the left kind x_3576_7.
           // The right kind x_3576_8 is not stored, because equivalence to x_3576_7 has already
@@ -289,7 +289,7 @@ public partial class Typing
       throw new System.Exception("Incomplete pattern match!");
     }
   }
-  public partial class Cy_0_28426 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>>>
+  public partial class BoundBodyEquivAwaitingLeftBody : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>>>
   {
     public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3576;
     public Prims.list<Env.inductive> x_3576_1;

@@ -20,10 +20,10 @@ public partial class Typing {
   /// prints each match on the error stream; it returns no value and has no effect other than
   /// printing.
   /// </summary>
-  public class Cy_0_28264 : FSharpFunc<Prims.list<Env.locbinding>, Unit> {
+  public class TraceTypeEqualitiesAwaitingBindings : FSharpFunc<Prims.list<Env.locbinding>, Unit> {
     public Terms.typ x_3523_1;
     public Terms.typ x_3523_2;
-    public Cy_0_28264(Terms.typ x_3523_1, Terms.typ x_3523_2)
+    public TraceTypeEqualitiesAwaitingBindings(Terms.typ x_3523_1, Terms.typ x_3523_2)
     {
       this.x_3523_1 = x_3523_1;
       this.x_3523_2 = x_3523_2;
@@ -73,15 +73,15 @@ public partial class Typing {
     }
   }
 
-  public class Cy_0_28265 : FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>> {
+  public class TraceTypeEqualitiesAwaitingSecondType : FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>> {
     public Terms.typ x_3523_1;
-    public Cy_0_28265(Terms.typ x_3523_1)
+    public TraceTypeEqualitiesAwaitingSecondType(Terms.typ x_3523_1)
     {
       this.x_3523_1 = x_3523_1;
     }
     public override FSharpFunc<list<Env.locbinding>, Unit> Invoke(Terms.typ x_3523_2)
     {
-      FSharpFunc<list<Env.locbinding>, Unit> result = new Typing.Cy_0_28264(x_3523_1, x_3523_2);
+      FSharpFunc<list<Env.locbinding>, Unit> result = new Typing.TraceTypeEqualitiesAwaitingBindings(x_3523_1, x_3523_2);
       return result;
     }
   }
@@ -93,7 +93,7 @@ public partial class Typing {
   public class Cy_0_28266 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>>> {
     public override FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>> Invoke(Terms.typ x_3523_1)
     {
-      FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>> result = new Typing.Cy_0_28265(x_3523_1);
+      FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>> result = new Typing.TraceTypeEqualitiesAwaitingSecondType(x_3523_1);
       return result;
     }
   }
@@ -103,10 +103,10 @@ public partial class Typing {
   /// the thunk returns; for example "a" and "b" with the names ["b"] hold, while "a" and "a" do
   /// not.
   /// </summary>
-  public class Cy_0_28289 : FSharpFunc<FSharpFunc<Unit, list<string>>, bool> {
+  public class RenameCapturesAwaitingFreeNames : FSharpFunc<FSharpFunc<Unit, list<string>>, bool> {
     public string x_3544;
     public string x_3544_1;
-    public Cy_0_28289(string x_3544, string x_3544_1)
+    public RenameCapturesAwaitingFreeNames(string x_3544, string x_3544_1)
     {
       this.x_3544 = x_3544;
       this.x_3544_1 = x_3544_1;
@@ -136,15 +136,15 @@ public partial class Typing {
   /// Takes the second name and pairs it with the captured first name, so the first argument given
   /// always ends up as the first name.
   /// </summary>
-  public class Cy_0_28290 : FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool>> {
+  public class RenameCapturesAwaitingSecondName : FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool>> {
     public string x_3544;
-    public Cy_0_28290(string x_3544)
+    public RenameCapturesAwaitingSecondName(string x_3544)
     {
       this.x_3544 = x_3544;
     }
     public override FSharpFunc<FSharpFunc<Unit, list<string>>, bool> Invoke(string x_3544_1)
     {
-      FSharpFunc<FSharpFunc<Unit, list<string>>, bool> result = new Typing.Cy_0_28289(x_3544, x_3544_1);
+      FSharpFunc<FSharpFunc<Unit, list<string>>, bool> result = new Typing.RenameCapturesAwaitingFreeNames(x_3544, x_3544_1);
       return result;
     }
   }
@@ -152,7 +152,7 @@ public partial class Typing {
   public class Cy_0_28291 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>>> {
     public override FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> Invoke(string x_3544)
     {
-      FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> result = new Typing.Cy_0_28290(x_3544);
+      FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> result = new Typing.RenameCapturesAwaitingSecondName(x_3544);
       return result;
     }
   }

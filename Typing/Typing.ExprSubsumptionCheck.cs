@@ -40,7 +40,7 @@ public partial class Typing {
   /// the mode, both types, the kind and the inner proof, and takes the wfT proof as the last
   /// argument.
   /// </summary>
-  public class Cy_0_29751 : Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>
+  public class SubsumeExprTypeAwaitingWfT : Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
@@ -56,7 +56,7 @@ public partial class Typing {
     /// Stores each captured argument in its own field. The field suffix gives the argument
     /// position, from 0 for the expression up to 9 for the proof.
     /// </summary>
-    public Cy_0_29751(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingWfT(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2,
       Prims.list<Env.locbinding> x_4036_3, Prims.list<string> x_4036_4, Typing.mode x_4036_5,
       Terms.typ x_4036_6, Terms.typ x_4036_7, Terms.kind x_4036_8, Typing.expression_ty x_4036_9) {
@@ -113,7 +113,7 @@ public partial class Typing {
   /// <summary>
   /// Curried stage that takes the expression_ty proof and returns the closure that waits for wfT.
   /// </summary>
-  public class Cy_0_29752 : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>
+  public class SubsumeExprTypeAwaitingExprTyping : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
@@ -124,7 +124,7 @@ public partial class Typing {
     public Terms.typ x_4036_6;
     public Terms.typ x_4036_7;
     public Terms.kind x_4036_8;
-    public Cy_0_29752(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingExprTyping(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2,
       Prims.list<Env.locbinding> x_4036_3, Prims.list<string> x_4036_4,
       Typing.mode x_4036_5, Terms.typ x_4036_6, Terms.typ x_4036_7, Terms.kind x_4036_8) {
@@ -143,7 +143,7 @@ public partial class Typing {
     /// </summary>
     public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>> Invoke(Typing.expression_ty x_4036_9) {
       Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>> r__421 =
-        new Typing.Cy_0_29751(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6, x_4036_7, x_4036_8,
+        new Typing.SubsumeExprTypeAwaitingWfT(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6, x_4036_7, x_4036_8,
           x_4036_9);
       return r__421;
     }
@@ -153,7 +153,7 @@ public partial class Typing {
   /// Curried stage that takes the kind. The kind is passed unchanged into the WFE_Sub proof and is
   /// never checked at this point.
   /// </summary>
-  public class Cy_0_29753 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>
+  public class SubsumeExprTypeAwaitingKind : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
@@ -163,7 +163,7 @@ public partial class Typing {
     public Typing.mode x_4036_5;
     public Terms.typ x_4036_6;
     public Terms.typ x_4036_7;
-    public Cy_0_29753(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingKind(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2,
       Prims.list<Env.locbinding> x_4036_3, Prims.list<string> x_4036_4,
       Typing.mode x_4036_5, Terms.typ x_4036_6, Terms.typ x_4036_7) {
@@ -179,7 +179,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>
       Invoke(Terms.kind x_4036_8) {
       Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>> r__422 =
-        new Typing.Cy_0_29752(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6, x_4036_7, x_4036_8);
+        new Typing.SubsumeExprTypeAwaitingExprTyping(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6, x_4036_7, x_4036_8);
       return r__422;
     }
   }
@@ -188,7 +188,7 @@ public partial class Typing {
   /// Curried stage that takes the second type. In the final step it is the target of both the
   /// equality test and the subtyping search.
   /// </summary>
-  public class Cy_0_29754 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>
+  public class SubsumeExprTypeAwaitingSecondType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
@@ -197,7 +197,7 @@ public partial class Typing {
     public Prims.list<string> x_4036_4;
     public Typing.mode x_4036_5;
     public Terms.typ x_4036_6;
-    public Cy_0_29754(
+    public SubsumeExprTypeAwaitingSecondType(
       Terms.expr x_4036,
       Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2,
@@ -217,7 +217,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>
         Invoke(Terms.typ x_4036_7) {
       Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>> r__423 =
-        new Typing.Cy_0_29753(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6, x_4036_7);
+        new Typing.SubsumeExprTypeAwaitingKind(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6, x_4036_7);
       return r__423;
     }
   }
@@ -226,7 +226,7 @@ public partial class Typing {
   /// Curried stage that takes the first type. In the final step it is the source of both the
   /// equality test and the subtyping search.
   /// </summary>
-  public class Cy_0_29755 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>
+  public class SubsumeExprTypeAwaitingFirstType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
@@ -234,7 +234,7 @@ public partial class Typing {
     public Prims.list<Env.locbinding> x_4036_3;
     public Prims.list<string> x_4036_4;
     public Typing.mode x_4036_5;
-    public Cy_0_29755(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingFirstType(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2, Prims.list<Env.locbinding> x_4036_3,
       Prims.list<string> x_4036_4, Typing.mode x_4036_5) {
       this.x_4036 = x_4036;
@@ -247,7 +247,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>
       Invoke(Terms.typ x_4036_6) {
       Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>> r__424 =
-        new Typing.Cy_0_29754(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6);
+        new Typing.SubsumeExprTypeAwaitingSecondType(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5, x_4036_6);
       return r__424;
     }
   }
@@ -256,14 +256,14 @@ public partial class Typing {
   /// Curried stage that takes the mode. The mode only goes into the WFE_Sub proof and has no effect
   /// on the subtyping search.
   /// </summary>
-  public class Cy_0_29756 : Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>
+  public class SubsumeExprTypeAwaitingMode : Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
     public Prims.list<Env.fvbinding> x_4036_2;
     public Prims.list<Env.locbinding> x_4036_3;
     public Prims.list<string> x_4036_4;
-    public Cy_0_29756(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingMode(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2, Prims.list<Env.locbinding> x_4036_3,
       Prims.list<string> x_4036_4) {
       this.x_4036 = x_4036;
@@ -275,7 +275,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>
       Invoke(Typing.mode x_4036_5) {
       Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>> r__425 =
-        new Typing.Cy_0_29755(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5);
+        new Typing.SubsumeExprTypeAwaitingFirstType(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4, x_4036_5);
       return r__425;
     }
   }
@@ -284,14 +284,14 @@ public partial class Typing {
   /// Curried stage that takes the list of names. Like the mode, it is used only when building the
   /// WFE_Sub proof.
   /// </summary>
-  public class Cy_0_29757 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>,
+  public class SubsumeExprTypeAwaitingNames : Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>,
     Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
     public Prims.list<Env.fvbinding> x_4036_2;
     public Prims.list<Env.locbinding> x_4036_3;
-    public Cy_0_29757(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingNames(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2, Prims.list<Env.locbinding> x_4036_3) {
       this.x_4036 = x_4036;
       this.x_4036_1 = x_4036_1;
@@ -301,7 +301,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>
       Invoke(Prims.list<string> x_4036_4) {
       Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>> r__426 =
-        new Typing.Cy_0_29756(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4);
+        new Typing.SubsumeExprTypeAwaitingMode(x_4036, x_4036_1, x_4036_2, x_4036_3, x_4036_4);
       return r__426;
     }
   }
@@ -309,12 +309,12 @@ public partial class Typing {
   /// <summary>
   /// Curried stage that takes the local binding list, which the subtyping search uses later.
   /// </summary>
-  public class Cy_0_29758 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>
+  public class SubsumeExprTypeAwaitingLocBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
     public Prims.list<Env.fvbinding> x_4036_2;
-    public Cy_0_29758(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
+    public SubsumeExprTypeAwaitingLocBindings(Terms.expr x_4036, Prims.list<Env.inductive> x_4036_1,
       Prims.list<Env.fvbinding> x_4036_2) {
       this.x_4036 = x_4036;
       this.x_4036_1 = x_4036_1;
@@ -323,7 +323,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>
       Invoke(Prims.list<Env.locbinding> x_4036_3) {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>> r__427 =
-        new Typing.Cy_0_29757(x_4036, x_4036_1, x_4036_2, x_4036_3);
+        new Typing.SubsumeExprTypeAwaitingNames(x_4036, x_4036_1, x_4036_2, x_4036_3);
       return r__427;
     }
   }
@@ -332,11 +332,11 @@ public partial class Typing {
   /// Curried stage that takes the free-variable binding list, which the subtyping search uses
   /// later.
   /// </summary>
-  public class Cy_0_29759 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>
+  public class SubsumeExprTypeAwaitingFvBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>
   {
     public Terms.expr x_4036;
     public Prims.list<Env.inductive> x_4036_1;
-    public Cy_0_29759(
+    public SubsumeExprTypeAwaitingFvBindings(
       Terms.expr x_4036,
       Prims.list<Env.inductive> x_4036_1
     ) {
@@ -346,7 +346,7 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>
       Invoke(Prims.list<Env.fvbinding> x_4036_2) {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>> r__428 =
-        new Typing.Cy_0_29758(x_4036, x_4036_1, x_4036_2);
+        new Typing.SubsumeExprTypeAwaitingLocBindings(x_4036, x_4036_1, x_4036_2);
       return r__428;
     }
   }
@@ -355,17 +355,17 @@ public partial class Typing {
   /// Curried stage that takes the inductive list. It is the first environment argument given to the
   /// subtyping search.
   /// </summary>
-  public class Cy_0_29760 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,
+  public class SubsumeExprTypeAwaitingInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>>
   {
     public Terms.expr x_4036;
-    public Cy_0_29760(Terms.expr x_4036) {
+    public SubsumeExprTypeAwaitingInductives(Terms.expr x_4036) {
       this.x_4036 = x_4036;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>
       Invoke(Prims.list<Env.inductive> x_4036_1) {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>> r__429 =
-        new Typing.Cy_0_29759(x_4036, x_4036_1);
+        new Typing.SubsumeExprTypeAwaitingFvBindings(x_4036, x_4036_1);
       return r__429;
     }
   }

@@ -1,5 +1,5 @@
 public partial class Typing {
-  public partial class Cy_0_29925 : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> {
+  public partial class WeakenFoundVariableAwaitingExprTyping : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> {
     public override Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>> Invoke(Typing.expression_ty x_4069_12) {
       Prims.All findSplit = FiniteSet.i;
       Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Prims.option<Prims.DepTuple<Prims.list<string>, FiniteSet.Perm<string>>>>> findSplitFn = (Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Prims.option<Prims.DepTuple<Prims.list<string>, FiniteSet.Perm<string>>>>>)(object)findSplit.TyApp<string>();
@@ -64,7 +64,7 @@ public partial class Typing {
   /// takes the derivation and does the work, one argument per application as FSharpFunc currying
   /// requires.
   /// </summary>
-  public class Cy_0_29926 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
+  public class WeakenFoundVariableAwaitingType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
     public Prims.list<string> x_4069_3;
@@ -75,7 +75,7 @@ public partial class Typing {
     public Prims.list<Env.locbinding> x_4069_8;
     public Typing.mode x_4069_9;
     public Terms.expr x_4069_10;
-    public Cy_0_29926 (string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8, Typing.mode x_4069_9, Terms.expr x_4069_10) {
+    public WeakenFoundVariableAwaitingType (string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8, Typing.mode x_4069_9, Terms.expr x_4069_10) {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
       this.x_4069_3 = x_4069_3;
@@ -88,13 +88,13 @@ public partial class Typing {
       this.x_4069_10 = x_4069_10;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> Invoke(Terms.typ x_4069_11) {
-      Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> ak_1 = new Typing.Cy_0_29925(x_4069_1, x_4069_2, x_4069_3, x_4069_4, x_4069_5, x_4069_6, x_4069_7, x_4069_8, x_4069_9, x_4069_10, x_4069_11);
+      Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> ak_1 = new Typing.WeakenFoundVariableAwaitingExprTyping(x_4069_1, x_4069_2, x_4069_3, x_4069_4, x_4069_5, x_4069_6, x_4069_7, x_4069_8, x_4069_9, x_4069_10, x_4069_11);
       return ak_1;
     }
   }
   
   
-  public partial class Cy_0_29927 : Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> {
+  public partial class WeakenFoundVariableAwaitingExpr : Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
     public Prims.list<string> x_4069_3;
@@ -104,7 +104,7 @@ public partial class Typing {
     public Prims.list<Env.fvbinding> x_4069_7;
     public Prims.list<Env.locbinding> x_4069_8;
     public Typing.mode x_4069_9;
-    public Cy_0_29927 (string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8, Typing.mode x_4069_9) {
+    public WeakenFoundVariableAwaitingExpr (string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8, Typing.mode x_4069_9) {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
       this.x_4069_3 = x_4069_3;

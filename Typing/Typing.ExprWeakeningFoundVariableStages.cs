@@ -22,7 +22,7 @@ public partial class Typing {
     {
       // Nothing runs here but the capture. No argument is checked or used until a later piece
       // consumes it.
-      FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>> ak = new Typing.Cy_0_29935(x_4069_1);
+      FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingFirstNames(x_4069_1);
       return ak;
     }
   }
@@ -32,14 +32,14 @@ public partial class Typing {
   /// fields, so a partial application can be stored and reused without sharing state with other
   /// applications.
   /// </summary>
-  public class Cy_0_29935 : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>>
+  public class WeakenFoundVariableAwaitingFirstNames : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>>
   {
     /// <summary>
     /// This field is public, and so are the fields of the later pieces. They are set once in the
     /// constructor and never written again by the code shown.
     /// </summary>
     public string x_4069_1;
-    public Cy_0_29935(string x_4069_1)
+    public WeakenFoundVariableAwaitingFirstNames(string x_4069_1)
     {
       this.x_4069_1 = x_4069_1;
     }
@@ -47,7 +47,7 @@ public partial class Typing {
     {
       // The earlier argument goes first and the new one last. Every constructor in the chain keeps
       // this positional order, so x_4069_n always holds the n-th argument.
-      FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>> ak = new Typing.Cy_0_29934(x_4069_1,x_4069_2);
+      FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingSecondNames(x_4069_1,x_4069_2);
       return ak;
     }
   }
@@ -57,11 +57,11 @@ public partial class Typing {
   /// the second, third and fourth inputs share one type, swapping them would still compile. Only
   /// the field order keeps them apart.
   /// </summary>
-  public class Cy_0_29934 : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>
+  public class WeakenFoundVariableAwaitingSecondNames : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
-    public Cy_0_29934(string x_4069_1, Prims.list<string> x_4069_2)
+    public WeakenFoundVariableAwaitingSecondNames(string x_4069_1, Prims.list<string> x_4069_2)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -70,7 +70,7 @@ public partial class Typing {
     {
       // The constructor parameters are all string lists at this point, so the argument order must
       // be kept by hand to match the field numbering.
-      FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>> ak = new Typing.Cy_0_29933(x_4069_1,x_4069_2,x_4069_3);
+      FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingThirdNames(x_4069_1,x_4069_2,x_4069_3);
       return ak;
     }
   }
@@ -79,12 +79,12 @@ public partial class Typing {
   /// <summary>
   /// Holds three arguments and waits for the fourth, the last of the string lists.
   /// </summary>
-  public class Cy_0_29933 : FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>
+  public class WeakenFoundVariableAwaitingThirdNames : FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
     public Prims.list<string> x_4069_3;
-    public Cy_0_29933(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3)
+    public WeakenFoundVariableAwaitingThirdNames(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -96,7 +96,7 @@ public partial class Typing {
     /// </summary>
     public override FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>> Invoke(Prims.list<string> x_4069_4)
     {
-      FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>> ak = new Typing.Cy_0_29932(x_4069_1,x_4069_2,x_4069_3,x_4069_4);
+      FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingPartition(x_4069_1,x_4069_2,x_4069_3,x_4069_4);
       return ak;
     }
   }
@@ -106,13 +106,13 @@ public partial class Typing {
   /// Holds four arguments and waits for the Partition. This is the same type as the third element
   /// of the result tuple.
   /// </summary>
-  public class Cy_0_29932 : FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>
+  public class WeakenFoundVariableAwaitingPartition : FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
     public Prims.list<string> x_4069_3;
     public Prims.list<string> x_4069_4;
-    public Cy_0_29932(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4)
+    public WeakenFoundVariableAwaitingPartition(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -125,7 +125,7 @@ public partial class Typing {
     /// </summary>
     public override FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>> Invoke(FiniteSet.Partition<string> x_4069_5)
     {
-      FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>> ak = new Typing.Cy_0_29931(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5);
+      FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingInductives(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5);
       return ak;
     }
   }
@@ -134,14 +134,14 @@ public partial class Typing {
   /// <summary>
   /// Holds five arguments and waits for the list of inductive declarations.
   /// </summary>
-  public class Cy_0_29931 : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>
+  public class WeakenFoundVariableAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
     public Prims.list<string> x_4069_3;
     public Prims.list<string> x_4069_4;
     public FiniteSet.Partition<string> x_4069_5;
-    public Cy_0_29931(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5)
+    public WeakenFoundVariableAwaitingInductives(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -155,7 +155,7 @@ public partial class Typing {
     /// </summary>
     public override FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4069_6)
     {
-      FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>> ak = new Typing.Cy_0_29930(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6);
+      FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingFvBindings(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6);
       return ak;
     }
   }
@@ -164,7 +164,7 @@ public partial class Typing {
   /// <summary>
   /// Holds six arguments and waits for the fvbinding list.
   /// </summary>
-  public class Cy_0_29930 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>
+  public class WeakenFoundVariableAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
@@ -172,7 +172,7 @@ public partial class Typing {
     public Prims.list<string> x_4069_4;
     public FiniteSet.Partition<string> x_4069_5;
     public Prims.list<Env.inductive> x_4069_6;
-    public Cy_0_29930(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6)
+    public WeakenFoundVariableAwaitingFvBindings(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -187,7 +187,7 @@ public partial class Typing {
     /// </summary>
     public override FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4069_7)
     {
-      FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>> ak = new Typing.Cy_0_29929(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7);
+      FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingLocBindings(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7);
       return ak;
     }
   }
@@ -196,7 +196,7 @@ public partial class Typing {
   /// <summary>
   /// Holds seven arguments and waits for the locbinding list.
   /// </summary>
-  public class Cy_0_29929 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>
+  public class WeakenFoundVariableAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
@@ -205,7 +205,7 @@ public partial class Typing {
     public FiniteSet.Partition<string> x_4069_5;
     public Prims.list<Env.inductive> x_4069_6;
     public Prims.list<Env.fvbinding> x_4069_7;
-    public Cy_0_29929(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7)
+    public WeakenFoundVariableAwaitingLocBindings(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -219,7 +219,7 @@ public partial class Typing {
     {
       // The local bindings join the captured set. The remaining inputs are the checking mode, the
       // expression, the type and an expression_ty.
-      FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>> ak = new Typing.Cy_0_29928(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7,x_4069_8);
+      FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>> ak = new Typing.WeakenFoundVariableAwaitingMode(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7,x_4069_8);
       return ak;
     }
   }
@@ -228,7 +228,7 @@ public partial class Typing {
   /// <summary>
   /// Holds eight arguments and waits for the checking mode.
   /// </summary>
-  public class Cy_0_29928 : FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>
+  public class WeakenFoundVariableAwaitingMode : FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>
   {
     public string x_4069_1;
     public Prims.list<string> x_4069_2;
@@ -238,7 +238,7 @@ public partial class Typing {
     public Prims.list<Env.inductive> x_4069_6;
     public Prims.list<Env.fvbinding> x_4069_7;
     public Prims.list<Env.locbinding> x_4069_8;
-    public Cy_0_29928(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8)
+    public WeakenFoundVariableAwaitingMode(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8)
     {
       this.x_4069_1 = x_4069_1;
       this.x_4069_2 = x_4069_2;
@@ -254,22 +254,22 @@ public partial class Typing {
     /// </summary>
     public override FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>> Invoke(Typing.mode x_4069_9)
     {
-      FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>> ak = new Typing.Cy_0_29927(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7,x_4069_8,x_4069_9);
+      FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>> ak = new Typing.WeakenFoundVariableAwaitingExpr(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7,x_4069_8,x_4069_9);
       return ak;
     }
   }
 
 
-  public partial class Cy_0_29927 : FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>
+  public partial class WeakenFoundVariableAwaitingExpr : FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>
   {
     /// <summary>
-    /// Takes the tenth input, the expression, and returns the next piece. Cy_0_29926 is built here,
+    /// Takes the tenth input, the expression, and returns the next piece. WeakenFoundVariableAwaitingType is built here,
     /// and the nine values this piece holds are passed on with the expression in the same order
     /// they were received.
     /// </summary>
     public override FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>> Invoke(Terms.expr x_4069_10)
     {
-      FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>> ak = new Typing.Cy_0_29926(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7,x_4069_8,x_4069_9,x_4069_10);
+      FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>> ak = new Typing.WeakenFoundVariableAwaitingType(x_4069_1,x_4069_2,x_4069_3,x_4069_4,x_4069_5,x_4069_6,x_4069_7,x_4069_8,x_4069_9,x_4069_10);
       // Each piece returns a new object instead of changing itself. Partial applications made from
       // the same earlier piece therefore never see each other's later arguments.
       return ak;

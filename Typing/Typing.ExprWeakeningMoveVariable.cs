@@ -6,11 +6,11 @@ public partial class Typing
     public partial class Cy_0_29761 : FSharpFunc<Terms.expr, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.expression_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>>> 
     {
         /// <summary>
-        /// Captures the expression and defers all remaining typing arguments to Cy_0_29760.
+        /// Captures the expression and defers all remaining typing arguments to SubsumeExprTypeAwaitingInductives.
         /// </summary>
         public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.expression_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>> Invoke(Terms.expr x_4036)
         {
-            var res = new Cy_0_29760(x_4036);
+            var res = new SubsumeExprTypeAwaitingInductives(x_4036);
             return res;
         }
     }
@@ -20,7 +20,7 @@ public partial class Typing
     /// and type arguments are captured. It then returns the reshuffled partition together with the
     /// weakened proof.
     /// </summary>
-    public class Cy_0_29825 : FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
+    public class MoveVariableAwaitingExprTyping : FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
     {
         /// <summary>
         /// Fields 0 to 10 are the arguments already applied, in call order. x_4049 is the variable
@@ -37,7 +37,7 @@ public partial class Typing
         public Typing.mode x_4049_8;
         public Terms.expr x_4049_9;
         public Terms.typ x_4049_10;
-        public Cy_0_29825(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7, Typing.mode x_4049_8, Terms.expr x_4049_9, Terms.typ x_4049_10)
+        public MoveVariableAwaitingExprTyping(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7, Typing.mode x_4049_8, Terms.expr x_4049_9, Terms.typ x_4049_10)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -121,9 +121,9 @@ public partial class Typing
     }
 
     /// <summary>
-    /// Curried step that captures the type and hands every collected argument to Cy_0_29825.
+    /// Curried step that captures the type and hands every collected argument to MoveVariableAwaitingExprTyping.
     /// </summary>
-    public class Cy_0_29826 : FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>
+    public class MoveVariableAwaitingType : FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
@@ -135,7 +135,7 @@ public partial class Typing
         public Prims.list<Env.locbinding> x_4049_7;
         public Typing.mode x_4049_8;
         public Terms.expr x_4049_9;
-        public Cy_0_29826(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7, Typing.mode x_4049_8, Terms.expr x_4049_9)
+        public MoveVariableAwaitingType(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7, Typing.mode x_4049_8, Terms.expr x_4049_9)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -150,9 +150,9 @@ public partial class Typing
         }
         public override FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> Invoke(Terms.typ x_4049_10)
         {
-            // The constructor order must match Cy_0_29825's fields. A swap of the two same-typed
+            // The constructor order must match MoveVariableAwaitingExprTyping's fields. A swap of the two same-typed
             // string lists would type-check but pass the wrong sets.
-            var res = new Cy_0_29825(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7, x_4049_8, x_4049_9, x_4049_10);
+            var res = new MoveVariableAwaitingExprTyping(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7, x_4049_8, x_4049_9, x_4049_10);
             return res;
         }
     }
@@ -161,7 +161,7 @@ public partial class Typing
     /// <summary>
     /// Curried step that captures the expression, then waits for the type.
     /// </summary>
-    public class Cy_0_29827 : FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>
+    public class MoveVariableAwaitingExpr : FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
@@ -172,7 +172,7 @@ public partial class Typing
         public Prims.list<Env.fvbinding> x_4049_6;
         public Prims.list<Env.locbinding> x_4049_7;
         public Typing.mode x_4049_8;
-        public Cy_0_29827(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7, Typing.mode x_4049_8)
+        public MoveVariableAwaitingExpr(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7, Typing.mode x_4049_8)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -188,7 +188,7 @@ public partial class Typing
         {
             // Every list field shares the type Prims.list<string>, so the compiler cannot catch a
             // reordered argument here.
-            var res = new Cy_0_29826(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7, x_4049_8, x_4049_9);
+            var res = new MoveVariableAwaitingType(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7, x_4049_8, x_4049_9);
             return res;
         }
     }
@@ -196,7 +196,7 @@ public partial class Typing
     /// <summary>
     /// Curried step that captures the typing mode, then waits for the expression.
     /// </summary>
-    public class Cy_0_29828 : FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>
+    public class MoveVariableAwaitingMode : FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
@@ -206,7 +206,7 @@ public partial class Typing
         public Prims.list<Env.inductive> x_4049_5;
         public Prims.list<Env.fvbinding> x_4049_6;
         public Prims.list<Env.locbinding> x_4049_7;
-        public Cy_0_29828(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7)
+        public MoveVariableAwaitingMode(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6, Prims.list<Env.locbinding> x_4049_7)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -219,7 +219,7 @@ public partial class Typing
         }
         public override FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> Invoke(Typing.mode x_4049_8)
         {
-            var res = new Cy_0_29827(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7, x_4049_8);
+            var res = new MoveVariableAwaitingExpr(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7, x_4049_8);
             return res;
         }
     }
@@ -228,7 +228,7 @@ public partial class Typing
     /// Curried step that captures the local bindings. It is the entry point shown for this chain,
     /// which then takes mode, expression, type and proof.
     /// </summary>
-    public class Cy_0_29829 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>
+    public class MoveVariableAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
@@ -237,7 +237,7 @@ public partial class Typing
         public FiniteSet.Partition<string> x_4049_4;
         public Prims.list<Env.inductive> x_4049_5;
         public Prims.list<Env.fvbinding> x_4049_6;
-        public Cy_0_29829(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6)
+        public MoveVariableAwaitingLocBindings(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5, Prims.list<Env.fvbinding> x_4049_6)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -251,7 +251,7 @@ public partial class Typing
         {
             // Each step copies the earlier arguments into a new object, so a partially applied
             // function can be reused with different later arguments.
-            var res = new Cy_0_29828(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7);
+            var res = new MoveVariableAwaitingMode(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6, x_4049_7);
             return res;
         }
     }

@@ -4,9 +4,9 @@ public partial class Typing
 {
     /// <summary>
     /// Seventh stage of the chain: holds six values and waits for the free-variable bindings. The
-    /// remaining stages start in Cy_0_29829, which takes seven captured values.
+    /// remaining stages start in MoveVariableAwaitingLocBindings, which takes seven captured values.
     /// </summary>
-    public class Cy_0_29830 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>
+    public class MoveVariableAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
@@ -16,9 +16,9 @@ public partial class Typing
         public Prims.list<Env.inductive> x_4049_5;
         /// <summary>
         /// Fields are public and set only here. Later stages read them when they build the next
-        /// closure, so renaming or reordering them has to be matched in the Cy_0_29829 call.
+        /// closure, so renaming or reordering them has to be matched in the MoveVariableAwaitingLocBindings call.
         /// </summary>
-        public Cy_0_29830(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5)
+        public MoveVariableAwaitingFvBindings(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4, Prims.list<Env.inductive> x_4049_5)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -28,28 +28,28 @@ public partial class Typing
             this.x_4049_5 = x_4049_5;
         }
         /// <summary>
-        /// The captured values are passed to Cy_0_29829 in the order they were supplied, with the
+        /// The captured values are passed to MoveVariableAwaitingLocBindings in the order they were supplied, with the
         /// new bindings last. Each Invoke builds a new object, so applying an earlier stage twice
         /// gives two independent closures rather than changing a shared one.
         /// </summary>
         public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4049_6)
         {
             FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> closure =
-                new Typing.Cy_0_29829(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6);
+                new Typing.MoveVariableAwaitingLocBindings(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5, x_4049_6);
             return closure;
         }
     }
     /// <summary>
     /// Sixth stage of the chain: waits for the list of Env.inductive values.
     /// </summary>
-    public class Cy_0_29831 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>
+    public class MoveVariableAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
         public Prims.list<string> x_4049_2;
         public Prims.list<string> x_4049_3;
         public FiniteSet.Partition<string> x_4049_4;
-        public Cy_0_29831(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4)
+        public MoveVariableAwaitingInductives(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3, FiniteSet.Partition<string> x_4049_4)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -64,7 +64,7 @@ public partial class Typing
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4049_5)
         {
             FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> closure =
-                new Typing.Cy_0_29830(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5);
+                new Typing.MoveVariableAwaitingFvBindings(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4, x_4049_5);
             return closure;
         }
     }
@@ -72,13 +72,13 @@ public partial class Typing
     /// Fifth stage of the chain: holds the string and the three lists, and waits for the partition
     /// of strings.
     /// </summary>
-    public class Cy_0_29832 : FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>
+    public class MoveVariableAwaitingPartition : FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
         public Prims.list<string> x_4049_2;
         public Prims.list<string> x_4049_3;
-        public Cy_0_29832(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3)
+        public MoveVariableAwaitingPartition(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2, Prims.list<string> x_4049_3)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -92,7 +92,7 @@ public partial class Typing
         public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> Invoke(FiniteSet.Partition<string> x_4049_4)
         {
             FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> closure =
-                new Typing.Cy_0_29831(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4);
+                new Typing.MoveVariableAwaitingInductives(x_4049, x_4049_1, x_4049_2, x_4049_3, x_4049_4);
             return closure;
         }
     }
@@ -100,12 +100,12 @@ public partial class Typing
     /// Fourth stage of the chain: waits for the third string list, the last value of that type
     /// before the partition.
     /// </summary>
-    public class Cy_0_29833 : FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>
+    public class MoveVariableAwaitingThirdNames : FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
         public Prims.list<string> x_4049_2;
-        public Cy_0_29833(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2)
+        public MoveVariableAwaitingThirdNames(string x_4049, Prims.list<string> x_4049_1, Prims.list<string> x_4049_2)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -118,7 +118,7 @@ public partial class Typing
         public override FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> Invoke(Prims.list<string> x_4049_3)
         {
             FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> closure =
-                new Typing.Cy_0_29832(x_4049, x_4049_1, x_4049_2, x_4049_3);
+                new Typing.MoveVariableAwaitingPartition(x_4049, x_4049_1, x_4049_2, x_4049_3);
             return closure;
         }
     }
@@ -126,11 +126,11 @@ public partial class Typing
     /// Third stage of the chain: holds the string and one list, and waits for the second string
     /// list.
     /// </summary>
-    public class Cy_0_29834 : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>
+    public class MoveVariableAwaitingSecondNames : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>
     {
         public string x_4049;
         public Prims.list<string> x_4049_1;
-        public Cy_0_29834(string x_4049, Prims.list<string> x_4049_1)
+        public MoveVariableAwaitingSecondNames(string x_4049, Prims.list<string> x_4049_1)
         {
             this.x_4049 = x_4049;
             this.x_4049_1 = x_4049_1;
@@ -142,7 +142,7 @@ public partial class Typing
         public override FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>> Invoke(Prims.list<string> x_4049_2)
         {
             FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>> closure =
-                new Typing.Cy_0_29833(x_4049, x_4049_1, x_4049_2);
+                new Typing.MoveVariableAwaitingThirdNames(x_4049, x_4049_1, x_4049_2);
             return closure;
         }
     }
@@ -150,22 +150,22 @@ public partial class Typing
     /// Second stage of the chain: holds the string given to Cy_0_29836 and waits for the first of
     /// three string lists.
     /// </summary>
-    public class Cy_0_29835 : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>
+    public class MoveVariableAwaitingFirstNames : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>
     {
         public string x_4049;
-        public Cy_0_29835(string x_4049)
+        public MoveVariableAwaitingFirstNames(string x_4049)
         {
             this.x_4049 = x_4049;
         }
         /// <summary>
         /// Argument order matters: the three string lists have the same type, so swapping two of
-        /// them still compiles but changes meaning. Cy_0_29834 receives this list as x_4049_1 next
+        /// them still compiles but changes meaning. MoveVariableAwaitingSecondNames receives this list as x_4049_1 next
         /// to the stored string.
         /// </summary>
         public override FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>> Invoke(Prims.list<string> x_4049_1)
         {
             FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>> closure =
-                new Typing.Cy_0_29834(x_4049, x_4049_1);
+                new Typing.MoveVariableAwaitingSecondNames(x_4049, x_4049_1);
             return closure;
         }
     }
@@ -187,11 +187,11 @@ public partial class Typing
         public override FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>> Invoke(string x_4049)
         {
             FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>> closure =
-                new Typing.Cy_0_29835(x_4049);
+                new Typing.MoveVariableAwaitingFirstNames(x_4049);
             return closure;
         }
     }
-    public partial class Cy_0_29925 : FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
+    public partial class WeakenFoundVariableAwaitingExprTyping : FSharpFunc<Typing.expression_ty, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
     {
         public string x_4069_1;
         public Prims.list<string> x_4069_2;
@@ -209,7 +209,7 @@ public partial class Typing
         /// string, three string lists, partition, inductives, fvbindings, locbindings, mode,
         /// expression, type.
         /// </summary>
-        public Cy_0_29925(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8, Typing.mode x_4069_9, Terms.expr x_4069_10, Terms.typ x_4069_11)
+        public WeakenFoundVariableAwaitingExprTyping(string x_4069_1, Prims.list<string> x_4069_2, Prims.list<string> x_4069_3, Prims.list<string> x_4069_4, FiniteSet.Partition<string> x_4069_5, Prims.list<Env.inductive> x_4069_6, Prims.list<Env.fvbinding> x_4069_7, Prims.list<Env.locbinding> x_4069_8, Typing.mode x_4069_9, Terms.expr x_4069_10, Terms.typ x_4069_11)
         {
             this.x_4069_1 = x_4069_1;
             this.x_4069_2 = x_4069_2;

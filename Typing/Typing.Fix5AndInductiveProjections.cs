@@ -106,10 +106,10 @@ public partial class Typing {
   /// Second stage of a curried two-argument function over base kinds. The first argument is
   /// captured at construction and the second arrives through Invoke.
   /// </summary>
-  public class Cy_0_27765 : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.AffineCheck>> {
+  public class AffineCheckWithFirstKind : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.AffineCheck>> {
     public Terms.basekind x_2388;
 
-    public Cy_0_27765(Terms.basekind x_2388) {
+    public AffineCheckWithFirstKind(Terms.basekind x_2388) {
       this.x_2388 = x_2388;
     }
 
@@ -161,12 +161,12 @@ public partial class Typing {
   /// Entry point of the curried kind-pair check. Each call to Invoke allocates a fresh second stage
   /// holding the first base kind, so partial applications never share state.
   /// </summary>
-  public class Cy_0_27766 : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.AffineCheck>>> {
-    public Cy_0_27766() {
+  public class AffineCheckOfKindPair : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.AffineCheck>>> {
+    public AffineCheckOfKindPair() {
     }
 
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.AffineCheck>> Invoke(Terms.basekind x_2388) {
-      return new Typing.Cy_0_27765(x_2388);
+      return new Typing.AffineCheckWithFirstKind(x_2388);
     }
   }
 
@@ -250,8 +250,8 @@ public partial class Typing {
   /// equality proof. This lets later code use the parts while still knowing they came from this
   /// exact inductive.
   /// </summary>
-  public class Cy_0_27780 : Microsoft.FSharp.Core.FSharpFunc<Env.inductive, Prims.DepTuple<Prims.list<Env.ikind>, Env.ex<Prims.list<Env.constructor>, Util.Eq<Env.inductive>>>> {
-    public Cy_0_27780() {
+  public class SplitInductiveKindsFirst : Microsoft.FSharp.Core.FSharpFunc<Env.inductive, Prims.DepTuple<Prims.list<Env.ikind>, Env.ex<Prims.list<Env.constructor>, Util.Eq<Env.inductive>>>> {
+    public SplitInductiveKindsFirst() {
     }
 
     public override Prims.DepTuple<Prims.list<Env.ikind>, Env.ex<Prims.list<Env.constructor>, Util.Eq<Env.inductive>>> Invoke(Env.inductive x_2419) {
@@ -278,8 +278,8 @@ public partial class Typing {
   /// The mirror of the previous splitter. It returns the constructors first and packs the kind
   /// list, with field_2 and field_1 swapped relative to MkEx3.
   /// </summary>
-  public class Cy_0_27783 : Microsoft.FSharp.Core.FSharpFunc<Env.inductive, Prims.DepTuple<Prims.list<Env.constructor>, Env.ex<Prims.list<Env.ikind>, Util.Eq<Env.inductive>>>> {
-    public Cy_0_27783() {
+  public class SplitInductiveConstructorsFirst : Microsoft.FSharp.Core.FSharpFunc<Env.inductive, Prims.DepTuple<Prims.list<Env.constructor>, Env.ex<Prims.list<Env.ikind>, Util.Eq<Env.inductive>>>> {
+    public SplitInductiveConstructorsFirst() {
     }
 
     public override Prims.DepTuple<Prims.list<Env.constructor>, Env.ex<Prims.list<Env.ikind>, Util.Eq<Env.inductive>>> Invoke(Env.inductive x_2425) {

@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 using System;
 
 public partial class Typing {
-  public partial class Cy_0_30417 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
+  public partial class CheckLetInAwaitingEnv : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
     /// <summary>
     /// Types a let form: it types the bound expression x_4155_2, checks the kind of its type, and
     /// types the body x_4155_3 with x_4155_1 bound to that type. It then strengthens the body

@@ -150,22 +150,22 @@ throw new System.Exception("Incomplete pattern match!");
 /// This class holds the context and the name list and waits for the current type. The fields are
 /// set once in the constructor and passed on unchanged.
 /// </summary>
-public class Cy_0_27931: FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> {
+public class MatchPatternTypeAwaitingType: FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> {
 public Prims.list<Env.locbinding> x_2983_1;
 public Prims.list<string> x_2983_2;
-public Cy_0_27931(Prims.list<Env.locbinding> x_2983_1, Prims.list<string> x_2983_2){
+public MatchPatternTypeAwaitingType(Prims.list<Env.locbinding> x_2983_1, Prims.list<string> x_2983_2){
 this.x_2983_1 = x_2983_1;
 this.x_2983_2 = x_2983_2;}
 public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>> Invoke(Terms.typ x_2983_3){
 return new Typing.Cy_0_27930(x_2983_1, x_2983_2, x_2983_3);}
 }
 
-public class Cy_0_27932: FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> {
+public class MatchPatternTypeAwaitingNames: FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> {
 public Prims.list<Env.locbinding> x_2983_1;
-public Cy_0_27932(Prims.list<Env.locbinding> x_2983_1){
+public MatchPatternTypeAwaitingNames(Prims.list<Env.locbinding> x_2983_1){
 this.x_2983_1 = x_2983_1;}
 public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> Invoke(Prims.list<string> x_2983_2){
-return new Typing.Cy_0_27931(x_2983_1, x_2983_2);}
+return new Typing.MatchPatternTypeAwaitingType(x_2983_1, x_2983_2);}
 }
 
 /// <summary>
@@ -176,7 +176,7 @@ public class Cy_0_27933: FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims
 public Cy_0_27933(){
 }
 public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> Invoke(Prims.list<Env.locbinding> x_2983_1){
-return new Typing.Cy_0_27932(x_2983_1);}
+return new Typing.MatchPatternTypeAwaitingNames(x_2983_1);}
 }
 
 public partial class Cy_0_28025: FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> {

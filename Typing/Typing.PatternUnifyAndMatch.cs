@@ -7,12 +7,12 @@ public partial class Typing
   /// Curried stage of x_3014 that holds the bindings and both name lists, then captures one type
   /// and builds Cy_0_28025.
   /// </summary>
-  public class Cy_0_28026 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>
+  public class MatchTypeVarsAwaitingPatternType : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>
   {
     public Prims.list<Env.locbinding> x_3014_1;
     public Prims.list<string> x_3014_2;
     public Prims.list<string> x_3014_3;
-    public Cy_0_28026(Prims.list<Env.locbinding> x_3014_1, Prims.list<string> x_3014_2, Prims.list<string> x_3014_3)
+    public MatchTypeVarsAwaitingPatternType(Prims.list<Env.locbinding> x_3014_1, Prims.list<string> x_3014_2, Prims.list<string> x_3014_3)
     {
       this.x_3014_1 = x_3014_1;
       this.x_3014_2 = x_3014_2;
@@ -29,11 +29,11 @@ public partial class Typing
   /// Curried stage of x_3014 that holds the bindings and the first name list, then waits for the
   /// second.
   /// </summary>
-  public class Cy_0_28027 : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>
+  public class MatchTypeVarsAwaitingSecondNames : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>
   {
     public Prims.list<Env.locbinding> x_3014_1;
     public Prims.list<string> x_3014_2;
-    public Cy_0_28027(Prims.list<Env.locbinding> x_3014_1, Prims.list<string> x_3014_2)
+    public MatchTypeVarsAwaitingSecondNames(Prims.list<Env.locbinding> x_3014_1, Prims.list<string> x_3014_2)
     {
       this.x_3014_1 = x_3014_1;
       this.x_3014_2 = x_3014_2;
@@ -41,24 +41,24 @@ public partial class Typing
     public override FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>> Invoke(Prims.list<string> x_3014_3)
     {
       FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>> _res =
-      new Typing.Cy_0_28026(x_3014_1, x_3014_2, x_3014_3);
+      new Typing.MatchTypeVarsAwaitingPatternType(x_3014_1, x_3014_2, x_3014_3);
       return _res;
     }
   }
   /// <summary>
   /// Curried stage of x_3014 that holds only the bindings.
   /// </summary>
-  public class Cy_0_28028 : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>
+  public class MatchTypeVarsAwaitingFirstNames : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>
   {
     public Prims.list<Env.locbinding> x_3014_1;
-    public Cy_0_28028(Prims.list<Env.locbinding> x_3014_1)
+    public MatchTypeVarsAwaitingFirstNames(Prims.list<Env.locbinding> x_3014_1)
     {
       this.x_3014_1 = x_3014_1;
     }
     public override FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>> Invoke(Prims.list<string> x_3014_2)
     {
       FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>> _res =
-      new Typing.Cy_0_28027(x_3014_1, x_3014_2);
+      new Typing.MatchTypeVarsAwaitingSecondNames(x_3014_1, x_3014_2);
       return _res;
     }
   }
@@ -74,7 +74,7 @@ public partial class Typing
     public override FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>> Invoke(Prims.list<Env.locbinding> x_3014_1)
     {
       FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>> _res =
-      new Typing.Cy_0_28028(x_3014_1);
+      new Typing.MatchTypeVarsAwaitingFirstNames(x_3014_1);
       return _res;
     }
   }
@@ -83,12 +83,12 @@ public partial class Typing
   /// It unifies the pattern type with the scrutinee type and, on success, passes the resulting
   /// bindings on to x_3014.
   /// </summary>
-  public class Cy_0_28093 : FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>
+  public class UnifyPatternAwaitingScrutineeType : FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>
   {
     public Prims.list<string> x_3041;
     public Prims.list<string> x_3041_1;
     public Terms.typ x_3041_2;
-    public Cy_0_28093(Prims.list<string> x_3041, Prims.list<string> x_3041_1, Terms.typ x_3041_2)
+    public UnifyPatternAwaitingScrutineeType(Prims.list<string> x_3041, Prims.list<string> x_3041_1, Terms.typ x_3041_2)
     {
       this.x_3041 = x_3041;
       this.x_3041_1 = x_3041_1;
@@ -149,11 +149,11 @@ public partial class Typing
   /// Curried stage that fixes both name lists and the pattern type, then waits for the scrutinee
   /// type.
   /// </summary>
-  public class Cy_0_28094 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>
+  public class UnifyPatternAwaitingPatternType : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>
   {
     public Prims.list<string> x_3041;
     public Prims.list<string> x_3041_1;
-    public Cy_0_28094(Prims.list<string> x_3041, Prims.list<string> x_3041_1)
+    public UnifyPatternAwaitingPatternType(Prims.list<string> x_3041, Prims.list<string> x_3041_1)
     {
       this.x_3041 = x_3041;
       this.x_3041_1 = x_3041_1;
@@ -161,7 +161,7 @@ public partial class Typing
     public override FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>> Invoke(Terms.typ x_3041_2)
     {
       FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>> _res =
-      new Typing.Cy_0_28093(x_3041, x_3041_1, x_3041_2);
+      new Typing.UnifyPatternAwaitingScrutineeType(x_3041, x_3041_1, x_3041_2);
       return _res;
     }
   }
@@ -169,17 +169,17 @@ public partial class Typing
   /// Curried stage holding the first name list; each Invoke returns a new closure, so a partial
   /// application can be shared and reused.
   /// </summary>
-  public class Cy_0_28095 : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>
+  public class UnifyPatternAwaitingSecondNames : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>
   {
     public Prims.list<string> x_3041;
-    public Cy_0_28095(Prims.list<string> x_3041)
+    public UnifyPatternAwaitingSecondNames(Prims.list<string> x_3041)
     {
       this.x_3041 = x_3041;
     }
     public override FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>> Invoke(Prims.list<string> x_3041_1)
     {
       FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>> _res =
-      new Typing.Cy_0_28094(x_3041, x_3041_1);
+      new Typing.UnifyPatternAwaitingPatternType(x_3041, x_3041_1);
       return _res;
     }
   }
@@ -194,7 +194,7 @@ public partial class Typing
     public override FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>> Invoke(Prims.list<string> x_3041)
     {
       FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>> _res =
-      new Typing.Cy_0_28095(x_3041);
+      new Typing.UnifyPatternAwaitingSecondNames(x_3041);
       return _res;
     }
   }
@@ -203,12 +203,12 @@ public partial class Typing
   /// name list and BindingBvars parts are dropped. The three captured lists are stored but never
   /// read here.
   /// </summary>
-  public class Cy_0_28097 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>
+  public class ExtractWfEnvAwaitingResult : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>
   {
     public Prims.list<Env.inductive> x_3449;
     public Prims.list<Env.fvbinding> x_3449_1;
     public Prims.list<Env.locbinding> x_3449_2;
-    public Cy_0_28097(Prims.list<Env.inductive> x_3449, Prims.list<Env.fvbinding> x_3449_1, Prims.list<Env.locbinding> x_3449_2)
+    public ExtractWfEnvAwaitingResult(Prims.list<Env.inductive> x_3449, Prims.list<Env.fvbinding> x_3449_1, Prims.list<Env.locbinding> x_3449_2)
     {
       this.x_3449 = x_3449;
       this.x_3449_1 = x_3449_1;
@@ -244,11 +244,11 @@ public partial class Typing
   /// Curried stage that stores the inductive and free-variable lists and waits for the local
   /// bindings.
   /// </summary>
-  public class Cy_0_28098 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>
+  public class ExtractWfEnvAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>
   {
     public Prims.list<Env.inductive> x_3449;
     public Prims.list<Env.fvbinding> x_3449_1;
-    public Cy_0_28098(Prims.list<Env.inductive> x_3449, Prims.list<Env.fvbinding> x_3449_1)
+    public ExtractWfEnvAwaitingLocBindings(Prims.list<Env.inductive> x_3449, Prims.list<Env.fvbinding> x_3449_1)
     {
       this.x_3449 = x_3449;
       this.x_3449_1 = x_3449_1;
@@ -256,29 +256,29 @@ public partial class Typing
     public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>> Invoke(Prims.list<Env.locbinding> x_3449_2)
     {
       FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>> _res =
-      new Typing.Cy_0_28097(x_3449, x_3449_1, x_3449_2);
+      new Typing.ExtractWfEnvAwaitingResult(x_3449, x_3449_1, x_3449_2);
       return _res;
     }
   }
   /// <summary>
   /// Curried stage that stores the inductive list and waits for the free-variable bindings.
   /// </summary>
-  public class Cy_0_28099 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>>
+  public class ExtractWfEnvAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>>
   {
     public Prims.list<Env.inductive> x_3449;
-    public Cy_0_28099(Prims.list<Env.inductive> x_3449)
+    public ExtractWfEnvAwaitingFvBindings(Prims.list<Env.inductive> x_3449)
     {
       this.x_3449 = x_3449;
     }
     public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>> Invoke(Prims.list<Env.fvbinding> x_3449_1)
     {
       FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>> _res =
-      new Typing.Cy_0_28098(x_3449, x_3449_1);
+      new Typing.ExtractWfEnvAwaitingLocBindings(x_3449, x_3449_1);
       return _res;
     }
   }
   /// <summary>
-  /// Entry point of the curried chain that ends in Cy_0_28097; it holds no state.
+  /// Entry point of the curried chain that ends in ExtractWfEnvAwaitingResult; it holds no state.
   /// </summary>
   public class Cy_0_28100 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>>>
   {
@@ -288,7 +288,7 @@ public partial class Typing
     public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>> Invoke(Prims.list<Env.inductive> x_3449)
     {
       FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>> _res =
-      new Typing.Cy_0_28099(x_3449);
+      new Typing.ExtractWfEnvAwaitingFvBindings(x_3449);
       return _res;
     }
   }

@@ -1,5 +1,5 @@
 public partial class Typing {
-    public partial class Cy_0_29681 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> {
+    public partial class SubkindViaNormalFormsAwaitingRightKind : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> {
         /// <summary>
         /// Checks that the captured left kind x_3990_3 is a subkind of rightKind. Both kinds are
         /// normalised in the environment x_3990, x_3990_1, x_3990_2, and the normal forms are
@@ -160,35 +160,35 @@ public partial class Typing {
         }
     }
     /// <summary>
-    /// Curried stage that takes the left kind and defers all work to Cy_0_29681, which receives the
+    /// Curried stage that takes the left kind and defers all work to SubkindViaNormalFormsAwaitingRightKind, which receives the
     /// right kind. Nothing is evaluated until both kinds are supplied.
     /// </summary>
-    public class Cy_0_29682 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>> {
+    public class SubkindViaNormalFormsAwaitingLeftKind : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>> {
         public Prims.list<Env.inductive> x_3990;
         public Prims.list<Env.fvbinding> x_3990_1;
         public Prims.list<Env.locbinding> x_3990_2;
-        public Cy_0_29682(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1, Prims.list<Env.locbinding> x_3990_2) {
+        public SubkindViaNormalFormsAwaitingLeftKind(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1, Prims.list<Env.locbinding> x_3990_2) {
             this.x_3990 = x_3990;
             this.x_3990_1 = x_3990_1;
             this.x_3990_2 = x_3990_2;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> Invoke(Terms.kind leftKind) {
-            Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> next = new Typing.Cy_0_29681(x_3990, x_3990_1, x_3990_2, leftKind);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> next = new Typing.SubkindViaNormalFormsAwaitingRightKind(x_3990, x_3990_1, x_3990_2, leftKind);
             return next;
         }
     }
     /// <summary>
     /// Curried stage that adds the locbinding list to the captured inductives and fvbindings.
     /// </summary>
-    public class Cy_0_29683 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>> {
+    public class SubkindViaNormalFormsAwaitingLocBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>> {
         public Prims.list<Env.inductive> x_3990;
         public Prims.list<Env.fvbinding> x_3990_1;
-        public Cy_0_29683(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1) {
+        public SubkindViaNormalFormsAwaitingLocBindings(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1) {
             this.x_3990 = x_3990;
             this.x_3990_1 = x_3990_1;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>> Invoke(Prims.list<Env.locbinding> locbindings) {
-            Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>> next = new Typing.Cy_0_29682(x_3990, x_3990_1, locbindings);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>> next = new Typing.SubkindViaNormalFormsAwaitingLeftKind(x_3990, x_3990_1, locbindings);
             return next;
         }
     }
@@ -196,13 +196,13 @@ public partial class Typing {
     /// Curried stage that adds the fvbinding list. The order of arguments is inductives,
     /// fvbindings, locbindings, left kind, right kind.
     /// </summary>
-    public class Cy_0_29684 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>> {
+    public class SubkindViaNormalFormsAwaitingFvBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>> {
         public Prims.list<Env.inductive> x_3990;
-        public Cy_0_29684(Prims.list<Env.inductive> x_3990) {
+        public SubkindViaNormalFormsAwaitingFvBindings(Prims.list<Env.inductive> x_3990) {
             this.x_3990 = x_3990;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>> Invoke(Prims.list<Env.fvbinding> fvbindings) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>> next = new Typing.Cy_0_29683(x_3990, fvbindings);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>> next = new Typing.SubkindViaNormalFormsAwaitingLocBindings(x_3990, fvbindings);
             return next;
         }
     }
@@ -214,7 +214,7 @@ public partial class Typing {
         public Cy_0_29685() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>> Invoke(Prims.list<Env.inductive> inductives) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>> next = new Typing.Cy_0_29684(inductives);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>> next = new Typing.SubkindViaNormalFormsAwaitingFvBindings(inductives);
             return next;
         }
     }
@@ -223,7 +223,7 @@ public partial class Typing {
     /// type's existing wfT proof, and the argument is a wfK proof. The result is NoneP when the
     /// subkind check fails.
     /// </summary>
-    public class Cy_0_29701 : Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>> {
+    public class LiftTypeKindAwaitingWfK : Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
         public Prims.list<Env.fvbinding> x_4009_2;
@@ -232,7 +232,7 @@ public partial class Typing {
         public Terms.kind x_4009_5;
         public Terms.basekind x_4009_6;
         public Typing.wfT x_4009_7;
-        public Cy_0_29701(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4, Terms.kind x_4009_5, Terms.basekind x_4009_6, Typing.wfT x_4009_7) {
+        public LiftTypeKindAwaitingWfK(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4, Terms.kind x_4009_5, Terms.basekind x_4009_6, Typing.wfT x_4009_7) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
             this.x_4009_2 = x_4009_2;
@@ -299,10 +299,10 @@ public partial class Typing {
         }
     }
     /// <summary>
-    /// Curried stage that takes the type's wfT proof and defers to Cy_0_29701, which receives the
+    /// Curried stage that takes the type's wfT proof and defers to LiftTypeKindAwaitingWfK, which receives the
     /// wfK proof.
     /// </summary>
-    public class Cy_0_29702 : Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>> {
+    public class LiftTypeKindAwaitingWfT : Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
         public Prims.list<Env.fvbinding> x_4009_2;
@@ -310,7 +310,7 @@ public partial class Typing {
         public Terms.kind x_4009_4;
         public Terms.kind x_4009_5;
         public Terms.basekind x_4009_6;
-        public Cy_0_29702(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4, Terms.kind x_4009_5, Terms.basekind x_4009_6) {
+        public LiftTypeKindAwaitingWfT(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4, Terms.kind x_4009_5, Terms.basekind x_4009_6) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
             this.x_4009_2 = x_4009_2;
@@ -320,21 +320,21 @@ public partial class Typing {
             this.x_4009_6 = x_4009_6;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>> Invoke(Typing.wfT typeWellFormed) {
-            Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>> next = new Typing.Cy_0_29701(x_4009, x_4009_1, x_4009_2, x_4009_3, x_4009_4, x_4009_5, x_4009_6, typeWellFormed);
+            Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>> next = new Typing.LiftTypeKindAwaitingWfK(x_4009, x_4009_1, x_4009_2, x_4009_3, x_4009_4, x_4009_5, x_4009_6, typeWellFormed);
             return next;
         }
     }
     /// <summary>
     /// Curried stage that adds the basekind. It passes the basekind through unchanged to WFT_Sub.
     /// </summary>
-    public class Cy_0_29703 : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>> {
+    public class LiftTypeKindAwaitingBaseKind : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
         public Prims.list<Env.fvbinding> x_4009_2;
         public Prims.list<Env.locbinding> x_4009_3;
         public Terms.kind x_4009_4;
         public Terms.kind x_4009_5;
-        public Cy_0_29703(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4, Terms.kind x_4009_5) {
+        public LiftTypeKindAwaitingBaseKind(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4, Terms.kind x_4009_5) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
             this.x_4009_2 = x_4009_2;
@@ -343,20 +343,20 @@ public partial class Typing {
             this.x_4009_5 = x_4009_5;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>> Invoke(Terms.basekind baseKind) {
-            Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>> next = new Typing.Cy_0_29702(x_4009, x_4009_1, x_4009_2, x_4009_3, x_4009_4, x_4009_5, baseKind);
+            Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>> next = new Typing.LiftTypeKindAwaitingWfT(x_4009, x_4009_1, x_4009_2, x_4009_3, x_4009_4, x_4009_5, baseKind);
             return next;
         }
     }
     /// <summary>
     /// Curried stage that adds the target kind, stored as x_4009_5.
     /// </summary>
-    public class Cy_0_29704 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>> {
+    public class LiftTypeKindAwaitingTargetKind : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
         public Prims.list<Env.fvbinding> x_4009_2;
         public Prims.list<Env.locbinding> x_4009_3;
         public Terms.kind x_4009_4;
-        public Cy_0_29704(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4) {
+        public LiftTypeKindAwaitingTargetKind(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3, Terms.kind x_4009_4) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
             this.x_4009_2 = x_4009_2;
@@ -364,7 +364,7 @@ public partial class Typing {
             this.x_4009_4 = x_4009_4;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>> Invoke(Terms.kind targetKind) {
-            Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>> next = new Typing.Cy_0_29703(x_4009, x_4009_1, x_4009_2, x_4009_3, x_4009_4, targetKind);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>> next = new Typing.LiftTypeKindAwaitingBaseKind(x_4009, x_4009_1, x_4009_2, x_4009_3, x_4009_4, targetKind);
             return next;
         }
     }
@@ -384,7 +384,7 @@ public partial class Typing {
             this.x_4009_3 = x_4009_3;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>> Invoke(Terms.kind sourceKind) {
-            Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>> next = new Typing.Cy_0_29704(x_4009, x_4009_1, x_4009_2, x_4009_3, sourceKind);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>> next = new Typing.LiftTypeKindAwaitingTargetKind(x_4009, x_4009_1, x_4009_2, x_4009_3, sourceKind);
             return next;
         }
     }

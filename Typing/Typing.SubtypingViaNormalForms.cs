@@ -154,11 +154,11 @@ public partial class Typing {
     /// Third curried stage. It holds the three environment lists, and each first type applied to it
     /// yields a Cy_0_29642 waiting for the second type.
     /// </summary>
-    public class Cy_0_29643 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> {
+    public class SubtypeViaNormalFormsAwaitingLeftType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> {
         public Prims.list<Env.inductive> x_3976;
         public Prims.list<Env.fvbinding> x_3976_1;
         public Prims.list<Env.locbinding> x_3976_2;
-        public Cy_0_29643(Prims.list<Env.inductive> x_3976, Prims.list<Env.fvbinding> x_3976_1, Prims.list<Env.locbinding> x_3976_2) {
+        public SubtypeViaNormalFormsAwaitingLeftType(Prims.list<Env.inductive> x_3976, Prims.list<Env.fvbinding> x_3976_1, Prims.list<Env.locbinding> x_3976_2) {
             this.x_3976 = x_3976;
             this.x_3976_1 = x_3976_1;
             this.x_3976_2 = x_3976_2;
@@ -174,28 +174,28 @@ public partial class Typing {
     /// Second curried stage. It holds the inductive and fvbinding lists and adds the locbinding
     /// list.
     /// </summary>
-    public class Cy_0_29644 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> {
+    public class SubtypeViaNormalFormsAwaitingLocBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> {
         public Prims.list<Env.inductive> x_3976;
         public Prims.list<Env.fvbinding> x_3976_1;
-        public Cy_0_29644(Prims.list<Env.inductive> x_3976, Prims.list<Env.fvbinding> x_3976_1) {
+        public SubtypeViaNormalFormsAwaitingLocBindings(Prims.list<Env.inductive> x_3976, Prims.list<Env.fvbinding> x_3976_1) {
             this.x_3976 = x_3976;
             this.x_3976_1 = x_3976_1;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> Invoke(Prims.list<Env.locbinding> x_3976_2) {
-            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> ak = new Typing.Cy_0_29643(x_3976, x_3976_1, x_3976_2);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> ak = new Typing.SubtypeViaNormalFormsAwaitingLeftType(x_3976, x_3976_1, x_3976_2);
             return ak;
         }
     }
     /// <summary>
     /// First curried stage after the inductive list. It adds the fvbinding list.
     /// </summary>
-    public class Cy_0_29645 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> {
+    public class SubtypeViaNormalFormsAwaitingFvBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> {
         public Prims.list<Env.inductive> x_3976;
-        public Cy_0_29645(Prims.list<Env.inductive> x_3976) {
+        public SubtypeViaNormalFormsAwaitingFvBindings(Prims.list<Env.inductive> x_3976) {
             this.x_3976 = x_3976;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> Invoke(Prims.list<Env.fvbinding> x_3976_1) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> ak = new Typing.Cy_0_29644(x_3976, x_3976_1);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> ak = new Typing.SubtypeViaNormalFormsAwaitingLocBindings(x_3976, x_3976_1);
             return ak;
         }
     }
@@ -208,16 +208,16 @@ public partial class Typing {
         public Cy_0_29646() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> Invoke(Prims.list<Env.inductive> x_3976) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> ak = new Typing.Cy_0_29645(x_3976);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> ak = new Typing.SubtypeViaNormalFormsAwaitingFvBindings(x_3976);
             return ak;
         }
     }
-    public partial class Cy_0_29681 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> {
+    public partial class SubkindViaNormalFormsAwaitingRightKind : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>> {
         public Prims.list<Env.inductive> x_3990;
         public Prims.list<Env.fvbinding> x_3990_1;
         public Prims.list<Env.locbinding> x_3990_2;
         public Terms.kind x_3990_3;
-        public Cy_0_29681(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1, Prims.list<Env.locbinding> x_3990_2, Terms.kind x_3990_3) {
+        public SubkindViaNormalFormsAwaitingRightKind(Prims.list<Env.inductive> x_3990, Prims.list<Env.fvbinding> x_3990_1, Prims.list<Env.locbinding> x_3990_2, Terms.kind x_3990_3) {
             this.x_3990 = x_3990;
             this.x_3990_1 = x_3990_1;
             this.x_3990_2 = x_3990_2;

@@ -8,7 +8,7 @@ public partial class Typing
   /// Holds the recursion handle plus the inductive, fvbinding and locbinding environments, already
   /// fixed by earlier stages.
   /// </summary>
-  public class Cy_0_29151 : FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>
+  public class NormalizeTypeAwaitingAl2Bindings : FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>
   {
      /// <summary>
      /// The same fix2 handle is threaded through every stage rather than rebuilt, so all stages
@@ -21,7 +21,7 @@ public partial class Typing
     > x_3727; public Prims.list<Env.inductive> x_3727_1;
       public Prims.list<Env.fvbinding> x_3727_2;
       public Prims.list<Env.locbinding> x_3727_3;
-    public Cy_0_29151(Util.fix2<
+    public NormalizeTypeAwaitingAl2Bindings(Util.fix2<
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727,
@@ -51,7 +51,7 @@ public partial class Typing
 /// <summary>
 /// Holds the recursion handle with the inductive and fvbinding environments.
 /// </summary>
-public class Cy_0_29152 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>
+public class NormalizeTypeAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>
   {
      public Util.fix2<
 
@@ -59,7 +59,7 @@ public class Cy_0_29152 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727; public Prims.list<Env.inductive> x_3727_1;
       public Prims.list<Env.fvbinding> x_3727_2;
-    public Cy_0_29152(Util.fix2<
+    public NormalizeTypeAwaitingLocBindings(Util.fix2<
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727,
@@ -76,7 +76,7 @@ public class Cy_0_29152 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims
     /// fresh object and shared state is never mutated.
     /// </summary>
     public override FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>> Invoke(Prims.list<Env.locbinding> x_3727_3) {
-  FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>> XXXres = (FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>)(new Typing.Cy_0_29151(x_3727, x_3727_1, x_3727_2, x_3727_3));
+  FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>> XXXres = (FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>)(new Typing.NormalizeTypeAwaitingAl2Bindings(x_3727, x_3727_1, x_3727_2, x_3727_3));
   return(XXXres);
     }
 
@@ -85,14 +85,14 @@ public class Cy_0_29152 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims
 /// <summary>
 /// Holds the recursion handle and the inductive environment.
 /// </summary>
-public class Cy_0_29153 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>
+public class NormalizeTypeAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>
   {
      public Util.fix2<
 
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727; public Prims.list<Env.inductive> x_3727_1;
-    public Cy_0_29153(Util.fix2<
+    public NormalizeTypeAwaitingFvBindings(Util.fix2<
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727,
@@ -105,7 +105,7 @@ public class Cy_0_29153 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.
     /// Second stage: captures the fvbinding environment and passes it down unchanged.
     /// </summary>
     public override FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>> Invoke(Prims.list<Env.fvbinding> x_3727_2) {
-  FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>> XXXres = (FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>)(new Typing.Cy_0_29152(x_3727, x_3727_1, x_3727_2));
+  FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>> XXXres = (FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>)(new Typing.NormalizeTypeAwaitingLocBindings(x_3727, x_3727_1, x_3727_2));
   return(XXXres);
     }
 
@@ -115,13 +115,13 @@ public class Cy_0_29153 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.
 /// Holds only the fix2 handle, which ties the type and kind equivalence checks together so each can
 /// call the other recursively.
 /// </summary>
-public class Cy_0_29154 : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>>
+public class NormalizeTypeAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>>
   {
      public Util.fix2<
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727;
-    public Cy_0_29154(Util.fix2<
+    public NormalizeTypeAwaitingInductives(Util.fix2<
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727
@@ -132,7 +132,7 @@ public class Cy_0_29154 : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.
     /// First stage after the handle: captures the inductive-definition environment.
     /// </summary>
     public override FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>> Invoke(Prims.list<Env.inductive> x_3727_1) {
-  FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>> XXXres = (FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>)(new Typing.Cy_0_29153(x_3727, x_3727_1));
+  FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>> XXXres = (FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>)(new Typing.NormalizeTypeAwaitingFvBindings(x_3727, x_3727_1));
   return(XXXres);
     }
 
@@ -161,9 +161,9 @@ Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3727) {
-  // The cast is only to the declared return type and always succeeds, because Cy_0_29154 derives
+  // The cast is only to the declared return type and always succeeds, because NormalizeTypeAwaitingInductives derives
   // from exactly that function type.
-  FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>> XXXres = (FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>>)(new Typing.Cy_0_29154(x_3727));
+  FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>> XXXres = (FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>>)(new Typing.NormalizeTypeAwaitingInductives(x_3727));
   return(XXXres);
     }
 
