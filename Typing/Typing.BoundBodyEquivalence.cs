@@ -72,43 +72,43 @@ public partial class Typing
     }
     public override Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>> Invoke(Terms.typ x_3576_10)
     {
-      Typing.type_equiv ak;
+      Typing.type_equiv bodyEquiv;
       FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>> al;
       FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>> am;
       FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>> an;
       FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>> ao;
       FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>> ap;
       FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>> aq;
-      Prims.optionP<Typing.type_equiv> ar;
-      Typing.type_equiv @as, at;
+      Prims.optionP<Typing.type_equiv> bodyResult;
+      Typing.type_equiv @as, renamedBodyEquiv;
       FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>> au;
       FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>> av;
       FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>> aw;
       FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>> ax;
       FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>> ay;
       FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>> az;
-      Prims.optionP<Typing.type_equiv> ba;
-      Terms.typ bb;
-      Subst.SubstT bc;
+      Prims.optionP<Typing.type_equiv> renamedBodyResult;
+      Terms.typ renamedRightBody;
+      Subst.SubstT renameEvidence;
       FSharpFunc<Terms.typ, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Subst.SubstT>>>> bd;
       FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Subst.SubstT>>> be;
       FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Subst.SubstT>> bf;
-      Prims.DepTuple<Terms.typ, Subst.SubstT> bg;
+      Prims.DepTuple<Terms.typ, Subst.SubstT> renameResult;
       bool bh;
-      Prims.list<Typing.al2binding> bi;
+      Prims.list<Typing.al2binding> extendedAl2;
       FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool>> bj;
       FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool> bk;
-      bool bl;
-      Typing.kind_equiv bm;
+      bool needsRename;
+      Typing.kind_equiv kindEquiv;
       FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> bn;
       FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>> bo;
       FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>> bp;
       FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>> bq;
       FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>> br;
       FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>> bs;
-      Prims.optionP<Typing.kind_equiv> bt;
-      FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>>> bu;
-      FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>> bv;
+      Prims.optionP<Typing.kind_equiv> kindResult;
+      FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>>> typeChecker;
+      FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>> kindChecker;
       Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> bw = x_3576;
       // The pair is expected to be MkFix2 (tag 1). Any other tag reaches the final throw.
       if (!(bw.__tag == 1))
@@ -118,18 +118,18 @@ public partial class Typing
       {
         // field_2 is the kind checker and field_1 is the type checker. Both receive the pair
         // itself so they can recurse into each other.
-        bv = ((Util.MkFix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>)(object)bw).field_2;
-        bu = ((Util.MkFix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>)(object)bw).field_1;
+        kindChecker = ((Util.MkFix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>)(object)bw).field_2;
+        typeChecker = ((Util.MkFix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>)(object)bw).field_1;
         // The kinds are compared first, under the original alpha environment, before any binding
-        // is pushed. The kind-equivalence evidence bm is reused unchanged in both success results
+        // is pushed. The kind-equivalence evidence kindEquiv is reused unchanged in both success results
         // below.
-        bn = bv.Invoke(x_3576);
+        bn = kindChecker.Invoke(x_3576);
         bo = bn.Invoke(x_3576_1);
         bp = bo.Invoke(x_3576_2);
         bq = bp.Invoke(x_3576_3);
         br = bq.Invoke(x_3576_4);
         bs = br.Invoke(x_3576_7);
-        bt = bs.Invoke(x_3576_8);
+        kindResult = bs.Invoke(x_3576_8);
         Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv> bx;
         Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>> by;
         Typing.al2binding bz;
@@ -144,7 +144,7 @@ public partial class Typing
         Prims.list<Typing.al2binding> cj;
         FSharpFunc<Unit, Prims.list<string>> ck;
         // Tag 1 is None. Unequal kinds end the check at once, and neither body is examined.
-        if (!(bt.__tag == 1))
+        if (!(kindResult.__tag == 1))
         {
         }
         else
@@ -152,27 +152,27 @@ public partial class Typing
           Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>> cl = new Prims.None<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>();
           return cl;
         }
-        if (!(bt.__tag == 2))
+        if (!(kindResult.__tag == 2))
         {
         }
         else
         {
-          bm = ((Prims.SomeP<Typing.kind_equiv>)(object)bt).field_1;
+          kindEquiv = ((Prims.SomeP<Typing.kind_equiv>)(object)kindResult).field_1;
           // Decides from the two bound names and the thunk of free bound variables whether the
           // right body must be renamed. When this is false, the bodies are compared as they stand.
           bj = Typing.x_3544_3.Invoke(x_3576_5);
           bk = bj.Invoke(x_3576_6);
           FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool> cm = bk;
           ck = new Typing.FreeBoundVarsOfRightBody(x_3576_10);
-          bl = cm.Invoke(ck);
+          needsRename = cm.Invoke(ck);
           // Records that the left name and the right name are paired under the left kind x_3576_7.
           // The right kind x_3576_8 is not stored, because equivalence to x_3576_7 has already
           // been shown. The new binding goes on the front of x_3576_4, and both branches compare
-          // bodies under this extended list bi.
+          // bodies under this extended list extendedAl2.
           ci = new Typing.AL2_Kind(x_3576_5, x_3576_6, x_3576_7);
           cj = new Prims.Cons<Typing.al2binding>(ci, x_3576_4);
-          bi = cj;
-          bh = bl;
+          extendedAl2 = cj;
+          bh = needsRename;
           if (!bh)
           {
           }
@@ -188,28 +188,28 @@ public partial class Typing
             FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Subst.SubstT>> cn = bf;
             cd = new Terms.GV_Bound<string>(x_3576_5);
             ce = new Terms.T_Var(cd);
-            bg = cn.Invoke(ce);
+            renameResult = cn.Invoke(ce);
             // subst_tt returns a dependent pair of the new body (fst) and its substitution
             // evidence (snd). Only tag 1 carries both; any other tag throws.
-            if (!(bg.__tag == 1))
+            if (!(renameResult.__tag == 1))
             {
             }
             else
             {
-              bc = ((Prims.DconDepTuple<Terms.typ, Subst.SubstT>)(object)bg).snd;
-              bb = ((Prims.DconDepTuple<Terms.typ, Subst.SubstT>)(object)bg).fst;
+              renameEvidence = ((Prims.DconDepTuple<Terms.typ, Subst.SubstT>)(object)renameResult).snd;
+              renamedRightBody = ((Prims.DconDepTuple<Terms.typ, Subst.SubstT>)(object)renameResult).fst;
               // The left body is compared against the renamed right body, not the original one.
-              // The type-equivalence evidence at relates x_3576_9 to bb.
-              au = bu.Invoke(x_3576);
+              // The type-equivalence evidence renamedBodyEquiv relates x_3576_9 to renamedRightBody.
+              au = typeChecker.Invoke(x_3576);
               av = au.Invoke(x_3576_1);
               aw = av.Invoke(x_3576_2);
               ax = aw.Invoke(x_3576_3);
-              ay = ax.Invoke(bi);
+              ay = ax.Invoke(extendedAl2);
               az = ay.Invoke(x_3576_9);
-              ba = az.Invoke(bb);
+              renamedBodyResult = az.Invoke(renamedRightBody);
               // A failed body comparison yields None. The successful kind evidence is not returned
               // on its own.
-              if (!(ba.__tag == 1))
+              if (!(renamedBodyResult.__tag == 1))
               {
               }
               else
@@ -217,34 +217,34 @@ public partial class Typing
                 cc = new Prims.None<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>();
                 return cc;
               }
-              if (!(ba.__tag == 2))
+              if (!(renamedBodyResult.__tag == 2))
               {
               }
               else
               {
-                at = ((Prims.SomeP<Typing.type_equiv>)(object)ba).field_1;
+                renamedBodyEquiv = ((Prims.SomeP<Typing.type_equiv>)(object)renamedBodyResult).field_1;
                 // These locals are the exact arguments TE_KindAlpha records: the environments, the
-                // extended list bi, both original bodies, both names, the left kind, the renamed
+                // extended list extendedAl2, both original bodies, both names, the left kind, the renamed
                 // body, the membership proof, the substitution evidence and the body evidence.
                 // Their order must match the constructor.
                 Prims.list<Env.inductive> co = x_3576_1;
                 Prims.list<Env.fvbinding> cp = x_3576_2;
                 Prims.list<Env.locbinding> cq = x_3576_3;
-                Prims.list<Typing.al2binding> cr = bi;
+                Prims.list<Typing.al2binding> cr = extendedAl2;
                 Terms.typ cs = x_3576_9;
                 Terms.typ ct = x_3576_10;
                 string cu = x_3576_5;
                 string cv = x_3576_6;
                 Terms.kind cw = x_3576_7;
-                Terms.typ cx = bb;
-                // Mem_hd proves that this binding is the head of bi. That holds only because bi
-                // was built as Cons of an equal AL2_Kind onto x_3576_4. If bi is built
+                Terms.typ cx = renamedRightBody;
+                // Mem_hd proves that this binding is the head of extendedAl2. That holds only because extendedAl2
+                // was built as Cons of an equal AL2_Kind onto x_3576_4. If extendedAl2 is built
                 // differently, this proof no longer matches.
                 bz = new Typing.AL2_Kind(x_3576_5, x_3576_6, x_3576_7);
                 ca = new FiniteSet.Mem_hd<Typing.al2binding>(bz, x_3576_4);
-                cb = new Typing.TE_KindAlpha(co, cp, cq, cr, cs, ct, cu, cv, cw, cx, ca, bc, at);
+                cb = new Typing.TE_KindAlpha(co, cp, cq, cr, cs, ct, cu, cv, cw, cx, ca, renameEvidence, renamedBodyEquiv);
                 @as = cb;
-                bx = new Prims.DconDepTuple<Typing.kind_equiv, Typing.type_equiv>(bm, @as);
+                bx = new Prims.DconDepTuple<Typing.kind_equiv, Typing.type_equiv>(kindEquiv, @as);
                 by = new Prims.Some<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>(bx);
                 return by;
               }
@@ -253,17 +253,17 @@ public partial class Typing
             throw new System.Exception("Incomplete pattern match!");
           }
           // Path without renaming: the original right body x_3576_10 is compared directly, still
-          // under the extended list bi.
-          al = bu.Invoke(x_3576);
+          // under the extended list extendedAl2.
+          al = typeChecker.Invoke(x_3576);
           am = al.Invoke(x_3576_1);
           an = am.Invoke(x_3576_2);
           ao = an.Invoke(x_3576_3);
-          ap = ao.Invoke(bi);
+          ap = ao.Invoke(extendedAl2);
           aq = ap.Invoke(x_3576_9);
-          ar = aq.Invoke(x_3576_10);
+          bodyResult = aq.Invoke(x_3576_10);
           // Tag 1 (None) means the bodies differ. Tag 2 carries the evidence, which is returned
           // unchanged next to the kind evidence, with no alpha wrapper.
-          if (!(ar.__tag == 1))
+          if (!(bodyResult.__tag == 1))
           {
           }
           else
@@ -271,13 +271,13 @@ public partial class Typing
             ch = new Prims.None<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>();
             return ch;
           }
-          if (!(ar.__tag == 2))
+          if (!(bodyResult.__tag == 2))
           {
           }
           else
           {
-            ak = ((Prims.SomeP<Typing.type_equiv>)(object)ar).field_1;
-            cf = new Prims.DconDepTuple<Typing.kind_equiv, Typing.type_equiv>(bm, ak);
+            bodyEquiv = ((Prims.SomeP<Typing.type_equiv>)(object)bodyResult).field_1;
+            cf = new Prims.DconDepTuple<Typing.kind_equiv, Typing.type_equiv>(kindEquiv, bodyEquiv);
             cg = new Prims.Some<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>(cf);
             return cg;
           }

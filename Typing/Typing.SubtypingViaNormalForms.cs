@@ -1,35 +1,35 @@
 public partial class Typing {
     public partial class Cy_0_29642 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> {
         public override Prims.optionP<Typing.Subtyping> Invoke(Terms.typ x_3976_4) {
-            Typing.Subtyping ak;
+            Typing.Subtyping subtyping;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>> al;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>> am;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> an;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> ao;
             Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> ap;
             Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> aq;
-            Prims.optionP<Typing.Subtyping> ar;
-            Terms.typ @as;
-            Typing.type_equiv at;
+            Prims.optionP<Typing.Subtyping> checkResult;
+            Terms.typ normalRight;
+            Typing.type_equiv rightEquiv;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>> au;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>> av;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> aw;
             Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>> ax;
-            Prims.DepTuple<Terms.typ, Typing.type_equiv> ay;
-            Terms.typ az;
-            Typing.type_equiv ba;
+            Prims.DepTuple<Terms.typ, Typing.type_equiv> normalizedRight;
+            Terms.typ normalLeft;
+            Typing.type_equiv leftEquiv;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>> bb = Typing.x_3818_5.Invoke(x_3976);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>> bc = bb.Invoke(x_3976_1);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> bd = bc.Invoke(x_3976_2);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> bw = bd;
             Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>> be;
-            Prims.DepTuple<Terms.typ, Typing.type_equiv> bf;
+            Prims.DepTuple<Terms.typ, Typing.type_equiv> normalizedLeft;
             Prims.list<Typing.al2binding> bg, bh;
-            Typing.Subtyping bi;
+            Typing.Subtyping leftRefl;
             Prims.list<Typing.al2binding> bj, bk, bl;
-            Typing.type_equiv bm;
-            Typing.Subtyping bn, bo, bp;
-            Prims.optionP<Typing.Subtyping> bq, br;
+            Typing.type_equiv rightSym;
+            Typing.Subtyping rightRefl, middleTrans, outerTrans;
+            Prims.optionP<Typing.Subtyping> someResult, noneResult;
             Prims.list<Typing.al2binding> bs;
             Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>> bt;
             Prims.list<Typing.al2binding> bu;
@@ -38,15 +38,15 @@ public partial class Typing {
             // context.
             Prims.list<Typing.al2binding> bv = new Prims.Nil<Typing.al2binding>();
             be = bw.Invoke(bv);
-            bf = be.Invoke(x_3976_3);
+            normalizedLeft = be.Invoke(x_3976_3);
             // Only tag 1 of the dependent tuple is unpacked. Any other tag falls through to the
             // exception at the end of the method.
-            if (!(bf.__tag == 1)) {
+            if (!(normalizedLeft.__tag == 1)) {
             } else {
-                // ba relates x_3976_3 to its normal form az. It becomes the ST_Refl step that
+                // leftEquiv relates x_3976_3 to its normal form normalLeft. It becomes the ST_Refl step that
                 // opens the chain.
-                ba = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)bf).snd;
-                az = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)bf).fst;
+                leftEquiv = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)normalizedLeft).snd;
+                normalLeft = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)normalizedLeft).fst;
                 // The normaliser is applied again to the same three environment lists, this time
                 // to reach the second type.
                 au = Typing.x_3818_5.Invoke(x_3976);
@@ -55,13 +55,13 @@ public partial class Typing {
                 Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>> bx = aw;
                 bu = new Prims.Nil<Typing.al2binding>();
                 ax = bx.Invoke(bu);
-                ay = ax.Invoke(x_3976_4);
-                if (!(ay.__tag == 1)) {
+                normalizedRight = ax.Invoke(x_3976_4);
+                if (!(normalizedRight.__tag == 1)) {
                 } else {
-                    // at relates x_3976_4 to its normal form @as. Its direction is flipped with
+                    // rightEquiv relates x_3976_4 to its normal form normalRight. Its direction is flipped with
                     // TE_Sym below so that the chain can end at x_3976_4.
-                    at = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)ay).snd;
-                    @as = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)ay).fst;
+                    rightEquiv = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)normalizedRight).snd;
+                    normalRight = ((Prims.DconDepTuple<Terms.typ, Typing.type_equiv>)(object)normalizedRight).fst;
                     // MkFix2 pairs x_3836_7 with x_3913_7, so the subtyping check can reach the
                     // subkinding check and the reverse. Passing the pair to x_3836_7 gives the
                     // subtyping function that is used here.
@@ -74,74 +74,74 @@ public partial class Typing {
                     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>> bz = ao;
                     bs = new Prims.Nil<Typing.al2binding>();
                     ap = bz.Invoke(bs);
-                    // The structural check runs on the normal forms az and @as, not on the
+                    // The structural check runs on the normal forms normalLeft and normalRight, not on the
                     // original types. Equivalence to the originals is restored by the steps that
                     // wrap its proof.
-                    aq = ap.Invoke(az);
-                    ar = aq.Invoke(@as);
+                    aq = ap.Invoke(normalLeft);
+                    checkResult = aq.Invoke(normalRight);
                     // Tag 1 means the normal forms are not related, so no proof is produced and
                     // NoneP is returned.
-                    if (!(ar.__tag == 1)) {
+                    if (!(checkResult.__tag == 1)) {
                     } else {
-                        br = new Prims.NoneP<Typing.Subtyping>();
-                        return br;
+                        noneResult = new Prims.NoneP<Typing.Subtyping>();
+                        return noneResult;
                     }
-                    // Tag 2 carries the proof ak of az <: @as. Any tag other than 1 or 2 reaches
+                    // Tag 2 carries the proof subtyping of normalLeft <: normalRight. Any tag other than 1 or 2 reaches
                     // the exception below.
-                    if (!(ar.__tag == 2)) {
+                    if (!(checkResult.__tag == 2)) {
                     } else {
-                        ak = ((Prims.SomeP<Typing.Subtyping>)(object)ar).field_1;
+                        subtyping = ((Prims.SomeP<Typing.Subtyping>)(object)checkResult).field_1;
                         Prims.list<Env.inductive> ca = x_3976;
                         Prims.list<Env.fvbinding> cb = x_3976_1;
                         Prims.list<Env.locbinding> cc = x_3976_2;
                         bg = new Prims.Nil<Typing.al2binding>();
                         Prims.list<Typing.al2binding> cd = bg;
                         Terms.typ ce = x_3976_3;
-                        Terms.typ cf = az;
+                        Terms.typ cf = normalLeft;
                         Terms.typ cg = x_3976_4;
                         Prims.list<Env.inductive> ch = x_3976;
                         Prims.list<Env.fvbinding> ci = x_3976_1;
                         Prims.list<Env.locbinding> cj = x_3976_2;
                         bh = new Prims.Nil<Typing.al2binding>();
-                        // First link: x_3976_3 <: az, lifted from the equivalence ba by ST_Refl.
-                        bi = new Typing.ST_Refl(ch, ci, cj, bh, x_3976_3, az, ba);
-                        Typing.Subtyping ck = bi;
+                        // First link: x_3976_3 <: normalLeft, lifted from the equivalence leftEquiv by ST_Refl.
+                        leftRefl = new Typing.ST_Refl(ch, ci, cj, bh, x_3976_3, normalLeft, leftEquiv);
+                        Typing.Subtyping ck = leftRefl;
                         Prims.list<Env.inductive> cl = x_3976;
                         Prims.list<Env.fvbinding> cm = x_3976_1;
                         Prims.list<Env.locbinding> cn = x_3976_2;
                         bj = new Prims.Nil<Typing.al2binding>();
                         Prims.list<Typing.al2binding> co = bj;
-                        Terms.typ cp = az;
-                        Terms.typ cq = @as;
+                        Terms.typ cp = normalLeft;
+                        Terms.typ cq = normalRight;
                         Terms.typ cr = x_3976_4;
-                        Typing.Subtyping cs = ak;
+                        Typing.Subtyping cs = subtyping;
                         Prims.list<Env.inductive> ct = x_3976;
                         Prims.list<Env.fvbinding> cu = x_3976_1;
                         Prims.list<Env.locbinding> cv = x_3976_2;
                         bk = new Prims.Nil<Typing.al2binding>();
                         Prims.list<Typing.al2binding> cw = bk;
-                        Terms.typ cx = @as;
+                        Terms.typ cx = normalRight;
                         Terms.typ cy = x_3976_4;
                         Prims.list<Env.inductive> cz = x_3976;
                         Prims.list<Env.fvbinding> da = x_3976_1;
                         Prims.list<Env.locbinding> db = x_3976_2;
                         bl = new Prims.Nil<Typing.al2binding>();
-                        // at proves an equivalence in the direction that is flipped here, so
-                        // TE_Sym yields @as equivalent to x_3976_4 and ST_Refl turns it into @as
+                        // rightEquiv proves an equivalence in the direction that is flipped here, so
+                        // TE_Sym yields normalRight equivalent to x_3976_4 and ST_Refl turns it into normalRight
                         // <: x_3976_4.
-                        bm = new Typing.TE_Sym(cz, da, db, bl, @as, x_3976_4, at);
-                        bn = new Typing.ST_Refl(ct, cu, cv, cw, cx, cy, bm);
-                        // Inner transitivity joins az <: @as (ak) with @as <: x_3976_4 to give az
-                        // <: x_3976_4. Its middle type must be @as, matching the end of ak and the
-                        // start of bn.
-                        bo = new Typing.ST_Trans(cl, cm, cn, co, cp, cq, cr, cs, bn);
-                        // Outer transitivity joins x_3976_3 <: az with the inner result, giving
-                        // x_3976_3 <: x_3976_4. The middle type az has to match both halves.
+                        rightSym = new Typing.TE_Sym(cz, da, db, bl, normalRight, x_3976_4, rightEquiv);
+                        rightRefl = new Typing.ST_Refl(ct, cu, cv, cw, cx, cy, rightSym);
+                        // Inner transitivity joins normalLeft <: normalRight (subtyping) with normalRight <: x_3976_4 to give normalLeft
+                        // <: x_3976_4. Its middle type must be normalRight, matching the end of subtyping and the
+                        // start of rightRefl.
+                        middleTrans = new Typing.ST_Trans(cl, cm, cn, co, cp, cq, cr, cs, rightRefl);
+                        // Outer transitivity joins x_3976_3 <: normalLeft with the inner result, giving
+                        // x_3976_3 <: x_3976_4. The middle type normalLeft has to match both halves.
                         // Swapping the nesting order would change the type arguments each ST_Trans
                         // needs.
-                        bp = new Typing.ST_Trans(ca, cb, cc, cd, ce, cf, cg, ck, bo);
-                        bq = new Prims.SomeP<Typing.Subtyping>(bp);
-                        return bq;
+                        outerTrans = new Typing.ST_Trans(ca, cb, cc, cd, ce, cf, cg, ck, middleTrans);
+                        someResult = new Prims.SomeP<Typing.Subtyping>(outerTrans);
+                        return someResult;
                     }
                     throw new System.Exception("Incomplete pattern match!");
                 }
