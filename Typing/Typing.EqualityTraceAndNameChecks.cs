@@ -104,19 +104,19 @@ public partial class Typing {
   /// not.
   /// </summary>
   public class RenameCapturesAwaitingFreeNames : FSharpFunc<FSharpFunc<Unit, list<string>>, bool> {
-    public string x_3544;
-    public string x_3544_1;
-    public RenameCapturesAwaitingFreeNames(string x_3544, string x_3544_1)
+    public string leftName;
+    public string rightName;
+    public RenameCapturesAwaitingFreeNames(string leftName, string rightName)
     {
-      this.x_3544 = x_3544;
-      this.x_3544_1 = x_3544_1;
+      this.leftName = leftName;
+      this.rightName = rightName;
     }
-    public override bool Invoke(FSharpFunc<Unit, list<string>> x_3544_2)
+    public override bool Invoke(FSharpFunc<Unit, list<string>> freeBoundVars)
     {
       FSharpFunc<string, FSharpFunc<string, bool>> stringEquals = Prims.op_Equality.TyApp<string>();
-      bool firstIsDummy = stringEquals.Invoke(x_3544).Invoke("__dummy");
-      bool secondIsDummy = stringEquals.Invoke(x_3544_1).Invoke("__dummy");
-      bool sameNames = stringEquals.Invoke(x_3544).Invoke(x_3544_1);
+      bool firstIsDummy = stringEquals.Invoke(leftName).Invoke("__dummy");
+      bool secondIsDummy = stringEquals.Invoke(rightName).Invoke("__dummy");
+      bool sameNames = stringEquals.Invoke(leftName).Invoke(rightName);
       // Either name being "__dummy", or the two names being the same, makes the check fail before
       // the name list is built.
       if (firstIsDummy | (secondIsDummy | sameNames)) {
@@ -124,11 +124,11 @@ public partial class Typing {
       }
       // The free-name list is produced lazily by the thunk and is only computed when both names
       // passed the earlier checks.
-      list<string> names = x_3544_2.Invoke(null);
+      list<string> names = freeBoundVars.Invoke(null);
       FSharpFunc<string, FSharpFunc<list<string>, bool>> member = FiniteSet.mem.TyApp<string>();
       // Only the second name is looked up in the free names; the first name is never tested for
       // membership.
-      return member.Invoke(x_3544_1).Invoke(names);
+      return member.Invoke(rightName).Invoke(names);
     }
   }
 
@@ -137,22 +137,22 @@ public partial class Typing {
   /// always ends up as the first name.
   /// </summary>
   public class RenameCapturesAwaitingSecondName : FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool>> {
-    public string x_3544;
-    public RenameCapturesAwaitingSecondName(string x_3544)
+    public string leftName;
+    public RenameCapturesAwaitingSecondName(string leftName)
     {
-      this.x_3544 = x_3544;
+      this.leftName = leftName;
     }
-    public override FSharpFunc<FSharpFunc<Unit, list<string>>, bool> Invoke(string x_3544_1)
+    public override FSharpFunc<FSharpFunc<Unit, list<string>>, bool> Invoke(string rightName)
     {
-      FSharpFunc<FSharpFunc<Unit, list<string>>, bool> result = new Typing.RenameCapturesAwaitingFreeNames(x_3544, x_3544_1);
+      FSharpFunc<FSharpFunc<Unit, list<string>>, bool> result = new Typing.RenameCapturesAwaitingFreeNames(leftName, rightName);
       return result;
     }
   }
 
   public class Cy_0_28291 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>>> {
-    public override FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> Invoke(string x_3544)
+    public override FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> Invoke(string leftName)
     {
-      FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> result = new Typing.RenameCapturesAwaitingSecondName(x_3544);
+      FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>> result = new Typing.RenameCapturesAwaitingSecondName(leftName);
       return result;
     }
   }
