@@ -24,7 +24,7 @@ namespace Microsoft.FStar
     /// not a finished tree. The alternatives are tried in order, and a branch that has consumed
     /// input commits.
     /// </summary>
-    public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfl<a>(FParsec.State<a> s) {
+    public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> infixOpTail<a>(FParsec.State<a> s) {
       // In the paired steps, >>. drops the first parser's result, and |>> maps the second result
       // into the builder.
       return FParsec.Primitives.op_LessBarGreater(
@@ -41,7 +41,7 @@ namespace Microsoft.FStar
         ).Invoke(s);
     }
 
-    public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfm<a>(FParsec.State<a> s) {
+    public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> projectionTail<a>(FParsec.State<a> s) {
       return FParsec.Primitives.op_BarGreaterGreater(new aqv<a>(), new aqz()).Invoke(s);
     }
 

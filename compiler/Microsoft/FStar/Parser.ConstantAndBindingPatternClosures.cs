@@ -419,7 +419,7 @@ namespace Microsoft.FStar
       }
       public override FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a> Invoke(FParsec.State<a> s)
       {
-        return Parser.dfi<a>(s);
+        return Parser.bindingPatternTail<a>(s);
       }
     }
 

@@ -10,7 +10,7 @@ namespace Microsoft.FStar
   public static partial class Parser
   {
     // A builder of an expression tail: given the start and end ranges and the expression before
-    // the tail, the whole expression (the shape dfj, dfk, dfl and dfm return).
+    // the tail, the whole expression (the shape seqOrTupleTail, typeAnnotTail, infixOpTail and projectionTail return).
     private static FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>> tail(Func<long, Sugar.synexpr, Sugar.synexpr> mk)
     {
       return fn<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>(r1 => fn<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>(r2 => fn<Sugar.synexpr, Sugar.synexpr>(e1 => mk(Range.union_ranges(r1, r2), e1))));
@@ -95,7 +95,7 @@ namespace Microsoft.FStar
     {
       public long range;
       internal apv(long range) { this.range = range; }
-      public override FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr e1) { return withTail("infix 11", fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(dfl), range, e1); }
+      public override FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr e1) { return withTail("infix 11", fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(infixOpTail), range, e1); }
     }
     [Serializable] internal class apw<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.COLON_COLON(st); } }
     [Serializable] internal class apx<a> : FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> { public override Reply<Sugar.synexpr, a> Invoke(State<a> s) { return argExp(s); } }
@@ -119,7 +119,7 @@ namespace Microsoft.FStar
     {
       public override FSharpFunc<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>> Invoke(string op) { return op_BarGreaterGreater(new aqk<a>(), binop(op)); }
     }
-    //* dfm: "." path, a projection of the expression before it
+    //* projectionTail: "." path, a projection of the expression before it
     [Serializable] internal class aqv<a> : FSharpFunc<State<a>, Reply<Sugar.LongIdent, a>>
     {
       public override Reply<Sugar.LongIdent, a> Invoke(State<a> s) { return op_GreaterGreaterDot(new acy<a>(), new aig<a>()).Invoke(s); }
@@ -137,7 +137,7 @@ namespace Microsoft.FStar
       internal apo(long r1) { this.r1 = r1; }
       public override FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr e1)
       {
-        return withTail("exp tail 8", op_LessBarGreater(op_LessBarGreater(fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(dfj), fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(dfk)), fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(dfm)), r1, e1, true);
+        return withTail("exp tail 8", op_LessBarGreater(op_LessBarGreater(fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(seqOrTupleTail), fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(typeAnnotTail)), fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(projectionTail)), r1, e1, true);
       }
     }
     [Serializable] internal class alf<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.SEMICOLON(st); } }
@@ -328,7 +328,7 @@ namespace Microsoft.FStar
     {
       public long b;
       internal ale(long b) { this.b = b; }
-      public override FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr v) { return withTail("argValue typ", fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(dfk), b, v); }
+      public override FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr v) { return withTail("argValue typ", fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(typeAnnotTail), b, v); }
     }
 
     //* exp1: an operand with its infix tail

@@ -602,7 +602,7 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Wrapper over dfo, which produces the trailing-operator continuation.
+        /// Wrapper over formulaConnectiveTail, which produces the trailing-operator continuation.
         /// </summary>
         [Serializable]
         internal class beh<a> : FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>
@@ -611,12 +611,12 @@ namespace Microsoft.FStar
 
             public override Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a> Invoke(State<a> s)
             {
-                return Parser.dfo(s);
+                return Parser.formulaConnectiveTail(s);
             }
         }
 
         /// <summary>
-        /// Same optional-suffix wrapper as bcu, used around dfo.
+        /// Same optional-suffix wrapper as bcu, used around formulaConnectiveTail.
         /// </summary>
         [Serializable]
         internal class bei<a> : FSharpFunc<State<a>, Reply<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a>>

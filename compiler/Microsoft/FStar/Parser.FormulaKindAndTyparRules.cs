@@ -103,7 +103,7 @@ namespace Microsoft.FStar
       return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.formula, a, Sugar.formula>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>) new Parser.bcs<a>(), (FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>) new Parser.bcw<a>()).Invoke(s);
     }
 
-    public static FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a> dfo<a>(FParsec.State<a> s)
+    public static FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a> formulaConnectiveTail<a>(FParsec.State<a> s)
     {
       // Seven connective alternatives are tried in order. Each of the first six reads a token,
       // drops it, reads a long and passes that long to its binder. The seventh binds on the token

@@ -209,7 +209,7 @@ namespace Microsoft.FStar
     [Serializable] internal class bcs<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>> { public override Reply<Sugar.formula, a> Invoke(State<a> s) { return formula1(s); } }
     [Serializable] internal class bct<a> : FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>
     {
-      public override Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a> Invoke(State<a> s) { return dfo(s); }
+      public override Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a> Invoke(State<a> s) { return formulaConnectiveTail(s); }
     }
     /// <summary>A comparison after a formula: after a relation it chains ("a &lt; b &lt; c" is
     /// "a &lt; b &amp;&amp; b &lt; c"), after a name or a parenthesised one it relates that term. A

@@ -790,23 +790,23 @@ namespace Microsoft.FStar
     
       public FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT;
     
-      public Sugar.typ dfp;
+      public Sugar.typ codomain;
     
-      internal ati(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT, Sugar.typ dfp)
+      internal ati(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT, Sugar.typ codomain)
       {
         this.id = id;
         this.t = t;
         this.mkT = mkT;
-        this.dfp = dfp;
+        this.codomain = codomain;
       }
     
       public override Sugar.typ Invoke(long r)
       {
         // mkT comes from arrowOrStar and builds either the arrow or the star form; the binder is
         // always Some(id) here, so this path always yields a dependent (named) form: id, its
-        // domain t, the codomain dfp and position r.
+        // domain t, the codomain and position r.
         return FSharpFunc<FSharpOption<Sugar.ident>, Sugar.typ>.InvokeFast<Sugar.typ, long, Sugar.typ>(
-            this.mkT, FSharpOption<Sugar.ident>.Some(this.id), this.t, this.dfp, r);
+            this.mkT, FSharpOption<Sugar.ident>.Some(this.id), this.t, this.codomain, r);
       }
     }
     

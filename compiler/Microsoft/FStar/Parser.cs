@@ -24,7 +24,7 @@ namespace Microsoft.FStar
     /// Returns a function taking a range and a pattern, so the caller supplies the position once
     /// the operand is known.
     /// </summary>
-    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a> dfi<a>(FParsec.State<a> s)
+    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a> bindingPatternTail<a>(FParsec.State<a> s)
     {
       return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aeg<a>(), sequence(new aeh<a>(), new aei<a>())), new aem<a>()), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aen<a>(), new aeo<a>()), new aer<a>())).Invoke(s);
     }
@@ -125,13 +125,13 @@ namespace Microsoft.FStar
     /// Yields a function of two ranges and an expression, applied later by the caller to build the
     /// node.
     /// </summary>
-    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfj<a>(FParsec.State<a> s)
+    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> seqOrTupleTail<a>(FParsec.State<a> s)
     {
       return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new alf<a>(), new alg<a>()), new alh()), FParsec.Primitives.op_GreaterGreaterEquals(new ali<a>(), new alq<a>())).Invoke(s);
     }
 
 
-    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> dfk<a>(FParsec.State<a> s)
+    public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> typeAnnotTail<a>(FParsec.State<a> s)
     {
       return FParsec.Primitives.op_BarGreaterGreater(new alr<a>(), new alv()).Invoke(s);
     }
