@@ -231,7 +231,7 @@ namespace Microsoft.FStar.JavaScript
             public int CompareTo(object obj) { return CompareTo(obj, LanguagePrimitives.GenericComparer); }
 
             /// <summary>with (e) body. Like ExprStmt it carries no position of its own.</summary>
-            [Serializable, DebuggerTypeProxy(typeof(nl)), DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [Serializable, DebuggerTypeProxy(typeof(WithStmtDebugTypeProxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]
             public class WithStmt : stmt
             {
                 internal readonly expr item1;
@@ -240,7 +240,7 @@ namespace Microsoft.FStar.JavaScript
                 public expr Item1 { get { return item1; } }
                 public stmt Item2 { get { return item2; } }
             }
-            [Serializable, DebuggerTypeProxy(typeof(nm)), DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [Serializable, DebuggerTypeProxy(typeof(VarDeclStmtDebugTypeProxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]
             public class VarDeclStmt : stmt
             {
                 internal readonly Position item1;
@@ -250,7 +250,7 @@ namespace Microsoft.FStar.JavaScript
                 public FSharpList<varDecl> Item2 { get { return item2; } }
             }
             /// <summary>A function declaration: position, name, parameters, body.</summary>
-            [Serializable, DebuggerTypeProxy(typeof(nn)), DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [Serializable, DebuggerTypeProxy(typeof(FuncStmtDebugTypeProxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]
             public class FuncStmt : stmt
             {
                 internal readonly Position item1;
@@ -270,7 +270,7 @@ namespace Microsoft.FStar.JavaScript
                 public stmt Item4 { get { return item4; } }
             }
             /// <summary>A statement with a hint attached: position, hint text, statement.</summary>
-            [Serializable, DebuggerTypeProxy(typeof(no)), DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [Serializable, DebuggerTypeProxy(typeof(HintStmtDebugTypeProxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]
             public class HintStmt : stmt
             {
                 internal readonly Position item1;
@@ -282,70 +282,70 @@ namespace Microsoft.FStar.JavaScript
                 public stmt Item3 { get { return item3; } }
             }
 
-            // Debugger views of the statement cases 0 to 6 (mt to mz) and the rest of nd (case 10).
+            // Debugger views of the statement cases 0 to 6 and the rest of ContinueStmtDebugTypeProxy (case 10).
             [SpecialName]
-            internal class mt
+            internal class BlockStmtDebugTypeProxy
             {
                 internal BlockStmt _obj;
-                public mt(BlockStmt obj) { _obj = obj; }
+                public BlockStmtDebugTypeProxy(BlockStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 0, 0)] public Position Item1 { get { return _obj.item1; } }
                 [CompilationMapping(SourceConstructFlags.Field, 0, 1)] public FSharpList<stmt> Item2 { get { return _obj.item2; } }
             }
             [SpecialName]
-            internal class mu
+            internal class EmptyStmtDebugTypeProxy
             {
                 internal EmptyStmt _obj;
-                public mu(EmptyStmt obj) { _obj = obj; }
+                public EmptyStmtDebugTypeProxy(EmptyStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 1, 0)] public Position Item { get { return _obj.item; } }
             }
             [SpecialName]
-            internal class mv
+            internal class ExprStmtDebugTypeProxy
             {
                 internal ExprStmt _obj;
-                public mv(ExprStmt obj) { _obj = obj; }
+                public ExprStmtDebugTypeProxy(ExprStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 2, 0)] public expr Item { get { return _obj.item; } }
             }
             [SpecialName]
-            internal class mw
+            internal class IfStmtDebugTypeProxy
             {
                 internal IfStmt _obj;
-                public mw(IfStmt obj) { _obj = obj; }
+                public IfStmtDebugTypeProxy(IfStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 3, 0)] public Position Item1 { get { return _obj.item1; } }
                 [CompilationMapping(SourceConstructFlags.Field, 3, 1)] public expr Item2 { get { return _obj.item2; } }
                 [CompilationMapping(SourceConstructFlags.Field, 3, 2)] public stmt Item3 { get { return _obj.item3; } }
                 [CompilationMapping(SourceConstructFlags.Field, 3, 3)] public stmt Item4 { get { return _obj.item4; } }
             }
             [SpecialName]
-            internal class mx
+            internal class IfSingleStmtDebugTypeProxy
             {
                 internal IfSingleStmt _obj;
-                public mx(IfSingleStmt obj) { _obj = obj; }
+                public IfSingleStmtDebugTypeProxy(IfSingleStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 4, 0)] public Position Item1 { get { return _obj.item1; } }
                 [CompilationMapping(SourceConstructFlags.Field, 4, 1)] public expr Item2 { get { return _obj.item2; } }
                 [CompilationMapping(SourceConstructFlags.Field, 4, 2)] public stmt Item3 { get { return _obj.item3; } }
             }
             [SpecialName]
-            internal class my
+            internal class SwitchStmtDebugTypeProxy
             {
                 internal SwitchStmt _obj;
-                public my(SwitchStmt obj) { _obj = obj; }
+                public SwitchStmtDebugTypeProxy(SwitchStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 5, 0)] public Position Item1 { get { return _obj.item1; } }
                 [CompilationMapping(SourceConstructFlags.Field, 5, 1)] public expr Item2 { get { return _obj.item2; } }
                 [CompilationMapping(SourceConstructFlags.Field, 5, 2)] public FSharpList<caseClause> Item3 { get { return _obj.item3; } }
             }
             [SpecialName]
-            internal class mz
+            internal class WhileStmtDebugTypeProxy
             {
                 internal WhileStmt _obj;
-                public mz(WhileStmt obj) { _obj = obj; }
+                public WhileStmtDebugTypeProxy(WhileStmt obj) { _obj = obj; }
                 [CompilationMapping(SourceConstructFlags.Field, 6, 0)] public Position Item1 { get { return _obj.item1; } }
                 [CompilationMapping(SourceConstructFlags.Field, 6, 1)] public expr Item2 { get { return _obj.item2; } }
                 [CompilationMapping(SourceConstructFlags.Field, 6, 2)] public stmt Item3 { get { return _obj.item3; } }
             }
-            internal partial class nd
+            internal partial class ContinueStmtDebugTypeProxy
             {
                 internal ContinueStmt _obj;
-                public nd(ContinueStmt obj) { _obj = obj; }
+                public ContinueStmtDebugTypeProxy(ContinueStmt obj) { _obj = obj; }
             }
         }
 

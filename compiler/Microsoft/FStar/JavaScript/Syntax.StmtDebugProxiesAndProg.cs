@@ -16,7 +16,7 @@ namespace Microsoft.FStar.JavaScript
     public abstract partial class stmt : IEquatable<Syntax.stmt>, IComparable<Syntax.stmt>, IStructuralEquatable, IComparable, IStructuralComparable
     {
       [SpecialName]
-      internal partial class nd
+      internal partial class ContinueStmtDebugTypeProxy
       {
         /// <summary>
         /// In Field mappings the first number is the union case index and the second is the field's
@@ -39,7 +39,7 @@ namespace Microsoft.FStar.JavaScript
       /// instance and exposes that case's fields as read-only Item properties.
       /// </summary>
       [SpecialName]
-      internal class ne
+      internal class ContinueToStmtDebugTypeProxy
       {
         /// <summary>
         /// Hidden from the debugger so that only the Item properties appear when the view is
@@ -49,7 +49,7 @@ namespace Microsoft.FStar.JavaScript
         internal Syntax.stmt.ContinueToStmt _obj;
 
         [DebuggerNonUserCode]
-        public ne(Syntax.stmt.ContinueToStmt obj)
+        public ContinueToStmtDebugTypeProxy(Syntax.stmt.ContinueToStmt obj)
         {
           this._obj = obj;
         }
@@ -82,13 +82,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class nf
+      internal class LabelledStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.LabelledStmt _obj;
 
         [DebuggerNonUserCode]
-        public nf(Syntax.stmt.LabelledStmt obj)
+        public LabelledStmtDebugTypeProxy(Syntax.stmt.LabelledStmt obj)
         {
           this._obj = obj;
         }
@@ -132,13 +132,13 @@ namespace Microsoft.FStar.JavaScript
       /// the body.
       /// </summary>
       [SpecialName]
-      internal class ng
+      internal class ForInStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.ForInStmt _obj;
 
         [DebuggerNonUserCode]
-        public ng(Syntax.stmt.ForInStmt obj)
+        public ForInStmtDebugTypeProxy(Syntax.stmt.ForInStmt obj)
         {
           this._obj = obj;
         }
@@ -193,13 +193,13 @@ namespace Microsoft.FStar.JavaScript
       /// and the body statement.
       /// </summary>
       [SpecialName]
-      internal class nh
+      internal class ForStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.ForStmt _obj;
 
         [DebuggerNonUserCode]
-        public nh(Syntax.stmt.ForStmt obj)
+        public ForStmtDebugTypeProxy(Syntax.stmt.ForStmt obj)
         {
           this._obj = obj;
         }
@@ -261,13 +261,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class ni
+      internal class TryStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.TryStmt _obj;
 
         [DebuggerNonUserCode]
-        public ni(Syntax.stmt.TryStmt obj)
+        public TryStmtDebugTypeProxy(Syntax.stmt.TryStmt obj)
         {
           this._obj = obj;
         }
@@ -321,13 +321,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class nj
+      internal class ThrowStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.ThrowStmt _obj;
 
         [DebuggerNonUserCode]
-        public nj(Syntax.stmt.ThrowStmt obj)
+        public ThrowStmtDebugTypeProxy(Syntax.stmt.ThrowStmt obj)
         {
           this._obj = obj;
         }
@@ -356,13 +356,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class nk
+      internal class ReturnStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.ReturnStmt _obj;
 
         [DebuggerNonUserCode]
-        public nk(Syntax.stmt.ReturnStmt obj)
+        public ReturnStmtDebugTypeProxy(Syntax.stmt.ReturnStmt obj)
         {
           this._obj = obj;
         }
@@ -391,13 +391,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class nl
+      internal class WithStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.WithStmt _obj;
 
         [DebuggerNonUserCode]
-        public nl(Syntax.stmt.WithStmt obj)
+        public WithStmtDebugTypeProxy(Syntax.stmt.WithStmt obj)
         {
           this._obj = obj;
         }
@@ -430,13 +430,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class nm
+      internal class VarDeclStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.VarDeclStmt _obj;
 
         [DebuggerNonUserCode]
-        public nm(Syntax.stmt.VarDeclStmt obj)
+        public VarDeclStmtDebugTypeProxy(Syntax.stmt.VarDeclStmt obj)
         {
           this._obj = obj;
         }
@@ -465,13 +465,13 @@ namespace Microsoft.FStar.JavaScript
       }
 
       [SpecialName]
-      internal class nn
+      internal class FuncStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.FuncStmt _obj;
 
         [DebuggerNonUserCode]
-        public nn(Syntax.stmt.FuncStmt obj)
+        public FuncStmtDebugTypeProxy(Syntax.stmt.FuncStmt obj)
         {
           this._obj = obj;
         }
@@ -529,13 +529,13 @@ namespace Microsoft.FStar.JavaScript
       /// HintStmt pairs a string with the statement it applies to, at case index 21.
       /// </summary>
       [SpecialName]
-      internal class no
+      internal class HintStmtDebugTypeProxy
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Syntax.stmt.HintStmt _obj;
 
         [DebuggerNonUserCode]
-        public no(Syntax.stmt.HintStmt obj)
+        public HintStmtDebugTypeProxy(Syntax.stmt.HintStmt obj)
         {
           this._obj = obj;
         }

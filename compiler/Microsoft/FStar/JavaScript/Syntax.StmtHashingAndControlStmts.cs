@@ -236,7 +236,7 @@ namespace Microsoft.FStar.JavaScript {
       /// statements, which may be empty. Its hash covers the whole list.
       /// </summary>
       [Serializable,
-        DebuggerTypeProxy(typeof (Syntax.stmt.mt)),
+        DebuggerTypeProxy(typeof (Syntax.stmt.BlockStmtDebugTypeProxy)),
         DebuggerDisplay("{__DebugDisplay(),nq}")
       ]
       public class BlockStmt : Syntax.stmt {
@@ -291,7 +291,7 @@ namespace Microsoft.FStar.JavaScript {
       /// </summary>
       [Serializable,
         DebuggerDisplay("{__DebugDisplay(),nq}"),
-        DebuggerTypeProxy(typeof (Syntax.stmt.mu))
+        DebuggerTypeProxy(typeof (Syntax.stmt.EmptyStmtDebugTypeProxy))
       ]
       public class EmptyStmt : Syntax.stmt {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -323,7 +323,7 @@ namespace Microsoft.FStar.JavaScript {
       /// field.
       /// </summary>
       [Serializable,
-        DebuggerTypeProxy(typeof (Syntax.stmt.mv)),
+        DebuggerTypeProxy(typeof (Syntax.stmt.ExprStmtDebugTypeProxy)),
         DebuggerDisplay("{__DebugDisplay(),nq}")
       ]
       public class ExprStmt : Syntax.stmt {
@@ -353,7 +353,7 @@ namespace Microsoft.FStar.JavaScript {
       /// the else-branch, in that order.
       /// </summary>
       [Serializable,
-        DebuggerTypeProxy(typeof (Syntax.stmt.mw)),
+        DebuggerTypeProxy(typeof (Syntax.stmt.IfStmtDebugTypeProxy)),
         DebuggerDisplay("{__DebugDisplay(),nq}")
       ]
       public class IfStmt : Syntax.stmt {
@@ -426,7 +426,7 @@ namespace Microsoft.FStar.JavaScript {
       /// </summary>
       [Serializable,
         DebuggerDisplay("{__DebugDisplay(),nq}"),
-        DebuggerTypeProxy(typeof (Syntax.stmt.mx))
+        DebuggerTypeProxy(typeof (Syntax.stmt.IfSingleStmtDebugTypeProxy))
       ]
       public class IfSingleStmt : Syntax.stmt {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -481,7 +481,7 @@ namespace Microsoft.FStar.JavaScript {
       /// clauses, and the clause list is hashed as a whole.
       /// </summary>
       [DebuggerDisplay("{__DebugDisplay(),nq}"),
-        DebuggerTypeProxy(typeof (Syntax.stmt.my)),
+        DebuggerTypeProxy(typeof (Syntax.stmt.SwitchStmtDebugTypeProxy)),
         Serializable
       ]
       public class SwitchStmt : Syntax.stmt {
@@ -536,7 +536,7 @@ namespace Microsoft.FStar.JavaScript {
       /// While loop with tag 6. It holds a position, the loop condition and the loop body.
       /// </summary>
       [Serializable,
-        DebuggerTypeProxy(typeof (Syntax.stmt.mz)),
+        DebuggerTypeProxy(typeof (Syntax.stmt.WhileStmtDebugTypeProxy)),
         DebuggerDisplay("{__DebugDisplay(),nq}")
       ]
       public class WhileStmt : Syntax.stmt {
