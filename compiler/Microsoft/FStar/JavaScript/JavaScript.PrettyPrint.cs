@@ -27,8 +27,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class fs : FSharpFunc<StringBuilder, Unit> {
-      internal fs () {}
+    internal class LValueDotToken : FSharpFunc<StringBuilder, Unit> {
+      internal LValueDotToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         // A bare "." for member access. It is meant to be packed with squish so no space appears
@@ -80,8 +80,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class fw : FSharpFunc<StringBuilder, Unit> {
-      internal fw () {}
+    internal class CatchKeyword : FSharpFunc<StringBuilder, Unit> {
+      internal CatchKeyword () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         // Writes only the keyword. Any space or parentheses after it must come from the enclosing
@@ -209,11 +209,11 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gg : FSharpFunc<StringBuilder, Unit> {
-      internal gg () {}
+    internal class ObjectOpenBraceToken : FSharpFunc<StringBuilder, Unit> {
+      internal ObjectOpenBraceToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
-        // Opens an object literal. It must be balanced by gj in the same enclosing list.
+        // Opens an object literal. It must be balanced by ObjectCloseBraceToken in the same enclosing list.
         fmt.Append("{");
         return null;
       }
@@ -247,8 +247,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gj : FSharpFunc<StringBuilder, Unit> {
-      internal gj () {}
+    internal class ObjectCloseBraceToken : FSharpFunc<StringBuilder, Unit> {
+      internal ObjectCloseBraceToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         fmt.Append("}");
@@ -269,8 +269,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gl : FSharpFunc<StringBuilder, Unit> {
-      internal gl () {}
+    internal class ThisKeyword : FSharpFunc<StringBuilder, Unit> {
+      internal ThisKeyword () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         // Emits the JavaScript keyword this verbatim.
@@ -292,8 +292,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gn : FSharpFunc<StringBuilder, Unit> {
-      internal gn () {}
+    internal class MemberDotToken : FSharpFunc<StringBuilder, Unit> {
+      internal MemberDotToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         fmt.Append(".");
@@ -327,18 +327,18 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gq : FSharpFunc<StringBuilder, Unit> {
-      internal gq () {}
+    internal class OpenBracketToken : FSharpFunc<StringBuilder, Unit> {
+      internal OpenBracketToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
-        // Opens a bracketed index or array. It must be balanced by gr.
+        // Opens a bracketed index or array. It must be balanced by CloseBracketToken.
         fmt.Append("[");
         return null;
       }
     }
 
-    internal class gr : FSharpFunc<StringBuilder, Unit> {
-      internal gr () {}
+    internal class CloseBracketToken : FSharpFunc<StringBuilder, Unit> {
+      internal CloseBracketToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         fmt.Append("]");
@@ -485,18 +485,18 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class hd : FSharpFunc<StringBuilder, Unit> {
-      internal hd () {}
+    internal class ConditionalQuestionToken : FSharpFunc<StringBuilder, Unit> {
+      internal ConditionalQuestionToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
-        // The "?" of a conditional expression. he supplies the matching ":".
+        // The "?" of a conditional expression. ConditionalColonToken supplies the matching ":".
         fmt.Append("?");
         return null;
       }
     }
 
-    internal class he : FSharpFunc<StringBuilder, Unit> {
-      internal he () {}
+    internal class ConditionalColonToken : FSharpFunc<StringBuilder, Unit> {
+      internal ConditionalColonToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         // The ":" of a conditional expression. It is kept separate from gd although it writes the

@@ -20,12 +20,12 @@ namespace Microsoft.FStar.JavaScript {
 
     internal static FSharpFunc<StringBuilder, Unit> text(string s) { return new textOf(s); }
 
-    internal static FSharpFunc<StringBuilder, Unit> parens(FSharpFunc<StringBuilder, Unit> p) { return new squishOf(list(new fd(), p, new fe())); }
+    internal static FSharpFunc<StringBuilder, Unit> parens(FSharpFunc<StringBuilder, Unit> p) { return new squishOf(list(new OpenParenToken(), p, new CloseParenToken())); }
 
     /// <summary>Puts a comma after every printer but the last; joined by sep, this reads "a, b, c".</summary>
     internal static FSharpList<FSharpFunc<StringBuilder, Unit>> commas(FSharpList<FSharpFunc<StringBuilder, Unit>> ps) {
       if (ps.IsEmpty || ps.Tail.IsEmpty) return ps;
-      return FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(new en(ps.Head), commas(ps.Tail));
+      return FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(new CommaAfter(ps.Head), commas(ps.Tail));
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace Microsoft.FStar.JavaScript {
         case @const.CNum n: return new dm(n.item);
         case @const.CInt i: return new dq(i.item);
         case @const.CBool b: return new dr(b.item);
-        default: return c.Tag == 5 ? (FSharpFunc<StringBuilder, Unit>)new ds() : new dt();
+        default: return c.Tag == 5 ? (FSharpFunc<StringBuilder, Unit>)new NullToken() : new UndefinedToken();
       }
     }
 
@@ -69,27 +69,27 @@ namespace Microsoft.FStar.JavaScript {
 
     internal static FSharpFunc<StringBuilder, Unit> unaryAssignOp(unaryAssignOp op) {
       switch (op.Tag) {
-        case 0: return new dv();
-        case 1: return new dw();
-        case 2: return new dx();
-        default: return new dy();
+        case 0: return new PrefixIncToken();
+        case 1: return new PrefixDecToken();
+        case 2: return new PostfixIncToken();
+        default: return new PostfixDecToken();
       }
     }
 
     internal static FSharpFunc<StringBuilder, Unit> assignOp(assignOp op) {
       switch (op.Tag) {
-        case 0: return new ea();
-        case 1: return new eb();
-        case 2: return new ec();
-        case 3: return new ed();
-        case 4: return new ee();
-        case 5: return new ef();
-        case 6: return new eg();
-        case 7: return new eh();
-        case 8: return new ei();
-        case 9: return new ej();
-        case 10: return new ek();
-        default: return new el();
+        case 0: return new AssignToken();
+        case 1: return new AddAssignToken();
+        case 2: return new SubAssignToken();
+        case 3: return new MulAssignToken();
+        case 4: return new DivAssignToken();
+        case 5: return new ModAssignToken();
+        case 6: return new LShiftAssignToken();
+        case 7: return new ZeroFillRShiftAssignToken();
+        case 8: return new SignedRShiftAssignToken();
+        case 9: return new BitAndAssignToken();
+        case 10: return new BitXorAssignToken();
+        default: return new BitOrAssignToken();
       }
     }
 
@@ -107,27 +107,27 @@ namespace Microsoft.FStar.JavaScript {
     }
 
     internal static FSharpFunc<StringBuilder, Unit> caseClause(caseClause c) {
-      if (c is caseClause.CaseClause k) return new ew(list(text("case"), new squishOf(list(exprAt(1, k.item2), new ex())), stmt(k.item3)));
-      return new ey(list(new ev(), stmt(((caseClause.CaseDefault)c).item2)));
+      if (c is caseClause.CaseClause k) return new ew(list(text("case"), new squishOf(list(exprAt(1, k.item2), new CaseColonToken())), stmt(k.item3)));
+      return new ey(list(new DefaultLabelToken(), stmt(((caseClause.CaseDefault)c).item2)));
     }
 
     internal static FSharpFunc<StringBuilder, Unit> forInit(forInit i) {
       switch (i) {
         case forInit.VarInit v: return new fl(list(new fh(), new fk(commas(ListModule.Map(new fj(), v.item)))));
         case forInit.ExprInit e: return exprAt(1, e.item);
-        default: return new fg();
+        default: return new EmptyText();
       }
     }
 
     internal static FSharpFunc<StringBuilder, Unit> forInInit(forInInit i) {
-      if (i is forInInit.VarForInInit v) return new fq(list(new fo(), new fp(v.item2)));
+      if (i is forInInit.VarForInInit v) return new fq(list(new ForInVarKeyword(), new fp(v.item2)));
       return new fm(((forInInit.NoVarForInInit)i).item2);
     }
 
     internal static FSharpFunc<StringBuilder, Unit> lvalue(lvalue l) {
       switch (l) {
         case lvalue.VarLValue v: return new fr(v.item2);
-        case lvalue.DotLValue d: return new fu(list(target(d.item2), new fs(), new ft(d.item3)));
+        case lvalue.DotLValue d: return new fu(list(target(d.item2), new LValueDotToken(), new ft(d.item3)));
         default:
           lvalue.BracketLValue b = (lvalue.BracketLValue)l;
           return new fv(list(target(b.item2), text("["), exprAt(1, b.item3), text("]")));
@@ -135,7 +135,7 @@ namespace Microsoft.FStar.JavaScript {
     }
 
     internal static FSharpFunc<StringBuilder, Unit> @catch(@catch c) {
-      return new fy(list(new fw(), parens(new fx(c.item2)), asBlock(c.item3)));
+      return new fy(list(new CatchKeyword(), parens(new fx(c.item2)), asBlock(c.item3)));
     }
 
     /// <summary>How tightly an expression binds: 20 for literals and names, 18 for member access,
@@ -197,12 +197,12 @@ namespace Microsoft.FStar.JavaScript {
     internal static FSharpFunc<StringBuilder, Unit> exprBody(expr e) {
       switch (e) {
         case expr.ConstExpr c: return @const(c.item2);
-        case expr.ArrayExpr a: return new squishOf(list(new gq(), new gc(commas(ListModule.Map(new gb(), a.item2))), new gr()));
-        case expr.ObjectExpr o: return new gh(list(new gg(), new gi(new sepOf(commas(ListModule.Map(new gf<Position>(), o.item2)))), new gj()));
-        case expr.ThisExpr _: return new gl();
+        case expr.ArrayExpr a: return new squishOf(list(new OpenBracketToken(), new gc(commas(ListModule.Map(new gb(), a.item2))), new CloseBracketToken()));
+        case expr.ObjectExpr o: return new gh(list(new ObjectOpenBraceToken(), new gi(new sepOf(commas(ListModule.Map(new gf<Position>(), o.item2)))), new ObjectCloseBraceToken()));
+        case expr.ThisExpr _: return new ThisKeyword();
         case expr.VarExpr v: return new gm(v.item2);
-        case expr.DotExpr d: return new gp(list(target(d.item2), new gn(), new go(d.item3)));
-        case expr.BracketExpr b: return new gs(list(target(b.item2), new gq(), exprAt(1, b.item3), new gr()));
+        case expr.DotExpr d: return new gp(list(target(d.item2), new MemberDotToken(), new go(d.item3)));
+        case expr.BracketExpr b: return new gs(list(target(b.item2), new OpenBracketToken(), exprAt(1, b.item3), new CloseBracketToken()));
         case expr.NewExpr n: {
           FSharpFunc<StringBuilder, Unit> ctor = n.item2 is expr.CallExpr ? parens(exprBody(n.item2)) : target(n.item2);
           return new gw(list(new gt(), ctor, parens(new gv(commas(ListModule.Map(new gu(), n.item3))))));
@@ -215,10 +215,10 @@ namespace Microsoft.FStar.JavaScript {
           int p = infixPrecedence(i.item2);
           return new ha(list(exprAt(p, i.item3), new hb(i.item2), exprAt(p + 1, i.item4)));
         }
-        case expr.IfExpr f: return new hf(list(exprAt(4, f.item2), new hd(), exprAt(2, f.item3), new he(), exprAt(2, f.item4)));
+        case expr.IfExpr f: return new hf(list(exprAt(4, f.item2), new ConditionalQuestionToken(), exprAt(2, f.item3), new ConditionalColonToken(), exprAt(2, f.item4)));
         case expr.AssignExpr a: return new hg(list(lvalue(a.item3), assignOp(a.item2), exprAt(2, a.item4)));
         case expr.ParenExpr p: return parens(exprAt(1, p.item2));
-        case expr.ListExpr l: return new hh(list(new en(exprAt(1, l.item2)), exprAt(2, l.item3)));
+        case expr.ListExpr l: return new hh(list(new CommaAfter(exprAt(1, l.item2)), exprAt(2, l.item3)));
         case expr.CallExpr c: return new squishOf(list(target(c.item2), parens(new hj(commas(ListModule.Map(new hi(), c.item3))))));
         case expr.FuncExpr f: return function(text(""), f.item2, f.item3);
         case expr.NamedFuncExpr f: return function(text(f.item2), f.item3, f.item4);
@@ -259,7 +259,7 @@ namespace Microsoft.FStar.JavaScript {
 
     internal static FSharpFunc<StringBuilder, Unit> block(FSharpList<stmt> ss) {
       if (ss.IsEmpty) return text("{}");
-      return new vertOf(list(new ez(), new nestOf(new vertOf(ListModule.Map(FSharpFunc<stmt, FSharpFunc<StringBuilder, Unit>>.FromConverter(stmt), ss))), new fb()));
+      return new vertOf(list(new BlockOpenBraceToken(), new nestOf(new vertOf(ListModule.Map(FSharpFunc<stmt, FSharpFunc<StringBuilder, Unit>>.FromConverter(stmt), ss))), new BlockCloseBraceToken()));
     }
 
     internal static FSharpFunc<StringBuilder, Unit> asBlock(stmt s) {

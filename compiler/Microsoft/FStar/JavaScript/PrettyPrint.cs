@@ -188,22 +188,22 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ds : FSharpFunc<StringBuilder,Unit>
+      internal class NullToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ds () : base () 
+        internal NullToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
         {
-          // The JavaScript literal null; dt writes undefined the same way.
+          // The JavaScript literal null; UndefinedToken writes undefined the same way.
           fmt.Append("null");
           return null;
         }
       }
       [Serializable]
-      internal class dt : FSharpFunc<StringBuilder,Unit>
+      internal class UndefinedToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal dt () : base () 
+        internal UndefinedToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -228,13 +228,13 @@ namespace Microsoft.FStar.JavaScript {
       }
       /// <summary>
       /// The same text is written whether the operator ends up before or after its operand.
-      /// Position comes only from where this printer sits in the sequence, and dx behaves the same
+      /// Position comes only from where this printer sits in the sequence, and PostfixIncToken behaves the same
       /// way.
       /// </summary>
       [Serializable]
-      internal class dv : FSharpFunc<StringBuilder,Unit>
+      internal class PrefixIncToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal dv () : base () 
+        internal PrefixIncToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -244,13 +244,13 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// Like dv, this writes only the operator text. dy writes the same text, and placement again
+      /// Like PrefixIncToken, this writes only the operator text. PostfixDecToken writes the same text, and placement again
       /// depends on the caller's order.
       /// </summary>
       [Serializable]
-      internal class dw : FSharpFunc<StringBuilder,Unit>
+      internal class PrefixDecToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal dw () : base () 
+        internal PrefixDecToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -260,9 +260,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class dx : FSharpFunc<StringBuilder,Unit>
+      internal class PostfixIncToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal dx () : base () 
+        internal PostfixIncToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -272,9 +272,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class dy : FSharpFunc<StringBuilder,Unit>
+      internal class PostfixDecToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal dy () : base () 
+        internal PostfixDecToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -302,9 +302,9 @@ namespace Microsoft.FStar.JavaScript {
       /// be used where a bare "=" is needed.
       /// </summary>
       [Serializable]
-      internal class ea : FSharpFunc<StringBuilder,Unit>
+      internal class AssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ea () : base () 
+        internal AssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -314,13 +314,13 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// The compound assignment printers from here through el each write a fixed token without
+      /// The compound assignment printers from here through BitOrAssignToken each write a fixed token without
       /// spaces. Any spacing around them has to come from neighbouring printers.
       /// </summary>
       [Serializable]
-      internal class eb : FSharpFunc<StringBuilder,Unit>
+      internal class AddAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal eb () : base () 
+        internal AddAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -330,9 +330,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ec : FSharpFunc<StringBuilder,Unit>
+      internal class SubAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ec () : base () 
+        internal SubAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -342,9 +342,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ed : FSharpFunc<StringBuilder,Unit>
+      internal class MulAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ed () : base () 
+        internal MulAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -354,9 +354,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ee : FSharpFunc<StringBuilder,Unit>
+      internal class DivAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ee () : base () 
+        internal DivAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -366,9 +366,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ef : FSharpFunc<StringBuilder,Unit>
+      internal class ModAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ef () : base () 
+        internal ModAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -378,9 +378,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class eg : FSharpFunc<StringBuilder,Unit>
+      internal class LShiftAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal eg () : base () 
+        internal LShiftAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -390,13 +390,13 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// This is the three-character unsigned shift, distinct from the "&gt;&gt;=" written by ei.
+      /// This is the three-character unsigned shift, distinct from the "&gt;&gt;=" written by SignedRShiftAssignToken.
       /// Each assignment operator has its own printer, so the strings must not be shared or merged.
       /// </summary>
       [Serializable]
-      internal class eh : FSharpFunc<StringBuilder,Unit>
+      internal class ZeroFillRShiftAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal eh () : base () 
+        internal ZeroFillRShiftAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -406,9 +406,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ei : FSharpFunc<StringBuilder,Unit>
+      internal class SignedRShiftAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ei () : base () 
+        internal SignedRShiftAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -418,9 +418,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ej : FSharpFunc<StringBuilder,Unit>
+      internal class BitAndAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ej () : base () 
+        internal BitAndAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -430,9 +430,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ek : FSharpFunc<StringBuilder,Unit>
+      internal class BitXorAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ek () : base () 
+        internal BitXorAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -442,9 +442,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class el : FSharpFunc<StringBuilder,Unit>
+      internal class BitOrAssignToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal el () : base () 
+        internal BitOrAssignToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -474,10 +474,10 @@ namespace Microsoft.FStar.JavaScript {
       /// element.
       /// </summary>
       [Serializable]
-      internal class en : FSharpFunc<StringBuilder,Unit>
+      internal class CommaAfter : FSharpFunc<StringBuilder,Unit>
       {
         public FSharpFunc<StringBuilder,Unit> p1;
-        internal en (FSharpFunc<StringBuilder,Unit> p1) : base () 
+        internal CommaAfter (FSharpFunc<StringBuilder,Unit> p1) : base () 
         {
           this.p1 = p1;
         }
@@ -596,13 +596,13 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// The colon is part of this literal, so no separate ex printer should follow it, or the
+      /// The colon is part of this literal, so no separate CaseColonToken printer should follow it, or the
       /// output would read "default::".
       /// </summary>
       [Serializable]
-      internal class ev : FSharpFunc<StringBuilder,Unit>
+      internal class DefaultLabelToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ev () : base () 
+        internal DefaultLabelToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -631,9 +631,9 @@ namespace Microsoft.FStar.JavaScript {
       /// value and the case body.
       /// </summary>
       [Serializable]
-      internal class ex : FSharpFunc<StringBuilder,Unit>
+      internal class CaseColonToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ex () : base () 
+        internal CaseColonToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -658,13 +658,13 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// Only the opening brace is written. The matching closing brace comes from fb, and the
+      /// Only the opening brace is written. The matching closing brace comes from BlockCloseBraceToken, and the
       /// caller must sequence both around the contents for the block text to balance.
       /// </summary>
       [Serializable]
-      internal class ez : FSharpFunc<StringBuilder,Unit>
+      internal class BlockOpenBraceToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal ez () : base () 
+        internal BlockOpenBraceToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -693,9 +693,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fb : FSharpFunc<StringBuilder,Unit>
+      internal class BlockCloseBraceToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal fb () : base () 
+        internal BlockCloseBraceToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -720,13 +720,13 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// Paired with fe, which writes the closing parenthesis. Their order around the inner printer
+      /// Paired with CloseParenToken, which writes the closing parenthesis. Their order around the inner printer
       /// is set by the caller.
       /// </summary>
       [Serializable]
-      internal class fd : FSharpFunc<StringBuilder,Unit>
+      internal class OpenParenToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal fd () : base () 
+        internal OpenParenToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -736,9 +736,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fe : FSharpFunc<StringBuilder,Unit>
+      internal class CloseParenToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal fe () : base () 
+        internal CloseParenToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -763,9 +763,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fg : FSharpFunc<StringBuilder,Unit>
+      internal class EmptyText : FSharpFunc<StringBuilder,Unit>
       {
-        internal fg () : base () 
+        internal EmptyText () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -776,7 +776,7 @@ namespace Microsoft.FStar.JavaScript {
       }
       /// <summary>
       /// Only the keyword is written, with no trailing space. Separation from the declarations that
-      /// follow comes from the surrounding printers. fo writes the same text.
+      /// follow comes from the surrounding printers. ForInVarKeyword writes the same text.
       /// </summary>
       [Serializable]
       internal class fh : FSharpFunc<StringBuilder,Unit>
@@ -854,9 +854,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fo : FSharpFunc<StringBuilder,Unit>
+      internal class ForInVarKeyword : FSharpFunc<StringBuilder,Unit>
       {
-        internal fo () : base () 
+        internal ForInVarKeyword () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
