@@ -21,7 +21,7 @@ namespace Microsoft.FStar.JavaScript {
       { 
         get
           {
-            return d.g.FStar.JavaScript.PrettyPrint.oo;
+            return d.g.FStar.JavaScript.PrettyPrint.exprPrinter;
           }
       }
     /// <summary>
@@ -33,7 +33,7 @@ namespace Microsoft.FStar.JavaScript {
       { 
         get
           {
-            return d.g.FStar.JavaScript.PrettyPrint.oq;
+            return d.g.FStar.JavaScript.PrettyPrint.stmtPrinter;
           }
       }
     /// <summary>
@@ -51,7 +51,7 @@ namespace Microsoft.FStar.JavaScript {
       { 
         get
           {
-            return d.g.FStar.JavaScript.PrettyPrint.os;
+            return d.g.FStar.JavaScript.PrettyPrint.infixOpPrinter;
           }
       }
     /// <summary>
@@ -63,7 +63,7 @@ namespace Microsoft.FStar.JavaScript {
       { 
         get
           {
-            return d.g.FStar.JavaScript.PrettyPrint.ot;
+            return d.g.FStar.JavaScript.PrettyPrint.prefixOpPrinter;
           }
       }
     #region @where
