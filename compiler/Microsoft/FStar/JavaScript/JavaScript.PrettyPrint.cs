@@ -6,14 +6,14 @@ using Microsoft.FSharp.Collections;
 
 namespace Microsoft.FStar.JavaScript {
   public static partial class PrettyPrint {
-    internal class fr : FSharpFunc<StringBuilder, Unit> {
+    internal class VarLValueText : FSharpFunc<StringBuilder, Unit> {
       /// <summary>
       /// The field is public and read at Invoke time, not copied when the object is built. Changing
       /// it after construction changes what is written.
       /// </summary>
       public string s;
 
-      internal fr (string s) {
+      internal VarLValueText (string s) {
         this.s = s;
       }
 
@@ -38,10 +38,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class ft : FSharpFunc<StringBuilder, Unit> {
+    internal class DotLValueFieldText : FSharpFunc<StringBuilder, Unit> {
       public string x;
 
-      internal ft (string x) {
+      internal DotLValueFieldText (string x) {
         this.x = x;
       }
 
@@ -51,15 +51,15 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class fu : FSharpFunc<StringBuilder, Unit> {
+    internal class DotLValuePrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal fu (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal DotLValuePrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
       public override Unit Invoke (StringBuilder fmt) {
-        // Uses squish, which packs the pieces tightly. fy, fz and the other sep-based pieces join
+        // Uses squish, which packs the pieces tightly. CatchPrinter, fz and the other sep-based pieces join
         // the same kind of list with separators, so swapping the two changes only spacing, not
         // content.
         FormatExt.squish(lst, fmt);
@@ -67,10 +67,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class fv : FSharpFunc<StringBuilder, Unit> {
+    internal class BracketLValuePrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal fv (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal BracketLValuePrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -91,10 +91,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class fx : FSharpFunc<StringBuilder, Unit> {
+    internal class CatchParamText : FSharpFunc<StringBuilder, Unit> {
       public string x;
 
-      internal fx (string x) {
+      internal CatchParamText (string x) {
         this.x = x;
       }
 
@@ -104,10 +104,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class fy : FSharpFunc<StringBuilder, Unit> {
+    internal class CatchPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal fy (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal CatchPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -142,20 +142,20 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gb : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
-      internal gb () {}
+    internal class ArrayElementMapper : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
+      internal ArrayElementMapper () {}
 
       public override FSharpFunc<StringBuilder, Unit> Invoke (expr e) {
         // Adapts PrettyPrint.expr to an F# function value so it can be passed to list mapping
-        // helpers. gu and hi wrap the same call.
+        // helpers. NewArgMapper and CallArgMapper wrap the same call.
         return PrettyPrint.expr(e);
       }
     }
 
-    internal class gc : FSharpFunc<StringBuilder, Unit> {
+    internal class ArrayElementsPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
 
-      internal gc (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+      internal ArrayElementsPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
         this.p = p;
       }
 
@@ -169,7 +169,7 @@ namespace Microsoft.FStar.JavaScript {
       internal gd () {}
 
       public override Unit Invoke (StringBuilder fmt) {
-        // The separator between a property and its value in an object literal, used by gf.
+        // The separator between a property and its value in an object literal, used by PropertyMapper.
         fmt.Append(":");
         return null;
       }
@@ -188,8 +188,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gf<a> : FSharpFunc<Tuple<a, prop, expr>, FSharpFunc<StringBuilder, Unit>> {
-      internal gf () {}
+    internal class PropertyMapper<a> : FSharpFunc<Tuple<a, prop, expr>, FSharpFunc<StringBuilder, Unit>> {
+      internal PropertyMapper () {}
 
       /// <summary>
       /// The first tuple element is taken apart but never used, so only the property and value
@@ -219,10 +219,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gh : FSharpFunc<StringBuilder, Unit> {
+    internal class ObjectLiteralPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
 
-      internal gh (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+      internal ObjectLiteralPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
         this.p = p;
       }
 
@@ -232,10 +232,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gi : FSharpFunc<StringBuilder, Unit> {
+    internal class ObjectPropsPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpFunc<StringBuilder, Unit> p;
 
-      internal gi (FSharpFunc<StringBuilder, Unit> p) {
+      internal ObjectPropsPrinter (FSharpFunc<StringBuilder, Unit> p) {
         this.p = p;
       }
 
@@ -279,10 +279,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gm : FSharpFunc<StringBuilder, Unit> {
+    internal class VarExprText : FSharpFunc<StringBuilder, Unit> {
       public string s;
 
-      internal gm (string s) {
+      internal VarExprText (string s) {
         this.s = s;
       }
 
@@ -301,10 +301,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class go : FSharpFunc<StringBuilder, Unit> {
+    internal class MemberNameText : FSharpFunc<StringBuilder, Unit> {
       public string x;
 
-      internal go (string x) {
+      internal MemberNameText (string x) {
         this.x = x;
       }
 
@@ -314,10 +314,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gp : FSharpFunc<StringBuilder, Unit> {
+    internal class DotExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal gp (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal DotExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -346,10 +346,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gs : FSharpFunc<StringBuilder, Unit> {
+    internal class BracketExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal gs (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal BracketExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -359,8 +359,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gt : FSharpFunc<StringBuilder, Unit> {
-      internal gt () {}
+    internal class NewKeyword : FSharpFunc<StringBuilder, Unit> {
+      internal NewKeyword () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         // The trailing space is part of the keyword. When this piece is packed with squish,
@@ -370,18 +370,18 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gu : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
-      internal gu () {}
+    internal class NewArgMapper : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
+      internal NewArgMapper () {}
 
       public override FSharpFunc<StringBuilder, Unit> Invoke (expr e) {
         return PrettyPrint.expr(e);
       }
     }
 
-    internal class gv : FSharpFunc<StringBuilder, Unit> {
+    internal class NewArgsPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
 
-      internal gv (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+      internal NewArgsPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
         this.p = p;
       }
 
@@ -391,10 +391,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gw : FSharpFunc<StringBuilder, Unit> {
+    internal class NewExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal gw (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal NewExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -445,10 +445,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class ha : FSharpFunc<StringBuilder, Unit> {
+    internal class InfixExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal ha (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal InfixExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -458,10 +458,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class hb : FSharpFunc<StringBuilder, Unit> {
+    internal class InfixExprOpText : FSharpFunc<StringBuilder, Unit> {
       public string op;
 
-      internal hb (string op) {
+      internal InfixExprOpText (string op) {
         this.op = op;
       }
 
@@ -506,10 +506,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class hf : FSharpFunc<StringBuilder, Unit> {
+    internal class ConditionalExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal hf (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal ConditionalExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -519,10 +519,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class hg : FSharpFunc<StringBuilder, Unit> {
+    internal class AssignExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal hg (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal AssignExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -532,10 +532,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class hh : FSharpFunc<StringBuilder, Unit> {
+    internal class ListExprPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal hh (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal ListExprPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -545,18 +545,18 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class hi : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
-      internal hi () {}
+    internal class CallArgMapper : FSharpFunc<expr, FSharpFunc<StringBuilder, Unit>> {
+      internal CallArgMapper () {}
 
       public override FSharpFunc<StringBuilder, Unit> Invoke (expr e) {
         return PrettyPrint.expr(e);
       }
     }
 
-    internal class hj : FSharpFunc<StringBuilder, Unit> {
+    internal class CallArgsPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> p;
 
-      internal hj (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
+      internal CallArgsPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> p) {
         this.p = p;
       }
 

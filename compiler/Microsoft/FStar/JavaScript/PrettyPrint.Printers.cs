@@ -54,18 +54,18 @@ namespace Microsoft.FStar.JavaScript {
 
     internal static FSharpFunc<StringBuilder, Unit> @const(@const c) {
       switch (c) {
-        case @const.CString s: return new dk(quote(s.item));
-        case @const.CRegexp r: return new dl("/" + r.item1 + "/" + (r.item2 ? "g" : "") + (r.item3 ? "i" : ""));
-        case @const.CNum n: return new dm(n.item);
-        case @const.CInt i: return new dq(i.item);
-        case @const.CBool b: return new dr(b.item);
+        case @const.CString s: return new StringConstText(quote(s.item));
+        case @const.CRegexp r: return new RegexpConstText("/" + r.item1 + "/" + (r.item2 ? "g" : "") + (r.item3 ? "i" : ""));
+        case @const.CNum n: return new NumConstText(n.item);
+        case @const.CInt i: return new IntConstText(i.item);
+        case @const.CBool b: return new BoolConstText(b.item);
         default: return c.Tag == 5 ? (FSharpFunc<StringBuilder, Unit>)new NullToken() : new UndefinedToken();
       }
     }
 
-    internal static FSharpFunc<StringBuilder, Unit> infixOp(string op) { return new du(op); }
+    internal static FSharpFunc<StringBuilder, Unit> infixOp(string op) { return new InfixOpText(op); }
 
-    internal static FSharpFunc<StringBuilder, Unit> prefixOp(string op) { return new dz(op); }
+    internal static FSharpFunc<StringBuilder, Unit> prefixOp(string op) { return new PrefixOpText(op); }
 
     internal static FSharpFunc<StringBuilder, Unit> unaryAssignOp(unaryAssignOp op) {
       switch (op.Tag) {
@@ -95,47 +95,47 @@ namespace Microsoft.FStar.JavaScript {
 
     internal static FSharpFunc<StringBuilder, Unit> prop(prop p) {
       switch (p) {
-        case prop.PropId i: return new eo(i.item);
-        case prop.PropString s: return new ep(quote(s.item));
-        default: return new eq(((prop.PropNum)p).item);
+        case prop.PropId i: return new PropIdText(i.item);
+        case prop.PropString s: return new PropStringText(quote(s.item));
+        default: return new PropNumText(((prop.PropNum)p).item);
       }
     }
 
     internal static FSharpFunc<StringBuilder, Unit> varDecl(varDecl d) {
-      if (d is varDecl.VarDecl v) return new et(list(new er(v.item2), new es(), exprAt(2, v.item3)));
-      return new er(((varDecl.VarDeclNoInit)d).item2);
+      if (d is varDecl.VarDecl v) return new VarDeclWithInitPrinter(list(new VarDeclNameText(v.item2), new VarDeclEqualsToken(), exprAt(2, v.item3)));
+      return new VarDeclNameText(((varDecl.VarDeclNoInit)d).item2);
     }
 
     internal static FSharpFunc<StringBuilder, Unit> caseClause(caseClause c) {
-      if (c is caseClause.CaseClause k) return new ew(list(text("case"), new squishOf(list(exprAt(1, k.item2), new CaseColonToken())), stmt(k.item3)));
-      return new ey(list(new DefaultLabelToken(), stmt(((caseClause.CaseDefault)c).item2)));
+      if (c is caseClause.CaseClause k) return new CaseClausePrinter(list(text("case"), new squishOf(list(exprAt(1, k.item2), new CaseColonToken())), stmt(k.item3)));
+      return new DefaultClausePrinter(list(new DefaultLabelToken(), stmt(((caseClause.CaseDefault)c).item2)));
     }
 
     internal static FSharpFunc<StringBuilder, Unit> forInit(forInit i) {
       switch (i) {
-        case forInit.VarInit v: return new fl(list(new fh(), new fk(commas(ListModule.Map(new fj(), v.item)))));
+        case forInit.VarInit v: return new ForVarInitPrinter(list(new ForVarKeyword(), new ForVarDeclListPrinter(commas(ListModule.Map(new VarDeclMapper(), v.item)))));
         case forInit.ExprInit e: return exprAt(1, e.item);
         default: return new EmptyText();
       }
     }
 
     internal static FSharpFunc<StringBuilder, Unit> forInInit(forInInit i) {
-      if (i is forInInit.VarForInInit v) return new fq(list(new ForInVarKeyword(), new fp(v.item2)));
-      return new fm(((forInInit.NoVarForInInit)i).item2);
+      if (i is forInInit.VarForInInit v) return new ForInVarInitPrinter(list(new ForInVarKeyword(), new ForInVarNameText(v.item2)));
+      return new ForInNameText(((forInInit.NoVarForInInit)i).item2);
     }
 
     internal static FSharpFunc<StringBuilder, Unit> lvalue(lvalue l) {
       switch (l) {
-        case lvalue.VarLValue v: return new fr(v.item2);
-        case lvalue.DotLValue d: return new fu(list(target(d.item2), new LValueDotToken(), new ft(d.item3)));
+        case lvalue.VarLValue v: return new VarLValueText(v.item2);
+        case lvalue.DotLValue d: return new DotLValuePrinter(list(target(d.item2), new LValueDotToken(), new DotLValueFieldText(d.item3)));
         default:
           lvalue.BracketLValue b = (lvalue.BracketLValue)l;
-          return new fv(list(target(b.item2), text("["), exprAt(1, b.item3), text("]")));
+          return new BracketLValuePrinter(list(target(b.item2), text("["), exprAt(1, b.item3), text("]")));
       }
     }
 
     internal static FSharpFunc<StringBuilder, Unit> @catch(@catch c) {
-      return new fy(list(new CatchKeyword(), parens(new fx(c.item2)), asBlock(c.item3)));
+      return new CatchPrinter(list(new CatchKeyword(), parens(new CatchParamText(c.item2)), asBlock(c.item3)));
     }
 
     /// <summary>How tightly an expression binds: 20 for literals and names, 18 for member access,
@@ -197,15 +197,15 @@ namespace Microsoft.FStar.JavaScript {
     internal static FSharpFunc<StringBuilder, Unit> exprBody(expr e) {
       switch (e) {
         case expr.ConstExpr c: return @const(c.item2);
-        case expr.ArrayExpr a: return new squishOf(list(new OpenBracketToken(), new gc(commas(ListModule.Map(new gb(), a.item2))), new CloseBracketToken()));
-        case expr.ObjectExpr o: return new gh(list(new ObjectOpenBraceToken(), new gi(new sepOf(commas(ListModule.Map(new gf<Position>(), o.item2)))), new ObjectCloseBraceToken()));
+        case expr.ArrayExpr a: return new squishOf(list(new OpenBracketToken(), new ArrayElementsPrinter(commas(ListModule.Map(new ArrayElementMapper(), a.item2))), new CloseBracketToken()));
+        case expr.ObjectExpr o: return new ObjectLiteralPrinter(list(new ObjectOpenBraceToken(), new ObjectPropsPrinter(new sepOf(commas(ListModule.Map(new PropertyMapper<Position>(), o.item2)))), new ObjectCloseBraceToken()));
         case expr.ThisExpr _: return new ThisKeyword();
-        case expr.VarExpr v: return new gm(v.item2);
-        case expr.DotExpr d: return new gp(list(target(d.item2), new MemberDotToken(), new go(d.item3)));
-        case expr.BracketExpr b: return new gs(list(target(b.item2), new OpenBracketToken(), exprAt(1, b.item3), new CloseBracketToken()));
+        case expr.VarExpr v: return new VarExprText(v.item2);
+        case expr.DotExpr d: return new DotExprPrinter(list(target(d.item2), new MemberDotToken(), new MemberNameText(d.item3)));
+        case expr.BracketExpr b: return new BracketExprPrinter(list(target(b.item2), new OpenBracketToken(), exprAt(1, b.item3), new CloseBracketToken()));
         case expr.NewExpr n: {
           FSharpFunc<StringBuilder, Unit> ctor = n.item2 is expr.CallExpr ? parens(exprBody(n.item2)) : target(n.item2);
-          return new gw(list(new gt(), ctor, parens(new gv(commas(ListModule.Map(new gu(), n.item3))))));
+          return new NewExprPrinter(list(new NewKeyword(), ctor, parens(new NewArgsPrinter(commas(ListModule.Map(new NewArgMapper(), n.item3))))));
         }
         case expr.PrefixExpr p: return new prefixOf(p.item2, exprAt(15, p.item3));
         case expr.UnaryAssignExpr u:
@@ -213,13 +213,13 @@ namespace Microsoft.FStar.JavaScript {
                                   : new squishOf(list(unaryAssignOp(u.item2), lvalue(u.item3)));
         case expr.InfixExpr i: {
           int p = infixPrecedence(i.item2);
-          return new ha(list(exprAt(p, i.item3), new hb(i.item2), exprAt(p + 1, i.item4)));
+          return new InfixExprPrinter(list(exprAt(p, i.item3), new InfixExprOpText(i.item2), exprAt(p + 1, i.item4)));
         }
-        case expr.IfExpr f: return new hf(list(exprAt(4, f.item2), new ConditionalQuestionToken(), exprAt(2, f.item3), new ConditionalColonToken(), exprAt(2, f.item4)));
-        case expr.AssignExpr a: return new hg(list(lvalue(a.item3), assignOp(a.item2), exprAt(2, a.item4)));
+        case expr.IfExpr f: return new ConditionalExprPrinter(list(exprAt(4, f.item2), new ConditionalQuestionToken(), exprAt(2, f.item3), new ConditionalColonToken(), exprAt(2, f.item4)));
+        case expr.AssignExpr a: return new AssignExprPrinter(list(lvalue(a.item3), assignOp(a.item2), exprAt(2, a.item4)));
         case expr.ParenExpr p: return parens(exprAt(1, p.item2));
-        case expr.ListExpr l: return new hh(list(new CommaAfter(exprAt(1, l.item2)), exprAt(2, l.item3)));
-        case expr.CallExpr c: return new squishOf(list(target(c.item2), parens(new hj(commas(ListModule.Map(new hi(), c.item3))))));
+        case expr.ListExpr l: return new ListExprPrinter(list(new CommaAfter(exprAt(1, l.item2)), exprAt(2, l.item3)));
+        case expr.CallExpr c: return new squishOf(list(target(c.item2), parens(new CallArgsPrinter(commas(ListModule.Map(new CallArgMapper(), c.item3))))));
         case expr.FuncExpr f: return function(text(""), f.item2, f.item3);
         case expr.NamedFuncExpr f: return function(text(f.item2), f.item3, f.item4);
         default:
@@ -307,7 +307,7 @@ namespace Microsoft.FStar.JavaScript {
         case stmt.ThrowStmt t: return keyword("throw", exprAt(1, t.item2));
         case stmt.ReturnStmt r: return keyword("return", exprAt(1, r.item2));
         case stmt.WithStmt w: return new sepOf(list(text("with"), parens(exprAt(1, w.item1)), stmt(w.item2)));
-        case stmt.VarDeclStmt v: return keyword("var", new sepOf(commas(ListModule.Map(new fj(), v.item2))));
+        case stmt.VarDeclStmt v: return keyword("var", new sepOf(commas(ListModule.Map(new VarDeclMapper(), v.item2))));
         case stmt.FuncStmt f: return function(text(f.item2), f.item3, f.item4);
         default:
           stmt.HintStmt h = (stmt.HintStmt)s;
@@ -316,9 +316,9 @@ namespace Microsoft.FStar.JavaScript {
     }
 
     /// <summary>A program: its statements one per line.</summary>
-    internal class lc : FSharpFunc<StringBuilder, Unit> {
+    internal class ProgramPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
-      internal lc(FSharpList<FSharpFunc<StringBuilder, Unit>> lst) { this.lst = lst; }
+      internal ProgramPrinter(FSharpList<FSharpFunc<StringBuilder, Unit>> lst) { this.lst = lst; }
       public override Unit Invoke(StringBuilder fmt) { vert(lst, fmt); return null; }
     }
 

@@ -41,7 +41,7 @@ namespace Microsoft.FStar.JavaScript {
     /// the list is wrapped so that printing happens only when the result is given a StringBuilder.
     /// An empty statement list yields a printer list with no entries.
     /// </summary>
-    static public FSharpFunc<StringBuilder, Unit> p_prog(prog _arg2) { FSharpList<stmt> a = _arg2.item2; FSharpList<FSharpFunc<StringBuilder, Unit>> b = FSharpFunc<FSharpFunc<stmt, FSharpFunc<StringBuilder, Unit>>, FSharpList<stmt>>.InvokeFast(Prelude.map<stmt, FSharpFunc<StringBuilder, Unit>>(), p_stmt, a); return new lc(b); }
+    static public FSharpFunc<StringBuilder, Unit> p_prog(prog _arg2) { FSharpList<stmt> a = _arg2.item2; FSharpList<FSharpFunc<StringBuilder, Unit>> b = FSharpFunc<FSharpFunc<stmt, FSharpFunc<StringBuilder, Unit>>, FSharpList<stmt>>.InvokeFast(Prelude.map<stmt, FSharpFunc<StringBuilder, Unit>>(), p_stmt, a); return new ProgramPrinter(b); }
     /// <summary>
     /// Operator text is passed in as a string, so whatever string the caller gives is written as
     /// is, with no check against a fixed operator set.
@@ -73,11 +73,11 @@ namespace Microsoft.FStar.JavaScript {
       /// state across calls, so one instance can be invoked many times or on different buffers.
       /// </summary>
       [Serializable]
-      internal class dk : FSharpFunc<StringBuilder,Unit>
+      internal class StringConstText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public string s;
-        internal dk (string s) : base () 
+        internal StringConstText (string s) : base () 
         {
           this.s = s;
         }
@@ -88,11 +88,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
 	      [Serializable]
-      internal class dl : FSharpFunc<StringBuilder,Unit>
+      internal class RegexpConstText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public string s;
-        internal dl (string s) : base () 
+        internal RegexpConstText (string s) : base () 
         {
           this.s = s;
         }
@@ -107,10 +107,10 @@ namespace Microsoft.FStar.JavaScript {
       /// formatting rather than a JavaScript-specific routine.
       /// </summary>
       [Serializable]
-      internal class dm : FSharpFunc<StringBuilder,Unit>
+      internal class NumConstText : FSharpFunc<StringBuilder,Unit>
       {
         public double f;
-        internal dm (double f) : base () 
+        internal NumConstText (double f) : base () 
         {
           this.f = f;
         }
@@ -152,15 +152,15 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// The integer is written in its decimal form by StringBuilder.Append(int). eq behaves the
+      /// The integer is written in its decimal form by StringBuilder.Append(int). PropNumText behaves the
       /// same way.
       /// </summary>
       [Serializable]
-      internal class dq : FSharpFunc<StringBuilder,Unit>
+      internal class IntConstText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public int n;
-        internal dq (int n) : base () 
+        internal IntConstText (int n) : base () 
         {
           this.n = n;
         }
@@ -174,10 +174,10 @@ namespace Microsoft.FStar.JavaScript {
       /// Writes the JavaScript literal of the value, "true" or "false".
       /// </summary>
       [Serializable]
-      internal class dr : FSharpFunc<StringBuilder,Unit>
+      internal class BoolConstText : FSharpFunc<StringBuilder,Unit>
       {
         public bool b;
-        internal dr (bool b) : base () 
+        internal BoolConstText (bool b) : base () 
         {
           this.b = b;
         }
@@ -213,10 +213,10 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class du : FSharpFunc<StringBuilder,Unit>
+      internal class InfixOpText : FSharpFunc<StringBuilder,Unit>
       {
         public string op;
-        internal du (string op) : base () 
+        internal InfixOpText (string op) : base () 
         {
           this.op = op;
         }
@@ -284,10 +284,10 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class dz : FSharpFunc<StringBuilder,Unit>
+      internal class PrefixOpText : FSharpFunc<StringBuilder,Unit>
       {
         public string op;
-        internal dz (string op) : base () 
+        internal PrefixOpText (string op) : base () 
         {
           this.op = op;
         }
@@ -298,7 +298,7 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       /// <summary>
-      /// Plain assignment token. es writes the same text and is a separate instance, so either can
+      /// Plain assignment token. VarDeclEqualsToken writes the same text and is a separate instance, so either can
       /// be used where a bare "=" is needed.
       /// </summary>
       [Serializable]
@@ -491,11 +491,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class eo : FSharpFunc<StringBuilder,Unit>
+      internal class PropIdText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public string s;
-        internal eo (string s) : base () 
+        internal PropIdText (string s) : base () 
         {
           this.s = s;
         }
@@ -506,11 +506,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ep : FSharpFunc<StringBuilder,Unit>
+      internal class PropStringText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public string s;
-        internal ep (string s) : base () 
+        internal PropStringText (string s) : base () 
         {
           this.s = s;
         }
@@ -521,11 +521,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class eq : FSharpFunc<StringBuilder,Unit>
+      internal class PropNumText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public int n;
-        internal eq (int n) : base () 
+        internal PropNumText (int n) : base () 
         {
           this.n = n;
         }
@@ -536,10 +536,10 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class er : FSharpFunc<StringBuilder,Unit>
+      internal class VarDeclNameText : FSharpFunc<StringBuilder,Unit>
       {
         public string x;
-        internal er (string x) : base () 
+        internal VarDeclNameText (string x) : base () 
         {
           this.x = x;
         }
@@ -550,9 +550,9 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class es : FSharpFunc<StringBuilder,Unit>
+      internal class VarDeclEqualsToken : FSharpFunc<StringBuilder,Unit>
       {
-        internal es () : base () 
+        internal VarDeclEqualsToken () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -563,14 +563,14 @@ namespace Microsoft.FStar.JavaScript {
       }
       /// <summary>
       /// The separator logic lives in sep. This class only defers the call until a buffer is
-      /// supplied. The same pattern holds for ew, ey, fc, ff, fk, fl and fq.
+      /// supplied. The same pattern holds for CaseClausePrinter, DefaultClausePrinter, fc, ff, ForVarDeclListPrinter, ForVarInitPrinter and ForInVarInitPrinter.
       /// </summary>
       [Serializable]
-      internal class et : FSharpFunc<StringBuilder,Unit>
+      internal class VarDeclWithInitPrinter : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public FSharpList<FSharpFunc<StringBuilder,Unit>> p;
-        internal et (FSharpList<FSharpFunc<StringBuilder,Unit>> p) : base () 
+        internal VarDeclWithInitPrinter (FSharpList<FSharpFunc<StringBuilder,Unit>> p) : base () 
         {
           this.p = p;
         }
@@ -612,11 +612,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ew : FSharpFunc<StringBuilder,Unit>
+      internal class CaseClausePrinter : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public FSharpList<FSharpFunc<StringBuilder,Unit>> lst;
-        internal ew (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
+        internal CaseClausePrinter (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
         {
           this.lst = lst;
         }
@@ -643,11 +643,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class ey : FSharpFunc<StringBuilder,Unit>
+      internal class DefaultClausePrinter : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public FSharpList<FSharpFunc<StringBuilder,Unit>> lst;
-        internal ey (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
+        internal DefaultClausePrinter (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
         {
           this.lst = lst;
         }
@@ -779,9 +779,9 @@ namespace Microsoft.FStar.JavaScript {
       /// follow comes from the surrounding printers. ForInVarKeyword writes the same text.
       /// </summary>
       [Serializable]
-      internal class fh : FSharpFunc<StringBuilder,Unit>
+      internal class ForVarKeyword : FSharpFunc<StringBuilder,Unit>
       {
-        internal fh () : base () 
+        internal ForVarKeyword () : base () 
         {
         }
         public override Unit Invoke (StringBuilder fmt)
@@ -796,9 +796,9 @@ namespace Microsoft.FStar.JavaScript {
       /// itself.
       /// </summary>
       [Serializable]
-      internal class fj : FSharpFunc<Syntax.varDecl,FSharpFunc<StringBuilder,Unit>>
+      internal class VarDeclMapper : FSharpFunc<Syntax.varDecl,FSharpFunc<StringBuilder,Unit>>
       {
-        internal fj () : base () 
+        internal VarDeclMapper () : base () 
         {
         }
         public override FSharpFunc<StringBuilder,Unit> Invoke (Syntax.varDecl  decl)
@@ -809,11 +809,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fk : FSharpFunc<StringBuilder,Unit>
+      internal class ForVarDeclListPrinter : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public FSharpList<FSharpFunc<StringBuilder,Unit>> p;
-        internal fk (FSharpList<FSharpFunc<StringBuilder,Unit>> p) : base () 
+        internal ForVarDeclListPrinter (FSharpList<FSharpFunc<StringBuilder,Unit>> p) : base () 
         {
           this.p = p;
         }
@@ -824,11 +824,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fl : FSharpFunc<StringBuilder,Unit>
+      internal class ForVarInitPrinter : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public FSharpList<FSharpFunc<StringBuilder,Unit>> lst;
-        internal fl (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
+        internal ForVarInitPrinter (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
         {
           this.lst = lst;
         }
@@ -839,11 +839,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fm : FSharpFunc<StringBuilder,Unit>
+      internal class ForInNameText : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public string s;
-        internal fm (string s) : base () 
+        internal ForInNameText (string s) : base () 
         {
           this.s = s;
         }
@@ -866,10 +866,10 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fp : FSharpFunc<StringBuilder,Unit>
+      internal class ForInVarNameText : FSharpFunc<StringBuilder,Unit>
       {
         public string x;
-        internal fp (string x) : base () 
+        internal ForInVarNameText (string x) : base () 
         {
           this.x = x;
         }
@@ -880,11 +880,11 @@ namespace Microsoft.FStar.JavaScript {
         }
       }
       [Serializable]
-      internal class fq : FSharpFunc<StringBuilder,Unit>
+      internal class ForInVarInitPrinter : FSharpFunc<StringBuilder,Unit>
       {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public FSharpList<FSharpFunc<StringBuilder,Unit>> lst;
-        internal fq (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
+        internal ForInVarInitPrinter (FSharpList<FSharpFunc<StringBuilder,Unit>> lst) : base () 
         {
           this.lst = lst;
         }
