@@ -12,7 +12,7 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<bool, a> forall<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>) new Parser.bbc<a>(), FParsec.Primitives.preturn<bool, a>(false)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>) new Parser.bbd<a>(), FParsec.Primitives.preturn<bool, a>(true))).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbc<a>(), FParsec.Primitives.preturn<bool, a>(false)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbd<a>(), FParsec.Primitives.preturn<bool, a>(true))).Invoke(s);
     }
 
     /// <summary>
@@ -21,14 +21,14 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<bool, a> exists<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>) new Parser.bbe<a>(), FParsec.Primitives.preturn<bool, a>(true)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>) new Parser.bbf<a>(), FParsec.Primitives.preturn<bool, a>(false))).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbe<a>(), FParsec.Primitives.preturn<bool, a>(true)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbf<a>(), FParsec.Primitives.preturn<bool, a>(false))).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Unit, a> atomEnd<a>(FParsec.State<a> s)
     {
       // bbg's result is dropped and bbh's string is kept. The combined parser, bbo and bbp are
       // then handed with s to Lexer.peekIfNextTokenMsg.
-      return Lexer.peekIfNextTokenMsg<string, a, FParsec.Primitives.Reply<Unit, a>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, string>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>) new Parser.bbg<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbh<a>()), new Parser.bbo<a>(), new Parser.bbp<a>(), s);
+      return Lexer.peekIfNextTokenMsg<string, a, FParsec.Primitives.Reply<Unit, a>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, string>(new Parser.bbg<a>(), new Parser.bbh<a>()), new Parser.bbo<a>(), new Parser.bbp<a>(), s);
     }
 
     public static FParsec.Primitives.Reply<string, a> atom_infix<a>(FParsec.State<a> s)
@@ -36,7 +36,7 @@ namespace Microsoft.FStar
       // The first of the six alternatives to succeed wins. A branch that consumes input and then
       // fails ends the whole chain, so order matters whenever one operator text is a prefix of
       // another.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbq<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbr<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbs<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbt<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbu<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bbv<a>()).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new Parser.bbq<a>(), new Parser.bbr<a>()), new Parser.bbs<a>()), new Parser.bbt<a>()), new Parser.bbu<a>()), new Parser.bbv<a>()).Invoke(s);
     }
 
     /// <summary>
@@ -47,20 +47,20 @@ namespace Microsoft.FStar
     public static Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>> parseOp(long r, string op)
     {
       if (string.Equals(op, "="))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, (FSharpFunc<Sugar.formula, Sugar.formula>) new Parser.bbw());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, new Parser.bbw());
       // "<>" gets the same identifier and flag as "=" and differs only in its wrapper, which is
       // the one place r is read. parseOpForAtom maps "<>" to neq_lid instead, so the two tables
       // give different identifiers for the same operator.
       if (string.Equals(op, "<>"))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, (FSharpFunc<Sugar.formula, Sugar.formula>) new Parser.bbx(r));
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, new Parser.bbx(r));
       if (string.Equals(op, "<"))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lt_lid, false, (FSharpFunc<Sugar.formula, Sugar.formula>) new Parser.bby());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lt_lid, false, new Parser.bby());
       if (string.Equals(op, ">"))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gt_lid, false, (FSharpFunc<Sugar.formula, Sugar.formula>) new Parser.bbz());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gt_lid, false, new Parser.bbz());
       if (string.Equals(op, "<="))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lte_lid, false, (FSharpFunc<Sugar.formula, Sugar.formula>) new Parser.bca());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lte_lid, false, new Parser.bca());
       if (string.Equals(op, ">="))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gte_lid, false, (FSharpFunc<Sugar.formula, Sugar.formula>) new Parser.bcb());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gte_lid, false, new Parser.bcb());
       throw new MatchFailureException("C:\\cygwin\\home\\fendetra\\fstar\\fine2\\fine\\fstar-0.7.1-alpha\\src\\parser/parser.fs", 910, 16);
     }
 
@@ -89,18 +89,18 @@ namespace Microsoft.FStar
     public static FParsec.Primitives.Reply<Sugar.atom, a> atom<a>(FParsec.State<a> s)
     {
       string msg = "typ_19";
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> pTypFromWildTyp = (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new Parser.bcc<a>();
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> pTypFromWildTyp = new Parser.bcc<a>();
       // The type-based branch runs first: bcd with pTypFromWildTyp and the "typ_19" msg, with bce
       // turning its type into an atom. bcr runs only if that branch fails without consuming input,
       // so it must not be moved ahead.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.atom>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new Parser.bcd<a>(msg, pTypFromWildTyp), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.atom, a>>>) new Parser.bce<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.atom, a>>) new Parser.bcr<a>()).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.atom>(new Parser.bcd<a>(msg, pTypFromWildTyp), new Parser.bce<a>()), new Parser.bcr<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.formula, a> formula<a>(FParsec.State<a> s)
     {
       // A leading formula is parsed by bcs and handed to bcw, which decides how it continues. The
       // result of bcs is never returned unless bcw returns it.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.formula, a, Sugar.formula>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>) new Parser.bcs<a>(), (FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>) new Parser.bcw<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.formula, a, Sugar.formula>(new Parser.bcs<a>(), new Parser.bcw<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a> formulaConnectiveTail<a>(FParsec.State<a> s)
@@ -109,7 +109,7 @@ namespace Microsoft.FStar
       // drops it, reads a long and passes that long to its binder. The seventh binds on the token
       // text itself. Every branch yields a function from the already parsed left formula to a
       // parser for the rest, so the caller must supply the left operand.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bcx<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new Parser.bcy<a>()), (FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.bdc<a>()), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bdd<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new Parser.bde<a>()), (FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.bdi<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bdj<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new Parser.bdk<a>()), (FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.bdn<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bdo<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new Parser.bdp<a>()), (FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.bds<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bdt<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new Parser.bdu<a>()), (FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.bdx<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bdy<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new Parser.bdz<a>()), (FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.bec<a>())), FParsec.Primitives.op_GreaterGreaterEquals<string, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bed<a>(), (FSharpFunc<string, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a>>>) new Parser.ber<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bcx<a>(), new Parser.bcy<a>()), new Parser.bdc<a>()), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdd<a>(), new Parser.bde<a>()), new Parser.bdi<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdj<a>(), new Parser.bdk<a>()), new Parser.bdn<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdo<a>(), new Parser.bdp<a>()), new Parser.bds<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdt<a>(), new Parser.bdu<a>()), new Parser.bdx<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdy<a>(), new Parser.bdz<a>()), new Parser.bec<a>())), FParsec.Primitives.op_GreaterGreaterEquals<string, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(new Parser.bed<a>(), new Parser.ber<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>, a> bindersThenFormula<a>(FParsec.State<a> s)
@@ -117,34 +117,34 @@ namespace Microsoft.FStar
       // First the binder list is read, each entry an identifier with either a type or a kind. bey
       // then parses the rest into the triple of binders, pattern atoms and body formula. The
       // binders read here are passed on to bey.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a>>) new Parser.bes<a>(), (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>, a>>>) new Parser.bey<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>>(new Parser.bes<a>(), new Parser.bey<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a> inst_pattern<a>(FParsec.State<a> s)
     {
       // Two tokens and a unit step come before the atoms and their results are dropped. Only the
       // list from Parser.sequence reaches bff, which produces the final pattern list.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Unit>(FParsec.Primitives.op_GreaterGreaterDot<string, a, string>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bez<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.bfa<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>) new Parser.bfb<a>()), Parser.sequence<string, a, Sugar.atom>(new Parser.bfc<a>(), new Parser.bfd<a>())), (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a>>>) new Parser.bff<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Unit>(FParsec.Primitives.op_GreaterGreaterDot<string, a, string>(new Parser.bez<a>(), new Parser.bfa<a>()), new Parser.bfb<a>()), Parser.sequence<string, a, Sugar.atom>(new Parser.bfc<a>(), new Parser.bfd<a>())), new Parser.bff<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> kind1<a>(FParsec.State<a> s)
     {
       // TconIdentFollow and DconIdentFollow are built with the state s from kind1's entry, not the state after the
       // identifier is read. Whatever they take from it refers to where kind1 began.
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> kindFromConOrTypar = FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.bfg<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.bfh<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.TconIdentFollow<a>(s))), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.DconIdentParser<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.DconIdentFollow<a>(s)));
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> kindFromConOrTypar = FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new Parser.bfg<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>(new Parser.bfh<a>(), new Parser.TconIdentFollow<a>(s))), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>(new Parser.DconIdentParser<a>(), new Parser.DconIdentFollow<a>(s)));
       string msg = "not dcon";
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> notDcon = FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new Parser.ArrowTypeParser<a>(), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.ArrowTypeFollow<a>());
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> notDcon = FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.kind>(new Parser.ArrowTypeParser<a>(), new Parser.ArrowTypeFollow<a>());
       // The alternatives run in order. First comes a constructor or type parameter, then notDcon
       // wrapped by KindBacktrack with msg. Last is a kind between two tokens, where ">>." and ".>>" keep
       // only the middle kind. A later branch is reached only if the earlier ones fail without
       // consuming input.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(kindFromConOrTypar, (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.KindBacktrack<a>(msg, notDcon)), FParsec.Primitives.op_DotGreaterGreater<Sugar.kind, a, string>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.KindLParenParser<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.ParenKindParser<a>()), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.KindRParenParser<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(kindFromConOrTypar, new Parser.KindBacktrack<a>(msg, notDcon)), FParsec.Primitives.op_DotGreaterGreater<Sugar.kind, a, string>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>(new Parser.KindLParenParser<a>(), new Parser.ParenKindParser<a>()), new Parser.KindRParenParser<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> kind<a>(FParsec.State<a> s)
     {
       // Kind1Parser's kind is passed to Kind1Follow, which parses whatever follows and returns the final kind.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new Parser.Kind1Parser<a>(), (FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.Kind1Follow<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.kind>(new Parser.Kind1Parser<a>(), new Parser.Kind1Follow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> baseKind<a>(FParsec.State<a> s)
@@ -152,14 +152,14 @@ namespace Microsoft.FStar
       // There are three alternatives. One token gives Kind_star with no further work. Another
       // token's text goes to BaseKindFollow together with the entry state s. The last is mapped to a kind by
       // UnknownKindBuilder without further parsing.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.StarParser<a>(), FParsec.Primitives.preturn<Sugar.kind, a>(Sugar.kind.Kind_star)), FParsec.Primitives.op_GreaterGreaterEquals<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.BaseKindIdentParser<a>(), (FSharpFunc<string, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>>) new Parser.BaseKindFollow<a>(s))), FParsec.Primitives.op_BarGreaterGreater<string, a, Sugar.kind>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.UnderscoreParser<a>(), (FSharpFunc<string, Sugar.kind>) new Parser.UnknownKindBuilder())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.kind>(new Parser.StarParser<a>(), FParsec.Primitives.preturn<Sugar.kind, a>(Sugar.kind.Kind_star)), FParsec.Primitives.op_GreaterGreaterEquals<string, a, Sugar.kind>(new Parser.BaseKindIdentParser<a>(), new Parser.BaseKindFollow<a>(s))), FParsec.Primitives.op_BarGreaterGreater<string, a, Sugar.kind>(new Parser.UnderscoreParser<a>(), new Parser.UnknownKindBuilder())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.TyparDecl, a> typeOrTermParWithAnnot<a>(FParsec.State<a> s)
     {
       // Lexer.ifNextToken gets TvarParser and TyparFollow, plus a parser that reads an identifier and hands it to
       // TermparFollow.
-      return Lexer.ifNextToken<Sugar.ident, a, Sugar.TyparDecl>(new Parser.TvarParser<a>(), new Parser.TyparFollow<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.TyparDecl>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>) new Parser.TermparIdentParser<a>(), (FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.TyparDecl, a>>>) new Parser.TermparFollow<a>())).Invoke(s);
+      return Lexer.ifNextToken<Sugar.ident, a, Sugar.TyparDecl>(new Parser.TvarParser<a>(), new Parser.TyparFollow<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.TyparDecl>(new Parser.TermparIdentParser<a>(), new Parser.TermparFollow<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, a> typParamDeclList<a>(FParsec.State<a> s)
@@ -172,14 +172,14 @@ namespace Microsoft.FStar
       // The leading token is discarded and the TyparDecl entries are read by Parser.sequence. CheckTypeParsOnly
       // turns the declarations into the typar list, so the declared and returned element types
       // differ.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.typar>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new Parser.TypParamListLess<a>(), Parser.sequence<string, a, Sugar.TyparDecl>(new Parser.TypParamListComma<a>(), new Parser.NextTypParamDeclParser<a>())), (FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.typar>, a>>>) new Parser.CheckTypeParsOnly<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.typar>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Microsoft.FSharp.Collections.FSharpList<Sugar.TyparDecl>>(new Parser.TypParamListLess<a>(), Parser.sequence<string, a, Sugar.TyparDecl>(new Parser.TypParamListComma<a>(), new Parser.NextTypParamDeclParser<a>())), new Parser.CheckTypeParsOnly<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.tyconInfo, a> typeNameTyparsAndKind<a>(FParsec.State<a> s)
     {
       // The long identifier read by PathParser goes to TyconFromPath, which parses the rest and builds the
       // tyconInfo.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.LongIdent, a, Sugar.tyconInfo>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.LongIdent, a>>) new Parser.PathParser<a>(), (FSharpFunc<Sugar.LongIdent, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.tyconInfo, a>>>) new Parser.TyconFromPath<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.LongIdent, a, Sugar.tyconInfo>(new Parser.PathParser<a>(), new Parser.TyconFromPath<a>()).Invoke(s);
     }
   }
 }

@@ -16,7 +16,7 @@ namespace Microsoft.FStar
       {
         // Given position r1, parses a pattern with arb and passes it with r1 to arm to produce a
         // match.
-        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synpat, a, Sugar.matching>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>) new arb<a>(), (FSharpFunc<Sugar.synpat, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>>>) new arm<a>(r1));
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synpat, a, Sugar.matching>(new arb<a>(), new arm<a>(r1));
       }
     }
     
@@ -151,7 +151,7 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>> Invoke(FSharpOption<Microsoft.FSharp.Core.Unit> recOpt)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<FSharpList<Sugar.binding>, a, BindingSet>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpList<Sugar.binding>, a>>) new ars<a>(), (FSharpFunc<FSharpList<Sugar.binding>, BindingSet>) new art(this.r, recOpt));
+        return FParsec.Primitives.op_BarGreaterGreater<FSharpList<Sugar.binding>, a, BindingSet>(new ars<a>(), new art(this.r, recOpt));
       }
     }
     
@@ -173,7 +173,7 @@ namespace Microsoft.FStar
         // still parsed and recOpt comes back as None.
         string msg = "rec 12";
         FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p = new arq<a>();
-        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<Microsoft.FSharp.Core.Unit>, a, BindingSet>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<Microsoft.FSharp.Core.Unit>, a>>) new arr<a>(msg, p), (FSharpFunc<FSharpOption<Microsoft.FSharp.Core.Unit>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>) new aru<a>(r));
+        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<Microsoft.FSharp.Core.Unit>, a, BindingSet>(new arr<a>(msg, p), new aru<a>(r));
       }
     }
     
@@ -299,7 +299,7 @@ namespace Microsoft.FStar
     
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(int i)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new asc<a>(), (FSharpFunc<long, Sugar.typ>) new asd(i));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new asc<a>(), new asd(i));
       }
     }
     
@@ -392,7 +392,7 @@ namespace Microsoft.FStar
     
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.typ t)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new asi<a>(), (FSharpFunc<long, Sugar.typ>) new asj(this.s, t));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new asi<a>(), new asj(this.s, t));
       }
     }
     
@@ -408,7 +408,7 @@ namespace Microsoft.FStar
       {
         // Named meta type: string bytes, then a typ1 argument, then the position, in that order; s
         // is captured so the name is decoded only once the position is known.
-        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new ash<a>(), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>) new ask<a>(s));
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(new ash<a>(), new ask<a>(s));
       }
     }
     
@@ -560,7 +560,7 @@ namespace Microsoft.FStar
     
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.typ t)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) new ass<a>(), (FSharpFunc<long, Sugar.typ>) new ast(this.tv, this.k, t));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new ass<a>(), new ast(this.tv, this.k, t));
       }
     }
     
@@ -579,7 +579,7 @@ namespace Microsoft.FStar
       {
         // Order matters: the arrow must come directly after the kind, and only typ after it
         // becomes the body; the position is read last through ast.
-        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>) new asq<a>(), (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>) new asr<a>()), (FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>) new asu<a>(this.tv, k));
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.typ>(new asq<a>(), new asr<a>()), new asu<a>(this.tv, k));
       }
     }
     
@@ -608,7 +608,7 @@ namespace Microsoft.FStar
         // body to form a quantified type. Otherwise the input is restored to the state saved
         // before tvar, using the "try tvar" label, so that other type alternatives can try the
         // same tokens.
-        return Parser.ifNextTokenNot<string, a, Sugar.typ>(p, new aso<a>(msg, state), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.typ>((FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>) new asp<a>(), (FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>) new asv<a>(tv)));
+        return Parser.ifNextTokenNot<string, a, Sugar.typ>(p, new aso<a>(msg, state), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.typ>(new asp<a>(), new asv<a>(tv)));
       }
     }
     
@@ -671,7 +671,7 @@ namespace Microsoft.FStar
       {
         return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(
           (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) 
-          new asy<a>(), (FSharpFunc<long, Sugar.typ>) new asz(tv));
+          new asy<a>(), new asz(tv));
       }
     }
     
