@@ -1,7 +1,7 @@
 using System;
 
 public partial class Certify {
-    public partial class Cy_0_36258 : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> {
+    public partial class CheckExpressionWithType : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> {
       /// <summary>
       /// Folds over one expression typing derivation, threading a list of local bindings: each
       /// sub-derivation's visit is given the list returned by the previous visit, and the last

@@ -13,7 +13,7 @@ public partial class Certify
     /// captured.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36259 : FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>
+    public class CheckExpressionWithExpr : FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
@@ -34,7 +34,7 @@ public partial class Certify
         /// passed in separate positions, so reordering them would compile but mix the two
         /// environments.
         /// </summary>
-        public Cy_0_36259(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8)
+        public CheckExpressionWithExpr(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8)
         {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
@@ -47,12 +47,12 @@ public partial class Certify
 
         /// <summary>
         /// Does no checking itself. It only hands all eight captured values plus this type to
-        /// Cy_0_36258, whose argument order must match the constructor call exactly, because
+        /// CheckExpressionWithType, whose argument order must match the constructor call exactly, because
         /// several arguments share a type and a swap would still compile.
         /// </summary>
         public override FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> Invoke(Terms.typ x_144_9)
         {
-            FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> _func_36258 = new Cy_0_36258(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8, x_144_9);
+            FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> _func_36258 = new CheckExpressionWithType(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8, x_144_9);
 
             return _func_36258;
         }
@@ -63,7 +63,7 @@ public partial class Certify
     /// for the type.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36260 : FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>
+    public class CheckExpressionWithMode : FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
@@ -77,7 +77,7 @@ public partial class Certify
 
         public Typing.mode x_144_7;
 
-        public Cy_0_36260(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7)
+        public CheckExpressionWithMode(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7)
         {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
@@ -93,7 +93,7 @@ public partial class Certify
         /// </summary>
         public override FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> Invoke(Terms.expr x_144_8)
         {
-            FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> _func_36259 = new Cy_0_36259(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8);
+            FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> _func_36259 = new CheckExpressionWithExpr(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8);
 
             return _func_36259;
         }
@@ -103,7 +103,7 @@ public partial class Certify
     /// Takes the mode, the sixth argument. Everything captured so far is forwarded unchanged.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36261 : FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>
+    public class CheckExpressionWithNames : FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
@@ -115,7 +115,7 @@ public partial class Certify
 
         public Prims.list<string> x_144_6;
 
-        public Cy_0_36261(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6)
+        public CheckExpressionWithNames(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6)
         {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
@@ -126,7 +126,7 @@ public partial class Certify
 
         public override FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> Invoke(Typing.mode x_144_7)
         {
-            FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> _func_36260 = new Cy_0_36260(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7);
+            FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> _func_36260 = new CheckExpressionWithMode(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7);
 
             return _func_36260;
         }
@@ -136,7 +136,7 @@ public partial class Certify
     /// Takes the string list, the fifth argument, after the second local binding list.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36262 : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>
+    public class CheckExpressionWithLocals : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
@@ -146,7 +146,7 @@ public partial class Certify
 
         public Prims.list<Env.locbinding> x_144_5;
 
-        public Cy_0_36262(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5)
+        public CheckExpressionWithLocals(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5)
         {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
@@ -156,7 +156,7 @@ public partial class Certify
 
         public override FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<string> x_144_6)
         {
-            FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> _func_36261 = new Cy_0_36261(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6);
+            FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> _func_36261 = new CheckExpressionWithNames(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6);
 
             return _func_36261;
         }
@@ -167,7 +167,7 @@ public partial class Certify
     /// bindings, unlike the first local binding list, which comes first.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36263 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>
+    public class CheckExpressionWithFreeVars : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
@@ -175,7 +175,7 @@ public partial class Certify
 
         public Prims.list<Env.fvbinding> x_144_4;
 
-        public Cy_0_36263(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4)
+        public CheckExpressionWithFreeVars(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4)
         {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
@@ -184,7 +184,7 @@ public partial class Certify
 
         public override FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> Invoke(Prims.list<Env.locbinding> x_144_5)
         {
-            FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> _func_36262 = new Cy_0_36262(x_144_2, x_144_3, x_144_4, x_144_5);
+            FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> _func_36262 = new CheckExpressionWithLocals(x_144_2, x_144_3, x_144_4, x_144_5);
 
             return _func_36262;
         }
@@ -194,13 +194,13 @@ public partial class Certify
     /// Takes the free-variable bindings, the third argument.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36264 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>
+    public class CheckExpressionWithInductives : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
         public Prims.list<Env.inductive> x_144_3;
 
-        public Cy_0_36264(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3)
+        public CheckExpressionWithInductives(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3)
         {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
@@ -208,7 +208,7 @@ public partial class Certify
 
         public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> Invoke(Prims.list<Env.fvbinding> x_144_4)
         {
-            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> _func_36263 = new Cy_0_36263(x_144_2, x_144_3, x_144_4);
+            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> _func_36263 = new CheckExpressionWithFreeVars(x_144_2, x_144_3, x_144_4);
 
             return _func_36263;
         }
@@ -218,18 +218,18 @@ public partial class Certify
     /// Takes the inductive list, the second argument.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36265 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>
+    public class CheckExpressionWithOuterLocals : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>
     {
         public Prims.list<Env.locbinding> x_144_2;
 
-        public Cy_0_36265(Prims.list<Env.locbinding> x_144_2)
+        public CheckExpressionWithOuterLocals(Prims.list<Env.locbinding> x_144_2)
         {
             this.x_144_2 = x_144_2;
         }
 
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> Invoke(Prims.list<Env.inductive> x_144_3)
         {
-            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> _func_36264 = new Cy_0_36264(x_144_2, x_144_3);
+            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> _func_36264 = new CheckExpressionWithInductives(x_144_2, x_144_3);
 
             return _func_36264;
         }
@@ -240,15 +240,15 @@ public partial class Certify
     /// application, and the first argument is the first local binding list.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36266 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>>
+    public class CheckExpression : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>>
     {
-        public Cy_0_36266()
+        public CheckExpression()
         {
         }
 
         public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> Invoke(Prims.list<Env.locbinding> x_144_2)
         {
-            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> _func_36265 = new Cy_0_36265(x_144_2);
+            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> _func_36265 = new CheckExpressionWithOuterLocals(x_144_2);
 
             return _func_36265;
         }
@@ -259,13 +259,13 @@ public partial class Certify
     /// prepends an LB_BvarTy entry for the name and type.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36267 : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>
+    public class PushBvarTyWithType : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>
     {
         public string x_173_2;
 
         public Terms.typ x_173_3;
 
-        public Cy_0_36267(string x_173_2, Terms.typ x_173_3)
+        public PushBvarTyWithType(string x_173_2, Terms.typ x_173_3)
         {
             this.x_173_2 = x_173_2;
             this.x_173_3 = x_173_3;
@@ -291,18 +291,18 @@ public partial class Certify
     /// Second stage of the binding helper. It captures the name and waits for the type.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36268 : FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>
+    public class PushBvarTyWithName : FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>
     {
         public string x_173_2;
 
-        public Cy_0_36268(string x_173_2)
+        public PushBvarTyWithName(string x_173_2)
         {
             this.x_173_2 = x_173_2;
         }
 
         public override FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> Invoke(Terms.typ x_173_3)
         {
-            FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> _func_36267 = new Cy_0_36267(x_173_2, x_173_3);
+            FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> _func_36267 = new PushBvarTyWithType(x_173_2, x_173_3);
 
             return _func_36267;
         }
@@ -312,22 +312,22 @@ public partial class Certify
     /// Entry point of the binding helper. It captures nothing and takes the variable name first.
     /// </summary>
     [System.Serializable]
-    public class Cy_0_36269 : FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>>
+    public class PushBvarTy : FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>>
     {
-        public Cy_0_36269()
+        public PushBvarTy()
         {
         }
 
         public override FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> Invoke(string x_173_2)
         {
-            FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> _func_36268 = new Cy_0_36268(x_173_2);
+            FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> _func_36268 = new PushBvarTyWithName(x_173_2);
 
             return _func_36268;
         }
     }
 
     [System.Serializable]
-    public partial class Cy_0_36336 : FSharpFunc<Terms.expr, Certify.result>
+    public partial class CertifyLetBindingWithLabel : FSharpFunc<Terms.expr, Certify.result>
     {
         public bool x_177_3;
 
@@ -347,7 +347,7 @@ public partial class Certify
         /// Parameter order follows the field suffixes 3 through 9. x_177_4 and x_177_9 are both
         /// strings, so swapping them at a call site would not be caught by the compiler.
         /// </summary>
-        public Cy_0_36336(bool x_177_3, string x_177_4, Prims.list<Env.inductive> x_177_5, Prims.list<Env.fvbinding> x_177_6, Typing.wfIG x_177_7, Prims.list<Env.locbinding> x_177_8, string x_177_9)
+        public CertifyLetBindingWithLabel(bool x_177_3, string x_177_4, Prims.list<Env.inductive> x_177_5, Prims.list<Env.fvbinding> x_177_6, Typing.wfIG x_177_7, Prims.list<Env.locbinding> x_177_8, string x_177_9)
         {
             this.x_177_3 = x_177_3;
             this.x_177_4 = x_177_4;

@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 using System;
 
 public partial class Certify {
-  public partial class Cy_0_35195<x_26_2> : FSharpFunc<Prims.list<x_26_2>, bool> {
+  public partial class ListExistsWithPredicate<x_26_2> : FSharpFunc<Prims.list<x_26_2>, bool> {
     /// <summary>
     /// Stops at the first element whose predicate result is true, so later elements are never
     /// tested. An empty list (tag 1) gives false.
@@ -28,21 +28,21 @@ public partial class Certify {
       throw new Exception("Incomplete pattern match!");
     }
   }
-  public class Cy_0_35196<T> : FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>> {
+  public class ListExistsFor<T> : FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>> {
     public override FSharpFunc<Prims.list<T>, bool> Invoke(FSharpFunc<T, bool> predicate) {
-      FSharpFunc<Prims.list<T>, bool> exists = new Cy_0_35195<T>(predicate);
+      FSharpFunc<Prims.list<T>, bool> exists = new ListExistsWithPredicate<T>(predicate);
       return exists;
     }
   }
-  public class Cy_0_35197 : Prims.All {
+  public class ListExists : Prims.All {
     public override object TyApp<T>() {
-      FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>> existsFactory = new Cy_0_35196<T>();
+      FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>> existsFactory = new ListExistsFor<T>();
       return existsFactory;
     }
   }
-  public class Cy_0_35204<T> : FSharpFunc<T, bool> {
+  public class EqualsItem<T> : FSharpFunc<T, bool> {
     public T x_32;
-    public Cy_0_35204(T x_32) {
+    public EqualsItem(T x_32) {
       this.x_32 = x_32;
     }
     /// <summary>
@@ -55,9 +55,9 @@ public partial class Certify {
       return equalsItem.Invoke(other);
     }
   }
-  public class Cy_0_35209<T> : FSharpFunc<Prims.list<T>, Prims.list<T>> {
+  public class AddToListWithItem<T> : FSharpFunc<Prims.list<T>, Prims.list<T>> {
     public T x_32;
-    public Cy_0_35209(T x_32) {
+    public AddToListWithItem(T x_32) {
       this.x_32 = x_32;
     }
     /// <summary>
@@ -65,36 +65,36 @@ public partial class Certify {
     /// returned and its length does not change. Otherwise x_32 becomes the new head.
     /// </summary>
     public override Prims.list<T> Invoke(Prims.list<T> items) {
-      // Membership uses Prims.op_Equality at type T through the Cy_0_35204 closure, so "equal"
+      // Membership uses Prims.op_Equality at type T through the EqualsItem closure, so "equal"
       // means whatever that operator decides for T.
-      var contains = ((FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>>)x_27_3.TyApp<T>()).Invoke(new Cy_0_35204<T>(x_32)).Invoke(items);
+      var contains = ((FSharpFunc<FSharpFunc<T, bool>, FSharpFunc<Prims.list<T>, bool>>)x_27_3.TyApp<T>()).Invoke(new EqualsItem<T>(x_32)).Invoke(items);
       if (contains == true) {
         return items;
       };
       return new Prims.Cons<T>(x_32, items);
     }
   }
-  public class Cy_0_35210<T> : FSharpFunc<T, FSharpFunc<Prims.list<T>, Prims.list<T>>> {
+  public class AddToListFor<T> : FSharpFunc<T, FSharpFunc<Prims.list<T>, Prims.list<T>>> {
     public override FSharpFunc<Prims.list<T>, Prims.list<T>> Invoke(T item) {
-      FSharpFunc<Prims.list<T>, Prims.list<T>> insert = new Cy_0_35209<T>(item);
+      FSharpFunc<Prims.list<T>, Prims.list<T>> insert = new AddToListWithItem<T>(item);
       return insert;
     }
   }
-  public class Cy_0_35211 : Prims.All {
+  public class AddToList : Prims.All {
     public override object TyApp<T>() {
-      FSharpFunc<T, FSharpFunc<Prims.list<T>, Prims.list<T>>> insertFactory = new Cy_0_35210<T>();
+      FSharpFunc<T, FSharpFunc<Prims.list<T>, Prims.list<T>>> insertFactory = new AddToListFor<T>();
       return insertFactory;
     }
   }
-  public class Cy_0_35212 : Prims.All {
+  public class EmptyBds : Prims.All {
     public override object TyApp<T>() {
       Prims.list<T> empty = new Prims.Nil<T>();
       return empty;
     }
   }
-  public class Cy_0_35222 : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> {
+  public class AddToBdsWithFirst : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> {
     public Prims.list<Env.locbinding> x_38_1;
-    public Cy_0_35222(Prims.list<Env.locbinding> x_38_1) {
+    public AddToBdsWithFirst(Prims.list<Env.locbinding> x_38_1) {
       this.x_38_1 = x_38_1;
     }
     /// <summary>
@@ -123,16 +123,16 @@ public partial class Certify {
       throw new Exception("Incomplete pattern match!");
     }
   }
-  public class Cy_0_35223 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> {
+  public class AddToBds : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> {
     public override FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> Invoke(Prims.list<Env.locbinding> first) {
-      FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> append = new Cy_0_35222(first);
+      FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> append = new AddToBdsWithFirst(first);
       return append;
     }
   }
-  public class Cy_0_35232 : FSharpFunc<string, string> {
+  public class Strcat3WithFirstTwo : FSharpFunc<string, string> {
     public string x_44_2;
     public string x_44_3;
-    public Cy_0_35232(string x_44_2, string x_44_3) {
+    public Strcat3WithFirstTwo(string x_44_2, string x_44_3) {
       this.x_44_2 = x_44_2;
       this.x_44_3 = x_44_3;
     }
@@ -149,27 +149,27 @@ public partial class Certify {
       return withFirstTwo.Invoke(third);
     }
   }
-  public class Cy_0_35233 : FSharpFunc<string, FSharpFunc<string, string>> {
+  public class Strcat3WithFirst : FSharpFunc<string, FSharpFunc<string, string>> {
     public string x_44_2;
-    public Cy_0_35233(string x_44_2) {
+    public Strcat3WithFirst(string x_44_2) {
       this.x_44_2 = x_44_2;
     }
     public override FSharpFunc<string, string> Invoke(string second) {
-      FSharpFunc<string, string> concat = new Cy_0_35232(x_44_2, second);
+      FSharpFunc<string, string> concat = new Strcat3WithFirstTwo(x_44_2, second);
       return concat;
     }
   }
-  public class Cy_0_35234 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
+  public class Strcat3 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
     public override FSharpFunc<string, FSharpFunc<string, string>> Invoke(string first) {
-      FSharpFunc<string, FSharpFunc<string, string>> concat = new Cy_0_35233(first);
+      FSharpFunc<string, FSharpFunc<string, string>> concat = new Strcat3WithFirst(first);
       return concat;
     }
   }
-  public class Cy_0_35263 : FSharpFunc<string, string> {
+  public class Strcat4WithFirstThree : FSharpFunc<string, string> {
     public string x_47_2;
     public string x_47_3;
     public string x_47_4;
-    public Cy_0_35263(string x_47_2, string x_47_3, string x_47_4) {
+    public Strcat4WithFirstThree(string x_47_2, string x_47_3, string x_47_4) {
       this.x_47_2 = x_47_2;
       this.x_47_3 = x_47_3;
       this.x_47_4 = x_47_4;
@@ -204,37 +204,37 @@ public partial class Certify {
       return withKeyword.Invoke(named);
     }
   }
-  public class Cy_0_35264 : FSharpFunc<string, FSharpFunc<string, string>> {
+  public class Strcat4WithFirstTwo : FSharpFunc<string, FSharpFunc<string, string>> {
     public string x_47_2;
     public string x_47_3;
-    public Cy_0_35264(string x_47_2, string x_47_3) {
+    public Strcat4WithFirstTwo(string x_47_2, string x_47_3) {
       this.x_47_2 = x_47_2;
       this.x_47_3 = x_47_3;
     }
     public override FSharpFunc<string, string> Invoke(string third) {
-      FSharpFunc<string, string> definition = new Cy_0_35263(x_47_2, x_47_3, third);
+      FSharpFunc<string, string> definition = new Strcat4WithFirstThree(x_47_2, x_47_3, third);
       return definition;
     }
   }
-  public class Cy_0_35265 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
+  public class Strcat4WithFirst : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
     public string x_47_2;
-    public Cy_0_35265(string x_47_2) {
+    public Strcat4WithFirst(string x_47_2) {
       this.x_47_2 = x_47_2;
     }
     public override FSharpFunc<string, FSharpFunc<string, string>> Invoke(string second) {
-      FSharpFunc<string, FSharpFunc<string, string>> definition = new Cy_0_35264(x_47_2, second);
+      FSharpFunc<string, FSharpFunc<string, string>> definition = new Strcat4WithFirstTwo(x_47_2, second);
       return definition;
     }
   }
-  public class Cy_0_35266 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>>> {
+  public class Strcat4 : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>>> {
     public override FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> Invoke(string name) {
-      FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> definition = new Cy_0_35265(name);
+      FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> definition = new Strcat4WithFirst(name);
       return definition;
     }
   }
-  public class Cy_0_35326 : FSharpFunc<string, string> {
+  public class FreshBindingName : FSharpFunc<string, string> {
     public Env.locbinding x_54_2;
-    public Cy_0_35326(Env.locbinding x_54_2) {
+    public FreshBindingName(Env.locbinding x_54_2) {
       this.x_54_2 = x_54_2;
     }
     /// <summary>
@@ -257,9 +257,9 @@ public partial class Certify {
       return name;
     }
   }
-  public class Cy_0_35327 : FSharpFunc<Env.locbinding, bool> {
+  public class WriteBindingDefinition : FSharpFunc<Env.locbinding, bool> {
     public string x_51_5;
-    public Cy_0_35327(string x_51_5) {
+    public WriteBindingDefinition(string x_51_5) {
       this.x_51_5 = x_51_5;
     }
     /// <summary>
@@ -270,7 +270,7 @@ public partial class Certify {
       var scrutinee = binding;
       // The freshen closure is created for every binding but is called only in the two matched
       // branches, so no fresh name is used up for the other kinds.
-      FSharpFunc<string, string> freshen = new Cy_0_35326(binding);
+      FSharpFunc<string, string> freshen = new FreshBindingName(binding);
       if (scrutinee is Env.LB_BvarTy) {
         var varName = ((Env.LB_BvarTy)scrutinee).field_1;
         var varType = ((Env.LB_BvarTy)scrutinee).field_2;
@@ -313,9 +313,9 @@ public partial class Certify {
       return true;
     }
   }
-  public class Cy_0_35328 : FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> {
+  public class WriteBindingsToFile : FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> {
     public string x_51_5;
-    public Cy_0_35328(string x_51_5) {
+    public WriteBindingsToFile(string x_51_5) {
       this.x_51_5 = x_51_5;
     }
     /// <summary>
@@ -332,25 +332,25 @@ public partial class Certify {
         var head = ((Prims.Cons<Env.locbinding>)matched).field_1;
         // The per-binding result is ignored, so the remaining bindings are still handled whatever
         // it returns.
-        var printed = new Cy_0_35327(x_51_5).Invoke(head);
+        var printed = new WriteBindingDefinition(x_51_5).Invoke(head);
         // The rest of the list is handled through Certify.x_51_4 with the same file name.
         return Certify.x_51_4.Invoke(x_51_5).Invoke(tail);
       };
       throw new Exception("Incomplete pattern match!");
     }
   }
-  public class Cy_0_35329 : FSharpFunc<string, FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit>> {
+  public class WriteBindings : FSharpFunc<string, FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit>> {
     public override FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> Invoke(string fileName) {
-      FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> printBindings = new Cy_0_35328(fileName);
+      FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> printBindings = new WriteBindingsToFile(fileName);
       return printBindings;
     }
   }
-  public class Cy_0_35334 : FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> {
+  public class CheckEnvWithLocals : FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> {
     public Prims.list<Env.locbinding> x_76_6;
     public Prims.list<Env.inductive> x_76_7;
     public Prims.list<Env.fvbinding> x_76_8;
     public Prims.list<Env.locbinding> x_76_9;
-    public Cy_0_35334(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8, Prims.list<Env.locbinding> x_76_9) {
+    public CheckEnvWithLocals(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8, Prims.list<Env.locbinding> x_76_9) {
       this.x_76_6 = x_76_6;
       this.x_76_7 = x_76_7;
       this.x_76_8 = x_76_8;
@@ -365,39 +365,39 @@ public partial class Certify {
       return appendTo.Invoke(x_76_6);
     }
   }
-  public class Cy_0_35335 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> {
+  public class CheckEnvWithFreeVars : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> {
     public Prims.list<Env.locbinding> x_76_6;
     public Prims.list<Env.inductive> x_76_7;
     public Prims.list<Env.fvbinding> x_76_8;
-    public Cy_0_35335(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8) {
+    public CheckEnvWithFreeVars(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8) {
       this.x_76_6 = x_76_6;
       this.x_76_7 = x_76_7;
       this.x_76_8 = x_76_8;
     }
     public override FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> Invoke(Prims.list<Env.locbinding> locals) {
-      FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> collect = new Cy_0_35334(x_76_6, x_76_7, x_76_8, locals);
+      FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> collect = new CheckEnvWithLocals(x_76_6, x_76_7, x_76_8, locals);
       return collect;
     }
   }
-  public class Cy_0_35336 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> {
+  public class CheckEnvWithInductives : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> {
     public Prims.list<Env.locbinding> x_76_6;
     public Prims.list<Env.inductive> x_76_7;
-    public Cy_0_35336(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7) {
+    public CheckEnvWithInductives(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7) {
       this.x_76_6 = x_76_6;
       this.x_76_7 = x_76_7;
     }
     public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> Invoke(Prims.list<Env.fvbinding> freeVars) {
-      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> collect = new Cy_0_35335(x_76_6, x_76_7, freeVars);
+      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> collect = new CheckEnvWithFreeVars(x_76_6, x_76_7, freeVars);
       return collect;
     }
   }
-  public class Cy_0_35337 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> {
+  public class CheckEnvWithOuterLocals : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> {
     public Prims.list<Env.locbinding> x_76_6;
-    public Cy_0_35337(Prims.list<Env.locbinding> x_76_6) {
+    public CheckEnvWithOuterLocals(Prims.list<Env.locbinding> x_76_6) {
       this.x_76_6 = x_76_6;
     }
     public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> Invoke(Prims.list<Env.inductive> inductives) {
-      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> collect = new Cy_0_35336(x_76_6, inductives);
+      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> collect = new CheckEnvWithInductives(x_76_6, inductives);
       return collect;
     }
   }
@@ -405,20 +405,20 @@ public partial class Certify {
   /// This is curried over five arguments. Each stage only captures its argument and returns the
   /// next stage, and the work happens once the final argument is supplied.
   /// </summary>
-  public class Cy_0_35338 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>>> {
+  public class CheckEnv : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>>> {
     public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<Env.locbinding> accumulated) {
-      FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> collect = new Cy_0_35337(accumulated);
+      FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> collect = new CheckEnvWithOuterLocals(accumulated);
       return collect;
     }
   }
-  public partial class Cy_0_35405 : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
+  public partial class CheckKindWithBaseKind : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
     public Prims.list<Env.locbinding> x_78_3;
     public Prims.list<Env.inductive> x_78_4;
     public Prims.list<Env.fvbinding> x_78_5;
     public Prims.list<Env.locbinding> x_78_6;
     public Terms.kind x_78_7;
     public Terms.basekind x_78_8;
-    public Cy_0_35405(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7, Terms.basekind x_78_8) {
+    public CheckKindWithBaseKind(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7, Terms.basekind x_78_8) {
       this.x_78_3 = x_78_3;
       this.x_78_4 = x_78_4;
       this.x_78_5 = x_78_5;

@@ -28,34 +28,34 @@ public partial class Certify {
         // equality through TyApp, and each call builds a new instance.
         x_20_5 = new GvarEqualsAll();
         eqGvar = new GvarEqualsAll();
-        x_27_3 = new Cy_0_35197();
-        list_exists = new Cy_0_35197();
-        x_32_2 = new Cy_0_35211();
-        addToList = new Cy_0_35211();
-        x_36_1 = new Cy_0_35212();
-        emptyBds = new Cy_0_35212();
-        x_38 = new Cy_0_35223();
-        addToBds = new Cy_0_35223();
-        x_44_5 = new Cy_0_35234();
-        strcat3 = new Cy_0_35234();
-        x_47_6 = new Cy_0_35266();
-        strcat4 = new Cy_0_35266();
-        x_51_4 = new Cy_0_35329();
-        writeBindings = new Cy_0_35329();
-        x_76_5 = new Cy_0_35338();
-        dowfEnv = new Cy_0_35338();
-        x_78_2 = new Cy_0_35411();
-        dowfK = new Cy_0_35411();
-        x_88_6 = new Cy_0_35676();
-        dowfT = new Cy_0_35676();
+        x_27_3 = new ListExists();
+        list_exists = new ListExists();
+        x_32_2 = new AddToList();
+        addToList = new AddToList();
+        x_36_1 = new EmptyBds();
+        emptyBds = new EmptyBds();
+        x_38 = new AddToBds();
+        addToBds = new AddToBds();
+        x_44_5 = new Strcat3();
+        strcat3 = new Strcat3();
+        x_47_6 = new Strcat4();
+        strcat4 = new Strcat4();
+        x_51_4 = new WriteBindings();
+        writeBindings = new WriteBindings();
+        x_76_5 = new CheckEnv();
+        dowfEnv = new CheckEnv();
+        x_78_2 = new CheckKind();
+        dowfK = new CheckKind();
+        x_88_6 = new CheckType();
+        dowfT = new CheckType();
         x_117_4 = new CheckValue();
         dowfV = new CheckValue();
-        x_144_1 = new Cy_0_36266();
-        dowfE = new Cy_0_36266();
-        x_173_5 = new Cy_0_36269();
-        pushBvarTy = new Cy_0_36269();
-        x_177_11 = new Cy_0_36343();
-        certifyLetBinding = new Cy_0_36343();
+        x_144_1 = new CheckExpression();
+        dowfE = new CheckExpression();
+        x_173_5 = new PushBvarTy();
+        pushBvarTy = new PushBvarTy();
+        x_177_11 = new CertifyLetBinding();
+        certifyLetBinding = new CertifyLetBinding();
     }
     public Certify() { }
     public class result {
@@ -212,12 +212,12 @@ public partial class Certify {
             return equality;
         }
     }
-    public partial class Cy_0_35195<x_26_2> : FSharpFunc<Prims.list<x_26_2>, bool> {
+    public partial class ListExistsWithPredicate<x_26_2> : FSharpFunc<Prims.list<x_26_2>, bool> {
         /// <summary>
         /// This is the element predicate the list check applies to each item.
         /// </summary>
         public FSharpFunc<x_26_2, bool> x_27_4;
-        public Cy_0_35195(FSharpFunc<x_26_2, bool> x_27_4) {
+        public ListExistsWithPredicate(FSharpFunc<x_26_2, bool> x_27_4) {
             this.x_27_4 = x_27_4;
         }
     }

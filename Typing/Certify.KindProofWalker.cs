@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
 public partial class Certify {
-    public partial class Cy_0_35405 : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
+    public partial class CheckKindWithBaseKind : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
         /// <summary>
         /// Walks a well-formedness proof for a kind and returns the local bindings it yields. The
         /// context lists fixed when the closure was built stay the same for every case here; only
@@ -61,13 +61,13 @@ public partial class Certify {
     /// Second-to-last stage of the curried chain. It holds every argument except the proof and,
     /// given the base kind, builds the walker that takes the proof.
     /// </summary>
-    public class Cy_0_35406 : FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> {
+    public class CheckKindWithKind : FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> {
         public Prims.list<Env.locbinding> x_78_3;
         public Prims.list<Env.inductive> x_78_4;
         public Prims.list<Env.fvbinding> x_78_5;
         public Prims.list<Env.locbinding> x_78_6;
         public Terms.kind x_78_7;
-        public Cy_0_35406(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7) {
+        public CheckKindWithKind(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7) {
             this.x_78_3 = x_78_3;
             this.x_78_4 = x_78_4;
             this.x_78_5 = x_78_5;
@@ -75,64 +75,64 @@ public partial class Certify {
             this.x_78_7 = x_78_7;
         }
         public override FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> Invoke(Terms.basekind x_78_8) {
-            FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> ak = new Certify.Cy_0_35405(x_78_3, x_78_4, x_78_5, x_78_6, x_78_7, x_78_8);
+            FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> ak = new Certify.CheckKindWithBaseKind(x_78_3, x_78_4, x_78_5, x_78_6, x_78_7, x_78_8);
             return ak;
         }
     }
     /// <summary>
     /// Each stage stores the arguments received so far and returns the next stage. Keep the field
-    /// order in step with the Cy_0_35405 constructor, since the positions decide which list plays
+    /// order in step with the CheckKindWithBaseKind constructor, since the positions decide which list plays
     /// which role.
     /// </summary>
-    public class Cy_0_35407 : FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> {
+    public class CheckKindWithLocals : FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> {
         public Prims.list<Env.locbinding> x_78_3;
         public Prims.list<Env.inductive> x_78_4;
         public Prims.list<Env.fvbinding> x_78_5;
         public Prims.list<Env.locbinding> x_78_6;
-        public Cy_0_35407(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6) {
+        public CheckKindWithLocals(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6) {
             this.x_78_3 = x_78_3;
             this.x_78_4 = x_78_4;
             this.x_78_5 = x_78_5;
             this.x_78_6 = x_78_6;
         }
         public override FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> Invoke(Terms.kind x_78_7) {
-            FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> ak = new Certify.Cy_0_35406(x_78_3, x_78_4, x_78_5, x_78_6, x_78_7);
+            FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>> ak = new Certify.CheckKindWithKind(x_78_3, x_78_4, x_78_5, x_78_6, x_78_7);
             return ak;
         }
     }
-    public class Cy_0_35408 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> {
+    public class CheckKindWithFreeVars : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> {
         public Prims.list<Env.locbinding> x_78_3;
         public Prims.list<Env.inductive> x_78_4;
         public Prims.list<Env.fvbinding> x_78_5;
-        public Cy_0_35408(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5) {
+        public CheckKindWithFreeVars(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5) {
             this.x_78_3 = x_78_3;
             this.x_78_4 = x_78_4;
             this.x_78_5 = x_78_5;
         }
         public override FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> Invoke(Prims.list<Env.locbinding> x_78_6) {
-            FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> ak = new Certify.Cy_0_35407(x_78_3, x_78_4, x_78_5, x_78_6);
+            FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>> ak = new Certify.CheckKindWithLocals(x_78_3, x_78_4, x_78_5, x_78_6);
             return ak;
         }
     }
-    public class Cy_0_35409 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> {
+    public class CheckKindWithInductives : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> {
         public Prims.list<Env.locbinding> x_78_3;
         public Prims.list<Env.inductive> x_78_4;
-        public Cy_0_35409(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4) {
+        public CheckKindWithInductives(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4) {
             this.x_78_3 = x_78_3;
             this.x_78_4 = x_78_4;
         }
         public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<Env.fvbinding> x_78_5) {
-            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> ak = new Certify.Cy_0_35408(x_78_3, x_78_4, x_78_5);
+            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>> ak = new Certify.CheckKindWithFreeVars(x_78_3, x_78_4, x_78_5);
             return ak;
         }
     }
-    public class Cy_0_35410 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> {
+    public class CheckKindWithOuterLocals : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> {
         public Prims.list<Env.locbinding> x_78_3;
-        public Cy_0_35410(Prims.list<Env.locbinding> x_78_3) {
+        public CheckKindWithOuterLocals(Prims.list<Env.locbinding> x_78_3) {
             this.x_78_3 = x_78_3;
         }
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> Invoke(Prims.list<Env.inductive> x_78_4) {
-            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> ak = new Certify.Cy_0_35409(x_78_3, x_78_4);
+            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>> ak = new Certify.CheckKindWithInductives(x_78_3, x_78_4);
             return ak;
         }
     }
@@ -141,22 +141,22 @@ public partial class Certify {
     /// local results, the inductives, the free-variable bindings, the local context, a kind, a base
     /// kind, and finally the proof. No state is shared between calls.
     /// </summary>
-    public class Cy_0_35411 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>>> {
-        public Cy_0_35411() {
+    public class CheckKind : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>>> {
+        public CheckKind() {
         }
         public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> Invoke(Prims.list<Env.locbinding> x_78_3) {
-            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> ak = new Certify.Cy_0_35410(x_78_3);
+            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>>>>>>> ak = new Certify.CheckKindWithOuterLocals(x_78_3);
             return ak;
         }
     }
-    public partial class Cy_0_35670 : FSharpFunc<Typing.wfT, Prims.list<Env.locbinding>> {
+    public partial class CheckTypeWithKind : FSharpFunc<Typing.wfT, Prims.list<Env.locbinding>> {
         public Prims.list<Env.locbinding> x_88_7;
         public Prims.list<Env.inductive> x_88_8;
         public Prims.list<Env.fvbinding> x_88_9;
         public Prims.list<Env.locbinding> x_88_10;
         public Terms.typ x_88_11;
         public Terms.kind x_88_12;
-        public Cy_0_35670(Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8, Prims.list<Env.fvbinding> x_88_9, Prims.list<Env.locbinding> x_88_10, Terms.typ x_88_11, Terms.kind x_88_12) {
+        public CheckTypeWithKind(Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8, Prims.list<Env.fvbinding> x_88_9, Prims.list<Env.locbinding> x_88_10, Terms.typ x_88_11, Terms.kind x_88_12) {
             this.x_88_7 = x_88_7;
             this.x_88_8 = x_88_8;
             this.x_88_9 = x_88_9;

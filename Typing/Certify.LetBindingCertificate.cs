@@ -4,7 +4,7 @@ using Microsoft.FSharp.Core;
 public partial class Certify
 {
   // last stage of the curried checker: type-checks the expression and writes its certificate
-  public partial class Cy_0_36336 : FSharpFunc<Terms.expr, Certify.result>
+  public partial class CertifyLetBindingWithLabel : FSharpFunc<Terms.expr, Certify.result>
   {
     /// <summary>
     /// The expression is checked at term level with a fresh, empty warning list, using the captured
@@ -105,7 +105,7 @@ public partial class Certify
   /// The second-to-last curried stage captures the label and defers all work until the expression
   /// arrives.
   /// </summary>
-  public class Cy_0_36337 : FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>
+  public class CertifyLetBindingWithLocals : FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>
   {
     public bool symtab;
     public string outName;
@@ -114,7 +114,7 @@ public partial class Certify
     public Typing.wfIG gamma;
     public Prims.list<Env.locbinding> lenv;
 
-    public Cy_0_36337(bool symtab, string outName, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> env, Typing.wfIG gamma, Prims.list<Env.locbinding> lenv)
+    public CertifyLetBindingWithLocals(bool symtab, string outName, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> env, Typing.wfIG gamma, Prims.list<Env.locbinding> lenv)
     {
       this.symtab = symtab;
       this.outName = outName;
@@ -130,14 +130,14 @@ public partial class Certify
     /// </summary>
     public override FSharpFunc<Terms.expr, Certify.result> Invoke(string label)
     {
-      return new Certify.Cy_0_36336(symtab, outName, inductives, env, gamma, lenv, label);
+      return new Certify.CertifyLetBindingWithLabel(symtab, outName, inductives, env, gamma, lenv, label);
     }
   }
 
   /// <summary>
   /// This curried stage captures the local bindings.
   /// </summary>
-  public class Cy_0_36338 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>
+  public class CertifyLetBindingWithInductivesProof : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>
   {
     public bool symtab;
     public string outName;
@@ -145,7 +145,7 @@ public partial class Certify
     public Prims.list<Env.fvbinding> env;
     public Typing.wfIG gamma;
 
-    public Cy_0_36338(bool symtab, string outName, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> env, Typing.wfIG gamma)
+    public CertifyLetBindingWithInductivesProof(bool symtab, string outName, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> env, Typing.wfIG gamma)
     {
       this.symtab = symtab;
       this.outName = outName;
@@ -156,21 +156,21 @@ public partial class Certify
 
     public override FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>> Invoke(Prims.list<Env.locbinding> lenv)
     {
-      return new Certify.Cy_0_36337(symtab, outName, inductives, env, gamma, lenv);
+      return new Certify.CertifyLetBindingWithLocals(symtab, outName, inductives, env, gamma, lenv);
     }
   }
 
   /// <summary>
   /// This curried stage captures gamma.
   /// </summary>
-  public class Cy_0_36339 : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>
+  public class CertifyLetBindingWithFreeVars : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>
   {
     public bool symtab;
     public string outName;
     public Prims.list<Env.inductive> inductives;
     public Prims.list<Env.fvbinding> env;
 
-    public Cy_0_36339(bool symtab, string outName, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> env)
+    public CertifyLetBindingWithFreeVars(bool symtab, string outName, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> env)
     {
       this.symtab = symtab;
       this.outName = outName;
@@ -180,20 +180,20 @@ public partial class Certify
 
     public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>> Invoke(Typing.wfIG gamma)
     {
-      return new Certify.Cy_0_36338(symtab, outName, inductives, env, gamma);
+      return new Certify.CertifyLetBindingWithInductivesProof(symtab, outName, inductives, env, gamma);
     }
   }
 
   /// <summary>
   /// This curried stage captures the free-variable bindings.
   /// </summary>
-  public class Cy_0_36340 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>
+  public class CertifyLetBindingWithInductives : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>
   {
     public bool symtab;
     public string outName;
     public Prims.list<Env.inductive> inductives;
 
-    public Cy_0_36340(bool symtab, string outName, Prims.list<Env.inductive> inductives)
+    public CertifyLetBindingWithInductives(bool symtab, string outName, Prims.list<Env.inductive> inductives)
     {
       this.symtab = symtab;
       this.outName = outName;
@@ -202,19 +202,19 @@ public partial class Certify
 
     public override FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>> Invoke(Prims.list<Env.fvbinding> env)
     {
-      return new Certify.Cy_0_36339(symtab, outName, inductives, env);
+      return new Certify.CertifyLetBindingWithFreeVars(symtab, outName, inductives, env);
     }
   }
 
   /// <summary>
   /// This curried stage captures the inductive declarations.
   /// </summary>
-  public class Cy_0_36341 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>
+  public class CertifyLetBindingWithOutName : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>
   {
     public bool symtab;
     public string outName;
 
-    public Cy_0_36341(bool symtab, string outName)
+    public CertifyLetBindingWithOutName(bool symtab, string outName)
     {
       this.symtab = symtab;
       this.outName = outName;
@@ -222,32 +222,32 @@ public partial class Certify
 
     public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>> Invoke(Prims.list<Env.inductive> inductives)
     {
-      return new Certify.Cy_0_36340(symtab, outName, inductives);
+      return new Certify.CertifyLetBindingWithInductives(symtab, outName, inductives);
     }
   }
 
   /// <summary>
   /// This curried stage captures the output file name. The certificate is written to that file.
   /// </summary>
-  public class Cy_0_36342 : FSharpFunc<string, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>>
+  public class CertifyLetBindingWithSymtab : FSharpFunc<string, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>>
   {
     public bool symtab;
 
-    public Cy_0_36342(bool symtab)
+    public CertifyLetBindingWithSymtab(bool symtab)
     {
       this.symtab = symtab;
     }
 
     public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>> Invoke(string outName)
     {
-      return new Certify.Cy_0_36341(symtab, outName);
+      return new Certify.CertifyLetBindingWithOutName(symtab, outName);
     }
   }
 
   // entry point of the curried checker
-  public class Cy_0_36343 : FSharpFunc<bool, FSharpFunc<string, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>>>
+  public class CertifyLetBinding : FSharpFunc<bool, FSharpFunc<string, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>>>
   {
-    public Cy_0_36343()
+    public CertifyLetBinding()
     {
     }
 
@@ -257,7 +257,7 @@ public partial class Certify
     /// </summary>
     public override FSharpFunc<string, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, FSharpFunc<Terms.expr, Certify.result>>>>>>> Invoke(bool symtab)
     {
-      return new Certify.Cy_0_36342(symtab);
+      return new Certify.CertifyLetBindingWithSymtab(symtab);
     }
   }
 }

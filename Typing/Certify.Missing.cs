@@ -4,10 +4,10 @@ using LL = Prims.list<Env.locbinding>;
 /// <summary>The pieces of Certify that no first-commit file holds.</summary>
 public partial class Certify
 {
-  public partial class Cy_0_35670
+  public partial class CheckTypeWithKind
   {
     /// <summary>
-    /// Walks a type well-formedness derivation like the kind walker (Cy_0_35405): the leaves visit
+    /// Walks a type well-formedness derivation like the kind walker (CheckKindWithBaseKind): the leaves visit
     /// their environment proof, the other rules visit their premises in order, threading the
     /// result, and a binder's premise is visited under the local list extended with that binder.
     /// </summary>

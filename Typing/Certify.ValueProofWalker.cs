@@ -2,7 +2,7 @@ using System;
 using Microsoft.FSharp.Core;
 
 public partial class Certify {
-  public partial class Cy_0_35917 : FSharpFunc<Typing.value_ty, Prims.list<Env.locbinding>> {
+  public partial class CheckValueWithType : FSharpFunc<Typing.value_ty, Prims.list<Env.locbinding>> {
     /// <summary>
     /// Walks one value-typing proof by rule tag and returns the bindings gathered by its
     /// sub-proofs; x_117_5 is threaded as the accumulated result and x_117_8 as the local

@@ -26,11 +26,11 @@ public partial class Certify {
         }
 
         public override FSharpFunc<Typing.value_ty, Prims.list<Env.locbinding>> Invoke(Terms.typ typ) {
-            // The typ is appended last, so Cy_0_35917 receives the eight fields in the
+            // The typ is appended last, so CheckValueWithType receives the eight fields in the
             // same order as the curried signature; swapping two lists of the same element type,
             // such as outerLocals and locals, would still compile but check against the wrong
             // scope.
-            return new Certify.Cy_0_35917(outerLocals, inductives, freeVars, locals, names, mode, value, typ);
+            return new Certify.CheckValueWithType(outerLocals, inductives, freeVars, locals, names, mode, value, typ);
         }
     }
 
@@ -182,7 +182,7 @@ public partial class Certify {
         }
     }
 
-    public partial class Cy_0_36258 : FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> {
+    public partial class CheckExpressionWithType : FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> {
         /// <summary>
         /// Same environment fields, in the same order, as the value check stages, so both checks
         /// can be given one shared environment.
@@ -200,7 +200,7 @@ public partial class Certify {
         public Terms.expr x_144_8;
         public Terms.typ x_144_9;
 
-        public Cy_0_36258(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8, Terms.typ x_144_9) {
+        public CheckExpressionWithType(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8, Terms.typ x_144_9) {
             this.x_144_2 = x_144_2;
             this.x_144_3 = x_144_3;
             this.x_144_4 = x_144_4;
