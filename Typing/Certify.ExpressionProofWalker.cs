@@ -13,7 +13,7 @@ public partial class Certify {
           if (valCase != null) {
             Typing.value_ty valueTyping = valCase.field_8;
             Terms.value value = valCase.x_3250;
-            return Certify.x_117_4.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(x_144_6).Invoke(x_144_7).Invoke(value).Invoke(x_144_9).Invoke(valueTyping);
+            return Certify.x_117_4.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(names).Invoke(checkMode).Invoke(value).Invoke(expectedType).Invoke(valueTyping);
           };
           var appCase = derivation as Typing.WFE_App;
           if (appCase != null) {
@@ -28,8 +28,8 @@ public partial class Certify {
             Prims.list<string> functionNames = appCase.x_3254_4;
             // The function derivation is visited first, and its result is fed into the argument
             // visit. Swapping the two calls changes which list each visit starts from.
-            Prims.list<Env.locbinding> afterFunction = Certify.x_144_1.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(functionNames).Invoke(mode).Invoke(function).Invoke(functionType).Invoke(functionTyping);
-            return Certify.x_117_4.Invoke(afterFunction).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(argumentNames).Invoke(mode).Invoke(argument).Invoke(argumentType).Invoke(argumentTyping);
+            Prims.list<Env.locbinding> afterFunction = Certify.x_144_1.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(functionNames).Invoke(mode).Invoke(function).Invoke(functionType).Invoke(functionTyping);
+            return Certify.x_117_4.Invoke(afterFunction).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(argumentNames).Invoke(mode).Invoke(argument).Invoke(argumentType).Invoke(argumentTyping);
           };
           var tappCase = derivation as Typing.WFE_TApp;
           if (tappCase != null) {
@@ -42,8 +42,8 @@ public partial class Certify {
             Typing.mode mode = tappCase.x_3263_4;
             // The function derivation is visited before the type argument's well-formedness proof,
             // and the kind check starts from the list the function visit returned.
-            Prims.list<Env.locbinding> afterFunction = Certify.x_144_1.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(x_144_6).Invoke(mode).Invoke(function).Invoke(functionType).Invoke(functionTyping);
-            return Certify.x_88_6.Invoke(afterFunction).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(argumentType).Invoke(argumentKind).Invoke(argumentWellFormed);
+            Prims.list<Env.locbinding> afterFunction = Certify.x_144_1.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(names).Invoke(mode).Invoke(function).Invoke(functionType).Invoke(functionTyping);
+            return Certify.x_88_6.Invoke(afterFunction).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(argumentType).Invoke(argumentKind).Invoke(argumentWellFormed);
           };
           var letInCase = derivation as Typing.WFE_LetIn;
           if (letInCase != null) {
@@ -63,13 +63,13 @@ public partial class Certify {
             Prims.list<string> boundNames = letInCase.x_3271_4;
             // Both type well-formedness proofs are visited before either expression derivation.
             // Each base kind is wrapped in K_Base because the kind visitor takes a full kind.
-            Prims.list<Env.locbinding> afterBoundKind = Certify.x_88_6.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(boundType).Invoke(new Terms.K_Base(boundKind)).Invoke(boundTypeWellFormed);
-            Prims.list<Env.locbinding> afterBodyKind = Certify.x_88_6.Invoke(afterBoundKind).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(bodyType).Invoke(new Terms.K_Base(bodyKind)).Invoke(bodyTypeWellFormed);
-            Prims.list<Env.locbinding> afterBound = Certify.x_144_1.Invoke(afterBodyKind).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(boundNames).Invoke(mode).Invoke(boundExpr).Invoke(boundType).Invoke(boundTyping);
+            Prims.list<Env.locbinding> afterBoundKind = Certify.x_88_6.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(boundType).Invoke(new Terms.K_Base(boundKind)).Invoke(boundTypeWellFormed);
+            Prims.list<Env.locbinding> afterBodyKind = Certify.x_88_6.Invoke(afterBoundKind).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(bodyType).Invoke(new Terms.K_Base(bodyKind)).Invoke(bodyTypeWellFormed);
+            Prims.list<Env.locbinding> afterBound = Certify.x_144_1.Invoke(afterBodyKind).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(boundNames).Invoke(mode).Invoke(boundExpr).Invoke(boundType).Invoke(boundTyping);
             // Only the body sees the let-bound variable: an LB_BvarTy entry for name at boundType
             // is pushed onto the original bindings, and name onto the body's names. The bound
             // expression is visited without it.
-            return Certify.x_144_1.Invoke(afterBound).Invoke(x_144_3).Invoke(x_144_4).Invoke(new Prims.Cons<Env.locbinding>(new Env.LB_BvarTy(name, boundType), x_144_5)).Invoke(new Prims.Cons<string>(name, bodyNames)).Invoke(mode).Invoke(bodyExpr).Invoke(bodyType).Invoke(bodyTyping);
+            return Certify.x_144_1.Invoke(afterBound).Invoke(inductives).Invoke(freeVars).Invoke(new Prims.Cons<Env.locbinding>(new Env.LB_BvarTy(name, boundType), locals)).Invoke(new Prims.Cons<string>(name, bodyNames)).Invoke(mode).Invoke(bodyExpr).Invoke(bodyType).Invoke(bodyTyping);
           };
           var matchCase = derivation as Typing.WFE_Match;
           if (matchCase != null) {
@@ -99,18 +99,18 @@ public partial class Certify {
             Prims.list<string> scrutineeNames = matchCase.x_3282_1;
             // Order is scrutinee kind, result kind, scrutinee, pattern, then, else. Each step
             // starts from the previous step's list, so reordering changes every later input.
-            Prims.list<Env.locbinding> afterScrutineeKind = Certify.x_88_6.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(scrutineeType).Invoke(new Terms.K_Base(scrutineeKind)).Invoke(scrutineeTypeWellFormed);
-            Prims.list<Env.locbinding> afterResultKind = Certify.x_88_6.Invoke(afterScrutineeKind).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(resultType).Invoke(new Terms.K_Base(resultKind)).Invoke(resultTypeWellFormed);
-            Prims.list<Env.locbinding> afterScrutinee = Certify.x_117_4.Invoke(afterResultKind).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(scrutineeNames).Invoke(mode).Invoke(scrutinee).Invoke(scrutineeType).Invoke(scrutineeTyping);
+            Prims.list<Env.locbinding> afterScrutineeKind = Certify.x_88_6.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(scrutineeType).Invoke(new Terms.K_Base(scrutineeKind)).Invoke(scrutineeTypeWellFormed);
+            Prims.list<Env.locbinding> afterResultKind = Certify.x_88_6.Invoke(afterScrutineeKind).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(resultType).Invoke(new Terms.K_Base(resultKind)).Invoke(resultTypeWellFormed);
+            Prims.list<Env.locbinding> afterScrutinee = Certify.x_117_4.Invoke(afterResultKind).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(scrutineeNames).Invoke(mode).Invoke(scrutinee).Invoke(scrutineeType).Invoke(scrutineeTyping);
             // The pattern is checked as a constructor value rebuilt from the constructor name and
             // its type and value arguments. It runs under the case's own pattern bindings, not the
             // outer bindings.
-            Prims.list<Env.locbinding> afterPattern = Certify.x_117_4.Invoke(afterScrutinee).Invoke(x_144_3).Invoke(x_144_4).Invoke(patternBindings).Invoke(patternNames).Invoke(mode).Invoke(new Terms.V_Const(constructor, typeArguments, valueArguments)).Invoke(patternType).Invoke(patternTyping);
+            Prims.list<Env.locbinding> afterPattern = Certify.x_117_4.Invoke(afterScrutinee).Invoke(inductives).Invoke(freeVars).Invoke(patternBindings).Invoke(patternNames).Invoke(mode).Invoke(new Terms.V_Const(constructor, typeArguments, valueArguments)).Invoke(patternType).Invoke(patternTyping);
             // The then branch runs under thenBindings carried in the derivation, and the else
             // branch goes back to the outer bindings. Both branches are checked against the same
             // resultType.
-            Prims.list<Env.locbinding> afterThen = Certify.x_144_1.Invoke(afterPattern).Invoke(x_144_3).Invoke(x_144_4).Invoke(thenBindings).Invoke(thenNames).Invoke(mode).Invoke(thenBranch).Invoke(resultType).Invoke(thenTyping);
-            return Certify.x_144_1.Invoke(afterThen).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(elseNames).Invoke(mode).Invoke(elseBranch).Invoke(resultType).Invoke(elseTyping);
+            Prims.list<Env.locbinding> afterThen = Certify.x_144_1.Invoke(afterPattern).Invoke(inductives).Invoke(freeVars).Invoke(thenBindings).Invoke(thenNames).Invoke(mode).Invoke(thenBranch).Invoke(resultType).Invoke(thenTyping);
+            return Certify.x_144_1.Invoke(afterThen).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(elseNames).Invoke(mode).Invoke(elseBranch).Invoke(resultType).Invoke(elseTyping);
           };
           var assumeCase = derivation as Typing.WFE_Assume;
           if (assumeCase != null) {
@@ -118,7 +118,7 @@ public partial class Certify {
             Terms.typ assumedType = assumeCase.x_3310_1;
             // An assumed type is checked at the erasable base kind. No expression derivation is
             // visited in this case.
-            return Certify.x_88_6.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(assumedType).Invoke(new Terms.K_Base(new Terms.BK_Erase())).Invoke(typeWellFormed);
+            return Certify.x_88_6.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(assumedType).Invoke(new Terms.K_Base(new Terms.BK_Erase())).Invoke(typeWellFormed);
           };
           var weakenCase = derivation as Typing.WFE_WeakenX;
           if (weakenCase != null) {
@@ -128,7 +128,7 @@ public partial class Certify {
             Typing.mode mode = weakenCase.x_3314_6;
             Prims.list<string> innerNames = weakenCase.x_3314_4;
             // Only the inner derivation is visited, using the weakened case's own name list.
-            return Certify.x_144_1.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(innerNames).Invoke(mode).Invoke(innerExpr).Invoke(innerType).Invoke(innerTyping);
+            return Certify.x_144_1.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(innerNames).Invoke(mode).Invoke(innerExpr).Invoke(innerType).Invoke(innerTyping);
           };
           var ascribeCase = derivation as Typing.WFE_Ascribe;
           if (ascribeCase != null) {
@@ -138,7 +138,7 @@ public partial class Certify {
             Typing.mode mode = ascribeCase.x_3320_4;
             // Only the inner derivation is visited, and the ascribed type is passed through
             // unchanged.
-            return Certify.x_144_1.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(x_144_6).Invoke(mode).Invoke(innerExpr).Invoke(innerType).Invoke(innerTyping);
+            return Certify.x_144_1.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(names).Invoke(mode).Invoke(innerExpr).Invoke(innerType).Invoke(innerTyping);
           };
           var subCase = derivation as Typing.WFE_Sub;
           if (subCase != null) {
@@ -151,8 +151,8 @@ public partial class Certify {
             Typing.mode mode = subCase.x_3325_4;
             // The inner derivation is visited first, then the target type is checked at
             // targetKind, starting from the list the inner visit returned.
-            Prims.list<Env.locbinding> afterInner = Certify.x_144_1.Invoke(x_144_2).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(x_144_6).Invoke(mode).Invoke(innerExpr).Invoke(innerType).Invoke(innerTyping);
-            return Certify.x_88_6.Invoke(afterInner).Invoke(x_144_3).Invoke(x_144_4).Invoke(x_144_5).Invoke(targetType).Invoke(targetKind).Invoke(typeWellFormed);
+            Prims.list<Env.locbinding> afterInner = Certify.x_144_1.Invoke(outerLocals).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(names).Invoke(mode).Invoke(innerExpr).Invoke(innerType).Invoke(innerTyping);
+            return Certify.x_88_6.Invoke(afterInner).Invoke(inductives).Invoke(freeVars).Invoke(locals).Invoke(targetType).Invoke(targetKind).Invoke(typeWellFormed);
           };
           // Reached only for a derivation that matches none of the cases above, including a null
           // derivation, since every "as" test fails on null.

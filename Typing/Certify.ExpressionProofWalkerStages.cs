@@ -15,34 +15,34 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithExpr : FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.inductive> inductives;
 
-        public Prims.list<Env.fvbinding> x_144_4;
+        public Prims.list<Env.fvbinding> freeVars;
 
-        public Prims.list<Env.locbinding> x_144_5;
+        public Prims.list<Env.locbinding> locals;
 
-        public Prims.list<string> x_144_6;
+        public Prims.list<string> names;
 
-        public Typing.mode x_144_7;
+        public Typing.mode checkMode;
 
-        public Terms.expr x_144_8;
+        public Terms.expr checkedExpr;
 
         /// <summary>
-        /// x_144_2 and x_144_5 are both locbinding lists. They are kept as separate fields and
+        /// outerLocals and locals are both locbinding lists. They are kept as separate fields and
         /// passed in separate positions, so reordering them would compile but mix the two
         /// environments.
         /// </summary>
-        public CheckExpressionWithExpr(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8)
+        public CheckExpressionWithExpr(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Prims.list<string> names, Typing.mode checkMode, Terms.expr checkedExpr)
         {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
-            this.x_144_4 = x_144_4;
-            this.x_144_5 = x_144_5;
-            this.x_144_6 = x_144_6;
-            this.x_144_7 = x_144_7;
-            this.x_144_8 = x_144_8;
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
+            this.freeVars = freeVars;
+            this.locals = locals;
+            this.names = names;
+            this.checkMode = checkMode;
+            this.checkedExpr = checkedExpr;
         }
 
         /// <summary>
@@ -50,9 +50,9 @@ public partial class Certify
         /// CheckExpressionWithType, whose argument order must match the constructor call exactly, because
         /// several arguments share a type and a swap would still compile.
         /// </summary>
-        public override FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> Invoke(Terms.typ x_144_9)
+        public override FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> Invoke(Terms.typ expectedType)
         {
-            FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> _func_36258 = new CheckExpressionWithType(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8, x_144_9);
+            FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>> _func_36258 = new CheckExpressionWithType(outerLocals, inductives, freeVars, locals, names, checkMode, checkedExpr, expectedType);
 
             return _func_36258;
         }
@@ -65,35 +65,35 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithMode : FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.inductive> inductives;
 
-        public Prims.list<Env.fvbinding> x_144_4;
+        public Prims.list<Env.fvbinding> freeVars;
 
-        public Prims.list<Env.locbinding> x_144_5;
+        public Prims.list<Env.locbinding> locals;
 
-        public Prims.list<string> x_144_6;
+        public Prims.list<string> names;
 
-        public Typing.mode x_144_7;
+        public Typing.mode checkMode;
 
-        public CheckExpressionWithMode(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7)
+        public CheckExpressionWithMode(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Prims.list<string> names, Typing.mode checkMode)
         {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
-            this.x_144_4 = x_144_4;
-            this.x_144_5 = x_144_5;
-            this.x_144_6 = x_144_6;
-            this.x_144_7 = x_144_7;
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
+            this.freeVars = freeVars;
+            this.locals = locals;
+            this.names = names;
+            this.checkMode = checkMode;
         }
 
         /// <summary>
         /// Allocates a new closure on every call rather than mutating fields, so one instance of
         /// this stage can be applied to many expressions.
         /// </summary>
-        public override FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> Invoke(Terms.expr x_144_8)
+        public override FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> Invoke(Terms.expr checkedExpr)
         {
-            FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> _func_36259 = new CheckExpressionWithExpr(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7, x_144_8);
+            FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>> _func_36259 = new CheckExpressionWithExpr(outerLocals, inductives, freeVars, locals, names, checkMode, checkedExpr);
 
             return _func_36259;
         }
@@ -105,28 +105,28 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithNames : FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.inductive> inductives;
 
-        public Prims.list<Env.fvbinding> x_144_4;
+        public Prims.list<Env.fvbinding> freeVars;
 
-        public Prims.list<Env.locbinding> x_144_5;
+        public Prims.list<Env.locbinding> locals;
 
-        public Prims.list<string> x_144_6;
+        public Prims.list<string> names;
 
-        public CheckExpressionWithNames(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6)
+        public CheckExpressionWithNames(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Prims.list<string> names)
         {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
-            this.x_144_4 = x_144_4;
-            this.x_144_5 = x_144_5;
-            this.x_144_6 = x_144_6;
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
+            this.freeVars = freeVars;
+            this.locals = locals;
+            this.names = names;
         }
 
-        public override FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> Invoke(Typing.mode x_144_7)
+        public override FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> Invoke(Typing.mode checkMode)
         {
-            FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> _func_36260 = new CheckExpressionWithMode(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6, x_144_7);
+            FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>> _func_36260 = new CheckExpressionWithMode(outerLocals, inductives, freeVars, locals, names, checkMode);
 
             return _func_36260;
         }
@@ -138,25 +138,25 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithLocals : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.inductive> inductives;
 
-        public Prims.list<Env.fvbinding> x_144_4;
+        public Prims.list<Env.fvbinding> freeVars;
 
-        public Prims.list<Env.locbinding> x_144_5;
+        public Prims.list<Env.locbinding> locals;
 
-        public CheckExpressionWithLocals(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5)
+        public CheckExpressionWithLocals(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals)
         {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
-            this.x_144_4 = x_144_4;
-            this.x_144_5 = x_144_5;
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
+            this.freeVars = freeVars;
+            this.locals = locals;
         }
 
-        public override FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<string> x_144_6)
+        public override FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> Invoke(Prims.list<string> names)
         {
-            FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> _func_36261 = new CheckExpressionWithNames(x_144_2, x_144_3, x_144_4, x_144_5, x_144_6);
+            FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>> _func_36261 = new CheckExpressionWithNames(outerLocals, inductives, freeVars, locals, names);
 
             return _func_36261;
         }
@@ -169,22 +169,22 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithFreeVars : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.inductive> inductives;
 
-        public Prims.list<Env.fvbinding> x_144_4;
+        public Prims.list<Env.fvbinding> freeVars;
 
-        public CheckExpressionWithFreeVars(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4)
+        public CheckExpressionWithFreeVars(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars)
         {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
-            this.x_144_4 = x_144_4;
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
+            this.freeVars = freeVars;
         }
 
-        public override FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> Invoke(Prims.list<Env.locbinding> x_144_5)
+        public override FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> Invoke(Prims.list<Env.locbinding> locals)
         {
-            FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> _func_36262 = new CheckExpressionWithLocals(x_144_2, x_144_3, x_144_4, x_144_5);
+            FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>> _func_36262 = new CheckExpressionWithLocals(outerLocals, inductives, freeVars, locals);
 
             return _func_36262;
         }
@@ -196,19 +196,19 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithInductives : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public Prims.list<Env.inductive> x_144_3;
+        public Prims.list<Env.inductive> inductives;
 
-        public CheckExpressionWithInductives(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3)
+        public CheckExpressionWithInductives(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives)
         {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
         }
 
-        public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> Invoke(Prims.list<Env.fvbinding> x_144_4)
+        public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> Invoke(Prims.list<Env.fvbinding> freeVars)
         {
-            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> _func_36263 = new CheckExpressionWithFreeVars(x_144_2, x_144_3, x_144_4);
+            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>> _func_36263 = new CheckExpressionWithFreeVars(outerLocals, inductives, freeVars);
 
             return _func_36263;
         }
@@ -220,16 +220,16 @@ public partial class Certify
     [System.Serializable]
     public class CheckExpressionWithOuterLocals : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>>
     {
-        public Prims.list<Env.locbinding> x_144_2;
+        public Prims.list<Env.locbinding> outerLocals;
 
-        public CheckExpressionWithOuterLocals(Prims.list<Env.locbinding> x_144_2)
+        public CheckExpressionWithOuterLocals(Prims.list<Env.locbinding> outerLocals)
         {
-            this.x_144_2 = x_144_2;
+            this.outerLocals = outerLocals;
         }
 
-        public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> Invoke(Prims.list<Env.inductive> x_144_3)
+        public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> Invoke(Prims.list<Env.inductive> inductives)
         {
-            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> _func_36264 = new CheckExpressionWithInductives(x_144_2, x_144_3);
+            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>> _func_36264 = new CheckExpressionWithInductives(outerLocals, inductives);
 
             return _func_36264;
         }
@@ -246,9 +246,9 @@ public partial class Certify
         {
         }
 
-        public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> Invoke(Prims.list<Env.locbinding> x_144_2)
+        public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> Invoke(Prims.list<Env.locbinding> outerLocals)
         {
-            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> _func_36265 = new CheckExpressionWithOuterLocals(x_144_2);
+            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, Prims.list<Env.locbinding>>>>>>>>> _func_36265 = new CheckExpressionWithOuterLocals(outerLocals);
 
             return _func_36265;
         }

@@ -412,19 +412,19 @@ public partial class Certify {
     }
   }
   public partial class CheckKindWithBaseKind : FSharpFunc<Typing.wfK, Prims.list<Env.locbinding>> {
-    public Prims.list<Env.locbinding> x_78_3;
-    public Prims.list<Env.inductive> x_78_4;
-    public Prims.list<Env.fvbinding> x_78_5;
-    public Prims.list<Env.locbinding> x_78_6;
-    public Terms.kind x_78_7;
-    public Terms.basekind x_78_8;
-    public CheckKindWithBaseKind(Prims.list<Env.locbinding> x_78_3, Prims.list<Env.inductive> x_78_4, Prims.list<Env.fvbinding> x_78_5, Prims.list<Env.locbinding> x_78_6, Terms.kind x_78_7, Terms.basekind x_78_8) {
-      this.x_78_3 = x_78_3;
-      this.x_78_4 = x_78_4;
-      this.x_78_5 = x_78_5;
-      this.x_78_6 = x_78_6;
-      this.x_78_7 = x_78_7;
-      this.x_78_8 = x_78_8;
+    public Prims.list<Env.locbinding> outerLocals;
+    public Prims.list<Env.inductive> inductives;
+    public Prims.list<Env.fvbinding> freeVars;
+    public Prims.list<Env.locbinding> locals;
+    public Terms.kind checkedKind;
+    public Terms.basekind baseKind;
+    public CheckKindWithBaseKind(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Terms.kind checkedKind, Terms.basekind baseKind) {
+      this.outerLocals = outerLocals;
+      this.inductives = inductives;
+      this.freeVars = freeVars;
+      this.locals = locals;
+      this.checkedKind = checkedKind;
+      this.baseKind = baseKind;
     }
   }
 }

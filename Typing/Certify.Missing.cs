@@ -13,10 +13,10 @@ public partial class Certify
     /// </summary>
     public override LL Invoke(Typing.wfT d)
     {
-      LL acc = x_88_7;
-      Prims.list<Env.inductive> i = x_88_8;
-      Prims.list<Env.fvbinding> f = x_88_9;
-      LL g = x_88_10;
+      LL acc = outerLocals;
+      Prims.list<Env.inductive> i = inductives;
+      Prims.list<Env.fvbinding> f = freeVars;
+      LL g = locals;
       if (d is Typing.WFT_Var) return Certify.x_76_5.Invoke(acc).Invoke(i).Invoke(f).Invoke(g).Invoke(((Typing.WFT_Var)d).field_6);
       if (d is Typing.WFT_FVar) return Certify.x_76_5.Invoke(acc).Invoke(i).Invoke(f).Invoke(g).Invoke(((Typing.WFT_FVar)d).field_6);
       if (d is Typing.WFT_Unit) return Certify.x_76_5.Invoke(acc).Invoke(i).Invoke(f).Invoke(g).Invoke(((Typing.WFT_Unit)d).field_4);
@@ -69,7 +69,7 @@ public partial class Certify
     }
     LL Type(LL acc, LL g, Terms.typ t, Terms.kind k, Typing.wfT d)
     {
-      return Certify.x_88_6.Invoke(acc).Invoke(x_88_8).Invoke(x_88_9).Invoke(g).Invoke(t).Invoke(k).Invoke(d);
+      return Certify.x_88_6.Invoke(acc).Invoke(inductives).Invoke(freeVars).Invoke(g).Invoke(t).Invoke(k).Invoke(d);
     }
   }
 }

@@ -8,33 +8,33 @@ public partial class Certify {
  /// </summary>
  public class CheckTypeWithType : Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>> {
   /// <summary>
-  /// The first local-binding list given to the chain; kept apart from x_88_10, and the two must not
+  /// The first local-binding list given to the chain; kept apart from locals, and the two must not
   /// be swapped when a stage is rebuilt.
   /// </summary>
-  public Prims.list<Env.locbinding> x_88_7;
-  public Prims.list<Env.inductive> x_88_8;
-  public Prims.list<Env.fvbinding> x_88_9;
-  public Prims.list<Env.locbinding> x_88_10;
-  public Terms.typ x_88_11;
+  public Prims.list<Env.locbinding> outerLocals;
+  public Prims.list<Env.inductive> inductives;
+  public Prims.list<Env.fvbinding> freeVars;
+  public Prims.list<Env.locbinding> locals;
+  public Terms.typ checkedType;
   
-  public CheckTypeWithType (Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8, Prims.list<Env.fvbinding> x_88_9, Prims.list<Env.locbinding> x_88_10, Terms.typ x_88_11) {
-   this.x_88_7 = x_88_7;
-   this.x_88_8 = x_88_8;
-   this.x_88_9 = x_88_9;
-   this.x_88_10 = x_88_10;
-   this.x_88_11 = x_88_11;
+  public CheckTypeWithType (Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Terms.typ checkedType) {
+   this.outerLocals = outerLocals;
+   this.inductives = inductives;
+   this.freeVars = freeVars;
+   this.locals = locals;
+   this.checkedType = checkedType;
   }
   
   /// <summary>
   /// Each call builds a fresh closure, so one partly applied stage can be reused with different
   /// kinds without the results sharing state.
   /// </summary>
-  public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>> Invoke (Terms.kind x_88_12)
+  public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>> Invoke (Terms.kind expectedKind)
   {
    // Last step of the chain: once the kind arrives, all six captured arguments are handed to
    // CheckTypeWithKind, which takes the wfT proof and yields the local bindings; no work happens before
    // then.
-   FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>> ak = new CheckTypeWithKind(x_88_7, x_88_8, x_88_9, x_88_10, x_88_11, x_88_12);
+   FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>> ak = new CheckTypeWithKind(outerLocals, inductives, freeVars, locals, checkedType, expectedKind);
    return ak;
   }
  }
@@ -42,23 +42,23 @@ public partial class Certify {
  /// Fourth stage: captures the contexts and the second local-binding list, then waits for the type.
  /// </summary>
  public class CheckTypeWithLocals : Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>> {
-  public Prims.list<Env.locbinding> x_88_7;
-  public Prims.list<Env.inductive> x_88_8;
-  public Prims.list<Env.fvbinding> x_88_9;
-  public Prims.list<Env.locbinding> x_88_10;
+  public Prims.list<Env.locbinding> outerLocals;
+  public Prims.list<Env.inductive> inductives;
+  public Prims.list<Env.fvbinding> freeVars;
+  public Prims.list<Env.locbinding> locals;
   
-  public CheckTypeWithLocals (Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8, Prims.list<Env.fvbinding> x_88_9, Prims.list<Env.locbinding> x_88_10) {
-   this.x_88_7 = x_88_7;
-   this.x_88_8 = x_88_8;
-   this.x_88_9 = x_88_9;
-   this.x_88_10 = x_88_10;
+  public CheckTypeWithLocals (Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals) {
+   this.outerLocals = outerLocals;
+   this.inductives = inductives;
+   this.freeVars = freeVars;
+   this.locals = locals;
   }
   
-  public override Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>> Invoke (Terms.typ x_88_11)
+  public override Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>> Invoke (Terms.typ checkedType)
   {
    // Field order must match the CheckTypeWithType constructor; every argument is positional and two share
    // the type Prims.list<Env.locbinding>, so the compiler would not catch a swap.
-   FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>> ak = new CheckTypeWithType(x_88_7, x_88_8, x_88_9, x_88_10, x_88_11);
+   FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>> ak = new CheckTypeWithType(outerLocals, inductives, freeVars, locals, checkedType);
    return ak;
   }
  }
@@ -67,19 +67,19 @@ public partial class Certify {
  /// the second local-binding list.
  /// </summary>
  public class CheckTypeWithFreeVars : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>> {
-  public Prims.list<Env.locbinding> x_88_7;
-  public Prims.list<Env.inductive> x_88_8;
-  public Prims.list<Env.fvbinding> x_88_9;
+  public Prims.list<Env.locbinding> outerLocals;
+  public Prims.list<Env.inductive> inductives;
+  public Prims.list<Env.fvbinding> freeVars;
   
-  public CheckTypeWithFreeVars (Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8, Prims.list<Env.fvbinding> x_88_9) {
-   this.x_88_7 = x_88_7;
-   this.x_88_8 = x_88_8;
-   this.x_88_9 = x_88_9;
+  public CheckTypeWithFreeVars (Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars) {
+   this.outerLocals = outerLocals;
+   this.inductives = inductives;
+   this.freeVars = freeVars;
   }
   
-  public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>> Invoke (Prims.list<Env.locbinding> x_88_10)
+  public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>> Invoke (Prims.list<Env.locbinding> locals)
   {
-   FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>> ak = new CheckTypeWithLocals(x_88_7, x_88_8, x_88_9, x_88_10);
+   FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>> ak = new CheckTypeWithLocals(outerLocals, inductives, freeVars, locals);
    return ak;
   }
  }
@@ -88,17 +88,17 @@ public partial class Certify {
  /// free-variable bindings.
  /// </summary>
  public class CheckTypeWithInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>> {
-  public Prims.list<Env.locbinding> x_88_7;
-  public Prims.list<Env.inductive> x_88_8;
+  public Prims.list<Env.locbinding> outerLocals;
+  public Prims.list<Env.inductive> inductives;
   
-  public CheckTypeWithInductives (Prims.list<Env.locbinding> x_88_7, Prims.list<Env.inductive> x_88_8) {
-   this.x_88_7 = x_88_7;
-   this.x_88_8 = x_88_8;
+  public CheckTypeWithInductives (Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives) {
+   this.outerLocals = outerLocals;
+   this.inductives = inductives;
   }
   
-  public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>> Invoke (Prims.list<Env.fvbinding> x_88_9)
+  public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>> Invoke (Prims.list<Env.fvbinding> freeVars)
   {
-   FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>> ak = new CheckTypeWithFreeVars(x_88_7, x_88_8, x_88_9);
+   FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>> ak = new CheckTypeWithFreeVars(outerLocals, inductives, freeVars);
    return ak;
   }
  }
@@ -106,15 +106,15 @@ public partial class Certify {
  /// First capturing stage: holds only the first local-binding list and waits for the inductives.
  /// </summary>
  public class CheckTypeWithOuterLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>>> {
-  public Prims.list<Env.locbinding> x_88_7;
+  public Prims.list<Env.locbinding> outerLocals;
   
-  public CheckTypeWithOuterLocals (Prims.list<Env.locbinding> x_88_7) {
-   this.x_88_7 = x_88_7;
+  public CheckTypeWithOuterLocals (Prims.list<Env.locbinding> outerLocals) {
+   this.outerLocals = outerLocals;
   }
   
-  public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>> Invoke (Prims.list<Env.inductive> x_88_8)
+  public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>> Invoke (Prims.list<Env.inductive> inductives)
   {
-   FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>> ak = new CheckTypeWithInductives(x_88_7, x_88_8);
+   FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>> ak = new CheckTypeWithInductives(outerLocals, inductives);
    return ak;
   }
  }
@@ -131,34 +131,34 @@ public partial class Certify {
   public CheckType () {
   }
   
-  public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>>> Invoke (Prims.list<Env.locbinding> x_88_7)
+  public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>>> Invoke (Prims.list<Env.locbinding> outerLocals)
   {
-   FSharpFunc<Prims.list<Env.inductive>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>>> ak = new CheckTypeWithOuterLocals(x_88_7);
+   FSharpFunc<Prims.list<Env.inductive>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,Microsoft.FSharp.Core.FSharpFunc<Terms.typ,Microsoft.FSharp.Core.FSharpFunc<Terms.kind,Microsoft.FSharp.Core.FSharpFunc<Typing.wfT,Prims.list<Env.locbinding>>>>>>> ak = new CheckTypeWithOuterLocals(outerLocals);
    return ak;
   }
  }
  public partial class CheckValueWithType : Microsoft.FSharp.Core.FSharpFunc<Typing.value_ty,Prims.list<Env.locbinding>> {
-  public Prims.list<Env.locbinding> x_117_5;
-  public Prims.list<Env.inductive> x_117_6;
-  public Prims.list<Env.fvbinding> x_117_7;
-  public Prims.list<Env.locbinding> x_117_8;
+  public Prims.list<Env.locbinding> outerLocals;
+  public Prims.list<Env.inductive> inductives;
+  public Prims.list<Env.fvbinding> freeVars;
+  public Prims.list<Env.locbinding> locals;
   /// <summary>
   /// The list of strings is passed in whole and stored as given; no checks are made on it here.
   /// </summary>
-  public Prims.list<string> x_117_9;
-  public Typing.mode x_117_10;
-  public Terms.value x_117_11;
-  public Terms.typ x_117_12;
+  public Prims.list<string> names;
+  public Typing.mode checkMode;
+  public Terms.value checkedValue;
+  public Terms.typ expectedType;
   
-  public CheckValueWithType (Prims.list<Env.locbinding> x_117_5, Prims.list<Env.inductive> x_117_6, Prims.list<Env.fvbinding> x_117_7, Prims.list<Env.locbinding> x_117_8, Prims.list<string> x_117_9, Typing.mode x_117_10, Terms.value x_117_11, Terms.typ x_117_12) {
-   this.x_117_5 = x_117_5;
-   this.x_117_6 = x_117_6;
-   this.x_117_7 = x_117_7;
-   this.x_117_8 = x_117_8;
-   this.x_117_9 = x_117_9;
-   this.x_117_10 = x_117_10;
-   this.x_117_11 = x_117_11;
-   this.x_117_12 = x_117_12;
+  public CheckValueWithType (Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Prims.list<string> names, Typing.mode checkMode, Terms.value checkedValue, Terms.typ expectedType) {
+   this.outerLocals = outerLocals;
+   this.inductives = inductives;
+   this.freeVars = freeVars;
+   this.locals = locals;
+   this.names = names;
+   this.checkMode = checkMode;
+   this.checkedValue = checkedValue;
+   this.expectedType = expectedType;
   }
  }
 }

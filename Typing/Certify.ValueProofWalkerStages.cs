@@ -187,28 +187,28 @@ public partial class Certify {
         /// Same environment fields, in the same order, as the value check stages, so both checks
         /// can be given one shared environment.
         /// </summary>
-        public Prims.list<Env.locbinding> x_144_2;
-        public Prims.list<Env.inductive> x_144_3;
-        public Prims.list<Env.fvbinding> x_144_4;
-        public Prims.list<Env.locbinding> x_144_5;
-        public Prims.list<string> x_144_6;
-        public Typing.mode x_144_7;
+        public Prims.list<Env.locbinding> outerLocals;
+        public Prims.list<Env.inductive> inductives;
+        public Prims.list<Env.fvbinding> freeVars;
+        public Prims.list<Env.locbinding> locals;
+        public Prims.list<string> names;
+        public Typing.mode checkMode;
         /// <summary>
         /// The expression and typ are the last two arguments gathered before the expression typing
         /// is applied, mirroring value and typ in the value check.
         /// </summary>
-        public Terms.expr x_144_8;
-        public Terms.typ x_144_9;
+        public Terms.expr checkedExpr;
+        public Terms.typ expectedType;
 
-        public CheckExpressionWithType(Prims.list<Env.locbinding> x_144_2, Prims.list<Env.inductive> x_144_3, Prims.list<Env.fvbinding> x_144_4, Prims.list<Env.locbinding> x_144_5, Prims.list<string> x_144_6, Typing.mode x_144_7, Terms.expr x_144_8, Terms.typ x_144_9) {
-            this.x_144_2 = x_144_2;
-            this.x_144_3 = x_144_3;
-            this.x_144_4 = x_144_4;
-            this.x_144_5 = x_144_5;
-            this.x_144_6 = x_144_6;
-            this.x_144_7 = x_144_7;
-            this.x_144_8 = x_144_8;
-            this.x_144_9 = x_144_9;
+        public CheckExpressionWithType(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Prims.list<string> names, Typing.mode checkMode, Terms.expr checkedExpr, Terms.typ expectedType) {
+            this.outerLocals = outerLocals;
+            this.inductives = inductives;
+            this.freeVars = freeVars;
+            this.locals = locals;
+            this.names = names;
+            this.checkMode = checkMode;
+            this.checkedExpr = checkedExpr;
+            this.expectedType = expectedType;
         }
     }
 }
