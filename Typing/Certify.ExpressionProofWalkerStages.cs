@@ -261,14 +261,14 @@ public partial class Certify
     [System.Serializable]
     public class PushBvarTyWithType : FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>
     {
-        public string x_173_2;
+        public string boundName;
 
-        public Terms.typ x_173_3;
+        public Terms.typ boundType;
 
-        public PushBvarTyWithType(string x_173_2, Terms.typ x_173_3)
+        public PushBvarTyWithType(string boundName, Terms.typ boundType)
         {
-            this.x_173_2 = x_173_2;
-            this.x_173_3 = x_173_3;
+            this.boundName = boundName;
+            this.boundType = boundType;
         }
 
         /// <summary>
@@ -277,11 +277,11 @@ public partial class Certify
         /// not replaced. An empty input gives a one-element list, and the input list itself is left
         /// untouched.
         /// </summary>
-        public override Prims.list<Env.locbinding> Invoke(Prims.list<Env.locbinding> x_173_4)
+        public override Prims.list<Env.locbinding> Invoke(Prims.list<Env.locbinding> bindings)
         {
-            Env.locbinding binding = new Env.LB_BvarTy(x_173_2, x_173_3);
+            Env.locbinding binding = new Env.LB_BvarTy(boundName, boundType);
 
-            Prims.list<Env.locbinding> _resultExpr_38900 = new Prims.Cons<Env.locbinding>(binding, x_173_4);
+            Prims.list<Env.locbinding> _resultExpr_38900 = new Prims.Cons<Env.locbinding>(binding, bindings);
 
             return _resultExpr_38900;
         }
@@ -293,16 +293,16 @@ public partial class Certify
     [System.Serializable]
     public class PushBvarTyWithName : FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>>
     {
-        public string x_173_2;
+        public string boundName;
 
-        public PushBvarTyWithName(string x_173_2)
+        public PushBvarTyWithName(string boundName)
         {
-            this.x_173_2 = x_173_2;
+            this.boundName = boundName;
         }
 
-        public override FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> Invoke(Terms.typ x_173_3)
+        public override FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> Invoke(Terms.typ boundType)
         {
-            FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> _func_36267 = new PushBvarTyWithType(x_173_2, x_173_3);
+            FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>> _func_36267 = new PushBvarTyWithType(boundName, boundType);
 
             return _func_36267;
         }
@@ -318,9 +318,9 @@ public partial class Certify
         {
         }
 
-        public override FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> Invoke(string x_173_2)
+        public override FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> Invoke(string boundName)
         {
-            FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> _func_36268 = new PushBvarTyWithName(x_173_2);
+            FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.locbinding>, Prims.list<Env.locbinding>>> _func_36268 = new PushBvarTyWithName(boundName);
 
             return _func_36268;
         }

@@ -233,9 +233,9 @@ public partial class Certify {
     }
   }
   public class FreshBindingName : FSharpFunc<string, string> {
-    public Env.locbinding x_54_2;
-    public FreshBindingName(Env.locbinding x_54_2) {
-      this.x_54_2 = x_54_2;
+    public Env.locbinding binding;
+    public FreshBindingName(Env.locbinding binding) {
+      this.binding = binding;
     }
     /// <summary>
     /// The returned name is prefix followed by a fresh suffix from Prims.freshname. Each call
@@ -248,7 +248,7 @@ public partial class Certify {
       var withPrefix = concat.Invoke(prefix);
       var name = withPrefix.Invoke(suffix);
       var boxToObject = Prims.boxToObject;
-      var boxed = ((FSharpFunc<Env.locbinding, object>)boxToObject.TyApp<Env.locbinding>()).Invoke(x_54_2);
+      var boxed = ((FSharpFunc<Env.locbinding, object>)boxToObject.TyApp<Env.locbinding>()).Invoke(binding);
       // The boxed binding is registered under the new name as a side effect. The value returned by
       // addBindings is not used, and the name itself is what gets returned.
       var addBindings = Prims.addBindings;
@@ -258,12 +258,12 @@ public partial class Certify {
     }
   }
   public class WriteBindingDefinition : FSharpFunc<Env.locbinding, bool> {
-    public string x_51_5;
-    public WriteBindingDefinition(string x_51_5) {
-      this.x_51_5 = x_51_5;
+    public string fileName;
+    public WriteBindingDefinition(string fileName) {
+      this.fileName = fileName;
     }
     /// <summary>
-    /// Only LB_BvarTy and LB_BvarKind bindings produce a definition in file x_51_5. Every other
+    /// Only LB_BvarTy and LB_BvarKind bindings produce a definition in file fileName. Every other
     /// binding writes nothing and yields true.
     /// </summary>
     public override bool Invoke(Env.locbinding binding) {
@@ -289,7 +289,7 @@ public partial class Certify {
         var withName = withConstructor.Invoke(coqName);
         var definition = withName.Invoke(coqType);
         var printfile = Prims.printfile;
-        var printToFile = printfile.Invoke(x_51_5);
+        var printToFile = printfile.Invoke(fileName);
         // The result of printfile becomes the result of this call.
         return printToFile.Invoke(definition);
       };
@@ -307,16 +307,16 @@ public partial class Certify {
         var withName = withConstructor.Invoke(coqName);
         var definition = withName.Invoke(coqKind);
         var printfile = Prims.printfile;
-        var printToFile = printfile.Invoke(x_51_5);
+        var printToFile = printfile.Invoke(fileName);
         return printToFile.Invoke(definition);
       };
       return true;
     }
   }
   public class WriteBindingsToFile : FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.Unit> {
-    public string x_51_5;
-    public WriteBindingsToFile(string x_51_5) {
-      this.x_51_5 = x_51_5;
+    public string fileName;
+    public WriteBindingsToFile(string fileName) {
+      this.fileName = fileName;
     }
     /// <summary>
     /// The bindings are written in list order, one definition per matched binding. An empty list
@@ -332,9 +332,9 @@ public partial class Certify {
         var head = ((Prims.Cons<Env.locbinding>)matched).field_1;
         // The per-binding result is ignored, so the remaining bindings are still handled whatever
         // it returns.
-        var printed = new WriteBindingDefinition(x_51_5).Invoke(head);
+        var printed = new WriteBindingDefinition(fileName).Invoke(head);
         // The rest of the list is handled through Certify.x_51_4 with the same file name.
-        return Certify.x_51_4.Invoke(x_51_5).Invoke(tail);
+        return Certify.x_51_4.Invoke(fileName).Invoke(tail);
       };
       throw new Exception("Incomplete pattern match!");
     }
@@ -346,58 +346,58 @@ public partial class Certify {
     }
   }
   public class CheckEnvWithLocals : FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> {
-    public Prims.list<Env.locbinding> x_76_6;
-    public Prims.list<Env.inductive> x_76_7;
-    public Prims.list<Env.fvbinding> x_76_8;
-    public Prims.list<Env.locbinding> x_76_9;
-    public CheckEnvWithLocals(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8, Prims.list<Env.locbinding> x_76_9) {
-      this.x_76_6 = x_76_6;
-      this.x_76_7 = x_76_7;
-      this.x_76_8 = x_76_8;
-      this.x_76_9 = x_76_9;
+    public Prims.list<Env.locbinding> outerLocals;
+    public Prims.list<Env.inductive> inductives;
+    public Prims.list<Env.fvbinding> freeVars;
+    public Prims.list<Env.locbinding> locals;
+    public CheckEnvWithLocals(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals) {
+      this.outerLocals = outerLocals;
+      this.inductives = inductives;
+      this.freeVars = freeVars;
+      this.locals = locals;
     }
     /// <summary>
-    /// x_76_9 goes to x_38 first and x_76_6 second. Swapping them changes the order of the combined
+    /// locals goes to x_38 first and outerLocals second. Swapping them changes the order of the combined
     /// list.
     /// </summary>
     public override Prims.list<Env.locbinding> Invoke(Typing.wfEnv derivation) {
-      var appendTo = x_38.Invoke(x_76_9);
-      return appendTo.Invoke(x_76_6);
+      var appendTo = x_38.Invoke(locals);
+      return appendTo.Invoke(outerLocals);
     }
   }
   public class CheckEnvWithFreeVars : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> {
-    public Prims.list<Env.locbinding> x_76_6;
-    public Prims.list<Env.inductive> x_76_7;
-    public Prims.list<Env.fvbinding> x_76_8;
-    public CheckEnvWithFreeVars(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7, Prims.list<Env.fvbinding> x_76_8) {
-      this.x_76_6 = x_76_6;
-      this.x_76_7 = x_76_7;
-      this.x_76_8 = x_76_8;
+    public Prims.list<Env.locbinding> outerLocals;
+    public Prims.list<Env.inductive> inductives;
+    public Prims.list<Env.fvbinding> freeVars;
+    public CheckEnvWithFreeVars(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars) {
+      this.outerLocals = outerLocals;
+      this.inductives = inductives;
+      this.freeVars = freeVars;
     }
     public override FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> Invoke(Prims.list<Env.locbinding> locals) {
-      FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> collect = new CheckEnvWithLocals(x_76_6, x_76_7, x_76_8, locals);
+      FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>> collect = new CheckEnvWithLocals(outerLocals, inductives, freeVars, locals);
       return collect;
     }
   }
   public class CheckEnvWithInductives : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> {
-    public Prims.list<Env.locbinding> x_76_6;
-    public Prims.list<Env.inductive> x_76_7;
-    public CheckEnvWithInductives(Prims.list<Env.locbinding> x_76_6, Prims.list<Env.inductive> x_76_7) {
-      this.x_76_6 = x_76_6;
-      this.x_76_7 = x_76_7;
+    public Prims.list<Env.locbinding> outerLocals;
+    public Prims.list<Env.inductive> inductives;
+    public CheckEnvWithInductives(Prims.list<Env.locbinding> outerLocals, Prims.list<Env.inductive> inductives) {
+      this.outerLocals = outerLocals;
+      this.inductives = inductives;
     }
     public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> Invoke(Prims.list<Env.fvbinding> freeVars) {
-      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> collect = new CheckEnvWithFreeVars(x_76_6, x_76_7, freeVars);
+      FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>> collect = new CheckEnvWithFreeVars(outerLocals, inductives, freeVars);
       return collect;
     }
   }
   public class CheckEnvWithOuterLocals : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>>> {
-    public Prims.list<Env.locbinding> x_76_6;
-    public CheckEnvWithOuterLocals(Prims.list<Env.locbinding> x_76_6) {
-      this.x_76_6 = x_76_6;
+    public Prims.list<Env.locbinding> outerLocals;
+    public CheckEnvWithOuterLocals(Prims.list<Env.locbinding> outerLocals) {
+      this.outerLocals = outerLocals;
     }
     public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> Invoke(Prims.list<Env.inductive> inductives) {
-      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> collect = new CheckEnvWithInductives(x_76_6, inductives);
+      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.wfEnv, Prims.list<Env.locbinding>>>> collect = new CheckEnvWithInductives(outerLocals, inductives);
       return collect;
     }
   }
