@@ -130,11 +130,11 @@ public partial class Certify {
     }
   }
   public class Strcat3WithFirstTwo : FSharpFunc<string, string> {
-    public string x_44_2;
-    public string x_44_3;
-    public Strcat3WithFirstTwo(string x_44_2, string x_44_3) {
-      this.x_44_2 = x_44_2;
-      this.x_44_3 = x_44_3;
+    public string first;
+    public string second;
+    public Strcat3WithFirstTwo(string first, string second) {
+      this.first = first;
+      this.second = second;
     }
     /// <summary>
     /// The result is the plain concatenation first + second + third, with no separators. For
@@ -142,20 +142,20 @@ public partial class Certify {
     /// </summary>
     public override string Invoke(string third) {
       var concatFirst = Prims.strcat;
-      var withFirst = concatFirst.Invoke(x_44_2);
-      var firstTwo = withFirst.Invoke(x_44_3);
+      var withFirst = concatFirst.Invoke(first);
+      var firstTwo = withFirst.Invoke(second);
       var concatAll = Prims.strcat;
       var withFirstTwo = concatAll.Invoke(firstTwo);
       return withFirstTwo.Invoke(third);
     }
   }
   public class Strcat3WithFirst : FSharpFunc<string, FSharpFunc<string, string>> {
-    public string x_44_2;
-    public Strcat3WithFirst(string x_44_2) {
-      this.x_44_2 = x_44_2;
+    public string first;
+    public Strcat3WithFirst(string first) {
+      this.first = first;
     }
     public override FSharpFunc<string, string> Invoke(string second) {
-      FSharpFunc<string, string> concat = new Strcat3WithFirstTwo(x_44_2, second);
+      FSharpFunc<string, string> concat = new Strcat3WithFirstTwo(first, second);
       return concat;
     }
   }
@@ -166,13 +166,13 @@ public partial class Certify {
     }
   }
   public class Strcat4WithFirstThree : FSharpFunc<string, string> {
-    public string x_47_2;
-    public string x_47_3;
-    public string x_47_4;
-    public Strcat4WithFirstThree(string x_47_2, string x_47_3, string x_47_4) {
-      this.x_47_2 = x_47_2;
-      this.x_47_3 = x_47_3;
-      this.x_47_4 = x_47_4;
+    public string name;
+    public string second;
+    public string third;
+    public Strcat4WithFirstThree(string name, string second, string third) {
+      this.name = name;
+      this.second = second;
+      this.third = third;
     }
     /// <summary>
     /// This builds "Definition " + name + " := " + second + third + " " + last + ".". For example,
@@ -188,16 +188,16 @@ public partial class Certify {
       var withSpace = concatSpace.Invoke(" ");
       var spacedLast = withSpace.Invoke(lastWithDot);
       var concatThird = Prims.strcat;
-      var withThird = concatThird.Invoke(x_47_4);
+      var withThird = concatThird.Invoke(third);
       var fromThird = withThird.Invoke(spacedLast);
       var concatSecond = Prims.strcat;
-      var withSecond = concatSecond.Invoke(x_47_3);
+      var withSecond = concatSecond.Invoke(second);
       var body = withSecond.Invoke(fromThird);
       var concatAssign = Prims.strcat;
       var withAssign = concatAssign.Invoke(" := ");
       var assignment = withAssign.Invoke(body);
       var concatName = Prims.strcat;
-      var withName = concatName.Invoke(x_47_2);
+      var withName = concatName.Invoke(name);
       var named = withName.Invoke(assignment);
       var concatKeyword = Prims.strcat;
       var withKeyword = concatKeyword.Invoke("Definition ");
@@ -205,24 +205,24 @@ public partial class Certify {
     }
   }
   public class Strcat4WithFirstTwo : FSharpFunc<string, FSharpFunc<string, string>> {
-    public string x_47_2;
-    public string x_47_3;
-    public Strcat4WithFirstTwo(string x_47_2, string x_47_3) {
-      this.x_47_2 = x_47_2;
-      this.x_47_3 = x_47_3;
+    public string name;
+    public string second;
+    public Strcat4WithFirstTwo(string name, string second) {
+      this.name = name;
+      this.second = second;
     }
     public override FSharpFunc<string, string> Invoke(string third) {
-      FSharpFunc<string, string> definition = new Strcat4WithFirstThree(x_47_2, x_47_3, third);
+      FSharpFunc<string, string> definition = new Strcat4WithFirstThree(name, second, third);
       return definition;
     }
   }
   public class Strcat4WithFirst : FSharpFunc<string, FSharpFunc<string, FSharpFunc<string, string>>> {
-    public string x_47_2;
-    public Strcat4WithFirst(string x_47_2) {
-      this.x_47_2 = x_47_2;
+    public string name;
+    public Strcat4WithFirst(string name) {
+      this.name = name;
     }
     public override FSharpFunc<string, FSharpFunc<string, string>> Invoke(string second) {
-      FSharpFunc<string, FSharpFunc<string, string>> definition = new Strcat4WithFirstTwo(x_47_2, second);
+      FSharpFunc<string, FSharpFunc<string, string>> definition = new Strcat4WithFirstTwo(name, second);
       return definition;
     }
   }
