@@ -6,16 +6,16 @@ using static Prims;
 /// <summary>The pieces of Binders that no first-commit file holds.</summary>
 public partial class Binders
 {
-  /// <summary>The kind walker's entry: the fix record, then (Cy_0_10100) the kind, then the scope (Cy_0_10099).</summary>
-  public class Cy_0_10101 : FSharpFunc<Fix, FSharpFunc<Terms.kind, FSharpFunc<Scope, Prims.DepTuple<Scope, e>>>>
+  /// <summary>The kind walker's entry: the fix record, then (KindWalkKindArg) the kind, then the scope (KindWalk).</summary>
+  public class KindWalkFixArg : FSharpFunc<Fix, FSharpFunc<Terms.kind, FSharpFunc<Scope, Prims.DepTuple<Scope, e>>>>
   {
-    public override FSharpFunc<Terms.kind, FSharpFunc<Scope, Prims.DepTuple<Scope, e>>> Invoke(Fix x_1567) { return new Cy_0_10100(x_1567); }
+    public override FSharpFunc<Terms.kind, FSharpFunc<Scope, Prims.DepTuple<Scope, e>>> Invoke(Fix x_1567) { return new KindWalkKindArg(x_1567); }
   }
-  public partial class Cy_0_10214
+  public partial class TypeWalk
   {
     public Fix x_1584;
     public Terms.typ x_1584_1;
-    public Cy_0_10214(Fix x_1584, Terms.typ x_1584_1) { this.x_1584 = x_1584; this.x_1584_1 = x_1584_1; }
+    public TypeWalk(Fix x_1584, Terms.typ x_1584_1) { this.x_1584 = x_1584; this.x_1584_1 = x_1584_1; }
   }
   public partial class BNDT_Asc
   {

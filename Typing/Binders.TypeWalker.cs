@@ -7,7 +7,7 @@ using ValueFn = Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, Fre
 using ExprFn = Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>>;
 
 public partial class Binders {
-  public partial class Cy_0_10214 : Microsoft.FSharp.Core.FSharpFunc<Scope, Prims.DepTuple<Scope, Binders.f>> {
+  public partial class TypeWalk : Microsoft.FSharp.Core.FSharpFunc<Scope, Prims.DepTuple<Scope, Binders.f>> {
     /// <summary>
     /// Threads the name list left to right through each sub-part: each child starts from the list
     /// its left sibling returned, and the result carries the last child's list. The record also

@@ -5,7 +5,7 @@ using BinderFix = Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup
 using BinderMkFix = Terms.MkFix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.e>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.f>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.g>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>>>;
 using EnvEntry = Util.tup<string, FreeNames.vsortT>;
 public partial class Binders {
-    public partial class Cy_0_10281 : FSharpFunc<Scope,Prims.DepTuple<Scope,g>> {
+    public partial class ValueWalk : FSharpFunc<Scope,Prims.DepTuple<Scope,g>> {
         /// <summary>
         /// Threads the environment through one value: each case returns the environment reached
         /// after it plus a g node that records the environment at each step. The fields x_1634 and
@@ -194,7 +194,7 @@ public partial class Binders {
             this.x_1634 = x_1634;
         }
         public override FSharpFunc<Scope,Prims.DepTuple<Scope,g>> Invoke(Terms.value x_1634_1) {
-            return new Cy_0_10281(x_1634, x_1634_1);
+            return new ValueWalk(x_1634, x_1634_1);
         }
     }
 }

@@ -10,12 +10,12 @@ public partial class Binders
     /// list-to-result functions for e, f, g and h, so the four syntactic categories can recurse
     /// into one another through that bundle.
     /// </summary>
-    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<kind, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>>> x_1567_3 = new Cy_0_10101();
+    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<kind, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>>> x_1567_3 = new KindWalkFixArg();
     /// <summary>
     /// This holds a separate instance of the same closure type as x_1567_3. It takes a kind, then a
     /// scope list, and yields a DepTuple of a list and an e.
     /// </summary>
-    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<kind, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>>> p = new Cy_0_10101();
+    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<kind, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>>> p = new KindWalkFixArg();
     /// <summary>
     /// Result record for the kind case. Its two list fields sit on either side of the kind, so a
     /// consumer can tell the lists apart only by field position.
@@ -42,8 +42,8 @@ public partial class Binders
     /// This is the typ counterpart of x_1567_3 and draws on the same four-way fix bundle, so a
     /// change to one signature means changing all four.
     /// </summary>
-    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<typ, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>>> x_1584_3 = new Cy_0_10216();
-    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<typ, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>>> q = new Cy_0_10216();
+    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<typ, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>>> x_1584_3 = new TypeWalkFixArg();
+    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<typ, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>>> q = new TypeWalkFixArg();
     /// <summary>
     /// Result record for the typ case, laid out the same way as e: a list, then the typ, then a
     /// list.
@@ -87,18 +87,18 @@ public partial class Binders
     /// <summary>
     /// This is the expr counterpart. It is the last member of the bundle and yields an h.
     /// </summary>
-    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<expr, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>> x_1665_3 = new Cy_0_10402();
-    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<expr, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>> s = new Cy_0_10402();
+    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<expr, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>> x_1665_3 = new ExprWalkFixArg();
+    public static FSharpFunc<fix<FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, e>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>>, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>, FSharpFunc<expr, FSharpFunc<Prims.list<tup<string, vsortT>>, Prims.DepTuple<Prims.list<tup<string, vsortT>>, h>>>> s = new ExprWalkFixArg();
     /// <summary>
     /// This entry point takes no scope list, so the caller gets back both the list and the f proof
     /// paired together.
     /// </summary>
-    public static FSharpFunc<typ, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>> x_1710_1 = new Cy_0_10409();
-    public static FSharpFunc<typ, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>> binders_typ = new Cy_0_10409();
+    public static FSharpFunc<typ, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>> x_1710_1 = new BindersOfType();
+    public static FSharpFunc<typ, Prims.DepTuple<Prims.list<tup<string, vsortT>>, f>> binders_typ = new BindersOfType();
     /// <summary>
     /// This is the value entry point that matches binders_typ, returning a DepTuple of a list and a
     /// g.
     /// </summary>
-    public static FSharpFunc<value, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>> x_1720_1 = new Cy_0_10416();
-    public static FSharpFunc<value, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>> binders_value = new Cy_0_10416();
+    public static FSharpFunc<value, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>> x_1720_1 = new BindersOfValue();
+    public static FSharpFunc<value, Prims.DepTuple<Prims.list<tup<string, vsortT>>, g>> binders_value = new BindersOfValue();
 }

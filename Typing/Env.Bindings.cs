@@ -27,7 +27,7 @@ public partial class Env
     return new Prims.Some<Prims.DepTuple<R, FiniteSet.Mem<B>>>(new Prims.DconDepTuple<R, FiniteSet.Mem<B>>(pair.fst, proof));
   }
 
-  public partial class Cy_0_5004
+  public partial class VlEq
   {
     /// <summary>SomeP of the binding's type and its equality to FV_VlName x_917 t when the binding is the value name x_917.</summary>
     public override Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>> Invoke(fvbinding b)
@@ -37,14 +37,14 @@ public partial class Env
       return new Prims.SomeP<ex<Terms.typ, Util.Eq<fvbinding>>>(new MkEx1(b, x_917, v.field_2, new Util.Refl_eq<fvbinding>(b)));
     }
   }
-  public class Cy_0_5005 : FSharpFunc<string, FSharpFunc<fvbinding, Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>>>>
+  public class VlEqNameArg : FSharpFunc<string, FSharpFunc<fvbinding, Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>>>>
   {
-    public override FSharpFunc<fvbinding, Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>>> Invoke(string x_917) { return new Cy_0_5004(x_917); }
+    public override FSharpFunc<fvbinding, Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>>> Invoke(string x_917) { return new VlEq(x_917); }
   }
-  public class Cy_0_5011 : FSharpFunc<fvbinding, Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>>>
+  public class TyEq : FSharpFunc<fvbinding, Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>>>
   {
     public string x_923;
-    public Cy_0_5011(string x_923) { this.x_923 = x_923; }
+    public TyEq(string x_923) { this.x_923 = x_923; }
     /// <summary>SomeP of the binding's kind and its equality to FV_TyName x_923 k when the binding is the type name x_923.</summary>
     public override Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>> Invoke(fvbinding b)
     {
@@ -53,56 +53,56 @@ public partial class Env
       return new Prims.SomeP<ex<Terms.kind, Util.Eq<fvbinding>>>(new MkEx2(b, x_923, t.field_2, new Util.Refl_eq<fvbinding>(b)));
     }
   }
-  public class Cy_0_5012 : FSharpFunc<string, FSharpFunc<fvbinding, Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>>>>
+  public class TyEqNameArg : FSharpFunc<string, FSharpFunc<fvbinding, Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>>>>
   {
-    public override FSharpFunc<fvbinding, Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>>> Invoke(string x_923) { return new Cy_0_5011(x_923); }
+    public override FSharpFunc<fvbinding, Prims.optionP<ex<Terms.kind, Util.Eq<fvbinding>>>> Invoke(string x_923) { return new TyEq(x_923); }
   }
-  public class Cy_0_5028 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>>>
+  public class LookupVlname : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>>>
   {
     public Prims.list<fvbinding> x_928_3;
-    public Cy_0_5028(Prims.list<fvbinding> x_928_3) { this.x_928_3 = x_928_3; }
+    public LookupVlname(Prims.list<fvbinding> x_928_3) { this.x_928_3 = x_928_3; }
     /// <summary>The type of the value name, with the proof that its FV_VlName is in the list.</summary>
     public override Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>> Invoke(string x)
     {
       return Find<fvbinding, Terms.typ>(x_928_3, x, b => b is FV_VlName ? ((FV_VlName)b).field_1 : null, b => ((FV_VlName)b).field_2, (n, t) => new FV_VlName(n, t));
     }
   }
-  public class Cy_0_5029 : FSharpFunc<Prims.list<fvbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>>>>
+  public class LookupVlnameListArg : FSharpFunc<Prims.list<fvbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>>>>
   {
-    public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>>> Invoke(Prims.list<fvbinding> l) { return new Cy_0_5028(l); }
+    public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<fvbinding>>>> Invoke(Prims.list<fvbinding> l) { return new LookupVlname(l); }
   }
-  public class Cy_0_5045 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>>>
+  public class LookupTyname : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>>>
   {
     public Prims.list<fvbinding> x_935_3;
-    public Cy_0_5045(Prims.list<fvbinding> x_935_3) { this.x_935_3 = x_935_3; }
+    public LookupTyname(Prims.list<fvbinding> x_935_3) { this.x_935_3 = x_935_3; }
     /// <summary>The kind of the type name, with the proof that its FV_TyName is in the list.</summary>
     public override Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>> Invoke(string x)
     {
       return Find<fvbinding, Terms.kind>(x_935_3, x, b => b is FV_TyName ? ((FV_TyName)b).field_1 : null, b => ((FV_TyName)b).field_2, (n, k) => new FV_TyName(n, k));
     }
   }
-  public class Cy_0_5046 : FSharpFunc<Prims.list<fvbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>>>>
+  public class LookupTynameListArg : FSharpFunc<Prims.list<fvbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>>>>
   {
-    public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>>> Invoke(Prims.list<fvbinding> l) { return new Cy_0_5045(l); }
+    public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<fvbinding>>>> Invoke(Prims.list<fvbinding> l) { return new LookupTyname(l); }
   }
-  public class Cy_0_5066 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>>>
+  public class LookupTy : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>>>
   {
     public Prims.list<locbinding> x_942_1;
-    public Cy_0_5066(Prims.list<locbinding> x_942_1) { this.x_942_1 = x_942_1; }
+    public LookupTy(Prims.list<locbinding> x_942_1) { this.x_942_1 = x_942_1; }
     /// <summary>The type of the bound variable, with the proof that its LB_BvarTy is in the list.</summary>
     public override Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>> Invoke(string x)
     {
       return Find<locbinding, Terms.typ>(x_942_1, x, b => b is LB_BvarTy ? ((LB_BvarTy)b).field_1 : null, b => ((LB_BvarTy)b).field_2, (n, t) => new LB_BvarTy(n, t));
     }
   }
-  public class Cy_0_5067 : FSharpFunc<Prims.list<locbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>>>>
+  public class LookupTyListArg : FSharpFunc<Prims.list<locbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>>>>
   {
-    public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>>> Invoke(Prims.list<locbinding> l) { return new Cy_0_5066(l); }
+    public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<locbinding>>>> Invoke(Prims.list<locbinding> l) { return new LookupTy(l); }
   }
-  public partial class Cy_0_5087
+  public partial class LookupKind
   {
     public Prims.list<locbinding> x_955_1;
-    public Cy_0_5087(Prims.list<locbinding> x_955_1) { this.x_955_1 = x_955_1; }
+    public LookupKind(Prims.list<locbinding> x_955_1) { this.x_955_1 = x_955_1; }
   }
   public partial class BB_BTK
   {

@@ -55,9 +55,9 @@ public partial class MkEx10 : ex<Prims.list<ikind>, Util.Eq<inductive>>
 /// Predicate passed to FiniteSet.find. It holds for a kind entry exactly when that entry's name
 /// equals the captured name.
 /// </summary>
-public class Cy_0_4957 : FSharpFunc<ikind, Prims.optionP<Util.TT>> {
+public class IKindNamed : FSharpFunc<ikind, Prims.optionP<Util.TT>> {
   public string x_809_2;
-  public Cy_0_4957(string x_809_2) {
+  public IKindNamed(string x_809_2) {
     this.x_809_2 = x_809_2;
   }
   
@@ -98,9 +98,9 @@ public class Cy_0_4957 : FSharpFunc<ikind, Prims.optionP<Util.TT>> {
 /// kind together with ICompBinds_ind evidence tying the name and kind to a declaration in the list.
 /// The search goes head first, so the earliest declaration that defines the name wins.
 /// </summary>
-public class Cy_0_4962 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>> {
+public class LookupIname : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>> {
   public Prims.list<inductive> x_809_1;
-  public Cy_0_4962(Prims.list<inductive> x_809_1) {
+  public LookupIname(Prims.list<inductive> x_809_1) {
     this.x_809_1 = x_809_1;
   }
   
@@ -124,7 +124,7 @@ public class Cy_0_4962 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.ki
         // find is applied to two type arguments in turn, first ikind and then TT, before it
         // receives the predicate and the head's kind list.
         FSharpFunc<FSharpFunc<ikind, Prims.optionP<Util.TT>>, FSharpFunc<Prims.list<ikind>, Prims.option<Prims.DepTuple<ikind, Prims.DepTuple<Util.TT, FiniteSet.Mem<ikind>>>>>> findKind = (FSharpFunc<FSharpFunc<ikind, Prims.optionP<Util.TT>>, FSharpFunc<Prims.list<ikind>, Prims.option<Prims.DepTuple<ikind, Prims.DepTuple<Util.TT, FiniteSet.Mem<ikind>>>>>>)((object)findOnKinds.TyApp<Util.TT>());
-        FSharpFunc<ikind, Prims.optionP<Util.TT>> hasName = new Cy_0_4957(x_809_2);
+        FSharpFunc<ikind, Prims.optionP<Util.TT>> hasName = new IKindNamed(x_809_2);
         FSharpFunc<Prims.list<ikind>, Prims.option<Prims.DepTuple<ikind, Prims.DepTuple<Util.TT, FiniteSet.Mem<ikind>>>>> findInKinds = findKind.Invoke(hasName);
         Prims.option<Prims.DepTuple<ikind, Prims.DepTuple<Util.TT, FiniteSet.Mem<ikind>>>> found = findInKinds.Invoke(headKinds);
         // The name is not among the head's kinds, so the search moves to the tail. Any evidence
@@ -220,13 +220,13 @@ public class Cy_0_4962 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.ki
 /// <summary>
 /// Curried entry point. Supplying the list of inductives returns a function that takes the name.
 /// </summary>
-public class Cy_0_4963 : FSharpFunc<Prims.list<inductive>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>>> {
-  public Cy_0_4963() {
+public class LookupInameListArg : FSharpFunc<Prims.list<inductive>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>>> {
+  public LookupInameListArg() {
     
   }
   
   public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>> Invoke(Prims.list<inductive> x_809_1) {
-    FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>> lookup = new Cy_0_4962(x_809_1);
+    FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, ICompBinds_I>>> lookup = new LookupIname(x_809_1);
     return lookup;
   }
 
@@ -236,9 +236,9 @@ public class Cy_0_4963 : FSharpFunc<Prims.list<inductive>, FSharpFunc<string, Pr
 /// Looks up a data constructor by name in a single constructor list. It returns the constructor's
 /// type and a membership witness, and the first constructor with that name wins.
 /// </summary>
-public class Cy_0_4983 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>> {
+public class LookupConstr : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>> {
   public Prims.list<constructor> x_831_1;
-  public Cy_0_4983(Prims.list<constructor> x_831_1) {
+  public LookupConstr(Prims.list<constructor> x_831_1) {
     this.x_831_1 = x_831_1;
   }
   
@@ -315,13 +315,13 @@ public class Cy_0_4983 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.ty
 /// <summary>
 /// Curried entry point for the single-list constructor lookup.
 /// </summary>
-public class Cy_0_4984 : FSharpFunc<Prims.list<constructor>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>>> {
-  public Cy_0_4984() {
+public class LookupConstrListArg : FSharpFunc<Prims.list<constructor>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>>> {
+  public LookupConstrListArg() {
     
   }
   
   public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>> Invoke(Prims.list<constructor> x_831_1) {
-    FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>> lookup = new Cy_0_4983(x_831_1);
+    FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, FiniteSet.Mem<constructor>>>> lookup = new LookupConstr(x_831_1);
     return lookup;
   }
 
@@ -332,9 +332,9 @@ public class Cy_0_4984 : FSharpFunc<Prims.list<constructor>, FSharpFunc<string, 
 /// constructor list is searched, and declarations are searched in list order. The result pairs the
 /// constructor's type with ICompBinds_dcon evidence.
 /// </summary>
-public class Cy_0_4997 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>> {
+public class LookupDcon : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>> {
   public Prims.list<inductive> x_842_1;
-  public Cy_0_4997(Prims.list<inductive> x_842_1) {
+  public LookupDcon(Prims.list<inductive> x_842_1) {
     this.x_842_1 = x_842_1;
   }
   
@@ -417,21 +417,21 @@ public class Cy_0_4997 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.ty
 /// <summary>
 /// Curried entry point for the constructor lookup across all declarations.
 /// </summary>
-public class Cy_0_4998 : FSharpFunc<Prims.list<inductive>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>>> {
-  public Cy_0_4998() {
+public class LookupDconListArg : FSharpFunc<Prims.list<inductive>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>>> {
+  public LookupDconListArg() {
     
   }
   
   public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>> Invoke(Prims.list<inductive> x_842_1) {
-    FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>> lookup = new Cy_0_4997(x_842_1);
+    FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.typ, ICompBinds_C>>> lookup = new LookupDcon(x_842_1);
     return lookup;
   }
 
 }
 
-public partial class Cy_0_5004 : FSharpFunc<fvbinding, Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>>> {
+public partial class VlEq : FSharpFunc<fvbinding, Prims.optionP<ex<Terms.typ, Util.Eq<fvbinding>>>> {
   public string x_917;
-  public Cy_0_5004(string x_917) {
+  public VlEq(string x_917) {
     this.x_917 = x_917;
   }
 }

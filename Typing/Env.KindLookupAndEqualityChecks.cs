@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Env
 {
-	public partial class Cy_0_5087 : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>>
+	public partial class LookupKind : FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>>
 	{
 		/// <summary>
 		/// Looks up the kind bound to a type variable name in the captured list and returns it
@@ -74,7 +74,7 @@ public partial class Env
 			return new Prims.Some<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>(result);
 		}
 	}
-	public class Cy_0_5088 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>>>
+	public class LookupKindListArg : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>>>
 	{
 		/// <summary>
 		/// Curried entry point. Fixing the binding list returns a lookup over names.
@@ -82,15 +82,15 @@ public partial class Env
 		public override FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>> Invoke(Prims.list<Env.locbinding> bindings)
 		{
 			FSharpFunc<string, Prims.option<Prims.DepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>>> lookup;
-			lookup = new Env.Cy_0_5087(bindings);
+			lookup = new Env.LookupKind(bindings);
 			return lookup;
 		}
 	}
-	public class Cy_0_5092 : FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>
+	public class IsValueEq : FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>
 	{
 		public Prims.list<Env.locbinding> x_973;
 		public Terms.value x_973_1;
-		public Cy_0_5092(Prims.list<Env.locbinding> bindings, Terms.value left)
+		public IsValueEq(Prims.list<Env.locbinding> bindings, Terms.value left)
 		{
 			this.x_973 = bindings;
 			this.x_973_1 = left;
@@ -108,10 +108,10 @@ public partial class Env
 			return result;
 		}
 	}
-	public class Cy_0_5093 : FSharpFunc<Terms.value, FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>>
+	public class IsValueEqLeftArg : FSharpFunc<Terms.value, FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>>
 	{
 		public Prims.list<Env.locbinding> x_973;
-		public Cy_0_5093(Prims.list<Env.locbinding> bindings)
+		public IsValueEqLeftArg(Prims.list<Env.locbinding> bindings)
 		{
 			this.x_973 = bindings;
 		}
@@ -121,11 +121,11 @@ public partial class Env
 		public override FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>> Invoke(Terms.value left)
 		{
 			FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>> check;
-			check = new Env.Cy_0_5092(x_973, left);
+			check = new Env.IsValueEq(x_973, left);
 			return check;
 		}
 	}
-	public class Cy_0_5094 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.value, FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>>>
+	public class IsValueEqListArg : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.value, FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>>>
 	{
 		/// <summary>
 		/// The first curried step of the value equality check captures the binding list.
@@ -133,15 +133,15 @@ public partial class Env
 		public override FSharpFunc<Terms.value, FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>> Invoke(Prims.list<Env.locbinding> bindings)
 		{
 			FSharpFunc<Terms.value, FSharpFunc<Terms.value, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.value, FiniteSet.Mem<Env.locbinding>>>>> check;
-			check = new Env.Cy_0_5093(bindings);
+			check = new Env.IsValueEqLeftArg(bindings);
 			return check;
 		}
 	}
-	public class Cy_0_5098 : FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>
+	public class IsTypEq : FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>
 	{
 		public Prims.list<Env.locbinding> x_976;
 		public Terms.typ x_976_1;
-		public Cy_0_5098(Prims.list<Env.locbinding> bindings, Terms.typ left)
+		public IsTypEq(Prims.list<Env.locbinding> bindings, Terms.typ left)
 		{
 			this.x_976 = bindings;
 			this.x_976_1 = left;
@@ -159,10 +159,10 @@ public partial class Env
 			return result;
 		}
 	}
-	public class Cy_0_5099 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>>
+	public class IsTypEqLeftArg : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>>
 	{
 		public Prims.list<Env.locbinding> x_976;
-		public Cy_0_5099(Prims.list<Env.locbinding> bindings)
+		public IsTypEqLeftArg(Prims.list<Env.locbinding> bindings)
 		{
 			this.x_976 = bindings;
 		}
@@ -172,11 +172,11 @@ public partial class Env
 		public override FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>> Invoke(Terms.typ left)
 		{
 			FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>> check;
-			check = new Env.Cy_0_5098(x_976, left);
+			check = new Env.IsTypEq(x_976, left);
 			return check;
 		}
 	}
-	public class Cy_0_5100 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>>>
+	public class IsTypEqListArg : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>>>
 	{
 		/// <summary>
 		/// The first curried step of the type equality check captures the binding list.
@@ -184,7 +184,7 @@ public partial class Env
 		public override FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>> Invoke(Prims.list<Env.locbinding> bindings)
 		{
 			FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Util.EqReln<Prims.list<Env.locbinding>, Terms.typ, FiniteSet.Mem<Env.locbinding>>>>> check;
-			check = new Env.Cy_0_5099(bindings);
+			check = new Env.IsTypEqLeftArg(bindings);
 			return check;
 		}
 	}

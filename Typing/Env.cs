@@ -57,28 +57,28 @@ public partial class Env {
   /// that reads these fields during type initialization sees null.
   /// </summary>
   static Env() {
-    x_809 = new Env.Cy_0_4963();
-    lookup_iname = new Env.Cy_0_4963();
-    x_831 = new Env.Cy_0_4984();
-    lookup_constr = new Env.Cy_0_4984();
-    x_842 = new Env.Cy_0_4998();
-    lookup_dcon = new Env.Cy_0_4998();
-    x_917_4 = new Env.Cy_0_5005();
-    vlEq = new Env.Cy_0_5005();
-    x_923_4 = new Env.Cy_0_5012();
-    tyEq = new Env.Cy_0_5012();
-    x_928_2 = new Env.Cy_0_5029();
-    lookup_vlname = new Env.Cy_0_5029();
-    x_935_2 = new Env.Cy_0_5046();
-    lookup_tyname = new Env.Cy_0_5046();
-    x_942 = new Env.Cy_0_5067();
-    lookup_ty = new Env.Cy_0_5067();
-    x_955 = new Env.Cy_0_5088();
-    lookup_kind = new Env.Cy_0_5088();
-    x_973_3 = new Env.Cy_0_5094();
-    is_value_eq = new Env.Cy_0_5094();
-    x_976_3 = new Env.Cy_0_5100();
-    is_typ_eq = new Env.Cy_0_5100();
+    x_809 = new Env.LookupInameListArg();
+    lookup_iname = new Env.LookupInameListArg();
+    x_831 = new Env.LookupConstrListArg();
+    lookup_constr = new Env.LookupConstrListArg();
+    x_842 = new Env.LookupDconListArg();
+    lookup_dcon = new Env.LookupDconListArg();
+    x_917_4 = new Env.VlEqNameArg();
+    vlEq = new Env.VlEqNameArg();
+    x_923_4 = new Env.TyEqNameArg();
+    tyEq = new Env.TyEqNameArg();
+    x_928_2 = new Env.LookupVlnameListArg();
+    lookup_vlname = new Env.LookupVlnameListArg();
+    x_935_2 = new Env.LookupTynameListArg();
+    lookup_tyname = new Env.LookupTynameListArg();
+    x_942 = new Env.LookupTyListArg();
+    lookup_ty = new Env.LookupTyListArg();
+    x_955 = new Env.LookupKindListArg();
+    lookup_kind = new Env.LookupKindListArg();
+    x_973_3 = new Env.IsValueEqListArg();
+    is_value_eq = new Env.IsValueEqListArg();
+    x_976_3 = new Env.IsTypEqListArg();
+    is_typ_eq = new Env.IsTypEqListArg();
   }
   public Env() { }
   public class constructor {

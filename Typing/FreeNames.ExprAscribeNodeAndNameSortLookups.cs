@@ -89,25 +89,25 @@ public partial class FreeNames {
     /// proof built from the same name. Because both halves come from the one argument, the proof
     /// always refers to the name in the pair.
     /// </summary>
-    public class Cy_0_7610 : Microsoft.FSharp.Core.FSharpFunc<string, Prims.DepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTypeName>> {
-        public Cy_0_7610() : base() {
+    public class AsTypeNameFn : Microsoft.FSharp.Core.FSharpFunc<string, Prims.DepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTypeName>> {
+        public AsTypeNameFn() : base() {
         }
         public override Prims.DepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTypeName> Invoke(string x_1003) {
             return new Prims.DconDepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTypeName>(new Util.Tup<string, FreeNames.vsortT>(x_1003, new FreeNames.TypeNameT()), new FreeNames.MkAsTypeName(x_1003));
         }
     }
     /// <summary>
-    /// The term-name counterpart of Cy_0_7610. It pairs (name, TermNameT) with a MkAsTermName proof
+    /// The term-name counterpart of AsTypeNameFn. It pairs (name, TermNameT) with a MkAsTermName proof
     /// for that same name.
     /// </summary>
-    public class Cy_0_7613 : Microsoft.FSharp.Core.FSharpFunc<string, Prims.DepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTermName>> {
-        public Cy_0_7613() : base() {
+    public class AsTermNameFn : Microsoft.FSharp.Core.FSharpFunc<string, Prims.DepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTermName>> {
+        public AsTermNameFn() : base() {
         }
         public override Prims.DepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTermName> Invoke(string x_1006) {
             return new Prims.DconDepTuple<Util.tup<string, FreeNames.vsortT>, FreeNames.AsTermName>(new Util.Tup<string, FreeNames.vsortT>(x_1006, new FreeNames.TermNameT()), new FreeNames.MkAsTermName(x_1006));
         }
     }
-    public partial class Cy_0_7652 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>> {
+    public partial class KindWalk : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>> {
         /// <summary>
         /// A fix of four curried functions, each taking two name lists and returning a dependent
         /// pair of a list with an a, b, c or d proof respectively. The four are kept together so
@@ -120,7 +120,7 @@ public partial class FreeNames {
         /// Captures the fixpoint, a kind and a name list for later use when this function is
         /// invoked. It only stores them and does no checks.
         /// </summary>
-        public Cy_0_7652(Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1205, Terms.kind x_1205_1, Prims.list<Util.tup<string, FreeNames.vsortT>> x_1205_2) : base() {
+        public KindWalk(Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1205, Terms.kind x_1205_1, Prims.list<Util.tup<string, FreeNames.vsortT>> x_1205_2) : base() {
             this.x_1205 = x_1205;
             this.x_1205_1 = x_1205_1;
             this.x_1205_2 = x_1205_2;

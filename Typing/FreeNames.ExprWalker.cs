@@ -1,5 +1,5 @@
 public partial class FreeNames {
-    public partial class Cy_0_8026 :
+    public partial class ExprWalk :
         Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>> {
         /// <summary>
         /// Last stage of a curried function. Captured x_1316, x_1316_1 and x_1316_2 with this

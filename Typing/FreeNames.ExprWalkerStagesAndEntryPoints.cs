@@ -9,11 +9,11 @@ public partial class FreeNames {
     /// Third stage of the curried walk over expressions: it holds the fixpoint and the expression
     /// and waits for the bound list.
     /// </summary>
-    public class Cy_0_8027 : FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>> {
+    public class ExprWalkBoundArg : FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>> {
         public fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316;
         public expr x_1316_1;
 
-        public Cy_0_8027(fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316, expr x_1316_1) {
+        public ExprWalkBoundArg(fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316, expr x_1316_1) {
             this.x_1316 = x_1316;
             this.x_1316_1 = x_1316_1;
         }
@@ -21,7 +21,7 @@ public partial class FreeNames {
         public override FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>> Invoke(list<tup<string, FreeNames.vsortT>> x_1316_2) {
             // The result list is still to come; the next stage closes over the fixpoint, the
             // expression and the bound list.
-            FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>> next = new FreeNames.Cy_0_8026(x_1316, x_1316_1, x_1316_2);
+            FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>> next = new FreeNames.ExprWalk(x_1316, x_1316_1, x_1316_2);
             return next;
         }
     }
@@ -30,15 +30,15 @@ public partial class FreeNames {
     /// Second stage of the curried expression walk: it holds the fixpoint and waits for the
     /// expression.
     /// </summary>
-    public class Cy_0_8028 : FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> {
+    public class ExprWalkExprArg : FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> {
         public fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316;
 
-        public Cy_0_8028(fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316) {
+        public ExprWalkExprArg(fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316) {
             this.x_1316 = x_1316;
         }
 
         public override FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>> Invoke(expr x_1316_1) {
-            FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>> next = new FreeNames.Cy_0_8027(x_1316, x_1316_1);
+            FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>> next = new FreeNames.ExprWalkBoundArg(x_1316, x_1316_1);
             return next;
         }
     }
@@ -47,12 +47,12 @@ public partial class FreeNames {
     /// Entry of the curried expression walk: given the shared fixpoint it returns a function of
     /// expression, bound list and result list, in that order.
     /// </summary>
-    public class Cy_0_8029 : FSharpFunc<fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>>, FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>>> {
-        public Cy_0_8029() {
+    public class ExprWalkFixArg : FSharpFunc<fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>>, FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>>> {
+        public ExprWalkFixArg() {
         }
 
         public override FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> Invoke(fix<FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.c>>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1316) {
-            FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> next = new FreeNames.Cy_0_8028(x_1316);
+            FSharpFunc<expr, FSharpFunc<list<tup<string, FreeNames.vsortT>>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.d>>>> next = new FreeNames.ExprWalkExprArg(x_1316);
             return next;
         }
     }
@@ -61,8 +61,8 @@ public partial class FreeNames {
     /// Runs the free-name walk on a kind from empty bound and result lists and returns the pair of
     /// found names and the walk's second result.
     /// </summary>
-    public class Cy_0_8038 : FSharpFunc<kind, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>> {
-        public Cy_0_8038() {
+    public class FreeBvarsKind : FSharpFunc<kind, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a>> {
+        public FreeBvarsKind() {
         }
 
         public override DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.a> Invoke(kind x_1360) {
@@ -94,8 +94,8 @@ public partial class FreeNames {
     /// <summary>
     /// Projects a tagged name to its name alone.
     /// </summary>
-    public class Cy_0_8041 : FSharpFunc<tup<string, FreeNames.vsortT>, string> {
-        public Cy_0_8041() {
+    public class KindEntryName : FSharpFunc<tup<string, FreeNames.vsortT>, string> {
+        public KindEntryName() {
         }
 
         public override string Invoke(tup<string, FreeNames.vsortT> x_1371) {
@@ -118,8 +118,8 @@ public partial class FreeNames {
     /// <summary>
     /// Returns the free names of a kind as plain strings, in the order the walk produced them.
     /// </summary>
-    public class Cy_0_8048 : FSharpFunc<kind, list<string>> {
-        public Cy_0_8048() {
+    public class FreeBvarsKindNoProof : FSharpFunc<kind, list<string>> {
+        public FreeBvarsKindNoProof() {
         }
 
         public override list<string> Invoke(kind x_1369) {
@@ -147,7 +147,7 @@ public partial class FreeNames {
                 FSharpFunc<FSharpFunc<tup<string, FreeNames.vsortT>, string>, FSharpFunc<list<tup<string, FreeNames.vsortT>>, list<string>>> @as = am;
                 // Each tagged pair is reduced to its name, so the sort tag is dropped and two
                 // entries with the same name but different sorts both show up as the same string.
-                FSharpFunc<tup<string, FreeNames.vsortT>, string> ar = new FreeNames.Cy_0_8041();
+                FSharpFunc<tup<string, FreeNames.vsortT>, string> ar = new FreeNames.KindEntryName();
                 an = @as.Invoke(ar);
                 // Order and duplicates of the walk's result list are kept as they are; nothing
                 // here sorts or removes repeats.
@@ -161,8 +161,8 @@ public partial class FreeNames {
     /// Runs the free-name walk on a type from empty bound and result lists and returns the pair the
     /// walk builds.
     /// </summary>
-    public class Cy_0_8057 : FSharpFunc<typ, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>> {
-        public Cy_0_8057() {
+    public class FreeBvarsTyp : FSharpFunc<typ, DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b>> {
+        public FreeBvarsTyp() {
         }
 
         public override DepTuple<list<tup<string, FreeNames.vsortT>>, FreeNames.b> Invoke(typ x_1374) {
@@ -193,8 +193,8 @@ public partial class FreeNames {
     /// <summary>
     /// Projects a tagged name to its name alone, for the type-side listing.
     /// </summary>
-    public class Cy_0_8060 : FSharpFunc<tup<string, FreeNames.vsortT>, string> {
-        public Cy_0_8060() {
+    public class TypeEntryName : FSharpFunc<tup<string, FreeNames.vsortT>, string> {
+        public TypeEntryName() {
         }
 
         public override string Invoke(tup<string, FreeNames.vsortT> x_1385) {
@@ -214,8 +214,8 @@ public partial class FreeNames {
         }
     }
 
-    public partial class Cy_0_8067 : FSharpFunc<typ, list<string>> {
-        public Cy_0_8067() {
+    public partial class FreeBvarsTypNoProof : FSharpFunc<typ, list<string>> {
+        public FreeBvarsTypNoProof() {
         }
     }
 }

@@ -4,13 +4,13 @@ using static Microsoft.FSharp.Core.ExtraTopLevelOperators;
 
 public partial class FreeNames
 {
-    public partial class Cy_0_7652 : Microsoft.FSharp.Core.FSharpFunc<
+    public partial class KindWalk : Microsoft.FSharp.Core.FSharpFunc<
                                          Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                          Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>
     {
         /// <summary>
         /// Runs one fold step over the kind captured in x_1205_1. x_1205 is the fix record and
-        /// x_1205_2 is the list of bound names, both captured by Cy_0_7653, while x_1205_3 is the
+        /// x_1205_2 is the list of bound names, both captured by KindWalkBoundArg, while x_1205_3 is the
         /// state threaded from step to step. The result pairs the state after the step with a tree
         /// node recording the step.
         /// </summary>
@@ -156,7 +156,7 @@ public partial class FreeNames
     /// the bound-name list it returns the closure that takes the state. Callers therefore apply the
     /// bound list before the state, as the body walks above do.
     /// </summary>
-    public class Cy_0_7653 : Microsoft.FSharp.Core.FSharpFunc<
+    public class KindWalkBoundArg : Microsoft.FSharp.Core.FSharpFunc<
                                  Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                  Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                                                   Prims.DepTuple<Prims.list<Util.tup<string,
@@ -208,7 +208,7 @@ public partial class FreeNames
 
         public Terms.kind x_1205_1;
 
-        public Cy_0_7653(
+        public KindWalkBoundArg(
             Terms.fix<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                                        Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string,
                                                                                                              FreeNames.
@@ -255,13 +255,13 @@ public partial class FreeNames
                                                                                                        FreeNames.d>>>>
                 x_1205, Terms.kind x_1205_1)
         {
-            // Both captured values are passed unchanged to every Cy_0_7652 this stage creates.
+            // Both captured values are passed unchanged to every KindWalk this stage creates.
             this.x_1205 = x_1205;
             this.x_1205_1 = x_1205_1;
         }
 
         /// <summary>
-        /// Each call builds a fresh Cy_0_7652, so one stage can be applied to several bound lists,
+        /// Each call builds a fresh KindWalk, so one stage can be applied to several bound lists,
         /// such as the outer list and an extended one, without the results sharing any captured
         /// values.
         /// </summary>
@@ -269,6 +269,6 @@ public partial class FreeNames
                             Prims.list<Util.tup<string, FreeNames.vsortT>>,
                             Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>> Invoke(
             Prims.list<Util.tup<string, FreeNames.vsortT>> x_1205_2) => 
-            new FreeNames.Cy_0_7652(x_1205, x_1205_1, x_1205_2);
+            new FreeNames.KindWalk(x_1205, x_1205_1, x_1205_2);
     }
 }

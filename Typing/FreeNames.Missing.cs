@@ -6,11 +6,11 @@ using static Prims;
 /// <summary>The pieces of FreeNames that no first-commit file holds.</summary>
 public partial class FreeNames
 {
-  public partial class Cy_0_8067
+  public partial class FreeBvarsTypNoProof
   {
     /// <summary>
     /// The names of the free bound variables of a type, without their sorts: the type-side twin of
-    /// Cy_0_8048, projecting each pair of the walk's result with Cy_0_8060.
+    /// FreeBvarsKindNoProof, projecting each pair of the walk's result with TypeEntryName.
     /// </summary>
     public override Prims.list<string> Invoke(Terms.typ x_1383)
     {
@@ -19,33 +19,33 @@ public partial class FreeNames
       Prims.list<Util.tup<string, vsortT>> names = ((Prims.DconDepTuple<Prims.list<Util.tup<string, vsortT>>, b>)walked).fst;
       FSharpFunc<FSharpFunc<Util.tup<string, vsortT>, string>, FSharpFunc<Prims.list<Util.tup<string, vsortT>>, Prims.list<string>>> map =
         (FSharpFunc<FSharpFunc<Util.tup<string, vsortT>, string>, FSharpFunc<Prims.list<Util.tup<string, vsortT>>, Prims.list<string>>>)(object)((Prims.All)(object)Prims.map.TyApp<Util.tup<string, vsortT>>()).TyApp<string>();
-      return map.Invoke(new FreeNames.Cy_0_8060()).Invoke(names);
+      return map.Invoke(new FreeNames.TypeEntryName()).Invoke(names);
     }
   }
-  public partial class Cy_0_7807
+  public partial class TypeWalk
   {
     public Fix x_1222;
     public Terms.typ x_1222_1;
     public Scope x_1222_2;
     /// <summary>The last stage of the type walker: holds the fix record, the type and the bound names; Invoke takes the result list.</summary>
-    public Cy_0_7807(Fix x_1222, Terms.typ x_1222_1, Scope x_1222_2) { this.x_1222 = x_1222; this.x_1222_1 = x_1222_1; this.x_1222_2 = x_1222_2; }
+    public TypeWalk(Fix x_1222, Terms.typ x_1222_1, Scope x_1222_2) { this.x_1222 = x_1222; this.x_1222_1 = x_1222_1; this.x_1222_2 = x_1222_2; }
   }
-  /// <summary>The kind walker's entry: the fix record first, then (Cy_0_7654) the kind, then the two lists (Cy_0_7653, Cy_0_7652).</summary>
-  public class Cy_0_7655 : FSharpFunc<Fix, FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>>>
+  /// <summary>The kind walker's entry: the fix record first, then (KindWalkKindArg) the kind, then the two lists (KindWalkBoundArg, KindWalk).</summary>
+  public class KindWalkFixArg : FSharpFunc<Fix, FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>>>
   {
-    public override FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>> Invoke(Fix x_1205) { return new Cy_0_7654(x_1205); }
+    public override FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>> Invoke(Fix x_1205) { return new KindWalkKindArg(x_1205); }
   }
-  public class Cy_0_7654 : FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>>
+  public class KindWalkKindArg : FSharpFunc<Terms.kind, FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>>>
   {
     public Fix x_1205;
-    public Cy_0_7654(Fix x_1205) { this.x_1205 = x_1205; }
-    public override FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>> Invoke(Terms.kind x_1205_1) { return new Cy_0_7653(x_1205, x_1205_1); }
+    public KindWalkKindArg(Fix x_1205) { this.x_1205 = x_1205; }
+    public override FSharpFunc<Scope, FSharpFunc<Scope, Prims.DepTuple<Scope, a>>> Invoke(Terms.kind x_1205_1) { return new KindWalkBoundArg(x_1205, x_1205_1); }
   }
   /// <summary>
   /// free_bvars_value: the value walker run from empty bound and result lists, tied into the same
-  /// four-way fixpoint as the kind and type entries (Cy_0_8038, Cy_0_8057).
+  /// four-way fixpoint as the kind and type entries (FreeBvarsKind, FreeBvarsTyp).
   /// </summary>
-  public class Cy_0_8076 : FSharpFunc<Terms.value, Prims.DepTuple<Scope, c>>
+  public class FreeBvarsValue : FSharpFunc<Terms.value, Prims.DepTuple<Scope, c>>
   {
     public override Prims.DepTuple<Scope, c> Invoke(Terms.value x_1388)
     {

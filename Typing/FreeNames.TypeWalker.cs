@@ -16,7 +16,7 @@ using Fix = Terms.MkFix<
 
 public partial class FreeNames
 {
-    public partial class Cy_0_7807 : m.FSharpFunc<fStar.list<fStar2.tup<string, FreeNames.vsortT>>, fStar.DepTuple<fStar.list<fStar2.tup<string, FreeNames.vsortT>>, FreeNames.b>>
+    public partial class TypeWalk : m.FSharpFunc<fStar.list<fStar2.tup<string, FreeNames.vsortT>>, fStar.DepTuple<fStar.list<fStar2.tup<string, FreeNames.vsortT>>, FreeNames.b>>
     {
         /// <summary>
         /// Computes the free names of one type expression. The bound-name list and the free-name

@@ -2,11 +2,11 @@ using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
 public partial class FreeNames {
   /// <summary>
-  /// Fourth stage of a curried chain: Cy_0_7810 takes the fix record, Cy_0_7809 the type, this
-  /// class the first name list, and Cy_0_7807 the second. Each stage only stores what it has been
+  /// Fourth stage of a curried chain: TypeWalkFixArg takes the fix record, TypeWalkTypeArg the type, this
+  /// class the first name list, and TypeWalk the second. Each stage only stores what it has been
   /// given and passes it on, so nothing is computed until every argument is present.
   /// </summary>
-  public class Cy_0_7808 : FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
+  public class TypeWalkBoundArg : FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                        Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>> {
     /// <summary>
     /// Record of four curried functions, one for each of the result types a, b, c and d. Each takes
@@ -27,11 +27,11 @@ public partial class FreeNames {
                      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1222;
     /// <summary>
-    /// The type to walk, fixed when Cy_0_7809 built this object. Every call to Invoke reuses the
+    /// The type to walk, fixed when TypeWalkTypeArg built this object. Every call to Invoke reuses the
     /// same type and differs only in the list it is given.
     /// </summary>
     public Terms.typ x_1222_1;
-    public Cy_0_7808(Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
+    public TypeWalkBoundArg(Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>,
                             FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
@@ -49,11 +49,11 @@ public partial class FreeNames {
     public override FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
            Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>
                   Invoke(Prims.list<Util.tup<string, FreeNames.vsortT>> x_1222_2) {
-        // The work is put off to Cy_0_7807, which gets the fix record, the type and this first
+        // The work is put off to TypeWalk, which gets the fix record, the type and this first
         // list. Calling Invoke here only builds that object; no walk of x_1222_1 takes place yet.
         FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
         Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>,
-        FreeNames.b>> ak = new FreeNames.Cy_0_7807(x_1222, x_1222_1, x_1222_2);
+        FreeNames.b>> ak = new FreeNames.TypeWalk(x_1222, x_1222_1, x_1222_2);
       return ak;
     }
   }
@@ -62,7 +62,7 @@ public partial class FreeNames {
   /// Third stage of the chain. Given a type, it returns a function that still waits for two name
   /// lists. Since it holds only the fix record, a single instance can be used for many types.
   /// </summary>
-  public class Cy_0_7809 : FSharpFunc<Terms.typ,
+  public class TypeWalkTypeArg : FSharpFunc<Terms.typ,
                                 FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                 FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                 Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>> {
@@ -78,7 +78,7 @@ public partial class FreeNames {
                      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1222;
-    public Cy_0_7809(Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
+    public TypeWalkTypeArg(Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                      Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>,
                             FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
@@ -96,11 +96,11 @@ public partial class FreeNames {
            FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
            Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>
                   Invoke(Terms.typ x_1222_1) {
-        // A new Cy_0_7808 is made on each call, so the types passed to one instance never share
+        // A new TypeWalkBoundArg is made on each call, so the types passed to one instance never share
         // state.
         FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
         FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
-        Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>> ak = new FreeNames.Cy_0_7808(x_1222, x_1222_1);
+        Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>> ak = new FreeNames.TypeWalkBoundArg(x_1222, x_1222_1);
       return ak;
     }
   }
@@ -110,7 +110,7 @@ public partial class FreeNames {
   /// record. Applied in turn to a fix record, a type and two name lists, it yields the updated list
   /// paired with a b.
   /// </summary>
-  public class Cy_0_7810 : FSharpFunc<Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
+  public class TypeWalkFixArg : FSharpFunc<Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                          FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                          Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>,
                                          FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
@@ -126,7 +126,7 @@ public partial class FreeNames {
                                   FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                   FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                   Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>>> {
-    public Cy_0_7810() {
+    public TypeWalkFixArg() {
     }
     public override FSharpFunc<Terms.typ,
            FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
@@ -148,12 +148,12 @@ public partial class FreeNames {
         FSharpFunc<Terms.typ,
         FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
         FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
-        Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>> ak = new FreeNames.Cy_0_7809(x_1222);
+        Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>> ak = new FreeNames.TypeWalkTypeArg(x_1222);
       return ak;
     }
   }
 
-  public partial class Cy_0_7880 : FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
+  public partial class ValueWalk : FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                                 Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>> {
     public Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
               FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,
@@ -181,7 +181,7 @@ public partial class FreeNames {
     /// one used by the other stages, so that recursive calls for a, b, c and d all reach the same
     /// set of functions.
     /// </summary>
-    public Cy_0_7880(Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>,
+    public ValueWalk(Terms.fix<FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.a>>>,
                             FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.b>>>,
                             FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>>,
                             FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>,Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>>>> x_1280, Terms.value x_1280_1, 

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class FreeNames
 {
-    public partial class Cy_0_7880 : FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>
+    public partial class ValueWalk : FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.c>>
     {
         /// <summary>
         /// Walks one value and threads the accumulator: x_1280_3 is the list collected so far and

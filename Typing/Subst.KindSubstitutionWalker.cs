@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
 
 public partial class Subst {
-    public partial class Cy_0_13564 : FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.kind, Subst.SubstK>> {
+    public partial class KindSubst : FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.kind, Subst.SubstK>> {
         /// <summary>
         /// Applies one step of the kind substitution: given a kind, a scope list, a variable name
         /// and the value or type to put in, it returns the rewritten kind paired with a SubstK

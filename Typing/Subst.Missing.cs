@@ -13,7 +13,7 @@ public partial class Subst
   {
     /// <summary>
     /// Substitutes the replacement for the bound variable x_2068_3 in the value x_2068_1 under the
-    /// scope x_2068_2, like the type case (Cy_0_13840) and the expression case (Cy_0_14210): a
+    /// scope x_2068_2, like the type case (TypeSubst) and the expression case (Cy_0_14210): a
     /// matching bound variable not shadowed in the scope is replaced by a value replacement once
     /// the capture and distinct-binder checks pass; every other value is rebuilt from its
     /// substituted parts. A binder that reuses the target name is rejected.
@@ -103,128 +103,128 @@ public partial class Subst
   /// <summary>The four substitution routines tied into one fix record.</summary>
   static Fix Fixpoint() { return new MkFix(Subst.x_1963_5, Subst.x_1985_5, Subst.x_2068_5, Subst.x_2130_5); }
   // subst_kv, subst_tv, subst_kt, subst_tt: the target first, then the name, then the replacement.
-  public class Cy_0_14227 : FSharpFunc<Terms.kind, FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>>>
+  public class SubstKvKindArg : FSharpFunc<Terms.kind, FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>>>
   {
-    public override FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>> Invoke(Terms.kind target) { return new Cy_0_14226(target); }
+    public override FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>> Invoke(Terms.kind target) { return new SubstKvNameArg(target); }
   }
-  public class Cy_0_14226 : FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>>
+  public class SubstKvNameArg : FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>>
   {
     public Terms.kind target;
-    public Cy_0_14226(Terms.kind target) { this.target = target; }
-    public override FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>> Invoke(string name) { return new Cy_0_14225(target, name); }
+    public SubstKvNameArg(Terms.kind target) { this.target = target; }
+    public override FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>> Invoke(string name) { return new SubstKv(target, name); }
   }
-  public class Cy_0_14225 : FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>
+  public class SubstKv : FSharpFunc<Terms.value, Prims.DepTuple<Terms.kind, SubstK>>
   {
     public Terms.kind target;
     public string name;
-    public Cy_0_14225(Terms.kind target, string name) { this.target = target; this.name = name; }
+    public SubstKv(Terms.kind target, string name) { this.target = target; this.name = name; }
     /// <summary>Substitutes the replacement for the name in the target, from an empty scope.</summary>
     public override Prims.DepTuple<Terms.kind, SubstK> Invoke(Terms.value replacement)
     {
       return Subst.x_1963_5.Invoke(Fixpoint()).Invoke(target).Invoke(new Prims.Nil<Util.tup<string, FreeNames.vsortT>>()).Invoke(name).Invoke(new Util.InlS<Terms.value, Terms.typ>(replacement));
     }
   }
-  public class Cy_0_14240 : FSharpFunc<Terms.typ, FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>>>
+  public class SubstTvTypeArg : FSharpFunc<Terms.typ, FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>>>
   {
-    public override FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>> Invoke(Terms.typ target) { return new Cy_0_14239(target); }
+    public override FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>> Invoke(Terms.typ target) { return new SubstTvNameArg(target); }
   }
-  public class Cy_0_14239 : FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>>
+  public class SubstTvNameArg : FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>>
   {
     public Terms.typ target;
-    public Cy_0_14239(Terms.typ target) { this.target = target; }
-    public override FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>> Invoke(string name) { return new Cy_0_14238(target, name); }
+    public SubstTvNameArg(Terms.typ target) { this.target = target; }
+    public override FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>> Invoke(string name) { return new SubstTv(target, name); }
   }
-  public class Cy_0_14238 : FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>
+  public class SubstTv : FSharpFunc<Terms.value, Prims.DepTuple<Terms.typ, SubstT>>
   {
     public Terms.typ target;
     public string name;
-    public Cy_0_14238(Terms.typ target, string name) { this.target = target; this.name = name; }
+    public SubstTv(Terms.typ target, string name) { this.target = target; this.name = name; }
     /// <summary>Substitutes the replacement for the name in the target, from an empty scope.</summary>
     public override Prims.DepTuple<Terms.typ, SubstT> Invoke(Terms.value replacement)
     {
       return Subst.x_1985_5.Invoke(Fixpoint()).Invoke(target).Invoke(new Prims.Nil<Util.tup<string, FreeNames.vsortT>>()).Invoke(name).Invoke(new Util.InlS<Terms.value, Terms.typ>(replacement));
     }
   }
-  public class Cy_0_14253 : FSharpFunc<Terms.kind, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>>>
+  public class SubstKtKindArg : FSharpFunc<Terms.kind, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>>>
   {
-    public override FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>> Invoke(Terms.kind target) { return new Cy_0_14252(target); }
+    public override FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>> Invoke(Terms.kind target) { return new SubstKtNameArg(target); }
   }
-  public class Cy_0_14252 : FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>>
+  public class SubstKtNameArg : FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>>
   {
     public Terms.kind target;
-    public Cy_0_14252(Terms.kind target) { this.target = target; }
-    public override FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>> Invoke(string name) { return new Cy_0_14251(target, name); }
+    public SubstKtNameArg(Terms.kind target) { this.target = target; }
+    public override FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>> Invoke(string name) { return new SubstKt(target, name); }
   }
-  public class Cy_0_14251 : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>
+  public class SubstKt : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.kind, SubstK>>
   {
     public Terms.kind target;
     public string name;
-    public Cy_0_14251(Terms.kind target, string name) { this.target = target; this.name = name; }
+    public SubstKt(Terms.kind target, string name) { this.target = target; this.name = name; }
     /// <summary>Substitutes the replacement for the name in the target, from an empty scope.</summary>
     public override Prims.DepTuple<Terms.kind, SubstK> Invoke(Terms.typ replacement)
     {
       return Subst.x_1963_5.Invoke(Fixpoint()).Invoke(target).Invoke(new Prims.Nil<Util.tup<string, FreeNames.vsortT>>()).Invoke(name).Invoke(new Util.InrS<Terms.typ, Terms.value>(replacement));
     }
   }
-  public class Cy_0_14266 : FSharpFunc<Terms.typ, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>>>
+  public class SubstTtTypeArg : FSharpFunc<Terms.typ, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>>>
   {
-    public override FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>> Invoke(Terms.typ target) { return new Cy_0_14265(target); }
+    public override FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>> Invoke(Terms.typ target) { return new SubstTtNameArg(target); }
   }
-  public class Cy_0_14265 : FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>>
+  public class SubstTtNameArg : FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>>
   {
     public Terms.typ target;
-    public Cy_0_14265(Terms.typ target) { this.target = target; }
-    public override FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>> Invoke(string name) { return new Cy_0_14264(target, name); }
+    public SubstTtNameArg(Terms.typ target) { this.target = target; }
+    public override FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>> Invoke(string name) { return new SubstTt(target, name); }
   }
-  public class Cy_0_14264 : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>
+  public class SubstTt : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, SubstT>>
   {
     public Terms.typ target;
     public string name;
-    public Cy_0_14264(Terms.typ target, string name) { this.target = target; this.name = name; }
+    public SubstTt(Terms.typ target, string name) { this.target = target; this.name = name; }
     /// <summary>Substitutes the replacement for the name in the target, from an empty scope.</summary>
     public override Prims.DepTuple<Terms.typ, SubstT> Invoke(Terms.typ replacement)
     {
       return Subst.x_1985_5.Invoke(Fixpoint()).Invoke(target).Invoke(new Prims.Nil<Util.tup<string, FreeNames.vsortT>>()).Invoke(name).Invoke(new Util.InrS<Terms.typ, Terms.value>(replacement));
     }
   }
-  public partial class Cy_0_13564
+  public partial class KindSubst
   {
     public Fix x_1963;
     public Terms.kind x_1963_1;
     public Scope x_1963_2;
     public string x_1963_3;
-    public Cy_0_13564(Fix x_1963, Terms.kind x_1963_1, Scope x_1963_2, string x_1963_3) { this.x_1963 = x_1963; this.x_1963_1 = x_1963_1; this.x_1963_2 = x_1963_2; this.x_1963_3 = x_1963_3; }
+    public KindSubst(Fix x_1963, Terms.kind x_1963_1, Scope x_1963_2, string x_1963_3) { this.x_1963 = x_1963; this.x_1963_1 = x_1963_1; this.x_1963_2 = x_1963_2; this.x_1963_3 = x_1963_3; }
   }
-  public partial class Cy_0_14277
+  public partial class SubstVv
   {
     public Terms.value x_2202;
     public string x_2202_1;
-    public Cy_0_14277(Terms.value x_2202, string x_2202_1) { this.x_2202 = x_2202; this.x_2202_1 = x_2202_1; }
+    public SubstVv(Terms.value x_2202, string x_2202_1) { this.x_2202 = x_2202; this.x_2202_1 = x_2202_1; }
   }
   // The expression routine: the fix record, then the expression, the scope and the name (Cy_0_14210 takes the replacement).
-  public class Cy_0_14214 : FSharpFunc<Fix, FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>>>
+  public class ExprSubstFixArg : FSharpFunc<Fix, FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>>>
   {
-    public override FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>> Invoke(Fix x_2130) { return new Cy_0_14213(x_2130); }
+    public override FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>> Invoke(Fix x_2130) { return new ExprSubstExprArg(x_2130); }
   }
-  public class Cy_0_14213 : FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>>
+  public class ExprSubstExprArg : FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>>
   {
     public Fix x_2130;
-    public Cy_0_14213(Fix x_2130) { this.x_2130 = x_2130; }
-    public override FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>> Invoke(Terms.expr x_2130_1) { return new Cy_0_14212(x_2130, x_2130_1); }
+    public ExprSubstExprArg(Fix x_2130) { this.x_2130 = x_2130; }
+    public override FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>> Invoke(Terms.expr x_2130_1) { return new ExprSubstScopeArg(x_2130, x_2130_1); }
   }
-  public class Cy_0_14212 : FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>
+  public class ExprSubstScopeArg : FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>
   {
     public Fix x_2130;
     public Terms.expr x_2130_1;
-    public Cy_0_14212(Fix x_2130, Terms.expr x_2130_1) { this.x_2130 = x_2130; this.x_2130_1 = x_2130_1; }
-    public override FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>> Invoke(Scope x_2130_2) { return new Cy_0_14211(x_2130, x_2130_1, x_2130_2); }
+    public ExprSubstScopeArg(Fix x_2130, Terms.expr x_2130_1) { this.x_2130 = x_2130; this.x_2130_1 = x_2130_1; }
+    public override FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>> Invoke(Scope x_2130_2) { return new ExprSubstNameArg(x_2130, x_2130_1, x_2130_2); }
   }
-  public class Cy_0_14211 : FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>
+  public class ExprSubstNameArg : FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>
   {
     public Fix x_2130;
     public Terms.expr x_2130_1;
     public Scope x_2130_2;
-    public Cy_0_14211(Fix x_2130, Terms.expr x_2130_1, Scope x_2130_2) { this.x_2130 = x_2130; this.x_2130_1 = x_2130_1; this.x_2130_2 = x_2130_2; }
+    public ExprSubstNameArg(Fix x_2130, Terms.expr x_2130_1, Scope x_2130_2) { this.x_2130 = x_2130; this.x_2130_1 = x_2130_1; this.x_2130_2 = x_2130_2; }
     public override FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>> Invoke(string x_2130_3) { return new Cy_0_14210(x_2130, x_2130_1, x_2130_2, x_2130_3); }
   }
   public class SubstT_Lam : Subst.SubstT

@@ -3,7 +3,7 @@ using System;
 
 public partial class Subst
 {
-    public partial class Cy_0_13840 : FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.typ, Subst.SubstT>>
+    public partial class TypeSubst : FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.typ, Subst.SubstT>>
     {
         /// <summary>
         /// Substitutes the replacement x_1985_4 for the variable named x_1985_3 in the type

@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
 
 public partial class Subst {
-public partial class Cy_0_14277 : FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>> {
+public partial class SubstVv : FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>> {
 /// <summary>
 /// Runs value substitution with a value replacement: the target and variable name come from the
 /// fields this closure was built with, and only the replacement arrives here.
@@ -25,35 +25,35 @@ return withName.Invoke(new Util.InlS<Terms.value, Terms.typ>(replacement));
 /// Second stage of the curried value-for-variable substitution: holds the target value and waits
 /// for the variable name.
 /// </summary>
-public class Cy_0_14278 : FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>> {
+public class SubstVvNameArg : FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>> {
 public Terms.value x_2202;
-public Cy_0_14278(Terms.value value) {
+public SubstVvNameArg(Terms.value value) {
 this.x_2202 = value;
 }
 public override FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>> Invoke(string name) {
 // The name is paired with the stored target, so one partially applied closure can be reused for
 // several names.
-FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>> result = new Subst.Cy_0_14277(x_2202, name);
+FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>> result = new Subst.SubstVv(x_2202, name);
 return result;
 }}
 /// <summary>
 /// Entry point of the curried chain target, then name, then replacement value; it returns the
 /// substituted value together with its proof.
 /// </summary>
-public class Cy_0_14279 : FSharpFunc<Terms.value, FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>>> {
-public Cy_0_14279() {
+public class SubstVvValueArg : FSharpFunc<Terms.value, FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>>> {
+public SubstVvValueArg() {
 }
 public override FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>> Invoke(Terms.value value) {
-FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>> result = new Subst.Cy_0_14278(value);
+FSharpFunc<string, FSharpFunc<Terms.value, Prims.DepTuple<Terms.value, Subst.SubstV>>> result = new Subst.SubstVvNameArg(value);
 return result;
 }}
 /// <summary>
 /// Type-replacement counterpart of the value-replacement closure above; it differs only in how the
 /// replacement is tagged.
 /// </summary>
-public class Cy_0_14290 : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>> {
+public class SubstVt : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>> {
 public Terms.value x_2206; public string x_2206_1;
-public Cy_0_14290(Terms.value value, string name) {
+public SubstVt(Terms.value value, string name) {
 this.x_2206 = value;
 this.x_2206_1 = name;
 }
@@ -74,24 +74,24 @@ return withName.Invoke(new Util.InrS<Terms.typ, Terms.value>(replacement));
 /// <summary>
 /// Holds the target value until the name of the type variable is supplied.
 /// </summary>
-public class Cy_0_14291 : FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>> {
+public class SubstVtNameArg : FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>> {
 public Terms.value x_2206;
-public Cy_0_14291(Terms.value value) {
+public SubstVtNameArg(Terms.value value) {
 this.x_2206 = value;
 }
 public override FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>> Invoke(string name) {
-FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>> result = new Subst.Cy_0_14290(x_2206, name);
+FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>> result = new Subst.SubstVt(x_2206, name);
 return result;
 }}
 /// <summary>
 /// Entry point of the curried chain target, then name, then replacement type; the result is the new
 /// value with its substitution proof.
 /// </summary>
-public class Cy_0_14292 : FSharpFunc<Terms.value, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>>> {
-public Cy_0_14292() {
+public class SubstVtValueArg : FSharpFunc<Terms.value, FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>>> {
+public SubstVtValueArg() {
 }
 public override FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>> Invoke(Terms.value value) {
-FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>> result = new Subst.Cy_0_14291(value);
+FSharpFunc<string, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.value, Subst.SubstV>>> result = new Subst.SubstVtNameArg(value);
 return result;
 }}
 }

@@ -22,12 +22,12 @@ public class Z3Interface
     // The outermost stage takes the inductives, then fvbindings, then locbindings, then the
     // formula type. Arguments must be supplied in that order, because each stage only captures
     // what came before it.
-    query_inner = new Cy_0_14758();
-    query = new Cy_0_14758();
+    query_inner = new QueryInductivesArg();
+    query = new QueryInductivesArg();
     // The equality chain takes the same three context lists, then the left value, then the right
     // value.
-    query_inner_equiv = new Cy_0_14763();
-    query_equiv = new Cy_0_14763();
+    query_inner_equiv = new QueryEquivInductivesArg();
+    query_equiv = new QueryEquivInductivesArg();
   }
   /// <summary>
   /// Base of the entailment witnesses. __tag tells the variants apart; LE_Admit sets it to 1.
@@ -212,13 +212,13 @@ public class Z3Interface
   /// on every Invoke, so two calls with the same formula give distinct objects that are still
   /// Equal.
   /// </summary>
-  public class Cy_0_14755 :
+  public class Query :
     Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>
   {
     public Prims.list<Env.inductive> x_2342;
     public Prims.list<Env.fvbinding> x_2342_1;
     public Prims.list<Env.locbinding> x_2342_2;
-    public Cy_0_14755(Prims.list<Env.inductive> x_2342, Prims.list<Env.fvbinding> x_2342_1,
+    public Query(Prims.list<Env.inductive> x_2342, Prims.list<Env.fvbinding> x_2342_1,
                       Prims.list<Env.locbinding> x_2342_2)
     {
       this.x_2342 = x_2342;
@@ -243,12 +243,12 @@ public class Z3Interface
   /// returns a new final stage for the given locbindings. One partially applied stage can be reused
   /// for many local contexts.
   /// </summary>
-  public class Cy_0_14756 :
+  public class QueryLocalsArg :
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>>
   {
     public Prims.list<Env.inductive> x_2342;
     public Prims.list<Env.fvbinding> x_2342_1;
-    public Cy_0_14756(Prims.list<Env.inductive> x_2342, Prims.list<Env.fvbinding> x_2342_1)
+    public QueryLocalsArg(Prims.list<Env.inductive> x_2342, Prims.list<Env.fvbinding> x_2342_1)
     {
       this.x_2342 = x_2342;
       this.x_2342_1 = x_2342_1;
@@ -256,18 +256,18 @@ public class Z3Interface
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>> Invoke(Prims.list<Env.locbinding> x_2342_2)
     {
       Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>> y_0_14717 =
-      new Cy_0_14755(x_2342, x_2342_1, x_2342_2);
+      new Query(x_2342, x_2342_1, x_2342_2);
       return y_0_14717;
     }
   }
   /// <summary>
   /// This is the second stage of query. It captures only the inductives.
   /// </summary>
-  public class Cy_0_14757 :
+  public class QueryFreeVarsArg :
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>>>
   {
     public Prims.list<Env.inductive> x_2342;
-    public Cy_0_14757(Prims.list<Env.inductive> x_2342)
+    public QueryFreeVarsArg(Prims.list<Env.inductive> x_2342)
     {
       this.x_2342 = x_2342;
     }
@@ -275,7 +275,7 @@ public class Z3Interface
      Invoke(Prims.list<Env.fvbinding> x_2342_1)
     {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>> y_0_14720 =
-      new Cy_0_14756(x_2342, x_2342_1);
+      new QueryLocalsArg(x_2342, x_2342_1);
       return y_0_14720;
     }
   }
@@ -283,14 +283,14 @@ public class Z3Interface
   /// This is the entry stage of query. It holds no state, so the single static instance can be
   /// shared by every caller.
   /// </summary>
-  public class Cy_0_14758 :
+  public class QueryInductivesArg :
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>>>>
   {
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>>>
      Invoke(Prims.list<Env.inductive> x_2342)
     {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Z3Interface.LogicEntails>>>> y_0_14723 =
-      new Cy_0_14757(x_2342);
+      new QueryFreeVarsArg(x_2342);
       return y_0_14723;
     }
   
@@ -299,14 +299,14 @@ public class Z3Interface
   /// This is the last stage of the equality query. It holds the context and the left value, and
   /// each Invoke takes the right value and returns a new admitted LEQ_Admit.
   /// </summary>
-  public class Cy_0_14759 :
+  public class QueryEquiv :
     Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>
   {
     public Prims.list<Env.inductive> x_2346;
     public Prims.list<Env.fvbinding> x_2346_1;
     public Prims.list<Env.locbinding> x_2346_2;
     public Terms.value x_2346_3;
-    public Cy_0_14759(Prims.list<Env.inductive> x_2346, Prims.list<Env.fvbinding> x_2346_1,
+    public QueryEquiv(Prims.list<Env.inductive> x_2346, Prims.list<Env.fvbinding> x_2346_1,
                       Prims.list<Env.locbinding> x_2346_2, Terms.value x_2346_3)
     {
       this.x_2346 = x_2346;
@@ -330,13 +330,13 @@ public class Z3Interface
   /// This stage captures the three context lists and, given the left value, returns the stage that
   /// waits for the right value.
   /// </summary>
-  public class Cy_0_14760 :
+  public class QueryEquivLeftArg :
     Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>
   {
     public Prims.list<Env.inductive> x_2346;
     public Prims.list<Env.fvbinding> x_2346_1;
     public Prims.list<Env.locbinding> x_2346_2;
-    public Cy_0_14760(Prims.list<Env.inductive> x_2346, Prims.list<Env.fvbinding> x_2346_1,
+    public QueryEquivLeftArg(Prims.list<Env.inductive> x_2346, Prims.list<Env.fvbinding> x_2346_1,
                       Prims.list<Env.locbinding> x_2346_2)
     {
       this.x_2346 = x_2346;
@@ -348,19 +348,19 @@ public class Z3Interface
      Invoke(Terms.value x_2346_3)
     {
       Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>> y_0_14732
-        = new Cy_0_14759(x_2346, x_2346_1, x_2346_2, x_2346_3);
+        = new QueryEquiv(x_2346, x_2346_1, x_2346_2, x_2346_3);
       return y_0_14732;
     }
   }
   /// <summary>
   /// This stage captures inductives and fvbindings, then takes the locbindings.
   /// </summary>
-  public class Cy_0_14761 :
+  public class QueryEquivLocalsArg :
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>>
   {
     public Prims.list<Env.inductive> x_2346;
     public Prims.list<Env.fvbinding> x_2346_1;
-    public Cy_0_14761(Prims.list<Env.inductive> x_2346, Prims.list<Env.fvbinding> x_2346_1)
+    public QueryEquivLocalsArg(Prims.list<Env.inductive> x_2346, Prims.list<Env.fvbinding> x_2346_1)
     {
       this.x_2346 = x_2346;
       this.x_2346_1 = x_2346_1;
@@ -370,18 +370,18 @@ public class Z3Interface
      Invoke(Prims.list<Env.locbinding> x_2346_2)
     {
       Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>
-        y_0_14735 = new Cy_0_14760(x_2346, x_2346_1, x_2346_2);
+        y_0_14735 = new QueryEquivLeftArg(x_2346, x_2346_1, x_2346_2);
       return y_0_14735;
     }
   }
   /// <summary>
   /// This stage captures only the inductives.
   /// </summary>
-  public class Cy_0_14762 :
+  public class QueryEquivFreeVarsArg :
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>>>
   {
     public Prims.list<Env.inductive> x_2346;
-    public Cy_0_14762(Prims.list<Env.inductive> x_2346)
+    public QueryEquivFreeVarsArg(Prims.list<Env.inductive> x_2346)
     {
       this.x_2346 = x_2346;
     }
@@ -389,7 +389,7 @@ public class Z3Interface
      Invoke(Prims.list<Env.fvbinding> x_2346_1)
     {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>> y_0_14738 =
-      new Cy_0_14761(x_2346, x_2346_1);
+      new QueryEquivLocalsArg(x_2346, x_2346_1);
       return y_0_14738;
     }
   
@@ -398,14 +398,14 @@ public class Z3Interface
   /// This is the entry stage of the equality query. It holds no state and is shared through the
   /// static fields.
   /// </summary>
-  public class Cy_0_14763 :
+  public class QueryEquivInductivesArg :
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>>>>
   {
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>>>
      Invoke(Prims.list<Env.inductive> x_2346)
     {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Microsoft.FSharp.Core.FSharpFunc<Terms.value, Prims.optionP<Z3Interface.LogicEntails_EQ>>>>> y_0_14741 =
-      new Cy_0_14762(x_2346);
+      new QueryEquivFreeVarsArg(x_2346);
       return y_0_14741;
     }
   }
