@@ -4,17 +4,17 @@ using System;
 public partial class FiniteSet
 {
     /// <summary>
-    /// Curried two-argument list function. It captures the first list and returns Cy_0_1877 waiting
+    /// Curried two-argument list function. It captures the first list and returns ConcatArg2 waiting
     /// for the second.
     /// </summary>
-    public class Cy_0_1878<x_238> : FSharpFunc<Prims.list<x_238>, FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>>
+    public class ConcatArg1<x_238> : FSharpFunc<Prims.list<x_238>, FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>>
     {
-        public Cy_0_1878()
+        public ConcatArg1()
             {
             }
         public override FSharpFunc<Prims.list<x_238>, Prims.list<x_238>> Invoke(Prims.list<x_238> x_239_1)
             {
-                FSharpFunc<Prims.list<x_238>, Prims.list<x_238>> _res_1080 = (FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>)new FiniteSet.Cy_0_1877<x_238>(x_239_1);
+                FSharpFunc<Prims.list<x_238>, Prims.list<x_238>> _res_1080 = (FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>)new FiniteSet.ConcatArg2<x_238>(x_239_1);
                 return _res_1080;
             }
     }
@@ -22,14 +22,14 @@ public partial class FiniteSet
     /// Type-generic entry point: TyApp fixes the element type and returns the curried function as
     /// object, to be cast by the caller.
     /// </summary>
-    public class Cy_0_1879 : Prims.All
+    public class ConcatGeneric : Prims.All
     {
-        public Cy_0_1879()
+        public ConcatGeneric()
             {
             }
         public override object TyApp<x_238>()
             {
-                FSharpFunc<Prims.list<x_238>, FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>> _res_1081 = (FSharpFunc<Prims.list<x_238>, FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>>)new FiniteSet.Cy_0_1878<x_238>();
+                FSharpFunc<Prims.list<x_238>, FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>> _res_1081 = (FSharpFunc<Prims.list<x_238>, FSharpFunc<Prims.list<x_238>, Prims.list<x_238>>>)new FiniteSet.ConcatArg1<x_238>();
                 return _res_1081;
             }
     }
@@ -38,10 +38,10 @@ public partial class FiniteSet
     /// joined list paired with an Append proof that the result is x_257_1 ++ x_257_2. The second
     /// list is never inspected, so its length does not affect the work done.
     /// </summary>
-    public class Cy_0_1889<x_256> : FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>
+    public class AppendPfArg2<x_256> : FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>
     {
         public Prims.list<x_256> x_257_1;
-        public Cy_0_1889(Prims.list<x_256> x_257_1)
+        public AppendPfArg2(Prims.list<x_256> x_257_1)
             {
                 this.x_257_1 = x_257_1;
             }
@@ -98,17 +98,17 @@ public partial class FiniteSet
             }
     }
     /// <summary>
-    /// Captures the first list and returns Cy_0_1889, which does the append once the second list is
+    /// Captures the first list and returns AppendPfArg2, which does the append once the second list is
     /// given.
     /// </summary>
-    public class Cy_0_1890<x_256> : FSharpFunc<Prims.list<x_256>, FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>>
+    public class AppendPfArg1<x_256> : FSharpFunc<Prims.list<x_256>, FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>>
     {
-        public Cy_0_1890()
+        public AppendPfArg1()
             {
             }
         public override FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>> Invoke(Prims.list<x_256> x_257_1)
             {
-                FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>> _res_1093 = (FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>)new FiniteSet.Cy_0_1889<x_256>(x_257_1);
+                FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>> _res_1093 = (FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>)new FiniteSet.AppendPfArg2<x_256>(x_257_1);
                 return _res_1093;
             }
     }
@@ -116,14 +116,14 @@ public partial class FiniteSet
     /// TyApp entry point for the append. Callers cast the object result to the curried FSharpFunc
     /// type.
     /// </summary>
-    public class Cy_0_1891 : Prims.All
+    public class AppendPfGeneric : Prims.All
     {
-        public Cy_0_1891()
+        public AppendPfGeneric()
             {
             }
         public override object TyApp<x_256>()
             {
-                FSharpFunc<Prims.list<x_256>, FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>> _res_1094 = (FSharpFunc<Prims.list<x_256>, FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>>)new FiniteSet.Cy_0_1890<x_256>();
+                FSharpFunc<Prims.list<x_256>, FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>> _res_1094 = (FSharpFunc<Prims.list<x_256>, FSharpFunc<Prims.list<x_256>, Prims.DepTuple<Prims.list<x_256>, FiniteSet.Append<x_256>>>>)new FiniteSet.AppendPfArg1<x_256>();
                 return _res_1094;
             }
     }
@@ -131,9 +131,9 @@ public partial class FiniteSet
     /// Flattens a list of lists, producing the concatenation together with a Flatten proof built
     /// step by step from Append proofs.
     /// </summary>
-    public class Cy_0_1904<x_263> : FSharpFunc<Prims.list<Prims.list<x_263>>, Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>>>
+    public class FlattenPfArg1<x_263> : FSharpFunc<Prims.list<Prims.list<x_263>>, Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>>>
     {
-        public Cy_0_1904()
+        public FlattenPfArg1()
             {
             }
         public override Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>> Invoke(Prims.list<Prims.list<x_263>> x_264_1)
@@ -203,14 +203,14 @@ public partial class FiniteSet
     /// <summary>
     /// TyApp entry point for the flatten.
     /// </summary>
-    public class Cy_0_1905 : Prims.All
+    public class FlattenPfGeneric : Prims.All
     {
-        public Cy_0_1905()
+        public FlattenPfGeneric()
             {
             }
         public override object TyApp<x_263>()
             {
-                FSharpFunc<Prims.list<Prims.list<x_263>>, Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>>> _res_1070 = (FSharpFunc<Prims.list<Prims.list<x_263>>, Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>>>)new FiniteSet.Cy_0_1904<x_263>();
+                FSharpFunc<Prims.list<Prims.list<x_263>>, Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>>> _res_1070 = (FSharpFunc<Prims.list<Prims.list<x_263>>, Prims.DepTuple<Prims.list<x_263>, FiniteSet.Flatten<x_263>>>)new FiniteSet.FlattenPfArg1<x_263>();
                 return _res_1070;
             }
     }
@@ -220,13 +220,13 @@ public partial class FiniteSet
     /// before reaching a list equal to x_275_1. Otherwise it is Some of (mapped prefix, prefix
     /// joined onto x_275_2, (Append proof, Zip proof)).
     /// </summary>
-    public class Cy_0_1938<x_271, x_271_1, x_271_2> : FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>
+    public class ExtendZipArg7<x_271, x_271_1, x_271_2> : FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>
     {
         public Prims.list<x_271> x_275_1;
         public Prims.list<x_271_1> x_275_2;
         public Util.Zip<x_271, x_271_1, x_271_2> x_275_3;
         public Prims.list<x_271> x_275_4;
-        public Cy_0_1938(Prims.list<x_271> x_275_1, Prims.list<x_271_1> x_275_2, Util.Zip<x_271, x_271_1, x_271_2> x_275_3, Prims.list<x_271> x_275_4)
+        public ExtendZipArg7(Prims.list<x_271> x_275_1, Prims.list<x_271_1> x_275_2, Util.Zip<x_271, x_271_1, x_271_2> x_275_3, Prims.list<x_271> x_275_4)
             {
                 this.x_275_1 = x_275_1;
                 this.x_275_2 = x_275_2;
@@ -394,14 +394,14 @@ public partial class FiniteSet
     }
     /// <summary>
     /// Third step of the currying chain. It holds x_275_1, x_275_2 and x_275_3 and, once given
-    /// x_275_4, builds Cy_0_1938 to wait for the function.
+    /// x_275_4, builds ExtendZipArg7 to wait for the function.
     /// </summary>
-    public class Cy_0_1939<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>
+    public class ExtendZipArg6<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>
     {
         public Prims.list<x_271> x_275_1;
         public Prims.list<x_271_1> x_275_2;
         public Util.Zip<x_271, x_271_1, x_271_2> x_275_3;
-        public Cy_0_1939(Prims.list<x_271> x_275_1, Prims.list<x_271_1> x_275_2, Util.Zip<x_271, x_271_1, x_271_2> x_275_3)
+        public ExtendZipArg6(Prims.list<x_271> x_275_1, Prims.list<x_271_1> x_275_2, Util.Zip<x_271, x_271_1, x_271_2> x_275_3)
             {
                 this.x_275_1 = x_275_1;
                 this.x_275_2 = x_275_2;
@@ -409,29 +409,29 @@ public partial class FiniteSet
             }
         public override FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>> Invoke(Prims.list<x_271> x_275_4)
             {
-                FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>> _res_1009 = (FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>)new FiniteSet.Cy_0_1938<x_271, x_271_1, x_271_2>(x_275_1, x_275_2, x_275_3, x_275_4);
+                FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>> _res_1009 = (FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>)new FiniteSet.ExtendZipArg7<x_271, x_271_1, x_271_2>(x_275_1, x_275_2, x_275_3, x_275_4);
                 return _res_1009;
             }
     }
     /// <summary>
     /// Second step of the currying chain. It holds x_275_1 and x_275_2 and waits for the Zip proof.
     /// </summary>
-    public class Cy_0_1940<x_271, x_271_1, x_271_2> : FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>
+    public class ExtendZipArg5<x_271, x_271_1, x_271_2> : FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>
     {
         public Prims.list<x_271> x_275_1;
         public Prims.list<x_271_1> x_275_2;
-        public Cy_0_1940(Prims.list<x_271> x_275_1, Prims.list<x_271_1> x_275_2)
+        public ExtendZipArg5(Prims.list<x_271> x_275_1, Prims.list<x_271_1> x_275_2)
             {
                 this.x_275_1 = x_275_1;
                 this.x_275_2 = x_275_2;
             }
         public override FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>> Invoke(Util.Zip<x_271, x_271_1, x_271_2> x_275_3)
             {
-                FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>> _res_1008 = (FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>)new FiniteSet.Cy_0_1939<x_271, x_271_1, x_271_2>(x_275_1, x_275_2, x_275_3);
+                FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>> _res_1008 = (FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>)new FiniteSet.ExtendZipArg6<x_271, x_271_1, x_271_2>(x_275_1, x_275_2, x_275_3);
                 return _res_1008;
             }
     }
-    public partial class Cy_0_1941<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>
+    public partial class ExtendZipArg4<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>
     {
         public Prims.list<x_271> x_275_1;
     }

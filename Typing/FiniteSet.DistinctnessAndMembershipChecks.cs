@@ -4,24 +4,24 @@ using Microsoft.FSharp.Core;
 public partial class FiniteSet {
  /// <summary>
  /// Curried entry point that takes two lists and returns an optional Disjoint proof for them. All
- /// work is done by Cy_0_1792 once the second list arrives.
+ /// work is done by CheckDisjointArg2 once the second list arrives.
  /// </summary>
- public class Cy_0_1793<x_175_2> : FSharpFunc<list<x_175_2>, FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>>> {  public Cy_0_1793() {  }
-   public override FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>> Invoke(list<x_175_2> x_176_4) {   return (FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>>)(new FiniteSet.Cy_0_1792<x_175_2>(x_176_4));   }
+ public class CheckDisjointArg1<x_175_2> : FSharpFunc<list<x_175_2>, FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>>> {  public CheckDisjointArg1() {  }
+   public override FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>> Invoke(list<x_175_2> x_176_4) {   return (FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>>)(new FiniteSet.CheckDisjointArg2<x_175_2>(x_176_4));   }
  }
  /// <summary>
  /// Type-application wrapper, so callers pick the item type before applying the lists. Every
  /// generic function in this file is reached this way.
  /// </summary>
- public class Cy_0_1794 : Prims.All {  public Cy_0_1794() {  } 
- public override object TyApp<x_175_2>() {  return (FSharpFunc<list<x_175_2>, FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>>>)(new FiniteSet.Cy_0_1793<x_175_2>()); } }
+ public class CheckDisjointGeneric : Prims.All {  public CheckDisjointGeneric() {  } 
+ public override object TyApp<x_175_2>() {  return (FSharpFunc<list<x_175_2>, FSharpFunc<list<x_175_2>, optionP<Disjoint<x_175_2>>>>)(new FiniteSet.CheckDisjointArg1<x_175_2>()); } }
 
  /// <summary>
  /// Checks that a list has no repeated items and returns a Distinct proof, or NoneP at the first
  /// duplicate. The empty list is always distinct. Each head is searched for in its tail, so the
  /// cost is quadratic in the length. For example, [1,2,1] fails when 1 is found in [2,1].
  /// </summary>
- public class Cy_0_1803<x_186_2> : FSharpFunc<list<x_186_2>, optionP<Distinct<x_186_2>>> {  public Cy_0_1803() {  }
+ public class CheckDistinctArg1<x_186_2> : FSharpFunc<list<x_186_2>, optionP<Distinct<x_186_2>>> {  public CheckDistinctArg1() {  }
    public override optionP<Distinct<x_186_2>> Invoke(list<x_186_2> x_187_1) {
     list<x_186_2> _c1 = x_187_1;
     if (_c1.__tag == 1)
@@ -56,15 +56,15 @@ public partial class FiniteSet {
       else {   throw new System.Exception("Incomplete pattern match!");  };  }
     else {   throw new System.Exception("Incomplete pattern match!");  };  }
  }
- public class Cy_0_1804 : Prims.All {  public Cy_0_1804() {  } 
- public override object TyApp<x_186_2>() {  return (FSharpFunc<list<x_186_2>, optionP<Distinct<x_186_2>>>)(new FiniteSet.Cy_0_1803<x_186_2>()); } }
+ public class CheckDistinctGeneric : Prims.All {  public CheckDistinctGeneric() {  } 
+ public override object TyApp<x_186_2>() {  return (FSharpFunc<list<x_186_2>, optionP<Distinct<x_186_2>>>)(new FiniteSet.CheckDistinctArg1<x_186_2>()); } }
 
  /// <summary>
  /// Append-aware distinctness check, closed over a prefix list and its existing Distinct proof. If
  /// the list passed in equals that prefix, the stored proof is returned as is and nothing is
  /// rebuilt.
  /// </summary>
- public class Cy_0_1822<x_197> : FSharpFunc<list<x_197>, optionP<Distinct<x_197>>> {   public Prims.list<x_197> x_198_3; public FiniteSet.Distinct<x_197> x_198_4;   public Cy_0_1822(list<x_197> x_198_3, Distinct<x_197> x_198_4) {   this.x_198_3 = x_198_3; this.x_198_4 = x_198_4;  }
+ public class CheckDistinctCacheArg3<x_197> : FSharpFunc<list<x_197>, optionP<Distinct<x_197>>> {   public Prims.list<x_197> x_198_3; public FiniteSet.Distinct<x_197> x_198_4;   public CheckDistinctCacheArg3(list<x_197> x_198_3, Distinct<x_197> x_198_4) {   this.x_198_3 = x_198_3; this.x_198_4 = x_198_4;  }
    public override optionP<Distinct<x_197>> Invoke(list<x_197> x_198_5) {
     Prims.All x_66 = (Prims.All)(Prims.op_Equality);
     FSharpFunc<list<x_197>, FSharpFunc<list<x_197>, bool>> _c1 = (FSharpFunc<list<x_197>, FSharpFunc<list<x_197>, bool>>)(x_66.TyApp<list<x_197>>());
@@ -111,21 +111,21 @@ public partial class FiniteSet {
       else {   throw new System.Exception("Incomplete pattern match!");  };  }
     else {   throw new System.Exception("Incomplete pattern match!");  };  }
  }
- public class Cy_0_1823<x_197> : FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>> {   public Prims.list<x_197> x_198_3;   public Cy_0_1823(list<x_197> x_198_3) {   this.x_198_3 = x_198_3;  }
-   public override FSharpFunc<list<x_197>, optionP<Distinct<x_197>>> Invoke(Distinct<x_197> x_198_4) {   return (FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>)(new FiniteSet.Cy_0_1822<x_197>(x_198_3, x_198_4));   }
+ public class CheckDistinctCacheArg2<x_197> : FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>> {   public Prims.list<x_197> x_198_3;   public CheckDistinctCacheArg2(list<x_197> x_198_3) {   this.x_198_3 = x_198_3;  }
+   public override FSharpFunc<list<x_197>, optionP<Distinct<x_197>>> Invoke(Distinct<x_197> x_198_4) {   return (FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>)(new FiniteSet.CheckDistinctCacheArg3<x_197>(x_198_3, x_198_4));   }
  }
- public class Cy_0_1824<x_197> : FSharpFunc<list<x_197>, FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>>> {  public Cy_0_1824() {  }
-   public override FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>> Invoke(list<x_197> x_198_3) {   return (FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>>)(new FiniteSet.Cy_0_1823<x_197>(x_198_3));   }
+ public class CheckDistinctCacheArg1<x_197> : FSharpFunc<list<x_197>, FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>>> {  public CheckDistinctCacheArg1() {  }
+   public override FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>> Invoke(list<x_197> x_198_3) {   return (FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>>)(new FiniteSet.CheckDistinctCacheArg2<x_197>(x_198_3));   }
  }
- public class Cy_0_1825 : Prims.All {  public Cy_0_1825() {  } 
- public override object TyApp<x_197>() {  return (FSharpFunc<list<x_197>, FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>>>)(new FiniteSet.Cy_0_1824<x_197>()); } }
+ public class CheckDistinctCacheGeneric : Prims.All {  public CheckDistinctCacheGeneric() {  } 
+ public override object TyApp<x_197>() {  return (FSharpFunc<list<x_197>, FSharpFunc<Distinct<x_197>, FSharpFunc<list<x_197>, optionP<Distinct<x_197>>>>>)(new FiniteSet.CheckDistinctCacheArg1<x_197>()); } }
 
  /// <summary>
  /// Finds an item in a list and returns proof of where it sits. Mem_hd means it is the head, and
  /// Mem_tl wraps the proof found for the tail. An empty list gives NoneP. For example, 3 in [1,3]
  /// gives Mem_tl(Mem_hd).
  /// </summary>
- public class Cy_0_1836<x_208> : FSharpFunc<list<x_208>, optionP<Mem<x_208>>> {   public x_208 x_209_1;   public Cy_0_1836(x_208 x_209_1) {   this.x_209_1 = x_209_1;  }
+ public class MemPfArg2<x_208> : FSharpFunc<list<x_208>, optionP<Mem<x_208>>> {   public x_208 x_209_1;   public MemPfArg2(x_208 x_209_1) {   this.x_209_1 = x_209_1;  }
    public override optionP<Mem<x_208>> Invoke(list<x_208> x_209_2) {
     list<x_208> _c7 = x_209_2;
     if (_c7.__tag == 1)
@@ -159,17 +159,17 @@ public partial class FiniteSet {
       else {   throw new System.Exception("Incomplete pattern match!");  };  }
     else {   throw new System.Exception("Incomplete pattern match!");  };  }
  }
- public class Cy_0_1837<x_208> : FSharpFunc<x_208, FSharpFunc<list<x_208>, optionP<Mem<x_208>>>> {  public Cy_0_1837() {  }
-   public override FSharpFunc<list<x_208>, optionP<Mem<x_208>>> Invoke(x_208 x_209_1) {   return (FSharpFunc<list<x_208>, optionP<Mem<x_208>>>)(new FiniteSet.Cy_0_1836<x_208>(x_209_1));   }
+ public class MemPfArg1<x_208> : FSharpFunc<x_208, FSharpFunc<list<x_208>, optionP<Mem<x_208>>>> {  public MemPfArg1() {  }
+   public override FSharpFunc<list<x_208>, optionP<Mem<x_208>>> Invoke(x_208 x_209_1) {   return (FSharpFunc<list<x_208>, optionP<Mem<x_208>>>)(new FiniteSet.MemPfArg2<x_208>(x_209_1));   }
  }
- public class Cy_0_1838 : Prims.All {  public Cy_0_1838() {  } 
- public override object TyApp<x_208>() {  return (FSharpFunc<x_208, FSharpFunc<list<x_208>, optionP<Mem<x_208>>>>)(new FiniteSet.Cy_0_1837<x_208>()); } }
+ public class MemPfGeneric : Prims.All {  public MemPfGeneric() {  } 
+ public override object TyApp<x_208>() {  return (FSharpFunc<x_208, FSharpFunc<list<x_208>, optionP<Mem<x_208>>>>)(new FiniteSet.MemPfArg1<x_208>()); } }
 
  /// <summary>
  /// Plain membership test with no proof. It returns true at the first equal item and false on the
  /// empty list.
  /// </summary>
- public class Cy_0_1849<x_219> : FSharpFunc<list<x_219>, bool> {   public x_219 x_220_1;   public Cy_0_1849(x_219 x_220_1) {   this.x_220_1 = x_220_1;  }
+ public class MemArg2<x_219> : FSharpFunc<list<x_219>, bool> {   public x_219 x_220_1;   public MemArg2(x_219 x_220_1) {   this.x_220_1 = x_220_1;  }
    public override bool Invoke(list<x_219> x_220_2) {
     list<x_219> _c3 = x_220_2;
     if (_c3.__tag == 2)
@@ -191,18 +191,18 @@ public partial class FiniteSet {
     {   return (bool)(false);  }
     else {   throw new System.Exception("Incomplete pattern match!");  };  }
  }
- public class Cy_0_1850<x_219> : FSharpFunc<x_219, FSharpFunc<list<x_219>, bool>> {  public Cy_0_1850() {  }
-   public override FSharpFunc<list<x_219>, bool> Invoke(x_219 x_220_1) {   return (FSharpFunc<list<x_219>, bool>)(new FiniteSet.Cy_0_1849<x_219>(x_220_1));   }
+ public class MemArg1<x_219> : FSharpFunc<x_219, FSharpFunc<list<x_219>, bool>> {  public MemArg1() {  }
+   public override FSharpFunc<list<x_219>, bool> Invoke(x_219 x_220_1) {   return (FSharpFunc<list<x_219>, bool>)(new FiniteSet.MemArg2<x_219>(x_220_1));   }
  }
- public class Cy_0_1851 : Prims.All {  public Cy_0_1851() {  } 
- public override object TyApp<x_219>() {  return (FSharpFunc<x_219, FSharpFunc<list<x_219>, bool>>)(new FiniteSet.Cy_0_1850<x_219>()); } }
+ public class MemGeneric : Prims.All {  public MemGeneric() {  } 
+ public override object TyApp<x_219>() {  return (FSharpFunc<x_219, FSharpFunc<list<x_219>, bool>>)(new FiniteSet.MemArg1<x_219>()); } }
 
  /// <summary>
  /// Returns the first item the partial mapping accepts, with the mapped value and a Mem proof for
  /// that item. Items are tried left to right, and the mapping is called once per item until one
  /// gives SomeP. An empty list, or no item accepted, gives None.
  /// </summary>
- public class Cy_0_1868<x_224, x_224_1> : FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>> {   public FSharpFunc<x_224, optionP<x_224_1>> x_228_1;   public Cy_0_1868(FSharpFunc<x_224, optionP<x_224_1>> x_228_1) {   this.x_228_1 = x_228_1;  }
+ public class FindArg3<x_224, x_224_1> : FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>> {   public FSharpFunc<x_224, optionP<x_224_1>> x_228_1;   public FindArg3(FSharpFunc<x_224, optionP<x_224_1>> x_228_1) {   this.x_228_1 = x_228_1;  }
    public override Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>> Invoke(list<x_224> x_228_2) {
     list<x_224> _c6 = x_228_2;
     if (_c6.__tag == 1)
@@ -245,13 +245,13 @@ public partial class FiniteSet {
       else {   throw new System.Exception("Incomplete pattern match!");  };  }
     else {   throw new System.Exception("Incomplete pattern match!");  };  }
  }
- public class Cy_0_1869<x_224, x_224_1> : FSharpFunc<FSharpFunc<x_224, optionP<x_224_1>>, FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>>> {  public Cy_0_1869() {  }
-   public override FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>> Invoke(FSharpFunc<x_224, optionP<x_224_1>> x_228_1) {   return (FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>>)(new FiniteSet.Cy_0_1868<x_224, x_224_1>(x_228_1));   }
+ public class FindArg2<x_224, x_224_1> : FSharpFunc<FSharpFunc<x_224, optionP<x_224_1>>, FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>>> {  public FindArg2() {  }
+   public override FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>> Invoke(FSharpFunc<x_224, optionP<x_224_1>> x_228_1) {   return (FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>>)(new FiniteSet.FindArg3<x_224, x_224_1>(x_228_1));   }
  }
- public class Cy_0_1870<x_224> : Prims.All {  public Cy_0_1870() {  } 
- public override object TyApp<x_224_1>() {  return (FSharpFunc<FSharpFunc<x_224, optionP<x_224_1>>, FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>>>)(new FiniteSet.Cy_0_1869<x_224, x_224_1>()); } }
- public class Cy_0_1871 : Prims.All {  public Cy_0_1871() {  } 
- public override object TyApp<x_224>() {  return (Prims.All)(new FiniteSet.Cy_0_1870<x_224>()); } }
+ public class FindArg1<x_224> : Prims.All {  public FindArg1() {  } 
+ public override object TyApp<x_224_1>() {  return (FSharpFunc<FSharpFunc<x_224, optionP<x_224_1>>, FSharpFunc<list<x_224>, Prims.option<DepTuple<x_224, Prims.DepTuple<x_224_1, Mem<x_224>>>>>>)(new FiniteSet.FindArg2<x_224, x_224_1>()); } }
+ public class FindGeneric : Prims.All {  public FindGeneric() {  } 
+ public override object TyApp<x_224>() {  return (Prims.All)(new FiniteSet.FindArg1<x_224>()); } }
 
  /// <summary>
  /// Joins two lists, keeping the first list's items in order before the second's. When the first
@@ -259,7 +259,7 @@ public partial class FiniteSet {
  /// never copied. Recursion depth equals the first list's length. For example, [1,2] joined with
  /// [3] gives [1,2,3].
  /// </summary>
- public class Cy_0_1877<x_238> : FSharpFunc<list<x_238>, list<x_238>> {   public Prims.list<x_238> x_239_1;   public Cy_0_1877(list<x_238> x_239_1) {   this.x_239_1 = x_239_1;  }
+ public class ConcatArg2<x_238> : FSharpFunc<list<x_238>, list<x_238>> {   public Prims.list<x_238> x_239_1;   public ConcatArg2(list<x_238> x_239_1) {   this.x_239_1 = x_239_1;  }
    public override list<x_238> Invoke(list<x_238> x_239_2) {
     list<x_238> _c2 = x_239_1;
     if (_c2.__tag == 1)

@@ -6,9 +6,9 @@ using Microsoft.FSharp.Core;
 public partial class FiniteSet
 {
 
-  public partial class Cy_0_1941<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>
+  public partial class ExtendZipArg4<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>
   {
-    public Cy_0_1941 (Prims.list<x_271> x_275_1)
+    public ExtendZipArg4 (Prims.list<x_271> x_275_1)
     {
       this.x_275_1 = x_275_1;
     }
@@ -16,15 +16,15 @@ public partial class FiniteSet
     public override FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>> Invoke (Prims.list<x_271_1> x_275_2)
     {
       // The first list captured earlier comes before the list received now. The constructor of
-      // Cy_0_1940 must keep that same argument order.
-      FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>> _1300 = new Cy_0_1940<x_271, x_271_1, x_271_2> (x_275_1, x_275_2);
+      // ExtendZipArg5 must keep that same argument order.
+      FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>> _1300 = new ExtendZipArg5<x_271, x_271_1, x_271_2> (x_275_1, x_275_2);
       return _1300;
     }
   }
 
-  public class Cy_0_1942<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271>, FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>>
+  public class ExtendZipArg3<x_271, x_271_1, x_271_2> : FSharpFunc<Prims.list<x_271>, FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>>
   {
-    public Cy_0_1942 ()
+    public ExtendZipArg3 ()
     {
     }
 
@@ -33,14 +33,14 @@ public partial class FiniteSet
       // This is the outermost step of a curried chain. Each call fixes one more argument and
       // returns the next function object, and nothing is computed until all arguments have
       // arrived.
-      FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>> _1299 = new Cy_0_1941<x_271, x_271_1, x_271_2> (x_275_1);
+      FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>> _1299 = new ExtendZipArg4<x_271, x_271_1, x_271_2> (x_275_1);
       return _1299;
     }
   }
 
-  public class Cy_0_1943<x_271, x_271_1> : Prims.All
+  public class ExtendZipArg2<x_271, x_271_1> : Prims.All
   {
-    public Cy_0_1943 ()
+    public ExtendZipArg2 ()
     {
     }
 
@@ -50,14 +50,14 @@ public partial class FiniteSet
     /// </summary>
     public override object TyApp<x_271_2> ()
     {
-      FSharpFunc<Prims.list<x_271>, FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>> _1298 = new Cy_0_1942<x_271, x_271_1, x_271_2> ();
+      FSharpFunc<Prims.list<x_271>, FSharpFunc<Prims.list<x_271_1>, FSharpFunc<Util.Zip<x_271, x_271_1, x_271_2>, FSharpFunc<Prims.list<x_271>, FSharpFunc<FSharpFunc<x_271, Prims.DepTuple<x_271_1, x_271_2>>, Prims.option<Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<Prims.list<x_271_1>, Prims.DepTuple<FiniteSet.Append<x_271_1>, Util.Zip<x_271, x_271_1, x_271_2>>>>>>>>>> _1298 = new ExtendZipArg3<x_271, x_271_1, x_271_2> ();
       return _1298;
     }
   }
 
-  public class Cy_0_1944<x_271> : Prims.All
+  public class ExtendZipArg1<x_271> : Prims.All
   {
-    public Cy_0_1944 ()
+    public ExtendZipArg1 ()
     {
     }
 
@@ -67,14 +67,14 @@ public partial class FiniteSet
     /// </summary>
     public override object TyApp<x_271_1> ()
     {
-      Prims.All _1297 = new Cy_0_1943<x_271, x_271_1> ();
+      Prims.All _1297 = new ExtendZipArg2<x_271, x_271_1> ();
       return _1297;
     }
   }
 
-  public class Cy_0_1945 : Prims.All
+  public class ExtendZipGeneric : Prims.All
   {
-    public Cy_0_1945 ()
+    public ExtendZipGeneric ()
     {
     }
 
@@ -84,12 +84,12 @@ public partial class FiniteSet
     /// </summary>
     public override object TyApp<x_271> ()
     {
-      Prims.All _1296 = new Cy_0_1944<x_271> ();
+      Prims.All _1296 = new ExtendZipArg1<x_271> ();
       return _1296;
     }
   }
 
-  public class Cy_0_1946<x_313> : FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>
+  public class PartitionUnconsLArg5<x_313> : FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>
   {
     public x_313 x_316;
 
@@ -99,7 +99,7 @@ public partial class FiniteSet
 
     public Prims.list<x_313> x_316_3;
 
-    public Cy_0_1946 (x_313 x_316, Prims.list<x_313> x_316_1, Prims.list<x_313> x_316_2, Prims.list<x_313> x_316_3)
+    public PartitionUnconsLArg5 (x_313 x_316, Prims.list<x_313> x_316_1, Prims.list<x_313> x_316_2, Prims.list<x_313> x_316_3)
     {
       this.x_316 = x_316;
       this.x_316_1 = x_316_1;
@@ -116,7 +116,7 @@ public partial class FiniteSet
     }
   }
 
-  public class Cy_0_1947<x_313> : FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>
+  public class PartitionUnconsLArg4<x_313> : FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>
   {
     public x_313 x_316;
 
@@ -124,7 +124,7 @@ public partial class FiniteSet
 
     public Prims.list<x_313> x_316_2;
 
-    public Cy_0_1947 (x_313 x_316, Prims.list<x_313> x_316_1, Prims.list<x_313> x_316_2)
+    public PartitionUnconsLArg4 (x_313 x_316, Prims.list<x_313> x_316_1, Prims.list<x_313> x_316_2)
     {
       this.x_316 = x_316;
       this.x_316_1 = x_316_1;
@@ -135,18 +135,18 @@ public partial class FiniteSet
     {
       // The fourth captured list is the last data argument. The next call accepts the Partition
       // and builds the result.
-      FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>> _1303 = new FiniteSet.Cy_0_1946<x_313> (x_316, x_316_1, x_316_2, x_316_3);
+      FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>> _1303 = new FiniteSet.PartitionUnconsLArg5<x_313> (x_316, x_316_1, x_316_2, x_316_3);
       return _1303;
     }
   }
 
-  public class Cy_0_1948<x_313> : FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>
+  public class PartitionUnconsLArg3<x_313> : FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>
   {
     public x_313 x_316;
 
     public Prims.list<x_313> x_316_1;
 
-    public Cy_0_1948 (x_313 x_316, Prims.list<x_313> x_316_1)
+    public PartitionUnconsLArg3 (x_313 x_316, Prims.list<x_313> x_316_1)
     {
       this.x_316 = x_316;
       this.x_316_1 = x_316_1;
@@ -156,16 +156,16 @@ public partial class FiniteSet
     {
       // The captured values are copied forward into the next object in the same field order. A new
       // object is made for every call, so partly applied functions can be reused.
-      FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>> _1304 = new FiniteSet.Cy_0_1947<x_313> (x_316, x_316_1, x_316_2);
+      FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>> _1304 = new FiniteSet.PartitionUnconsLArg4<x_313> (x_316, x_316_1, x_316_2);
       return _1304;
     }
   }
 
-  public class Cy_0_1949<x_313> : FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>>
+  public class PartitionUnconsLArg2<x_313> : FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>>
   {
     public x_313 x_316;
 
-    public Cy_0_1949 (x_313 x_316)
+    public PartitionUnconsLArg2 (x_313 x_316)
     {
       this.x_316 = x_316;
     }
@@ -173,27 +173,27 @@ public partial class FiniteSet
     public override FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>> Invoke (Prims.list<x_313> x_316_1)
     {
       // The element captured first is passed along unchanged through every step of the chain.
-      FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>> _1305 = new FiniteSet.Cy_0_1948<x_313> (x_316, x_316_1);
+      FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>> _1305 = new FiniteSet.PartitionUnconsLArg3<x_313> (x_316, x_316_1);
       return _1305;
     }
   }
 
-  public class Cy_0_1950<x_313> : FSharpFunc<x_313, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>>>
+  public class PartitionUnconsLArg1<x_313> : FSharpFunc<x_313, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>>>
   {
-    public Cy_0_1950 ()
+    public PartitionUnconsLArg1 ()
     {
     }
 
     public override FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>> Invoke (x_313 x_316)
     {
-      FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>> _1301 = new FiniteSet.Cy_0_1949<x_313> (x_316);
+      FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>> _1301 = new FiniteSet.PartitionUnconsLArg2<x_313> (x_316);
       return _1301;
     }
   }
 
-  public class Cy_0_1951 : Prims.All
+  public class PartitionUnconsLGeneric : Prims.All
   {
-    public Cy_0_1951 ()
+    public PartitionUnconsLGeneric ()
     {
     }
 
@@ -201,12 +201,12 @@ public partial class FiniteSet
     {
       // Each TyApp call returns a new curried function object. No instance is shared between type
       // arguments.
-      FSharpFunc<x_313, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>>> _1295 = new FiniteSet.Cy_0_1950<x_313> ();
+      FSharpFunc<x_313, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<Prims.list<x_313>, FSharpFunc<FiniteSet.Partition<x_313>, FiniteSet.Partition<x_313>>>>>> _1295 = new FiniteSet.PartitionUnconsLArg1<x_313> ();
       return _1295;
     }
   }
 
-  public class Cy_0_1952<x_318> : FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>
+  public class PartitionUnconsRArg5<x_318> : FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>
   {
     public x_318 x_321;
 
@@ -216,7 +216,7 @@ public partial class FiniteSet
 
     public Prims.list<x_318> x_321_3;
 
-    public Cy_0_1952 (x_318 x_321, Prims.list<x_318> x_321_1, Prims.list<x_318> x_321_2, Prims.list<x_318> x_321_3)
+    public PartitionUnconsRArg5 (x_318 x_321, Prims.list<x_318> x_321_1, Prims.list<x_318> x_321_2, Prims.list<x_318> x_321_3)
     {
       this.x_321 = x_321;
       this.x_321_1 = x_321_1;
@@ -226,14 +226,14 @@ public partial class FiniteSet
 
     public override FiniteSet.Partition<x_318> Invoke (FiniteSet.Partition<x_318> x_321_4)
     {
-      // This is the same construction as Cy_0_1946: the three captured lists go into Part_Admit in
+      // This is the same construction as PartitionUnconsLArg5: the three captured lists go into Part_Admit in
       // capture order, whatever Partition is passed in.
       FiniteSet.Partition<x_318> _1307 = new FiniteSet.Part_Admit<x_318> (x_321_1, x_321_2, x_321_3);
       return _1307;
     }
   }
 
-  public class Cy_0_1953<x_318> : FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>
+  public class PartitionUnconsRArg4<x_318> : FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>
   {
     public x_318 x_321;
 
@@ -241,7 +241,7 @@ public partial class FiniteSet
 
     public Prims.list<x_318> x_321_2;
 
-    public Cy_0_1953 (x_318 x_321, Prims.list<x_318> x_321_1, Prims.list<x_318> x_321_2)
+    public PartitionUnconsRArg4 (x_318 x_321, Prims.list<x_318> x_321_1, Prims.list<x_318> x_321_2)
     {
       this.x_321 = x_321;
       this.x_321_1 = x_321_1;
@@ -250,18 +250,18 @@ public partial class FiniteSet
 
     public override FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>> Invoke (Prims.list<x_318> x_321_3)
     {
-      FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>> _1308 = new FiniteSet.Cy_0_1952<x_318> (x_321, x_321_1, x_321_2, x_321_3);
+      FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>> _1308 = new FiniteSet.PartitionUnconsRArg5<x_318> (x_321, x_321_1, x_321_2, x_321_3);
       return _1308;
     }
   }
 
-  public class Cy_0_1954<x_318> : FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>
+  public class PartitionUnconsRArg3<x_318> : FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>
   {
     public x_318 x_321;
 
     public Prims.list<x_318> x_321_1;
 
-    public Cy_0_1954 (x_318 x_321, Prims.list<x_318> x_321_1)
+    public PartitionUnconsRArg3 (x_318 x_321, Prims.list<x_318> x_321_1)
     {
       this.x_321 = x_321;
       this.x_321_1 = x_321_1;
@@ -269,59 +269,59 @@ public partial class FiniteSet
 
     public override FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>> Invoke (Prims.list<x_318> x_321_2)
     {
-      FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>> _1309 = new FiniteSet.Cy_0_1953<x_318> (x_321, x_321_1, x_321_2);
+      FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>> _1309 = new FiniteSet.PartitionUnconsRArg4<x_318> (x_321, x_321_1, x_321_2);
       return _1309;
     }
   }
 
-  public class Cy_0_1955<x_318> : FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>>
+  public class PartitionUnconsRArg2<x_318> : FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>>
   {
     public x_318 x_321;
 
-    public Cy_0_1955 (x_318 x_321)
+    public PartitionUnconsRArg2 (x_318 x_321)
     {
       this.x_321 = x_321;
     }
 
     public override FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>> Invoke (Prims.list<x_318> x_321_1)
     {
-      FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>> _1310 = new FiniteSet.Cy_0_1954<x_318> (x_321, x_321_1);
+      FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>> _1310 = new FiniteSet.PartitionUnconsRArg3<x_318> (x_321, x_321_1);
       return _1310;
     }
   }
 
-  public class Cy_0_1956<x_318> : FSharpFunc<x_318, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>>>
+  public class PartitionUnconsRArg1<x_318> : FSharpFunc<x_318, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>>>
   {
-    public Cy_0_1956 ()
+    public PartitionUnconsRArg1 ()
     {
     }
 
     public override FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>> Invoke (x_318 x_321)
     {
-      FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>> _1306 = new FiniteSet.Cy_0_1955<x_318> (x_321);
+      FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>> _1306 = new FiniteSet.PartitionUnconsRArg2<x_318> (x_321);
       return _1306;
     }
   }
 
-  public class Cy_0_1957 : Prims.All
+  public class PartitionUnconsRGeneric : Prims.All
   {
-    public Cy_0_1957 ()
+    public PartitionUnconsRGeneric ()
     {
     }
 
     public override object TyApp<x_318> ()
     {
-      // This builds the same curried chain shape as Cy_0_1951, ending in the Cy_0_1952 step.
-      FSharpFunc<x_318, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>>> _1294 = new FiniteSet.Cy_0_1956<x_318> ();
+      // This builds the same curried chain shape as PartitionUnconsLGeneric, ending in the PartitionUnconsRArg5 step.
+      FSharpFunc<x_318, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<Prims.list<x_318>, FSharpFunc<FiniteSet.Partition<x_318>, FiniteSet.Partition<x_318>>>>>> _1294 = new FiniteSet.PartitionUnconsRArg1<x_318> ();
       return _1294;
     }
   }
 
-  public class Cy_0_1961<x_327> : FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>
+  public class PermNil1Arg2<x_327> : FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>
   {
     public Prims.list<x_327> x_328;
 
-    public Cy_0_1961 (Prims.list<x_327> x_328)
+    public PermNil1Arg2 (Prims.list<x_327> x_328)
     {
       this.x_328 = x_328;
     }
@@ -351,44 +351,44 @@ public partial class FiniteSet
       _1312 = Prims.raise;
       _1313 = (FSharpFunc<string, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>) _1312.TyApp<FiniteSet.W<Util.Eq<Prims.list<x_327>>>> ();
       // The message names which impossible case was reached. It is "Impos1" here and "Impos2" in
-      // Cy_0_1967, which keeps the two otherwise identical paths apart in error reports.
+      // PermNil2Arg2, which keeps the two otherwise identical paths apart in error reports.
       return _1313.Invoke ("Impos1");
     }
   }
 
-  public class Cy_0_1962<x_327> : FSharpFunc<Prims.list<x_327>, FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>>
+  public class PermNil1Arg1<x_327> : FSharpFunc<Prims.list<x_327>, FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>>
   {
-    public Cy_0_1962 ()
+    public PermNil1Arg1 ()
     {
     }
 
     public override FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>> Invoke (Prims.list<x_327> x_328)
     {
-      FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>> _1314 = new FiniteSet.Cy_0_1961<x_327> (x_328);
+      FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>> _1314 = new FiniteSet.PermNil1Arg2<x_327> (x_328);
       return _1314;
     }
   }
 
-  public class Cy_0_1963 : Prims.All
+  public class PermNil1Generic : Prims.All
   {
-    public Cy_0_1963 ()
+    public PermNil1Generic ()
     {
     }
 
     public override object TyApp<x_327> ()
     {
       // The returned function takes the list first and then the Perm. That argument order must
-      // match the Invoke chain of Cy_0_1962 and Cy_0_1961.
-      FSharpFunc<Prims.list<x_327>, FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>> _1293 = new FiniteSet.Cy_0_1962<x_327> ();
+      // match the Invoke chain of PermNil1Arg1 and PermNil1Arg2.
+      FSharpFunc<Prims.list<x_327>, FSharpFunc<FiniteSet.Perm<x_327>, FiniteSet.W<Util.Eq<Prims.list<x_327>>>>> _1293 = new FiniteSet.PermNil1Arg1<x_327> ();
       return _1293;
     }
   }
 
-  public class Cy_0_1967<x_333> : FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>>
+  public class PermNil2Arg2<x_333> : FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>>
   {
     public Prims.list<x_333> x_334;
 
-    public Cy_0_1967 (Prims.list<x_333> x_334)
+    public PermNil2Arg2 (Prims.list<x_333> x_334)
     {
       this.x_334 = x_334;
     }
@@ -399,7 +399,7 @@ public partial class FiniteSet
       FSharpFunc<string, FiniteSet.W<Util.Eq<Prims.list<x_333>>>> _1317;
       Prims.list<x_333> _240_779;
       _240_779 = x_334;
-      // This mirrors Cy_0_1961: tag 1 gives a self-equality witness wrapped in MkW, and any other
+      // This mirrors PermNil1Arg2: tag 1 gives a self-equality witness wrapped in MkW, and any other
       // tag raises. The two classes differ only in the message text.
       if (_240_779.__tag == 1)
       {
@@ -417,39 +417,39 @@ public partial class FiniteSet
     }
   }
 
-  public class Cy_0_1968<x_333> : FSharpFunc<Prims.list<x_333>, FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>>>
+  public class PermNil2Arg1<x_333> : FSharpFunc<Prims.list<x_333>, FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>>>
   {
-    public Cy_0_1968 ()
+    public PermNil2Arg1 ()
     {
     }
 
     public override FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>> Invoke (Prims.list<x_333> x_334)
     {
-      FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>> _1318 = new FiniteSet.Cy_0_1967<x_333> (x_334);
+      FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>> _1318 = new FiniteSet.PermNil2Arg2<x_333> (x_334);
       return _1318;
     }
   }
 
-  public class Cy_0_1969 : Prims.All
+  public class PermNil2Generic : Prims.All
   {
-    public Cy_0_1969 ()
+    public PermNil2Generic ()
     {
     }
 
     public override object TyApp<x_333> ()
     {
-      FSharpFunc<Prims.list<x_333>, FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>>> _1292 = new FiniteSet.Cy_0_1968<x_333> ();
+      FSharpFunc<Prims.list<x_333>, FSharpFunc<FiniteSet.Perm<x_333>, FiniteSet.W<Util.Eq<Prims.list<x_333>>>>> _1292 = new FiniteSet.PermNil2Arg1<x_333> ();
       return _1292;
     }
   }
 
-  public class Cy_0_1983<x_369> : FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>
+  public class PartitionUnNilArg3<x_369> : FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>
   {
     public Prims.list<x_369> x_371_1;
 
     public Prims.list<x_369> x_371_2;
 
-    public Cy_0_1983 (Prims.list<x_369> x_371_1, Prims.list<x_369> x_371_2)
+    public PartitionUnNilArg3 (Prims.list<x_369> x_371_1, Prims.list<x_369> x_371_2)
     {
       this.x_371_1 = x_371_1;
       this.x_371_2 = x_371_2;
@@ -508,11 +508,11 @@ public partial class FiniteSet
     }
   }
 
-  public class Cy_0_1984<x_369> : FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>>
+  public class PartitionUnNilArg2<x_369> : FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>>
   {
     public Prims.list<x_369> x_371_1;
 
-    public Cy_0_1984 (Prims.list<x_369> x_371_1)
+    public PartitionUnNilArg2 (Prims.list<x_369> x_371_1)
     {
       this.x_371_1 = x_371_1;
     }
@@ -521,27 +521,27 @@ public partial class FiniteSet
     {
       // Both lists are captured before the Partition argument arrives. They are checked only when
       // the final Invoke runs, so a list with another tag raises late, not here.
-      FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>> _1338 = new FiniteSet.Cy_0_1983<x_369> (x_371_1, x_371_2);
+      FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>> _1338 = new FiniteSet.PartitionUnNilArg3<x_369> (x_371_1, x_371_2);
       return _1338;
     }
   }
 
-  public class Cy_0_1985<x_369> : FSharpFunc<Prims.list<x_369>, FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>>>
+  public class PartitionUnNilArg1<x_369> : FSharpFunc<Prims.list<x_369>, FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>>>
   {
-    public Cy_0_1985 ()
+    public PartitionUnNilArg1 ()
     {
     }
 
     public override FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>> Invoke (Prims.list<x_369> x_371_1)
     {
-      FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>> _1333 = new FiniteSet.Cy_0_1984<x_369> (x_371_1);
+      FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>> _1333 = new FiniteSet.PartitionUnNilArg2<x_369> (x_371_1);
       return _1333;
     }
   }
 
-  public class Cy_0_1986 : Prims.All
+  public class PartitionUnNilGeneric : Prims.All
   {
-    public Cy_0_1986 ()
+    public PartitionUnNilGeneric ()
     {
     }
 
@@ -549,7 +549,7 @@ public partial class FiniteSet
     {
       // The result is the curried form: first list, then second list, then Partition. It gives
       // back a pair of equality witnesses or raises "impos3".
-      FSharpFunc<Prims.list<x_369>, FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>>> _1291 = new FiniteSet.Cy_0_1985<x_369> ();
+      FSharpFunc<Prims.list<x_369>, FSharpFunc<Prims.list<x_369>, FSharpFunc<FiniteSet.Partition<x_369>, Prims.DepTuple<Util.Eq<Prims.list<x_369>>, Util.Eq<Prims.list<x_369>>>>>> _1291 = new FiniteSet.PartitionUnNilArg1<x_369> ();
       return _1291;
     }
   }

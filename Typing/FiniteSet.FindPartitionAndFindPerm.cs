@@ -3,14 +3,14 @@ using Microsoft.FSharp.Core;
 
 public partial class FiniteSet
 {
-  public class Cy_0_2005<x_376> : FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>>
+  public class FindPartitionArg2<x_376> : FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>>
   {
     public x_376 x_377_1;
     /// <summary>
     /// The value to remove is fixed when this closure is made, and each call searches the given
     /// list for it.
     /// </summary>
-    public Cy_0_2005(x_376 x_377_1) { this.x_377_1 = x_377_1; }
+    public FindPartitionArg2(x_376 x_377_1) { this.x_377_1 = x_377_1; }
     public override Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>> Invoke(Prims.list<x_376> x_377_2)
     {
       // Tag 1 is the empty list: nothing can be removed from it, so the answer is None rather than
@@ -86,12 +86,12 @@ public partial class FiniteSet
       else { throw new System.Exception("Incomplete pattern match!"); }
     }
   }
-  public class Cy_0_2006<x_376> : FSharpFunc<x_376,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>>>
+  public class FindPartitionArg1<x_376> : FSharpFunc<x_376,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>>>
   {
-    public Cy_0_2006() {}
+    public FindPartitionArg1() {}
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>> Invoke(x_376 x_377_1)
     {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>> Snd_5 = new Cy_0_2005<x_376>(x_377_1);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>> Snd_5 = new FindPartitionArg2<x_376>(x_377_1);
       return Snd_5;
     }
 }
@@ -99,19 +99,19 @@ public partial class FiniteSet
   /// This type application only builds the curried removal function for the chosen element type,
   /// and it holds no state.
   /// </summary>
-  public class Cy_0_2007 : Prims.All
+  public class FindPartitionGeneric : Prims.All
   {
-    public Cy_0_2007() {}
+    public FindPartitionGeneric() {}
     public override object TyApp<x_376>()
     {
-      Microsoft.FSharp.Core.FSharpFunc<x_376,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>>> Snd_6 = new Cy_0_2006<x_376>();
+      Microsoft.FSharp.Core.FSharpFunc<x_376,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_376>,Prims.option<Prims.DepTuple<Prims.list<x_376>,Prims.DepTuple<Prims.list<x_376>,FiniteSet.Partition<x_376>>>>>> Snd_6 = new FindPartitionArg1<x_376>();
       return Snd_6;
     }
   }
-  public class Cy_0_2022<x_390> : FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>>
+  public class RemovePermArg2<x_390> : FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>>
   {
     public x_390 x_391_1;
-    public Cy_0_2022(x_390 x_391_1) { this.x_391_1 = x_391_1; }
+    public RemovePermArg2(x_390 x_391_1) { this.x_391_1 = x_391_1; }
     public override Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>> Invoke(Prims.list<x_390> x_391_2)
     {
       if (x_391_2.__tag == 1) {
@@ -189,12 +189,12 @@ public partial class FiniteSet
       else { throw new System.Exception("Incomplete pattern match!"); }
     }
 }
-  public class Cy_0_2023<x_390> : FSharpFunc<x_390,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>>>
+  public class RemovePermArg1<x_390> : FSharpFunc<x_390,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>>>
   {
-    public Cy_0_2023() {}
+    public RemovePermArg1() {}
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>> Invoke(x_390 x_391_1)
     {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>> Thd_2 = new Cy_0_2022<x_390>(x_391_1);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>> Thd_2 = new RemovePermArg2<x_390>(x_391_1);
       return Thd_2;
     }
 }
@@ -202,19 +202,19 @@ public partial class FiniteSet
   /// This builds the permutation-proving removal for the chosen element type, and each call returns
   /// a new instance.
   /// </summary>
-  public class Cy_0_2024 : Prims.All
+  public class RemovePermGeneric : Prims.All
   {
-    public Cy_0_2024() {}
+    public RemovePermGeneric() {}
     public override object TyApp<x_390>()
     {
-      Microsoft.FSharp.Core.FSharpFunc<x_390,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>>> Thd_3 = new Cy_0_2023<x_390>();
+      Microsoft.FSharp.Core.FSharpFunc<x_390,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_390>,Prims.option<Prims.DepTuple<Prims.list<x_390>,FiniteSet.Perm<x_390>>>>> Thd_3 = new RemovePermArg1<x_390>();
       return Thd_3;
     }
   }
-  public class Cy_0_2032<x_414> : FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>>
+  public class FindPermArg2<x_414> : FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>>
   {
     public x_414 x_415_1;
-    public Cy_0_2032(x_414 x_415_1) { this.x_415_1 = x_415_1; }
+    public FindPermArg2(x_414 x_415_1) { this.x_415_1 = x_415_1; }
     public override Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>> Invoke(Prims.list<x_414> x_415_2)
     {
       // The removal is done with the permutation-proving FiniteSet.x_391. Only its remainder is
@@ -240,12 +240,12 @@ public partial class FiniteSet
       else { throw new System.Exception("Incomplete pattern match!"); }
     }
   }
-  public class Cy_0_2033<x_414> : FSharpFunc<x_414,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>>>
+  public class FindPermArg1<x_414> : FSharpFunc<x_414,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>>>
   {
-    public Cy_0_2033() {}
+    public FindPermArg1() {}
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>> Invoke(x_414 x_415_1)
     {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>> Fst_3 = new Cy_0_2032<x_414>(x_415_1);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>> Fst_3 = new FindPermArg2<x_414>(x_415_1);
       return Fst_3;
     }
 }
@@ -253,12 +253,12 @@ public partial class FiniteSet
   /// This builds the partition-returning removal for the chosen element type. That removal is built
   /// on the permutation variant.
   /// </summary>
-  public class Cy_0_2034 : Prims.All
+  public class FindPermGeneric : Prims.All
   {
-    public Cy_0_2034() {}
+    public FindPermGeneric() {}
     public override object TyApp<x_414>()
     {
-      Microsoft.FSharp.Core.FSharpFunc<x_414,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>>> Fst_4 = new Cy_0_2033<x_414>();
+      Microsoft.FSharp.Core.FSharpFunc<x_414,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_414>,Prims.option<Prims.DepTuple<Prims.list<x_414>,FiniteSet.Partition<x_414>>>>> Fst_4 = new FindPermArg1<x_414>();
       return Fst_4;
     }
   }
@@ -267,7 +267,7 @@ public partial class FiniteSet
   /// the stages before it, and the final stage takes the partition x_427_7, which this body never
   /// reads.
   /// </summary>
-  public class Cy_0_2044<x_424> : FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>
+  public class MergePartitionArg7<x_424> : FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>
   {
     public Prims.list<x_424> x_427_1;
     public Prims.list<x_424> x_427_2;
@@ -277,7 +277,7 @@ public partial class FiniteSet
     public Prims.list<x_424> x_427_3;
     public Prims.list<x_424> x_427_5;
     public Prims.list<x_424> x_427_6;
-    public Cy_0_2044(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3, Prims.list<x_424> x_427_5, Prims.list<x_424> x_427_6) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; this.x_427_5 = x_427_5; this.x_427_6 = x_427_6; }
+    public MergePartitionArg7(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3, Prims.list<x_424> x_427_5, Prims.list<x_424> x_427_6) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; this.x_427_5 = x_427_5; this.x_427_6 = x_427_6; }
     public override Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>> Invoke(FiniteSet.Partition<x_424> x_427_7)
     {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Prims.list<x_424>>> app = ((FSharpFunc<Prims.list<x_424>,FSharpFunc<Prims.list<x_424>,Prims.list<x_424>>>)(FiniteSet.x_239.TyApp<x_424>()));
@@ -298,28 +298,28 @@ public partial class FiniteSet
       return Snd_9;
     }
 }
-  public class Cy_0_2045<x_424> : FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>
+  public class MergePartitionArg6<x_424> : FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>
   {
     public Prims.list<x_424> x_427_1;
     public Prims.list<x_424> x_427_2;
     public Prims.list<x_424> x_427_3;
     public Prims.list<x_424> x_427_5;
-    public Cy_0_2045(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3, Prims.list<x_424> x_427_5) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; this.x_427_5 = x_427_5; }
+    public MergePartitionArg6(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3, Prims.list<x_424> x_427_5) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; this.x_427_5 = x_427_5; }
     public override Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>> Invoke(Prims.list<x_424> x_427_6)
     {
-      Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>> Snd_10 = new Cy_0_2044<x_424>(x_427_1, x_427_2, x_427_3, x_427_5, x_427_6);
+      Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>> Snd_10 = new MergePartitionArg7<x_424>(x_427_1, x_427_2, x_427_3, x_427_5, x_427_6);
       return Snd_10;
     }
 }
-  public class Cy_0_2046<x_424> : FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>>
+  public class MergePartitionArg5<x_424> : FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>>
   {
     public Prims.list<x_424> x_427_1;
     public Prims.list<x_424> x_427_2;
     public Prims.list<x_424> x_427_3;
-    public Cy_0_2046(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; }
+    public MergePartitionArg5(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>> Invoke(Prims.list<x_424> x_427_5)
     {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>> Snd_11 = new Cy_0_2045<x_424>(x_427_1, x_427_2, x_427_3, x_427_5);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>> Snd_11 = new MergePartitionArg6<x_424>(x_427_1, x_427_2, x_427_3, x_427_5);
       return Snd_11;
     }
   }
@@ -327,15 +327,15 @@ public partial class FiniteSet
   /// The first stage takes the partition x_427_4 and does nothing with it other than build the next
   /// stage.
   /// </summary>
-  public class Cy_0_2047<x_424> : FSharpFunc<FiniteSet.Partition<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>>>
+  public class MergePartitionArg4<x_424> : FSharpFunc<FiniteSet.Partition<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>>>
   {
     public Prims.list<x_424> x_427_1;
     public Prims.list<x_424> x_427_2;
     public Prims.list<x_424> x_427_3;
-    public Cy_0_2047(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; }
+    public MergePartitionArg4(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2, Prims.list<x_424> x_427_3) { this.x_427_1 = x_427_1; this.x_427_2 = x_427_2; this.x_427_3 = x_427_3; }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>> Invoke(FiniteSet.Partition<x_424> x_427_4)
     {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>> Snd_12 = new Cy_0_2046<x_424>(x_427_1, x_427_2, x_427_3);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_424>,Microsoft.FSharp.Core.FSharpFunc<FiniteSet.Partition<x_424>,Prims.DepTuple<Prims.list<x_424>,Prims.DepTuple<FiniteSet.Partition<x_424>,FiniteSet.Partition<x_424>>>>>> Snd_12 = new MergePartitionArg5<x_424>(x_427_1, x_427_2, x_427_3);
       return Snd_12;
     }
 }

@@ -5,21 +5,21 @@ public partial class FiniteSet {
 
     /// <summary>
     /// Third stage of a six-argument curried function that yields a dependent tuple of a list and
-    /// two Partitions. It holds the first two lists and hands all three to Cy_0_2047 once the third
+    /// two Partitions. It holds the first two lists and hands all three to MergePartitionArg4 once the third
     /// arrives.
     /// </summary>
-    public class Cy_0_2048<x_424> : FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>> {
+    public class MergePartitionArg3<x_424> : FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>> {
 
         public Prims.list<x_424> x_427_1;
         public Prims.list<x_424> x_427_2;
 
-        public Cy_0_2048(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2) {
+        public MergePartitionArg3(Prims.list<x_424> x_427_1, Prims.list<x_424> x_427_2) {
             this.x_427_1 = x_427_1;
             this.x_427_2 = x_427_2;
         }
 
         public override FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>> Invoke(Prims.list<x_424> x_427_3) {
-            FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>> next = new FiniteSet.Cy_0_2047<x_424>(x_427_1, x_427_2, x_427_3);
+            FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>> next = new FiniteSet.MergePartitionArg4<x_424>(x_427_1, x_427_2, x_427_3);
             return next;
         }
     }
@@ -27,16 +27,16 @@ public partial class FiniteSet {
     /// <summary>
     /// Second stage. It captures the first list.
     /// </summary>
-    public class Cy_0_2049<x_424> : FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>> {
+    public class MergePartitionArg2<x_424> : FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>> {
 
         public Prims.list<x_424> x_427_1;
 
-        public Cy_0_2049(Prims.list<x_424> x_427_1) {
+        public MergePartitionArg2(Prims.list<x_424> x_427_1) {
             this.x_427_1 = x_427_1;
         }
 
         public override FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>> Invoke(Prims.list<x_424> x_427_2) {
-            FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>> next = new FiniteSet.Cy_0_2048<x_424>(x_427_1, x_427_2);
+            FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>> next = new FiniteSet.MergePartitionArg3<x_424>(x_427_1, x_427_2);
             return next;
         }
     }
@@ -45,20 +45,20 @@ public partial class FiniteSet {
     /// First stage of the curried chain. The argument order is list, list, list, Partition, list,
     /// list, Partition.
     /// </summary>
-    public class Cy_0_2050<x_424> : FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>>> {
+    public class MergePartitionArg1<x_424> : FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>>> {
         public override FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>> Invoke(Prims.list<x_424> x_427_1) {
-            FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>> next = new FiniteSet.Cy_0_2049<x_424>(x_427_1);
+            FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>> next = new FiniteSet.MergePartitionArg2<x_424>(x_427_1);
             return next;
         }
     }
 
     /// <summary>
-    /// Type-level entry point for the chain ending in a DepTuple. It returns a new Cy_0_2050 for
+    /// Type-level entry point for the chain ending in a DepTuple. It returns a new MergePartitionArg1 for
     /// each element type.
     /// </summary>
-    public class Cy_0_2051 : Prims.All {
+    public class MergePartitionGeneric : Prims.All {
         public override object TyApp<x_424>() {
-            FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>>> next = new FiniteSet.Cy_0_2050<x_424>();
+            FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<Prims.list<x_424>, FSharpFunc<FiniteSet.Partition<x_424>, Prims.DepTuple<Prims.list<x_424>, Prims.DepTuple<FiniteSet.Partition<x_424>, FiniteSet.Partition<x_424>>>>>>>>>> next = new FiniteSet.MergePartitionArg1<x_424>();
             return next;
         }
     }
@@ -68,7 +68,7 @@ public partial class FiniteSet {
     /// empty. The same list object is shared by two slots, so neither slot may be mutated on its
     /// own.
     /// </summary>
-    public class Cy_0_2052<x_431> : FSharpFunc<Prims.list<x_431>, FiniteSet.Partition<x_431>> {
+    public class PartAllLArg1<x_431> : FSharpFunc<Prims.list<x_431>, FiniteSet.Partition<x_431>> {
         public override FiniteSet.Partition<x_431> Invoke(Prims.list<x_431> x_432) {
             // The same list reference goes into both of the first two slots, and the third slot
             // gets a fresh empty list. For a list [a, b] the result is built from ([a, b], [a, b],
@@ -85,20 +85,20 @@ public partial class FiniteSet {
 
     /// <summary>
     /// Type-level entry point for the "all on the first side" builder. TyApp fixes the element type
-    /// and returns a new, stateless Cy_0_2052 on each call.
+    /// and returns a new, stateless PartAllLArg1 on each call.
     /// </summary>
-    public class Cy_0_2053 : Prims.All {
+    public class PartAllLGeneric : Prims.All {
         public override object TyApp<x_431>() {
-            FSharpFunc<Prims.list<x_431>, FiniteSet.Partition<x_431>> uu___492 = new FiniteSet.Cy_0_2052<x_431>();
+            FSharpFunc<Prims.list<x_431>, FiniteSet.Partition<x_431>> uu___492 = new FiniteSet.PartAllLArg1<x_431>();
             return uu___492;
         }
     }
 
     /// <summary>
     /// Maps a list to a Partition where the first side is empty and every element sits on the
-    /// second side. This mirrors Cy_0_2052 with the two sides swapped.
+    /// second side. This mirrors PartAllLArg1 with the two sides swapped.
     /// </summary>
-    public class Cy_0_2054<x_434> : FSharpFunc<Prims.list<x_434>, FiniteSet.Partition<x_434>> {
+    public class PartAllRArg1<x_434> : FSharpFunc<Prims.list<x_434>, FiniteSet.Partition<x_434>> {
         public override FiniteSet.Partition<x_434> Invoke(Prims.list<x_434> x_435) {
             Prims.list<x_434> uu___502 = x_435;
             // The empty list goes in the middle slot. The input list fills both the whole-list
@@ -110,12 +110,12 @@ public partial class FiniteSet {
     }
 
     /// <summary>
-    /// Type-level entry point for the "all on the second side" builder. It returns a new Cy_0_2054
+    /// Type-level entry point for the "all on the second side" builder. It returns a new PartAllRArg1
     /// for the requested element type.
     /// </summary>
-    public class Cy_0_2055 : Prims.All {
+    public class PartAllRGeneric : Prims.All {
         public override object TyApp<x_434>() {
-            FSharpFunc<Prims.list<x_434>, FiniteSet.Partition<x_434>> uu___499 = new FiniteSet.Cy_0_2054<x_434>();
+            FSharpFunc<Prims.list<x_434>, FiniteSet.Partition<x_434>> uu___499 = new FiniteSet.PartAllRArg1<x_434>();
             return uu___499;
         }
     }
@@ -125,14 +125,14 @@ public partial class FiniteSet {
     /// Invoke it puts x_440 onto the whole list and onto the first side. The second side stays as
     /// it was.
     /// </summary>
-    public class Cy_0_2056<x_437> : FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>> {
+    public class PartConsLArg5<x_437> : FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>> {
 
         public x_437 x_440;
         public Prims.list<x_437> x_440_1;
         public Prims.list<x_437> x_440_2;
         public Prims.list<x_437> x_440_3;
 
-        public Cy_0_2056(x_437 x_440, Prims.list<x_437> x_440_1, Prims.list<x_437> x_440_2, Prims.list<x_437> x_440_3) {
+        public PartConsLArg5(x_437 x_440, Prims.list<x_437> x_440_1, Prims.list<x_437> x_440_2, Prims.list<x_437> x_440_3) {
             this.x_440 = x_440;
             this.x_440_1 = x_440_1;
             this.x_440_2 = x_440_2;
@@ -156,20 +156,20 @@ public partial class FiniteSet {
     /// Third stage of the "add to first side" builder. It captures the second side and defers
     /// building until the Partition argument arrives.
     /// </summary>
-    public class Cy_0_2057<x_437> : FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>> {
+    public class PartConsLArg4<x_437> : FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>> {
 
         public x_437 x_440;
         public Prims.list<x_437> x_440_1;
         public Prims.list<x_437> x_440_2;
 
-        public Cy_0_2057(x_437 x_440, Prims.list<x_437> x_440_1, Prims.list<x_437> x_440_2) {
+        public PartConsLArg4(x_437 x_440, Prims.list<x_437> x_440_1, Prims.list<x_437> x_440_2) {
             this.x_440 = x_440;
             this.x_440_1 = x_440_1;
             this.x_440_2 = x_440_2;
         }
 
         public override FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>> Invoke(Prims.list<x_437> x_440_3) {
-            FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>> uu___534 = new FiniteSet.Cy_0_2056<x_437>(x_440, x_440_1, x_440_2, x_440_3);
+            FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>> uu___534 = new FiniteSet.PartConsLArg5<x_437>(x_440, x_440_1, x_440_2, x_440_3);
             return uu___534;
         }
     }
@@ -177,18 +177,18 @@ public partial class FiniteSet {
     /// <summary>
     /// Second stage. It captures the whole list and waits for the first-side list.
     /// </summary>
-    public class Cy_0_2058<x_437> : FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>> {
+    public class PartConsLArg3<x_437> : FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>> {
 
         public x_437 x_440;
         public Prims.list<x_437> x_440_1;
 
-        public Cy_0_2058(x_437 x_440, Prims.list<x_437> x_440_1) {
+        public PartConsLArg3(x_437 x_440, Prims.list<x_437> x_440_1) {
             this.x_440 = x_440;
             this.x_440_1 = x_440_1;
         }
 
         public override FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>> Invoke(Prims.list<x_437> x_440_2) {
-            FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>> uu___533 = new FiniteSet.Cy_0_2057<x_437>(x_440, x_440_1, x_440_2);
+            FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>> uu___533 = new FiniteSet.PartConsLArg4<x_437>(x_440, x_440_1, x_440_2);
             return uu___533;
         }
     }
@@ -197,16 +197,16 @@ public partial class FiniteSet {
     /// First list stage. It holds only the element, which is the first argument in the curried
     /// order.
     /// </summary>
-    public class Cy_0_2059<x_437> : FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>> {
+    public class PartConsLArg2<x_437> : FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>> {
 
         public x_437 x_440;
 
-        public Cy_0_2059(x_437 x_440) {
+        public PartConsLArg2(x_437 x_440) {
             this.x_440 = x_440;
         }
 
         public override FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>> Invoke(Prims.list<x_437> x_440_1) {
-            FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>> uu___532 = new FiniteSet.Cy_0_2058<x_437>(x_440, x_440_1);
+            FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>> uu___532 = new FiniteSet.PartConsLArg3<x_437>(x_440, x_440_1);
             return uu___532;
         }
     }
@@ -217,20 +217,20 @@ public partial class FiniteSet {
     /// far into the next closure. Earlier stages can therefore be reused with different later
     /// arguments.
     /// </summary>
-    public class Cy_0_2060<x_437> : FSharpFunc<x_437, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>>> {
+    public class PartConsLArg1<x_437> : FSharpFunc<x_437, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>>> {
         public override FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>> Invoke(x_437 x_440) {
-            FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>> uu___531 = new FiniteSet.Cy_0_2059<x_437>(x_440);
+            FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>> uu___531 = new FiniteSet.PartConsLArg2<x_437>(x_440);
             return uu___531;
         }
     }
 
     /// <summary>
-    /// Type-level entry point for the "add to first side" builder. It returns a new Cy_0_2060 for
+    /// Type-level entry point for the "add to first side" builder. It returns a new PartConsLArg1 for
     /// each type application.
     /// </summary>
-    public class Cy_0_2061 : Prims.All {
+    public class PartConsLGeneric : Prims.All {
         public override object TyApp<x_437>() {
-            FSharpFunc<x_437, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>>> uu___530 = new FiniteSet.Cy_0_2060<x_437>();
+            FSharpFunc<x_437, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<Prims.list<x_437>, FSharpFunc<FiniteSet.Partition<x_437>, FiniteSet.Partition<x_437>>>>>> uu___530 = new FiniteSet.PartConsLArg1<x_437>();
             return uu___530;
         }
     }
@@ -239,14 +239,14 @@ public partial class FiniteSet {
     /// The last stage of the "add to second side" builder. It puts x_445 onto the whole list and
     /// onto the second side. The first side passes through unchanged.
     /// </summary>
-    public class Cy_0_2062<x_442> : FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>> {
+    public class PartConsRArg5<x_442> : FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>> {
 
         public x_442 x_445;
         public Prims.list<x_442> x_445_1;
         public Prims.list<x_442> x_445_2;
         public Prims.list<x_442> x_445_3;
 
-        public Cy_0_2062(x_442 x_445, Prims.list<x_442> x_445_1, Prims.list<x_442> x_445_2, Prims.list<x_442> x_445_3) {
+        public PartConsRArg5(x_442 x_445, Prims.list<x_442> x_445_1, Prims.list<x_442> x_445_2, Prims.list<x_442> x_445_3) {
             this.x_445 = x_445;
             this.x_445_1 = x_445_1;
             this.x_445_2 = x_445_2;
@@ -271,20 +271,20 @@ public partial class FiniteSet {
     /// Third stage of the "add to second side" builder. It captures the first side and waits for
     /// the second side.
     /// </summary>
-    public class Cy_0_2063<x_442> : FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>> {
+    public class PartConsRArg4<x_442> : FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>> {
 
         public x_442 x_445;
         public Prims.list<x_442> x_445_1;
         public Prims.list<x_442> x_445_2;
 
-        public Cy_0_2063(x_442 x_445, Prims.list<x_442> x_445_1, Prims.list<x_442> x_445_2) {
+        public PartConsRArg4(x_442 x_445, Prims.list<x_442> x_445_1, Prims.list<x_442> x_445_2) {
             this.x_445 = x_445;
             this.x_445_1 = x_445_1;
             this.x_445_2 = x_445_2;
         }
 
         public override FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>> Invoke(Prims.list<x_442> x_445_3) {
-            FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>> uu___578 = new FiniteSet.Cy_0_2062<x_442>(x_445, x_445_1, x_445_2, x_445_3);
+            FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>> uu___578 = new FiniteSet.PartConsRArg5<x_442>(x_445, x_445_1, x_445_2, x_445_3);
             return uu___578;
         }
     }
@@ -292,18 +292,18 @@ public partial class FiniteSet {
     /// <summary>
     /// Second stage. It captures the whole list.
     /// </summary>
-    public class Cy_0_2064<x_442> : FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>> {
+    public class PartConsRArg3<x_442> : FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>> {
 
         public x_442 x_445;
         public Prims.list<x_442> x_445_1;
 
-        public Cy_0_2064(x_442 x_445, Prims.list<x_442> x_445_1) {
+        public PartConsRArg3(x_442 x_445, Prims.list<x_442> x_445_1) {
             this.x_445 = x_445;
             this.x_445_1 = x_445_1;
         }
 
         public override FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>> Invoke(Prims.list<x_442> x_445_2) {
-            FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>> uu___577 = new FiniteSet.Cy_0_2063<x_442>(x_445, x_445_1, x_445_2);
+            FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>> uu___577 = new FiniteSet.PartConsRArg4<x_442>(x_445, x_445_1, x_445_2);
             return uu___577;
         }
     }
@@ -311,27 +311,27 @@ public partial class FiniteSet {
     /// <summary>
     /// First list stage. It holds the element being added.
     /// </summary>
-    public class Cy_0_2065<x_442> : FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>> {
+    public class PartConsRArg2<x_442> : FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>> {
 
         public x_442 x_445;
 
-        public Cy_0_2065(x_442 x_445) {
+        public PartConsRArg2(x_442 x_445) {
             this.x_445 = x_445;
         }
 
         public override FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>> Invoke(Prims.list<x_442> x_445_1) {
-            FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>> uu___576 = new FiniteSet.Cy_0_2064<x_442>(x_445, x_445_1);
+            FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>> uu___576 = new FiniteSet.PartConsRArg3<x_442>(x_445, x_445_1);
             return uu___576;
         }
     }
 
     /// <summary>
     /// Curried "add one element to the second side" builder. It uses the same argument order as
-    /// Cy_0_2060: element, whole list, first side, second side, then a Partition.
+    /// PartConsLArg1: element, whole list, first side, second side, then a Partition.
     /// </summary>
-    public class Cy_0_2066<x_442> : FSharpFunc<x_442, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>>> {
+    public class PartConsRArg1<x_442> : FSharpFunc<x_442, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>>> {
         public override FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>> Invoke(x_442 x_445) {
-            FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>> uu___575 = new FiniteSet.Cy_0_2065<x_442>(x_445);
+            FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>> uu___575 = new FiniteSet.PartConsRArg2<x_442>(x_445);
             return uu___575;
         }
     }
@@ -339,9 +339,9 @@ public partial class FiniteSet {
     /// <summary>
     /// Type-level entry point for the "add to second side" builder.
     /// </summary>
-    public class Cy_0_2067 : Prims.All {
+    public class PartConsRGeneric : Prims.All {
         public override object TyApp<x_442>() {
-            FSharpFunc<x_442, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>>> uu___574 = new FiniteSet.Cy_0_2066<x_442>();
+            FSharpFunc<x_442, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<Prims.list<x_442>, FSharpFunc<FiniteSet.Partition<x_442>, FiniteSet.Partition<x_442>>>>>> uu___574 = new FiniteSet.PartConsRArg1<x_442>();
             return uu___574;
         }
     }

@@ -326,14 +326,14 @@ public partial class FiniteSet
     /// Last link of the chain that begins with a single element instead of a list. Its fields keep
     /// the order in which the arguments were applied.
     /// </summary>
-    public class Cy_0_2089<x_467> : FSharpFunc<Partition<x_467>, Partition<x_467>>
+    public class PartUnconsLArg5<x_467> : FSharpFunc<Partition<x_467>, Partition<x_467>>
     {
         public x_467 x_470;
         public list<x_467> x_470_1;
         public list<x_467> x_470_2;
         public list<x_467> x_470_3;
 
-        public Cy_0_2089(x_467 x_470, list<x_467> x_470_1, list<x_467> x_470_2, list<x_467> x_470_3)
+        public PartUnconsLArg5(x_467 x_470, list<x_467> x_470_1, list<x_467> x_470_2, list<x_467> x_470_3)
         {
             this.x_470 = x_470;
             this.x_470_1 = x_470_1;
@@ -358,13 +358,13 @@ public partial class FiniteSet
     /// Waits for the third list. It takes no permutation, so this chain is one step shorter than
     /// the chains under Cy_0_2081 and Cy_0_2088.
     /// </summary>
-    public class Cy_0_2090<x_467> : FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>
+    public class PartUnconsLArg4<x_467> : FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>
     {
         public x_467 x_470;
         public list<x_467> x_470_1;
         public list<x_467> x_470_2;
 
-        public Cy_0_2090(x_467 x_470, list<x_467> x_470_1, list<x_467> x_470_2)
+        public PartUnconsLArg4(x_467 x_470, list<x_467> x_470_1, list<x_467> x_470_2)
         {
             this.x_470 = x_470;
             this.x_470_1 = x_470_1;
@@ -373,17 +373,17 @@ public partial class FiniteSet
 
         public override FSharpFunc<Partition<x_467>, Partition<x_467>> Invoke(list<x_467> x_470_3)
         {
-            FSharpFunc<Partition<x_467>, Partition<x_467>> ak = new Cy_0_2089<x_467>(x_470, x_470_1, x_470_2, x_470_3);
+            FSharpFunc<Partition<x_467>, Partition<x_467>> ak = new PartUnconsLArg5<x_467>(x_470, x_470_1, x_470_2, x_470_3);
             return ak;
         }
     }
 
-    public class Cy_0_2091<x_467> : FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>
+    public class PartUnconsLArg3<x_467> : FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>
     {
         public x_467 x_470;
         public list<x_467> x_470_1;
 
-        public Cy_0_2091(x_467 x_470, list<x_467> x_470_1)
+        public PartUnconsLArg3(x_467 x_470, list<x_467> x_470_1)
         {
             this.x_470 = x_470;
             this.x_470_1 = x_470_1;
@@ -391,23 +391,23 @@ public partial class FiniteSet
 
         public override FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>> Invoke(list<x_467> x_470_2)
         {
-            FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>> ak = new Cy_0_2090<x_467>(x_470, x_470_1, x_470_2);
+            FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>> ak = new PartUnconsLArg4<x_467>(x_470, x_470_1, x_470_2);
             return ak;
         }
     }
 
-    public class Cy_0_2092<x_467> : FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>
+    public class PartUnconsLArg2<x_467> : FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>
     {
         public x_467 x_470;
 
-        public Cy_0_2092(x_467 x_470)
+        public PartUnconsLArg2(x_467 x_470)
         {
             this.x_470 = x_470;
         }
 
         public override FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>> Invoke(list<x_467> x_470_1)
         {
-            FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>> ak = new Cy_0_2091<x_467>(x_470, x_470_1);
+            FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>> ak = new PartUnconsLArg3<x_467>(x_470, x_470_1);
             return ak;
         }
     }
@@ -416,49 +416,49 @@ public partial class FiniteSet
     /// Takes the element first. Null and the default value are stored like any other element,
     /// because no step in this chain checks them.
     /// </summary>
-    public class Cy_0_2093<x_467> : FSharpFunc<x_467, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>>
+    public class PartUnconsLArg1<x_467> : FSharpFunc<x_467, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>>
     {
-        public Cy_0_2093()
+        public PartUnconsLArg1()
         {
         }
 
         public override FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>> Invoke(x_467 x_470)
         {
-            FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>> ak = new Cy_0_2092<x_467>(x_470);
+            FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>> ak = new PartUnconsLArg2<x_467>(x_470);
             return ak;
         }
     }
 
-    public class Cy_0_2094 : All
+    public class PartUnconsLGeneric : All
     {
-        public Cy_0_2094()
+        public PartUnconsLGeneric()
         {
         }
 
         /// <summary>
-        /// Entry point for the chain Cy_0_2093 through Cy_0_2089. It takes one element, three lists
+        /// Entry point for the chain PartUnconsLArg1 through PartUnconsLArg5. It takes one element, three lists
         /// and a partition, with no permutation step. With element e and lists a, b, c it yields
         /// Part_Admit(a, b, c).
         /// </summary>
         public override object TyApp<x_467>()
         {
-            FSharpFunc<x_467, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>> ak = new Cy_0_2093<x_467>();
+            FSharpFunc<x_467, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>>>> ak = new PartUnconsLArg1<x_467>();
             return ak;
         }
     }
 
     /// <summary>
-    /// Has the same structure and result as Cy_0_2089, but lives in the separate chain reached from
-    /// Cy_0_2099.
+    /// Has the same structure and result as PartUnconsLArg5, but lives in the separate chain reached from
+    /// PartUnconsRArg1.
     /// </summary>
-    public class Cy_0_2095<x_472> : FSharpFunc<Partition<x_472>, Partition<x_472>>
+    public class PartUnconsRArg5<x_472> : FSharpFunc<Partition<x_472>, Partition<x_472>>
     {
         public x_472 x_475;
         public list<x_472> x_475_1;
         public list<x_472> x_475_2;
         public list<x_472> x_475_3;
 
-        public Cy_0_2095(x_472 x_475, list<x_472> x_475_1, list<x_472> x_475_2, list<x_472> x_475_3)
+        public PartUnconsRArg5(x_472 x_475, list<x_472> x_475_1, list<x_472> x_475_2, list<x_472> x_475_3)
         {
             this.x_475 = x_475;
             this.x_475_1 = x_475_1;
@@ -471,7 +471,7 @@ public partial class FiniteSet
         /// </summary>
         public override Partition<x_472> Invoke(Partition<x_472> x_475_4)
         {
-            // Like Cy_0_2089, only the three lists reach Part_Admit and the leading element is
+            // Like PartUnconsLArg5, only the three lists reach Part_Admit and the leading element is
             // left out, so two calls that differ only in that element give equal arguments to
             // Part_Admit.
             Partition<x_472> ak = new Part_Admit<x_472>(x_475_1, x_475_2, x_475_3);
@@ -479,13 +479,13 @@ public partial class FiniteSet
         }
     }
 
-    public class Cy_0_2096<x_472> : FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>
+    public class PartUnconsRArg4<x_472> : FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>
     {
         public x_472 x_475;
         public list<x_472> x_475_1;
         public list<x_472> x_475_2;
 
-        public Cy_0_2096(x_472 x_475, list<x_472> x_475_1, list<x_472> x_475_2)
+        public PartUnconsRArg4(x_472 x_475, list<x_472> x_475_1, list<x_472> x_475_2)
         {
             this.x_475 = x_475;
             this.x_475_1 = x_475_1;
@@ -494,17 +494,17 @@ public partial class FiniteSet
 
         public override FSharpFunc<Partition<x_472>, Partition<x_472>> Invoke(list<x_472> x_475_3)
         {
-            FSharpFunc<Partition<x_472>, Partition<x_472>> ak = new Cy_0_2095<x_472>(x_475, x_475_1, x_475_2, x_475_3);
+            FSharpFunc<Partition<x_472>, Partition<x_472>> ak = new PartUnconsRArg5<x_472>(x_475, x_475_1, x_475_2, x_475_3);
             return ak;
         }
     }
 
-    public class Cy_0_2097<x_472> : FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>
+    public class PartUnconsRArg3<x_472> : FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>
     {
         public x_472 x_475;
         public list<x_472> x_475_1;
 
-        public Cy_0_2097(x_472 x_475, list<x_472> x_475_1)
+        public PartUnconsRArg3(x_472 x_475, list<x_472> x_475_1)
         {
             this.x_475 = x_475;
             this.x_475_1 = x_475_1;
@@ -512,47 +512,47 @@ public partial class FiniteSet
 
         public override FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>> Invoke(list<x_472> x_475_2)
         {
-            FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>> ak = new Cy_0_2096<x_472>(x_475, x_475_1, x_475_2);
+            FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>> ak = new PartUnconsRArg4<x_472>(x_475, x_475_1, x_475_2);
             return ak;
         }
     }
 
-    public class Cy_0_2098<x_472> : FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>>
+    public class PartUnconsRArg2<x_472> : FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>>
     {
         public x_472 x_475;
 
-        public Cy_0_2098(x_472 x_475)
+        public PartUnconsRArg2(x_472 x_475)
         {
             this.x_475 = x_475;
         }
 
         public override FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>> Invoke(list<x_472> x_475_1)
         {
-            FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>> ak = new Cy_0_2097<x_472>(x_475, x_475_1);
+            FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>> ak = new PartUnconsRArg3<x_472>(x_475, x_475_1);
             return ak;
         }
     }
 
     /// <summary>
-    /// Head of the second element-first chain. It has no state and returns a new Cy_0_2098 for each
+    /// Head of the second element-first chain. It has no state and returns a new PartUnconsRArg2 for each
     /// element.
     /// </summary>
-    public class Cy_0_2099<x_472> : FSharpFunc<x_472, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>>>
+    public class PartUnconsRArg1<x_472> : FSharpFunc<x_472, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>>>
     {
-        public Cy_0_2099()
+        public PartUnconsRArg1()
         {
         }
 
         public override FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>> Invoke(x_472 x_475)
         {
-            FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>> ak = new Cy_0_2098<x_472>(x_475);
+            FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<list<x_472>, FSharpFunc<Partition<x_472>, Partition<x_472>>>>> ak = new PartUnconsRArg2<x_472>(x_475);
             return ak;
         }
     }
 
-    public partial class Cy_0_2100 : All
+    public partial class PartUnconsRGeneric : All
     {
-        public Cy_0_2100()
+        public PartUnconsRGeneric()
         {
         }
     }

@@ -6,7 +6,7 @@ using Microsoft.FSharp.Reflection;
 
 public partial class FiniteSet
 {
-    public partial class Cy_0_2100 : Prims.All
+    public partial class PartUnconsRGeneric : Prims.All
     {
         /// <summary>
         /// Called once per element type; the result is typed as object, so callers must cast it
@@ -15,7 +15,7 @@ public partial class FiniteSet
         public override object TyApp<x_472>() { 
             // The function takes an element, three lists and a partition, one argument at a time,
             // and returns a partition.
-            FSharpFunc<x_472, FSharpFunc<Prims.list<x_472>, FSharpFunc<Prims.list<x_472>, FSharpFunc<Prims.list<x_472>, FSharpFunc<FiniteSet.Partition<x_472>, FiniteSet.Partition<x_472>>>>>> ak = new FiniteSet.Cy_0_2099<x_472>();
+            FSharpFunc<x_472, FSharpFunc<Prims.list<x_472>, FSharpFunc<Prims.list<x_472>, FSharpFunc<Prims.list<x_472>, FSharpFunc<FiniteSet.Partition<x_472>, FiniteSet.Partition<x_472>>>>>> ak = new FiniteSet.PartUnconsRArg1<x_472>();
             return ak;
         }
     }

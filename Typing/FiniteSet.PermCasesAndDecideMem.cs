@@ -181,10 +181,10 @@ public partial class FiniteSet {
   /// when it is found, InrStar with a NotMem proof when it is not. Lists are matched on __tag, with
   /// 1 for empty and 2 for a cons cell.
   /// </summary>
-  public class Cy_0_1779<x_165> : Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_165>, Util.DisjStar<FiniteSet.Mem<x_165>, FiniteSet.NotMem<x_165>>> {
+  public class DecideMemArg2<x_165> : Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_165>, Util.DisjStar<FiniteSet.Mem<x_165>, FiniteSet.NotMem<x_165>>> {
     public x_165 x_166_1;
 
-    public Cy_0_1779(x_165 element) {
+    public DecideMemArg2(x_165 element) {
       this.x_166_1 = element;
     }
 
@@ -242,9 +242,9 @@ public partial class FiniteSet {
   /// This is the curried entry point. Supplying the element yields the function that takes the
   /// list.
   /// </summary>
-  public class Cy_0_1780<x_165> : Microsoft.FSharp.Core.FSharpFunc<x_165, Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_165>, Util.DisjStar<FiniteSet.Mem<x_165>, FiniteSet.NotMem<x_165>>>> {
+  public class DecideMemArg1<x_165> : Microsoft.FSharp.Core.FSharpFunc<x_165, Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_165>, Util.DisjStar<FiniteSet.Mem<x_165>, FiniteSet.NotMem<x_165>>>> {
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_165>,Util.DisjStar<FiniteSet.Mem<x_165>,FiniteSet.NotMem<x_165>>> Invoke(x_165 element) {
-      return new FiniteSet.Cy_0_1779<x_165>(element);
+      return new FiniteSet.DecideMemArg2<x_165>(element);
     }
   }
 
@@ -252,16 +252,16 @@ public partial class FiniteSet {
   /// Type application for the membership decider. Each call builds a new curried function for the
   /// given element type.
   /// </summary>
-  public class Cy_0_1781 : Prims.All {
+  public class DecideMemGeneric : Prims.All {
     public override object TyApp<x_165>() {
-      return new FiniteSet.Cy_0_1780<x_165>();
+      return new FiniteSet.DecideMemArg1<x_165>();
     }
   }
 
-  public class Cy_0_1792<x_175_2> : Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_175_2>, Prims.optionP<FiniteSet.Disjoint<x_175_2>>> {
+  public class CheckDisjointArg2<x_175_2> : Microsoft.FSharp.Core.FSharpFunc<Prims.list<x_175_2>, Prims.optionP<FiniteSet.Disjoint<x_175_2>>> {
     public Prims.list<x_175_2> x_176_4;
 
-    public Cy_0_1792(Prims.list<x_175_2> first) {
+    public CheckDisjointArg2(Prims.list<x_175_2> first) {
       this.x_176_4 = first;
     }
 
