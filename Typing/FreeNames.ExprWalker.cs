@@ -191,11 +191,10 @@ public partial class FreeNames {
                     FreeNames.c>)fc).snd;
                 var ex = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                     FreeNames.c>)fc).fst;
-                var gb = ex;
                 // The proof keeps both input lists, the value, and the value's output and proof,
                 // so it records exactly what was computed.
                 FreeNames.d fz = new FreeNames.FBE_Val(x_1316_2, x_1316_3, fd, ex, ey);
-                var ga = new Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>(gb,
+                var ga = new Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>(ex,
                     fz);
                 return ga;
             }
@@ -232,11 +231,10 @@ public partial class FreeNames {
                     FreeNames.c>)eo).snd;
                 var ej = ((Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>,
                     FreeNames.c>)eo).fst;
-                var gc = ej;
                 // ej, the argument's output, is the final output. The proof stores both
                 // intermediate outputs, ep and ej, in the order the calls ran.
                 var fx = new FreeNames.FBE_App(x_1316_2, x_1316_3, ev, ew, ep, ej, eq, ek);
-                var fy = new Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>(gc,
+                var fy = new Prims.DconDepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, FreeNames.d>(ej,
                     fx);
                 return fy;
             }
