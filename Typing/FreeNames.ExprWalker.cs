@@ -171,9 +171,9 @@ public partial class FreeNames {
 
             // The cases below check the expression's constructor in turn. A constructor not listed
             // falls through to the final throw.
-            var fe = x_1316_1;
+            var subject = x_1316_1;
 
-            if (fe is Terms.E_Value eValue) {
+            if (subject is Terms.E_Value eValue) {
                 // A value takes both input lists unchanged. The value's output list becomes this
                 // expression's output list as it stands.
                 var ez = fh.Invoke(x_1316);
@@ -202,7 +202,7 @@ public partial class FreeNames {
             // For an application the head is evaluated first with x_1316_3. Its output then
             // becomes the accumulator for the argument. With the order swapped, the proof fields
             // would no longer match the order the calls ran in.
-            if (fe is Terms.E_App e_App) {
+            if (subject is Terms.E_App e_App) {
                 var ew = e_App.field_2;
                 var ev = e_App.field_1;
                 var er = fi.Invoke(x_1316);
@@ -241,7 +241,7 @@ public partial class FreeNames {
 
             // A type application works like an application, except the second operand is a type
             // evaluated by fg. The expression's output eb feeds the type call.
-            if (fe is Terms.E_TApp tApp) {
+            if (subject is Terms.E_TApp tApp) {
                 var ei = tApp.field_2;
                 var eh = tApp.field_1;
                 var ed = fi.Invoke(x_1316);
@@ -279,7 +279,7 @@ public partial class FreeNames {
 
             // The bound expression dt is evaluated in the outer first list, so the new name is not
             // in scope inside it.
-            if (fe is Terms.E_LetIn letIn) {
+            if (subject is Terms.E_LetIn letIn) {
                 var du = letIn.field_3;
                 var dt = letIn.field_2;
                 var ds = letIn.field_1;
@@ -329,7 +329,7 @@ public partial class FreeNames {
 
             // A match has a scrutinee value dc, a pattern dd, a branch de that sees the pattern's
             // bindings, and a branch df that does not.
-            if (fe is Terms.E_Match match) {
+            if (subject is Terms.E_Match match) {
                 var df = match.field_4;
                 var de = match.field_3;
                 var dd = match.field_2;
@@ -482,7 +482,7 @@ public partial class FreeNames {
 
             // An assumption holds a single type. Its output list is passed through as this
             // expression's output.
-            if (fe is Terms.E_Assume assume) {
+            if (subject is Terms.E_Assume assume) {
                 var be = assume.field_1;
                 var ba = fg.Invoke(x_1316);
                 var bb = ba.Invoke(be);
@@ -505,7 +505,7 @@ public partial class FreeNames {
 
             // An ascription evaluates the expression first, then the type, feeding aq, the
             // expression's output, into the type call. The type's output ak is the result.
-            if (fe is Terms.E_Ascribe ascribe) {
+            if (subject is Terms.E_Ascribe ascribe) {
                 var ax = ascribe.field_2;
                 var aw = ascribe.field_1;
                 var @as = fi.Invoke(x_1316);
