@@ -21,8 +21,7 @@ public partial class Typing {
             // still takes the locbinding membership proof, the kind, the well-formedness witness
             // and the optional environment, in that order, before producing the checked type and
             // its result lists.
-            FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>> ak = new Cy_0_31234(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6);
-            return ak;
+            return new Cy_0_31234(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6);
         }
     }
 
@@ -48,8 +47,7 @@ public partial class Typing {
         /// partially applied instance can be reused with different names without interference.
         /// </summary>
         public override FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>> Invoke(string x_4380_5) {
-            FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>> ak = new Cy_0_31235(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5);
-            return ak;
+            return new Cy_0_31235(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5);
         }
     }
 
@@ -72,8 +70,7 @@ public partial class Typing {
         /// in the fixpoint expects (list of strings, then mode).
         /// </summary>
         public override FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>> Invoke(mode x_4380_4) {
-            FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>> ak = new Cy_0_31236(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4);
-            return ak;
+            return new Cy_0_31236(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4);
         }
     }
 
@@ -90,8 +87,7 @@ public partial class Typing {
             this.x_4380_2 = x_4380_2;
         }
         public override FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>> Invoke(Prims.list<string> x_4380_3) {
-            FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>> ak = new Cy_0_31237(x_4380, x_4380_1, x_4380_2, x_4380_3);
-            return ak;
+            return new Cy_0_31237(x_4380, x_4380_1, x_4380_2, x_4380_3);
         }
     }
 
@@ -106,8 +102,7 @@ public partial class Typing {
             this.x_4380_1 = x_4380_1;
         }
         public override FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>> Invoke(Prims.list<locbinding> x_4380_2) {
-            FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>> ak = new Cy_0_31238(x_4380, x_4380_1, x_4380_2);
-            return ak;
+            return new Cy_0_31238(x_4380, x_4380_1, x_4380_2);
         }
     }
 
@@ -120,8 +115,7 @@ public partial class Typing {
             this.x_4380 = x_4380;
         }
         public override FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>> Invoke(Prims.list<fvbinding> x_4380_1) {
-            FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>> ak = new Cy_0_31239(x_4380, x_4380_1);
-            return ak;
+            return new Cy_0_31239(x_4380, x_4380_1);
         }
     }
 
@@ -140,8 +134,7 @@ public partial class Typing {
         /// optional environment argument arrives.
         /// </summary>
         public override FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>> Invoke(Prims.list<inductive> x_4380) {
-            FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>> ak = new Cy_0_31240(x_4380);
-            return ak;
+            return new Cy_0_31240(x_4380);
         }
     }
 

@@ -50,8 +50,7 @@ public partial class Typing {
             if (!(bindings is Prims.Cons<Env.locbinding> cons)) {
                 FiniteSet.Append<Env.locbinding> nilProof = new FiniteSet.Append_Nil<Env.locbinding>(x_4258_4);
                 AppendPair nilPair = new Prims.DconDepTuple<FiniteSet.Append<Env.locbinding>, EnvOption>(nilProof, x_4258_6);
-                AppendResult nilResult = new Prims.DconDepTuple<Prims.list<Env.locbinding>, AppendPair>(x_4258_4, nilPair);
-                return nilResult;
+                return new Prims.DconDepTuple<Prims.list<Env.locbinding>, AppendPair>(x_4258_4, nilPair);
             }
 
             tail = cons.field_2;
@@ -108,8 +107,7 @@ public partial class Typing {
                         // The result nests the same way the recursive result is unpacked: list,
                         // then proof, then environment. Callers rely on this shape.
                         proofAndEnv = new Prims.DconDepTuple<FiniteSet.Append<Env.locbinding>, EnvOption>(appendProof, extendedEnv);
-                        result = new Prims.DconDepTuple<Prims.list<Env.locbinding>, AppendPair>(resultList, proofAndEnv);
-                        return result;
+                      return new Prims.DconDepTuple<Prims.list<Env.locbinding>, AppendPair>(resultList, proofAndEnv);
                     }
                     throw new System.Exception("Incomplete pattern match!");
                 }

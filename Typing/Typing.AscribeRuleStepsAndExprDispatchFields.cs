@@ -31,8 +31,7 @@ public partial class Typing
             // Hands the knot and the expression on to the next step, which waits for the expected
             // type. Each Invoke here allocates a new closure, so partial applications made from
             // the same knot never share captured arguments.
-            FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> result = new Typing.Cy_0_31021(x_4328, expression);
-            return result;
+            return new Typing.Cy_0_31021(x_4328, expression);
         }
     }
     /// <summary>
@@ -50,8 +49,7 @@ public partial class Typing
         {
             // Only captures the knot. The checker does no work until the expression and the
             // remaining arguments are supplied in order.
-            FSharpFunc<Terms.expr, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>> result = new Typing.Cy_0_31022(fixpoint);
-            return result;
+            return new Typing.Cy_0_31022(fixpoint);
         }
     }
     public partial class Cy_0_31170 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>

@@ -39,8 +39,7 @@ public partial class Typing {
       // Passes all captured fields plus the mode on unchanged and in the same positional order
       // Cy_0_31015 expects; swapping two same-typed lists here would compile yet feed the wrong
       // list to the checker.
-      FSharpFunc<EnvOpt,ExprResult> ak = new Cy_0_31015(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, this.x_4328_6, x_4328_7);
-      return ak;
+      return new Cy_0_31015(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, this.x_4328_6, x_4328_7);
     }
   }
   /// <summary>
@@ -72,8 +71,7 @@ public partial class Typing {
     /// </summary>
     override public FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>> Invoke(Prims.list<string> x_4328_6)
     {
-      FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>> ak = new Cy_0_31016(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, x_4328_6);
-      return ak;
+      return new Cy_0_31016(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, x_4328_6);
     }
   }
   /// <summary>
@@ -102,8 +100,7 @@ public partial class Typing {
     /// </summary>
     override public FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>> Invoke(Prims.list<Env.locbinding> x_4328_5)
     {
-      FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>> ak = new Cy_0_31017(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, x_4328_5);
-      return ak;
+      return new Cy_0_31017(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, x_4328_5);
     }
   }
 }

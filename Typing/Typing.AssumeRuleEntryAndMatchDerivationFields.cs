@@ -17,8 +17,7 @@ public partial class Typing {
             // No checking happens here. The work is deferred to Cy_0_30478, and this call only
             // fixes which checkers it will use. Because of that, a null tuple is not rejected at
             // this point and only surfaces when the returned function is applied.
-            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> checker = new Typing.Cy_0_30478(checkers);
-            return checker;
+            return new Typing.Cy_0_30478(checkers);
         }
     }
     

@@ -33,8 +33,7 @@ public partial class Typing {
             // The four captured values are forwarded in the order bundle, type, inductives,
             // fvbindings. Cy_0_30475 must accept its constructor arguments in that order for the
             // chain to stay type-correct.
-            FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>> ak = new Typing.Cy_0_30475(x_4185, x_4185_1, x_4185_2, x_4185_3);
-            return ak;
+            return new Typing.Cy_0_30475(x_4185, x_4185_1, x_4185_2, x_4185_3);
         }
     }
     /// <summary>
@@ -56,8 +55,7 @@ public partial class Typing {
             // Each step allocates a new closure rather than mutating fields. The same partially
             // applied function can therefore be reused with different next arguments without the
             // calls interfering.
-            FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> ak = new Typing.Cy_0_30476(x_4185, x_4185_1, x_4185_2);
-            return ak;
+            return new Typing.Cy_0_30476(x_4185, x_4185_1, x_4185_2);
         }
     }
     /// <summary>
@@ -83,8 +81,7 @@ public partial class Typing {
         public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> Invoke(Terms.typ x_4185_1) {
             // Argument order matters. Cy_0_30477 takes the bundle first and the type second,
             // matching its field layout.
-            FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> ak = new Typing.Cy_0_30477(x_4185, x_4185_1);
-            return ak;
+            return new Typing.Cy_0_30477(x_4185, x_4185_1);
         }
     }
 }

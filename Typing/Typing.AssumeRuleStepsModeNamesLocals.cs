@@ -42,8 +42,7 @@ public partial class Typing {
         // The seven values go in the order fix, typ, inductives, fvbindings, locbindings, names,
         // checkMode. Because the fields are public and mutable, changing one after this call would
         // not affect the Cy_0_30472 already built, since it receives the current values.
-        FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> ak = new Cy_0_30472(fix, typ, inductives, fvbindings, locbindings, names, checkMode);
-        return ak;
+        return new Cy_0_30472(fix, typ, inductives, fvbindings, locbindings, names, checkMode);
     }
   }
 
@@ -73,8 +72,7 @@ public partial class Typing {
     public override FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> Invoke(Prims.list<string> names) {
         // This hands off to the fifth stage, which takes the mode. The capture order must match
         // the constructor of Cy_0_30473.
-        FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>> ak = new Cy_0_30473(fix, typ, inductives, fvbindings, locbindings, names);
-        return ak;
+        return new Cy_0_30473(fix, typ, inductives, fvbindings, locbindings, names);
     }
   }
 
@@ -106,8 +104,7 @@ public partial class Typing {
         // The argument order here must match the constructor of Cy_0_30474, which is fix, typ,
         // inductives, fvbindings, then locbindings. Swapping two arguments of the same type, such
         // as two lists, would still compile, so keep this order in step with that constructor.
-        FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>> ak = new Cy_0_30474(fix, typ, inductives, fvbindings, locbindings);
-        return ak;
+        return new Cy_0_30474(fix, typ, inductives, fvbindings, locbindings);
     }
   }
 }

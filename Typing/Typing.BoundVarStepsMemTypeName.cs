@@ -39,8 +39,7 @@ public partial class Typing
             // The Mem value becomes the ninth and final captured argument. It is handed straight
             // to Cy_0_31337 without being inspected, so any membership claim it carries is only
             // checked, if at all, beyond this point.
-            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> ak = new Typing.Cy_0_31337(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6, x_4394_7, x_4394_8);
-            return ak;
+            return new Typing.Cy_0_31337(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6, x_4394_7, x_4394_8);
         }
     }
     /// <summary>
@@ -75,8 +74,7 @@ public partial class Typing
         {
             // The typ is appended as the seventh captured value, x_4394_7, so the earlier six keep
             // their positions.
-            FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>> ak = new Typing.Cy_0_31338(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6, x_4394_7);
-            return ak;
+            return new Typing.Cy_0_31338(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6, x_4394_7);
         }
     }
     /// <summary>
@@ -128,8 +126,7 @@ public partial class Typing
         {
             // The new string goes last, as x_4394_6, after the five values already held. This
             // matches the parameter order of the Cy_0_31339 constructor.
-            FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>> ak = new Typing.Cy_0_31339(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6);
-            return ak;
+            return new Typing.Cy_0_31339(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6);
         }
     }
 }

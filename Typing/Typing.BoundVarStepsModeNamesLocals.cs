@@ -36,8 +36,7 @@ public partial class Typing {
             // inductives, fvbindings, locbindings, the string list, then the mode. Swapping the
             // list arguments would still compile wherever two parameters share a type, so keep the
             // order aligned by hand.
-            FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>> ak = new Cy_0_31340(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5);
-            return ak;
+            return new Cy_0_31340(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5);
         }
     }
     /// <summary>
@@ -62,8 +61,7 @@ public partial class Typing {
         /// string lists, and the calls do not affect one another.
         /// </summary>
         public override FSharpFunc<mode, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>> Invoke(Prims.list<string> x_4394_4) {
-            FSharpFunc<mode, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>> ak = new Cy_0_31341(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4);
-            return ak;
+            return new Cy_0_31341(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4);
         }
     }
     /// <summary>
@@ -89,8 +87,7 @@ public partial class Typing {
             // The same locbinding list later backs the FiniteSet.Mem argument taken in the final
             // stage. Any membership proof supplied there must refer to this list, so these
             // captured values must not be replaced partway through the chain.
-            FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>> ak = new Cy_0_31342(x_4394, x_4394_1, x_4394_2, x_4394_3);
-            return ak;
+            return new Cy_0_31342(x_4394, x_4394_1, x_4394_2, x_4394_3);
         }
     }
 }

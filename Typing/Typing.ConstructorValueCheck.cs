@@ -236,8 +236,7 @@ public partial class Typing {
                           cw = new Prims.DconDepTuple<Partition<String>,value_ty>(dm,cv);
                           cx = new Prims.DconDepTuple<list<String>,DepTuple<Partition<String>,value_ty>>(dl,cw);
                           cy = new Prims.DconDepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>(dk,cx);
-                          cz = new Prims.DconDepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>>(dj,cy);
-                          return cz;
+                        return new Prims.DconDepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>>(dj,cy);
                         } else {
                           throw new Exception("Incomplete pattern match!");
                         }

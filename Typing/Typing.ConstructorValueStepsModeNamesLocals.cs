@@ -48,8 +48,7 @@ public partial class Typing
       // arguments, value arguments, inductives, free variables, locals, names, then mode. Several
       // of these share the type Prims.list<string> or similar list types, so a swap would still
       // compile but check the wrong data.
-      FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> tmp3 = new Cy_0_31539(this.rules, this.name, this.typeArgs, this.valueArgs, this.inductives, this.freeVars, this.locals, this.names, _checkMode);
-      return tmp3;
+      return new Cy_0_31539(this.rules, this.name, this.typeArgs, this.valueArgs, this.inductives, this.freeVars, this.locals, this.names, _checkMode);
     }
   }
   /// <summary>
@@ -82,8 +81,7 @@ public partial class Typing
       // The new step receives every field of this one plus the names, in the same order as its
       // constructor expects; keeping that order in line with Cy_0_31540's constructor is what
       // keeps the chain correct.
-      FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>> tmp4 = new Cy_0_31540(this.rules, this.name, this.typeArgs, this.valueArgs, this.inductives, this.freeVars, this.locals, _names);
-      return tmp4;
+      return new Cy_0_31540(this.rules, this.name, this.typeArgs, this.valueArgs, this.inductives, this.freeVars, this.locals, _names);
     }
   }
   /// <summary>
@@ -118,8 +116,7 @@ public partial class Typing
     public override FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>> Invoke(Prims.list<Env.locbinding> _locals) {
       // Fields are passed forward by reference, so every later step built from this instance
       // shares the same lists rather than copies of them.
-      FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>> tmp5 = new Cy_0_31541(this.rules, this.name, this.typeArgs, this.valueArgs, this.inductives, this.freeVars, _locals);
-      return tmp5;
+      return new Cy_0_31541(this.rules, this.name, this.typeArgs, this.valueArgs, this.inductives, this.freeVars, _locals);
     }
   }
 }

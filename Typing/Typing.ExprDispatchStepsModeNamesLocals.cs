@@ -38,8 +38,7 @@ this.x_4337_5 = x_4337_5;
     public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> Invoke(Typing.mode x_4337_6) {
         // Argument order must match the constructor of Cy_0_31170: fixpoint record, expression,
         // inductives, free-variable bindings, local bindings, names in scope, then mode.
-        FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> ak = new Typing.Cy_0_31170(x_4337, x_4337_1, x_4337_2, x_4337_3, x_4337_4, x_4337_5, x_4337_6);
-        return ak;
+        return new Typing.Cy_0_31170(x_4337, x_4337_1, x_4337_2, x_4337_3, x_4337_4, x_4337_5, x_4337_6);
       }
   }
   /// <summary>
@@ -68,8 +67,7 @@ this.x_4337_4 = x_4337_4;
     /// checking mode.
     /// </summary>
     public override FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> Invoke(Prims.list<string> x_4337_5) {
-        FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>> ak = new Typing.Cy_0_31171(x_4337, x_4337_1, x_4337_2, x_4337_3, x_4337_4, x_4337_5);
-        return ak;
+        return new Typing.Cy_0_31171(x_4337, x_4337_1, x_4337_2, x_4337_3, x_4337_4, x_4337_5);
       }
   }
   /// <summary>
@@ -110,8 +108,7 @@ this.x_4337_3 = x_4337_3;
     /// is checked or evaluated here, so a bad list only shows up once the last closure runs.
     /// </summary>
     public override FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> Invoke(Prims.list<Env.locbinding> x_4337_4) {
-        FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>> ak = new Typing.Cy_0_31172(x_4337, x_4337_1, x_4337_2, x_4337_3, x_4337_4);
-        return ak;
+        return new Typing.Cy_0_31172(x_4337, x_4337_1, x_4337_2, x_4337_3, x_4337_4);
       }
   }
 }

@@ -202,8 +202,7 @@ public partial class Typing {
                                     Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>> firstNamesPair = new Prims.DconDepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>(resultFirstNames, secondNamesPair);
                                     // The type from the value checker becomes the expression's
                                     // type. For a bare value, no extra step changes it.
-                                    Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>> result = new Prims.DconDepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>(resultType, firstNamesPair);
-                                    return result;
+                                    return new Prims.DconDepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>(resultType, firstNamesPair);
                                 }
                                 // This throw is reached when the innermost partition and
                                 // derivation pair is not a DconDepTuple.

@@ -53,8 +53,7 @@ public partial class Typing
             // exactly these six in this order. The result still waits for local bindings, a list
             // of strings, the mode and the optional well-formed environment before producing the
             // type, the two string lists, the partition and the value_ty derivation.
-            lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>> _0_31708 = new Typing.Cy_0_31663(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4, x_4461_5);
-            return _0_31708;
+            return new Typing.Cy_0_31663(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4, x_4461_5);
         }
 
     }
@@ -93,8 +92,7 @@ public partial class Typing
         {
             // Forwards the four captures in constructor order and appends the declarations last,
             // matching the parameter order of Cy_0_31664.
-            lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>> _0_31709 = new Typing.Cy_0_31664(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4);
-            return _0_31709;
+            return new Typing.Cy_0_31664(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4);
         }
 
     }
@@ -132,8 +130,7 @@ public partial class Typing
         {
             // Captured values are handed on by reference in the order bundle, string, type,
             // expression, which is the order Cy_0_31665 expects.
-            lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>> _0_31710 = new Typing.Cy_0_31665(x_4461, x_4461_1, x_4461_2, x_4461_3);
-            return _0_31710;
+            return new Typing.Cy_0_31665(x_4461, x_4461_1, x_4461_2, x_4461_3);
         }
 
     }

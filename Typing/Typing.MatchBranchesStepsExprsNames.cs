@@ -31,8 +31,7 @@ public partial class Cy_0_30813 : FSharpFunc<Terms.expr, FSharpFunc<Prims.list<T
     // passed through unchanged and the expression just received goes last. Many of them share a
     // type, and several are lists of strings, so swapping two would still compile but would feed
     // the wrong context into the judgement.
-    FSharpFunc<Prims.list<Terms.typ>, FSharpFunc<Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>>, FSharpFunc<Prims.list<Terms.value>, FSharpFunc<Util.Zip<string, Terms.value, Util.Eq<Terms.value>>, FSharpFunc<Terms.typ, FSharpFunc<Env.ICompBinds_C, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.Bindings, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Typing.value_ty, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>>>>>>>> ak = new Cy_0_30812(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10, x_4279_11);
-    return ak;
+    return new Cy_0_30812(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10, x_4279_11);
   }
 }
 
@@ -98,8 +97,7 @@ public class Cy_0_30814 : FSharpFunc<Terms.expr, FSharpFunc<Terms.expr, FSharpFu
     // The context fields are forwarded in declaration order, with the new expression appended as
     // the last argument. Cy_0_30813 expects the same ten context values before the expression, so
     // this order is part of the contract between the two classes.
-    FSharpFunc<Terms.expr, FSharpFunc<Prims.list<Terms.typ>, FSharpFunc<Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>>, FSharpFunc<Prims.list<Terms.value>, FSharpFunc<Util.Zip<string, Terms.value, Util.Eq<Terms.value>>, FSharpFunc<Terms.typ, FSharpFunc<Env.ICompBinds_C, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.Bindings, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Typing.value_ty, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>>>>>>>>> ak = new Cy_0_30813(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10);
-    return ak;
+    return new Cy_0_30813(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10);
   }
 }
 

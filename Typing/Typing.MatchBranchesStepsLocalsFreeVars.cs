@@ -28,8 +28,7 @@ public partial class Typing {
     public override ExpressionCheck Invoke(Prims.list<Env.locbinding> locbindings) {
       // The expression check is not run here; this only fixes the fourth argument, and Cy_0_30820
       // receives the full captured context, in the same order as the outer closures collected it.
-      ExpressionCheck result = new Typing.Cy_0_30820(checkers, inductives, fvbindings, locbindings);
-      return result;
+      return new Typing.Cy_0_30820(checkers, inductives, fvbindings, locbindings);
     }
   }
   /// <summary>
@@ -50,8 +49,7 @@ public partial class Typing {
     /// supplied.
     /// </summary>
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck> Invoke(Prims.list<Env.fvbinding> fvbindings) {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck> result = new Typing.Cy_0_30821(checkers, inductives, fvbindings);
-      return result;
+      return new Typing.Cy_0_30821(checkers, inductives, fvbindings);
     }
   }
 }

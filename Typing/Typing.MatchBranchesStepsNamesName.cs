@@ -29,8 +29,7 @@ public partial class Typing
      // This argument becomes the third Prims.list<string> in the chain, after x_4279_4 and
      // x_4279_8. All three share one type, so only their position in the constructor call keeps
      // them apart. Reordering them still compiles but hands the wrong name list to the next stage.
-     FSharpFunc<Terms.expr,FSharpFunc<Terms.expr,FSharpFunc<Prims.list<Terms.typ>,FSharpFunc<Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>>,FSharpFunc<Prims.list<Terms.value>,FSharpFunc<Util.Zip<string, Terms.value, Util.Eq<Terms.value>>,FSharpFunc<Terms.typ,FSharpFunc<Env.ICompBinds_C,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.Bindings,FSharpFunc<Terms.typ,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Typing.value_ty,FSharpFunc<Terms.basekind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>>>>>>>>>> ak = new Typing.Cy_0_30814(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9);
-     return ak;
+     return new Typing.Cy_0_30814(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9);
    }
   }
 
@@ -89,8 +88,7 @@ public partial class Typing
      // A new closure is built on every call, and no captured field is changed. The same Cy_0_30816
      // can be applied again to a different list, and each result keeps its own argument while
      // sharing the eight captured references.
-     FSharpFunc<Prims.list<string>,FSharpFunc<Terms.expr,FSharpFunc<Terms.expr,FSharpFunc<Prims.list<Terms.typ>,FSharpFunc<Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>>,FSharpFunc<Prims.list<Terms.value>,FSharpFunc<Util.Zip<string, Terms.value, Util.Eq<Terms.value>>,FSharpFunc<Terms.typ,FSharpFunc<Env.ICompBinds_C,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.Bindings,FSharpFunc<Terms.typ,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Typing.value_ty,FSharpFunc<Terms.basekind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>>>>>>>>>>> ak = new Typing.Cy_0_30815(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8);
-     return ak;
+     return new Typing.Cy_0_30815(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8);
    }
   }
 

@@ -48,8 +48,7 @@ public partial class Typing {
            // were received. Every call builds a fresh Cy_0_30800 and leaves this object untouched.
            // The same partially applied function can therefore be applied to different partitions
            // without the results affecting one another.
-           FSharpFunc<Typing.value_ty, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>> ak = new Cy_0_30800(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10, x_4279_11, x_4279_12, x_4279_13, x_4279_14, x_4279_15, x_4279_16, x_4279_17, x_4280, x_4280_1, x_4280_2, x_4280_3, x_4280_4, x_4280_5);
-           return ak;
+           return new Cy_0_30800(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10, x_4279_11, x_4279_12, x_4279_13, x_4279_14, x_4279_15, x_4279_16, x_4279_17, x_4280, x_4280_1, x_4280_2, x_4280_3, x_4280_4, x_4280_5);
         }
     }
 
@@ -133,8 +132,7 @@ public partial class Typing {
            // public and writable, though. Changing one after a partial application changes what
            // every later call passes on, but not objects already created, which captured the
            // values at their own construction.
-           FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Typing.value_ty, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<Prims.option<DepTuple<Prims.list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>> ak = new Cy_0_30801(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10, x_4279_11, x_4279_12, x_4279_13, x_4279_14, x_4279_15, x_4279_16, x_4279_17, x_4280, x_4280_1, x_4280_2, x_4280_3, x_4280_4);
-           return ak;
+           return new Cy_0_30801(x_4279, x_4279_1, x_4279_2, x_4279_3, x_4279_4, x_4279_5, x_4279_6, x_4279_7, x_4279_8, x_4279_9, x_4279_10, x_4279_11, x_4279_12, x_4279_13, x_4279_14, x_4279_15, x_4279_16, x_4279_17, x_4280, x_4280_1, x_4280_2, x_4280_3, x_4280_4);
         }
     }
     

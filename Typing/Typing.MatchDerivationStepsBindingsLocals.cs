@@ -77,8 +77,7 @@ public partial class Typing {
             // in declaration order followed by bindings last. Many neighbouring parameters share a
             // type (several string lists, two exprs, two locbinding lists), so a swapped pair
             // would still compile and silently change which values reach the checker.
-            Continuation result = new Typing.Cy_0_30562(recursors, inductives, fvbindings, locbindings, boundVars, mode, value, name, leftVars, rightVars, firstExpr, secondExpr, types, typeZip, values, valueZip, typ, compBinds, patternBindings, bindings);
-            return result;
+            return new Typing.Cy_0_30562(recursors, inductives, fvbindings, locbindings, boundVars, mode, value, name, leftVars, rightVars, firstExpr, secondExpr, types, typeZip, values, valueZip, typ, compBinds, patternBindings, bindings);
         }
     }
 

@@ -15,8 +15,7 @@ public partial class Typing
       // Each Invoke builds a fresh object and never changes this one. A partial application can
       // therefore be reused or invoked again, and each call gets its own chain that does not
       // affect earlier ones.
-      FSharpFunc<Bindings, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<basekind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<value_ty, FSharpFunc<list<locbinding>, FSharpFunc<list<typ>, FSharpFunc<list<value>, FSharpFunc<PatternTypeMatch, FSharpFunc<list<locbinding>, FSharpFunc<Append<locbinding>, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<expression_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> ak = new Cy_0_30563(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220);
-      return ak;
+      return new Cy_0_30563(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220);
     }
   }
   /// <summary>
@@ -89,8 +88,7 @@ public partial class Typing
       // eighteen values in the same order as its own fields. Reordering here without changing
       // Cy_0_30564 would mismatch them, and most neighbouring slots share types such as
       // list<string>.
-      FSharpFunc<list<locbinding>, FSharpFunc<Bindings, FSharpFunc<typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<value_ty, FSharpFunc<basekind, FSharpFunc<wfT, FSharpFunc<typ, FSharpFunc<value_ty, FSharpFunc<list<locbinding>, FSharpFunc<list<typ>, FSharpFunc<list<value>, FSharpFunc<PatternTypeMatch, FSharpFunc<list<locbinding>, FSharpFunc<Append<locbinding>, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<Partition<string>, FSharpFunc<expression_ty, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> ak = new Cy_0_30564(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17);
-      return ak;
+      return new Cy_0_30564(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17);
     }
   }
 }

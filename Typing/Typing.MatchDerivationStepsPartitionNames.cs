@@ -122,8 +122,7 @@ public partial class Typing
       // Arguments are passed by position, in the order the Cy_0_30543 constructor declares them.
       // This is not the same as the field order of this class, so compare against that constructor
       // before editing the list.
-      FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>> ak = new Cy_0_30543(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_9);
-      return ak;
+      return new Cy_0_30543(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_9);
     }
   }
 
@@ -224,8 +223,7 @@ public partial class Typing
       // Every captured field is forwarded in declaration order, followed by the new argument.
       // Apart from that one added value, the Cy_0_30544 instance holds the same references as this
       // one.
-      FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>>> ak = new Cy_0_30544(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_8, x_4221_9, x_4221_10);
-      return ak;
+      return new Cy_0_30544(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_8, x_4221_9, x_4221_10);
     }
   }
 }

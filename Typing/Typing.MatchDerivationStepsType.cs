@@ -83,8 +83,7 @@ public partial class Typing
             // A new closure is built on every call and this object is never modified. The same
             // partial application can therefore be applied again to different types without
             // interference.
-            var ak = new Cy_0_30565(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16);
-            return ak;
+            return new Cy_0_30565(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16);
         }
     }
 }

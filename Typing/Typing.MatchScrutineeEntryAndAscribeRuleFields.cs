@@ -13,8 +13,7 @@ public partial class Typing {
             // arrive one by one. The last of these is the optional well-formed environment, and it
             // yields the expression's type together with the string lists, the partition and the
             // expression_ty evidence.
-            FSharpFunc<Terms.value, FSharpFunc<string, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.expr, FSharpFunc<Terms.expr, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>>> ak = new Typing.Cy_0_30952(x_4306);
-            return ak;
+            return new Typing.Cy_0_30952(x_4306);
         }
     }
 

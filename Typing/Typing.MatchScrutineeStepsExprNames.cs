@@ -55,8 +55,7 @@ public partial class Typing {
             // the value, the name, the first list, the second list and then this expression.
             // Cy_0_30947 depends on that order, so a swapped argument will not be caught by the
             // compiler whenever two of them share a type.
-            FSharpFunc<Terms.expr, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> ak = new Typing.Cy_0_30947(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4, x_4306_5);
-            return ak;
+            return new Typing.Cy_0_30947(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4, x_4306_5);
         }
     }
 
@@ -87,8 +86,7 @@ public partial class Typing {
         public override FSharpFunc<Terms.expr, FSharpFunc<Terms.expr, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>> Invoke(list<string> x_4306_4) {
             // The four stored fields come first and the new list goes last, matching the field
             // order of Cy_0_30948.
-            FSharpFunc<Terms.expr, FSharpFunc<Terms.expr, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>> ak = new Typing.Cy_0_30948(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4);
-            return ak;
+            return new Typing.Cy_0_30948(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4);
         }
     }
 
@@ -117,8 +115,7 @@ public partial class Typing {
         public override FSharpFunc<list<string>, FSharpFunc<Terms.expr, FSharpFunc<Terms.expr, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>> Invoke(list<string> x_4306_3) {
             // Builds the next stage from the captured fields and the new list. No list is copied,
             // so later steps see the same list object that was passed in.
-            FSharpFunc<list<string>, FSharpFunc<Terms.expr, FSharpFunc<Terms.expr, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>> ak = new Typing.Cy_0_30949(x_4306, x_4306_1, x_4306_2, x_4306_3);
-            return ak;
+            return new Typing.Cy_0_30949(x_4306, x_4306_1, x_4306_2, x_4306_3);
         }
     }
 }

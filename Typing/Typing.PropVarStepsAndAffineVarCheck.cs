@@ -10,8 +10,7 @@ public partial class Typing {
     /// step of the chain.
     /// </summary>
     public override FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>> Invoke(Prims.list<string> x_4368_3) {
-      FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>> result = new Typing.Cy_0_31202(x_4368, x_4368_1, x_4368_2, x_4368_3);
-      return result;
+      return new Typing.Cy_0_31202(x_4368, x_4368_1, x_4368_2, x_4368_3);
     }
   }
 
@@ -26,8 +25,7 @@ public partial class Typing {
     /// Captures the local bindings and moves to the step that takes the string list.
     /// </summary>
     public override FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>> Invoke(Prims.list<Env.locbinding> x_4368_2) {
-      FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>> result = new Typing.Cy_0_31203(x_4368, x_4368_1, x_4368_2);
-      return result;
+      return new Typing.Cy_0_31203(x_4368, x_4368_1, x_4368_2);
     }
   }
 
@@ -40,8 +38,7 @@ public partial class Typing {
     /// Captures the free-variable bindings alongside the inductive list captured earlier.
     /// </summary>
     public override FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4368_1) {
-      FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>> result = new Typing.Cy_0_31204(x_4368, x_4368_1);
-      return result;
+      return new Typing.Cy_0_31204(x_4368, x_4368_1);
     }
   }
 
@@ -55,8 +52,7 @@ public partial class Typing {
     /// Entry point of this chain; nothing is computed until every argument has been supplied.
     /// </summary>
     public override FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4368) {
-      FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>> result = new Typing.Cy_0_31205(x_4368);
-      return result;
+      return new Typing.Cy_0_31205(x_4368);
     }
   }
 
@@ -135,8 +131,7 @@ public partial class Typing {
       DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>> withConsumed = new Prims.DconDepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>(consumed, withRemaining);
       // The outermost component is the variable's own type x_4380_6, so the value is given exactly
       // the type it was bound with.
-      DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>> result = new Prims.DconDepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>(x_4380_6, withConsumed);
-      return result;
+      return new Prims.DconDepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>(x_4380_6, withConsumed);
     }
   }
 
@@ -170,8 +165,7 @@ public partial class Typing {
     /// step, and neither is the kind x_4380_8.
     /// </summary>
     public override FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> Invoke(Typing.wfT x_4380_9) {
-      FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> result = new Typing.Cy_0_31231(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
-      return result;
+      return new Typing.Cy_0_31231(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
     }
   }
 
@@ -199,8 +193,7 @@ public partial class Typing {
     /// takes its arguments.
     /// </summary>
     public override FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>> Invoke(Terms.kind x_4380_8) {
-      FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>> result = new Typing.Cy_0_31232(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7, x_4380_8);
-      return result;
+      return new Typing.Cy_0_31232(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7, x_4380_8);
     }
   }
 
@@ -229,8 +222,7 @@ public partial class Typing {
     /// Adds the membership evidence, which the final step hands to the derivation unchanged.
     /// </summary>
     public override FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>> Invoke(FiniteSet.Mem<Env.locbinding> x_4380_7) {
-      FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>> result = new Typing.Cy_0_31233(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
-      return result;
+      return new Typing.Cy_0_31233(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
     }
   }
 

@@ -63,8 +63,7 @@ public partial class Typing
       // value_ty derivation. Every captured field is handed on in its original order, because the
       // next constructor takes its arguments by position and swapping two lists of the same type
       // would still compile.
-      FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>> applied = new Typing.Cy_0_31398(this.x_4409, this.x_4409_1, this.x_4409_2, this.x_4409_3, this.x_4409_4, this.x_4409_5, x_4409_6);
-      return applied;
+      return new Typing.Cy_0_31398(this.x_4409, this.x_4409_1, this.x_4409_2, this.x_4409_3, this.x_4409_4, this.x_4409_5, x_4409_6);
     }
   }
   
@@ -101,8 +100,7 @@ public partial class Typing
     {
       // The new argument is appended after the four captured ones, matching the order of
       // Cy_0_31399's constructor parameters.
-      FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>> applied = new Typing.Cy_0_31399(this.x_4409, this.x_4409_1, this.x_4409_2, this.x_4409_3, this.x_4409_4, x_4409_5);
-      return applied;
+      return new Typing.Cy_0_31399(this.x_4409, this.x_4409_1, this.x_4409_2, this.x_4409_3, this.x_4409_4, x_4409_5);
     }
   }
   
@@ -138,8 +136,7 @@ public partial class Typing
     {
       // Hands the local bindings to Cy_0_31400. With four arguments already captured and three
       // still to come, the full call is reached after three more applications.
-      FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>> applied = new Typing.Cy_0_31400(this.x_4409, this.x_4409_1, this.x_4409_2, this.x_4409_3, x_4409_4);
-      return applied;
+      return new Typing.Cy_0_31400(this.x_4409, this.x_4409_1, this.x_4409_2, this.x_4409_3, x_4409_4);
     }
   }
 }

@@ -10,8 +10,7 @@ public partial class Typing {
       // The bundle is ignored and a fresh Cy_0_31463 is built with no captured state. Any
       // recursion back into the other checkers therefore cannot come through this parameter.
       // Passing a different bundle does not change the result.
-      var result = new Typing.Cy_0_31463();
-      return result;
+      return new Typing.Cy_0_31463();
     }
   }
   public partial class Cy_0_31539 : Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.typ,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> {
