@@ -15,13 +15,13 @@ using BvarsPlusWfEnv = Prims.option<Prims.DepTuple<Prims.list<string>, Prims.Dep
 using PartitionPlus = FiniteSet.Partition<string>;
 using ListPlus = Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>;
 public partial class Typing {
-    public partial class Cy_0_31235 : FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>> {
+    public partial class AffineVarTakesType : FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>> {
         public override FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>> Invoke(typ x_4380_6) {
             // This is the last argument before the chain changes shape. The returned function
             // still takes the locbinding membership proof, the kind, the well-formedness witness
             // and the optional environment, in that order, before producing the checked type and
             // its result lists.
-            return new Cy_0_31234(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6);
+            return new AffineVarTakesMembership(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6);
         }
     }
 
@@ -29,13 +29,13 @@ public partial class Typing {
     /// Fifth link of the currying chain. It holds the inductives, free bindings, local bindings,
     /// name list and mode, and waits for the string name.
     /// </summary>
-    public class Cy_0_31236 : FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>> {
+    public class AffineVarTakesName : FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>> {
         public Prims.list<inductive> x_4380;
         public Prims.list<fvbinding> x_4380_1;
         public Prims.list<locbinding> x_4380_2;
         public Prims.list<string> x_4380_3;
         public mode x_4380_4;
-        public Cy_0_31236(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1, Prims.list<locbinding> x_4380_2, Prims.list<string> x_4380_3, mode x_4380_4) {
+        public AffineVarTakesName(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1, Prims.list<locbinding> x_4380_2, Prims.list<string> x_4380_3, mode x_4380_4) {
             this.x_4380 = x_4380;
             this.x_4380_1 = x_4380_1;
             this.x_4380_2 = x_4380_2;
@@ -47,19 +47,19 @@ public partial class Typing {
         /// partially applied instance can be reused with different names without interference.
         /// </summary>
         public override FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>> Invoke(string x_4380_5) {
-            return new Cy_0_31235(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5);
+            return new AffineVarTakesType(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5);
         }
     }
 
     /// <summary>
     /// Fourth link. It holds four context pieces and waits for the mode.
     /// </summary>
-    public class Cy_0_31237 : FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>> {
+    public class AffineVarTakesMode : FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>> {
         public Prims.list<inductive> x_4380;
         public Prims.list<fvbinding> x_4380_1;
         public Prims.list<locbinding> x_4380_2;
         public Prims.list<string> x_4380_3;
-        public Cy_0_31237(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1, Prims.list<locbinding> x_4380_2, Prims.list<string> x_4380_3) {
+        public AffineVarTakesMode(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1, Prims.list<locbinding> x_4380_2, Prims.list<string> x_4380_3) {
             this.x_4380 = x_4380;
             this.x_4380_1 = x_4380_1;
             this.x_4380_2 = x_4380_2;
@@ -70,52 +70,52 @@ public partial class Typing {
         /// in the fixpoint expects (list of strings, then mode).
         /// </summary>
         public override FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>> Invoke(mode x_4380_4) {
-            return new Cy_0_31236(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4);
+            return new AffineVarTakesName(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4);
         }
     }
 
     /// <summary>
     /// Third link. It waits for the list of strings that follows the local bindings.
     /// </summary>
-    public class Cy_0_31238 : FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>> {
+    public class AffineVarTakesNames : FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>> {
         public Prims.list<inductive> x_4380;
         public Prims.list<fvbinding> x_4380_1;
         public Prims.list<locbinding> x_4380_2;
-        public Cy_0_31238(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1, Prims.list<locbinding> x_4380_2) {
+        public AffineVarTakesNames(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1, Prims.list<locbinding> x_4380_2) {
             this.x_4380 = x_4380;
             this.x_4380_1 = x_4380_1;
             this.x_4380_2 = x_4380_2;
         }
         public override FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>> Invoke(Prims.list<string> x_4380_3) {
-            return new Cy_0_31237(x_4380, x_4380_1, x_4380_2, x_4380_3);
+            return new AffineVarTakesMode(x_4380, x_4380_1, x_4380_2, x_4380_3);
         }
     }
 
     /// <summary>
     /// Second link. It holds the inductives and free bindings and waits for the local bindings.
     /// </summary>
-    public class Cy_0_31239 : FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>> {
+    public class AffineVarTakesLocals : FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>> {
         public Prims.list<inductive> x_4380;
         public Prims.list<fvbinding> x_4380_1;
-        public Cy_0_31239(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1) {
+        public AffineVarTakesLocals(Prims.list<inductive> x_4380, Prims.list<fvbinding> x_4380_1) {
             this.x_4380 = x_4380;
             this.x_4380_1 = x_4380_1;
         }
         public override FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>> Invoke(Prims.list<locbinding> x_4380_2) {
-            return new Cy_0_31238(x_4380, x_4380_1, x_4380_2);
+            return new AffineVarTakesNames(x_4380, x_4380_1, x_4380_2);
         }
     }
 
     /// <summary>
     /// First captured link. Only the inductive list is bound here.
     /// </summary>
-    public class Cy_0_31240 : FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>> {
+    public class AffineVarTakesFreeVars : FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>> {
         public Prims.list<inductive> x_4380;
-        public Cy_0_31240(Prims.list<inductive> x_4380) {
+        public AffineVarTakesFreeVars(Prims.list<inductive> x_4380) {
             this.x_4380 = x_4380;
         }
         public override FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>> Invoke(Prims.list<fvbinding> x_4380_1) {
-            return new Cy_0_31239(x_4380, x_4380_1);
+            return new AffineVarTakesLocals(x_4380, x_4380_1);
         }
     }
 
@@ -134,7 +134,7 @@ public partial class Typing {
         /// optional environment argument arrives.
         /// </summary>
         public override FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>> Invoke(Prims.list<inductive> x_4380) {
-            return new Cy_0_31240(x_4380);
+            return new AffineVarTakesFreeVars(x_4380);
         }
     }
 

@@ -10,7 +10,7 @@ public partial class Typing {
   /// stores what it got and returns the next step, so no checking work runs until the last argument
   /// arrives.
   /// </summary>
-  public class Cy_0_31016 : FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>> {
+  public class AscribeRuleTakesMode : FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>> {
     /// <summary>
     /// Checkers is the tuple of five mutually recursive checking functions; it is carried along
     /// untouched so the final step can call back into it.
@@ -23,7 +23,7 @@ public partial class Typing {
     public Prims.list<Env.locbinding> x_4328_5;
     public Prims.list<string> x_4328_6;
     
-    public Cy_0_31016(Checkers x_4328, Terms.expr x_4328_1, Terms.typ x_4328_2, Prims.list<Env.inductive> x_4328_3, Prims.list<Env.fvbinding> x_4328_4, Prims.list<Env.locbinding> x_4328_5, Prims.list<string> x_4328_6)
+    public AscribeRuleTakesMode(Checkers x_4328, Terms.expr x_4328_1, Terms.typ x_4328_2, Prims.list<Env.inductive> x_4328_3, Prims.list<Env.fvbinding> x_4328_4, Prims.list<Env.locbinding> x_4328_5, Prims.list<string> x_4328_6)
       : base()
     {
       this.x_4328 = x_4328;
@@ -37,9 +37,9 @@ public partial class Typing {
     override public FSharpFunc<EnvOpt,ExprResult> Invoke(Typing.mode x_4328_7)
     {
       // Passes all captured fields plus the mode on unchanged and in the same positional order
-      // Cy_0_31015 expects; swapping two same-typed lists here would compile yet feed the wrong
+      // AscribeRuleCheck expects; swapping two same-typed lists here would compile yet feed the wrong
       // list to the checker.
-      return new Cy_0_31015(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, this.x_4328_6, x_4328_7);
+      return new AscribeRuleCheck(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, this.x_4328_6, x_4328_7);
     }
   }
   /// <summary>
@@ -47,7 +47,7 @@ public partial class Typing {
   /// applied step can be reused with different later arguments without the calls affecting each
   /// other.
   /// </summary>
-  public class Cy_0_31017 : FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>> {
+  public class AscribeRuleTakesNames : FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>> {
     public Checkers x_4328;
     public Terms.expr x_4328_1;
     public Terms.typ x_4328_2;
@@ -55,7 +55,7 @@ public partial class Typing {
     public Prims.list<Env.fvbinding> x_4328_4;
     public Prims.list<Env.locbinding> x_4328_5;
     
-    public Cy_0_31017(Checkers x_4328, Terms.expr x_4328_1, Terms.typ x_4328_2, Prims.list<Env.inductive> x_4328_3, Prims.list<Env.fvbinding> x_4328_4, Prims.list<Env.locbinding> x_4328_5)
+    public AscribeRuleTakesNames(Checkers x_4328, Terms.expr x_4328_1, Terms.typ x_4328_2, Prims.list<Env.inductive> x_4328_3, Prims.list<Env.fvbinding> x_4328_4, Prims.list<Env.locbinding> x_4328_5)
       : base()
     {
       this.x_4328 = x_4328;
@@ -71,7 +71,7 @@ public partial class Typing {
     /// </summary>
     override public FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>> Invoke(Prims.list<string> x_4328_6)
     {
-      return new Cy_0_31016(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, x_4328_6);
+      return new AscribeRuleTakesMode(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, this.x_4328_5, x_4328_6);
     }
   }
   /// <summary>
@@ -100,7 +100,7 @@ public partial class Typing {
     /// </summary>
     override public FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>> Invoke(Prims.list<Env.locbinding> x_4328_5)
     {
-      return new Cy_0_31017(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, x_4328_5);
+      return new AscribeRuleTakesNames(this.x_4328, this.x_4328_1, this.x_4328_2, this.x_4328_3, this.x_4328_4, x_4328_5);
     }
   }
 }

@@ -6,7 +6,7 @@ using static Terms;
 using static FiniteSet;
 
 public partial class Typing {
-  public partial class Cy_0_31539 : FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>>> {
+  public partial class ConstructorValueCheck : FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>>> {
     /// <summary>
     /// Checks one data-constructor value and returns its type with a WFV_Const typing proof. The
     /// argument is the optional well-formedness witness for the current local environment. The

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 using System.Numerics;
 
 public partial class Typing {
-    public partial class Cy_0_31170 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> {
+    public partial class ExprTypingByForm : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>> {
         /// <summary>
         /// Types one expression by its constructor and returns a nested dependent tuple: the type,
         /// a first name list, a second name list, a partition of strings, and an expression_ty

@@ -22,14 +22,14 @@ public partial class Typing
     /// Sixth and last stage of the chain. It holds all five earlier arguments in public fields,
     /// which are written only by the constructor.
     /// </summary>
-    public class Cy_0_31458 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>
+    public class UnitValueCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>
     {
         /// <summary>
         /// The field suffixes _1 to _5 follow argument order, and the constructors of every stage
         /// depend on that numbering.
         /// </summary>
         public Prims.list<Env.inductive> x_4437_1; public Prims.list<Env.fvbinding> x_4437_2; public Prims.list<Env.locbinding> x_4437_3; public Prims.list<string> x_4437_4; public Typing.mode x_4437_5;
-        public Cy_0_31458(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2, Prims.list<Env.locbinding> x_4437_3, Prims.list<string> x_4437_4, Typing.mode x_4437_5)
+        public UnitValueCheck(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2, Prims.list<Env.locbinding> x_4437_3, Prims.list<string> x_4437_4, Typing.mode x_4437_5)
         {
             this.x_4437_1 = x_4437_1; this.x_4437_2 = x_4437_2; this.x_4437_3 = x_4437_3; this.x_4437_4 = x_4437_4; this.x_4437_5 = x_4437_5;
         }
@@ -84,62 +84,62 @@ public partial class Typing
     /// Fifth stage of the chain. It holds the lists and waits for the mode. The mode goes into the
     /// typing evidence but does not affect the returned type, lists or partition.
     /// </summary>
-    public class Cy_0_31459 : FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>
+    public class UnitValueTakesMode : FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>
     {
         public Prims.list<Env.inductive> x_4437_1; public Prims.list<Env.fvbinding> x_4437_2; public Prims.list<Env.locbinding> x_4437_3; public Prims.list<string> x_4437_4;
-        public Cy_0_31459(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2, Prims.list<Env.locbinding> x_4437_3, Prims.list<string> x_4437_4)
+        public UnitValueTakesMode(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2, Prims.list<Env.locbinding> x_4437_3, Prims.list<string> x_4437_4)
         {
             this.x_4437_1 = x_4437_1; this.x_4437_2 = x_4437_2; this.x_4437_3 = x_4437_3; this.x_4437_4 = x_4437_4;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>> Invoke(Typing.mode x_4437_5)
         {
-            return new Cy_0_31458(x_4437_1, x_4437_2, x_4437_3, x_4437_4, x_4437_5);
+            return new UnitValueCheck(x_4437_1, x_4437_2, x_4437_3, x_4437_4, x_4437_5);
         }
     }
     /// <summary>
     /// Fourth stage of the chain. It holds the three environment lists and waits for the string
     /// list that becomes U.
     /// </summary>
-    public class Cy_0_31460 : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>
+    public class UnitValueTakesNames : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>
     {
         public Prims.list<Env.inductive> x_4437_1; public Prims.list<Env.fvbinding> x_4437_2; public Prims.list<Env.locbinding> x_4437_3;
-        public Cy_0_31460(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2, Prims.list<Env.locbinding> x_4437_3)
+        public UnitValueTakesNames(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2, Prims.list<Env.locbinding> x_4437_3)
         {
             this.x_4437_1 = x_4437_1; this.x_4437_2 = x_4437_2; this.x_4437_3 = x_4437_3;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>> Invoke(Prims.list<string> x_4437_4)
         {
-            return new Cy_0_31459(x_4437_1, x_4437_2, x_4437_3, x_4437_4);
+            return new UnitValueTakesMode(x_4437_1, x_4437_2, x_4437_3, x_4437_4);
         }
     }
     /// <summary>
     /// Third stage of the chain. It holds inductives and fvbindings and waits for the locbindings.
     /// </summary>
-    public class Cy_0_31461 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>
+    public class UnitValueTakesLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>
     {
         public Prims.list<Env.inductive> x_4437_1; public Prims.list<Env.fvbinding> x_4437_2;
-        public Cy_0_31461(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2)
+        public UnitValueTakesLocals(Prims.list<Env.inductive> x_4437_1, Prims.list<Env.fvbinding> x_4437_2)
         {
             this.x_4437_1 = x_4437_1; this.x_4437_2 = x_4437_2;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>> Invoke(Prims.list<Env.locbinding> x_4437_3)
         {
-            return new Cy_0_31460(x_4437_1, x_4437_2, x_4437_3);
+            return new UnitValueTakesNames(x_4437_1, x_4437_2, x_4437_3);
         }
     }
     /// <summary>
     /// Second stage of the chain. It holds only the inductives and waits for the fvbindings.
     /// </summary>
-    public class Cy_0_31462 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>
+    public class UnitValueTakesFreeVars : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>
     {
         public Prims.list<Env.inductive> x_4437_1;
-        public Cy_0_31462(Prims.list<Env.inductive> x_4437_1)
+        public UnitValueTakesFreeVars(Prims.list<Env.inductive> x_4437_1)
         {
             this.x_4437_1 = x_4437_1;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4437_2)
         {
-            return new Cy_0_31461(x_4437_1, x_4437_2);
+            return new UnitValueTakesLocals(x_4437_1, x_4437_2);
         }
     }
     /// <summary>
@@ -148,9 +148,9 @@ public partial class Typing
     /// witness. Each stage returns a new closure that copies the previously received arguments into
     /// its fields.
     /// </summary>
-    public class Cy_0_31463 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>
+    public class UnitValueTakesInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>
     {
-        public Cy_0_31463()
+        public UnitValueTakesInductives()
         {
         }
         /// <summary>
@@ -159,7 +159,7 @@ public partial class Typing
         /// </summary>
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4437_1)
         {
-            return new Cy_0_31462(x_4437_1);
+            return new UnitValueTakesFreeVars(x_4437_1);
         }
     }
     public partial class Cy_0_31464 : FSharpFunc<Typing.fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>>

@@ -7,11 +7,11 @@ public partial class Typing
 {
     /// <summary>
     /// Holds everything captured so far plus the inductive declarations; applying it to the
-    /// free-variable bindings yields a Cy_0_31663, which takes the remaining arguments. Each step
+    /// free-variable bindings yields a FunValueTakesLocals, which takes the remaining arguments. Each step
     /// only stores references and never runs the check itself, so no typing work happens until the
     /// last argument arrives.
     /// </summary>
-    public class Cy_0_31664 : lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>
+    public class FunValueTakesFreeVars : lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>
     {
         /// <summary>
         /// The five-way fixpoint bundle passed down unchanged through every step. Its members check
@@ -24,17 +24,17 @@ public partial class Typing
         public Terms.typ x_4461_2;
         public Terms.expr x_4461_3;
         /// <summary>
-        /// Inductive declarations, supplied by the Cy_0_31665 step. This is the first field that
-        /// varies per call of that step, so one Cy_0_31665 instance can build several of these with
+        /// Inductive declarations, supplied by the FunValueTakesInductives step. This is the first field that
+        /// varies per call of that step, so one FunValueTakesInductives instance can build several of these with
         /// different declaration lists.
         /// </summary>
         public Prims.list<Env.inductive> x_4461_4;
         /// <summary>
         /// Constructor parameters follow the order in which the arguments were supplied: fixpoint
-        /// bundle, string, type, expression, inductive declarations. Cy_0_31665 calls it in that
+        /// bundle, string, type, expression, inductive declarations. FunValueTakesInductives calls it in that
         /// order, so any reordering here must be mirrored there.
         /// </summary>
-        public Cy_0_31664(Typing.fix5<lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Env.locbinding, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, lang.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>> x_4461, string x_4461_1, Terms.typ x_4461_2, Terms.expr x_4461_3, Prims.list<Env.inductive> x_4461_4) {
+        public FunValueTakesFreeVars(Typing.fix5<lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Env.locbinding, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, lang.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>> x_4461, string x_4461_1, Terms.typ x_4461_2, Terms.expr x_4461_3, Prims.list<Env.inductive> x_4461_4) {
             this.x_4461_1 = x_4461_1;
             this.x_4461 = x_4461;
             this.x_4461_2 = x_4461_2;
@@ -49,24 +49,24 @@ public partial class Typing
         /// </summary>
         public override lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4461_5)
         {
-            // Passes all five captured values plus the new bindings; Cy_0_31663 must accept
+            // Passes all five captured values plus the new bindings; FunValueTakesLocals must accept
             // exactly these six in this order. The result still waits for local bindings, a list
             // of strings, the mode and the optional well-formed environment before producing the
             // type, the two string lists, the partition and the value_ty derivation.
-            return new Typing.Cy_0_31663(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4, x_4461_5);
+            return new Typing.FunValueTakesLocals(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4, x_4461_5);
         }
 
     }
 
     /// <summary>
-    /// Step that receives the inductive declarations. Together with Cy_0_31666 and Cy_0_31664 it
+    /// Step that receives the inductive declarations. Together with Cy_0_31666 and FunValueTakesFreeVars it
     /// turns the checker into a chain of one-argument functions: expression, then declarations,
     /// then free-variable bindings, then the rest.
     /// </summary>
-    public class Cy_0_31665 : lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>
+    public class FunValueTakesInductives : lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>
     {
         /// <summary>
-        /// Same fixpoint bundle as in Cy_0_31664, carried along so later steps can reach the
+        /// Same fixpoint bundle as in FunValueTakesFreeVars, carried along so later steps can reach the
         /// recursive checkers.
         /// </summary>
         public Typing.fix5<lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Env.locbinding, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, lang.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>> x_4461;
@@ -74,10 +74,10 @@ public partial class Typing
         public Terms.typ x_4461_2;
         public Terms.expr x_4461_3;
         /// <summary>
-        /// Captures one fewer value than Cy_0_31664; the missing one is the declaration list that
+        /// Captures one fewer value than FunValueTakesFreeVars; the missing one is the declaration list that
         /// Invoke supplies.
         /// </summary>
-        public Cy_0_31665(Typing.fix5<lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Env.locbinding, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, lang.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>> x_4461, string x_4461_1, Terms.typ x_4461_2, Terms.expr x_4461_3) {
+        public FunValueTakesInductives(Typing.fix5<lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Env.locbinding, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, lang.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>> x_4461, string x_4461_1, Terms.typ x_4461_2, Terms.expr x_4461_3) {
             this.x_4461_1 = x_4461_1;
             this.x_4461 = x_4461;
             this.x_4461_2 = x_4461_2;
@@ -85,14 +85,14 @@ public partial class Typing
         }
 
         /// <summary>
-        /// Each call allocates a fresh Cy_0_31664, so partial applications can be reused safely
+        /// Each call allocates a fresh FunValueTakesFreeVars, so partial applications can be reused safely
         /// with different declaration lists without affecting one another.
         /// </summary>
         public override lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4461_4)
         {
             // Forwards the four captures in constructor order and appends the declarations last,
-            // matching the parameter order of Cy_0_31664.
-            return new Typing.Cy_0_31664(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4);
+            // matching the parameter order of FunValueTakesFreeVars.
+            return new Typing.FunValueTakesFreeVars(x_4461, x_4461_1, x_4461_2, x_4461_3, x_4461_4);
         }
 
     }
@@ -129,8 +129,8 @@ public partial class Typing
         public override lang.FSharpFunc<Prims.list<Env.inductive>, lang.FSharpFunc<Prims.list<Env.fvbinding>, lang.FSharpFunc<Prims.list<Env.locbinding>, lang.FSharpFunc<Prims.list<string>, lang.FSharpFunc<Typing.mode, lang.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>> Invoke(Terms.expr x_4461_3)
         {
             // Captured values are handed on by reference in the order bundle, string, type,
-            // expression, which is the order Cy_0_31665 expects.
-            return new Typing.Cy_0_31665(x_4461, x_4461_1, x_4461_2, x_4461_3);
+            // expression, which is the order FunValueTakesInductives expects.
+            return new Typing.FunValueTakesInductives(x_4461, x_4461_1, x_4461_2, x_4461_3);
         }
 
     }

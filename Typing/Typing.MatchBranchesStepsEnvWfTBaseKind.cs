@@ -16,7 +16,7 @@ public partial class Typing
   /// produced. Each call to Invoke builds a new object, so one instance can be applied more than
   /// once and its state never changes.
   /// </summary>
-  public class Cy_0_30797 : FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>
+  public class MatchBranchesTakesOuterEnv : FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>
   {
 
   /// <summary>
@@ -60,7 +60,7 @@ public partial class Typing
   /// The constructor only copies. It checks nothing, so any argument that is null or does not match
   /// the others is held as given and reaches the final step that way.
   /// </summary>
-  public Cy_0_30797(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4279,list<inductive> x_4279_1,list<fvbinding> x_4279_2,list<locbinding> x_4279_3,list<string> x_4279_4,mode x_4279_5,value x_4279_6,string x_4279_7,list<string> x_4279_8,list<string> x_4279_9,expr x_4279_10,expr x_4279_11,list<typ> x_4279_12,Zip<string, typ, Util.Eq<typ>> x_4279_13,list<value> x_4279_14,Zip<string, value, Util.Eq<value>> x_4279_15,typ x_4279_16,ICompBinds_C x_4279_17,list<locbinding> x_4280,Bindings x_4280_1,typ x_4280_2,list<string> x_4280_3,list<string> x_4280_4,Partition<string> x_4280_5,value_ty x_4280_6,basekind x_4280_7,wfT x_4280_8)
+  public MatchBranchesTakesOuterEnv(fix5<FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<basekind, wfK>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<inductive>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<fvbinding>, FSharpFunc<list<locbinding>, FSharpFunc<locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>>>>>>> x_4279,list<inductive> x_4279_1,list<fvbinding> x_4279_2,list<locbinding> x_4279_3,list<string> x_4279_4,mode x_4279_5,value x_4279_6,string x_4279_7,list<string> x_4279_8,list<string> x_4279_9,expr x_4279_10,expr x_4279_11,list<typ> x_4279_12,Zip<string, typ, Util.Eq<typ>> x_4279_13,list<value> x_4279_14,Zip<string, value, Util.Eq<value>> x_4279_15,typ x_4279_16,ICompBinds_C x_4279_17,list<locbinding> x_4280,Bindings x_4280_1,typ x_4280_2,list<string> x_4280_3,list<string> x_4280_4,Partition<string> x_4280_5,value_ty x_4280_6,basekind x_4280_7,wfT x_4280_8)
   {
     this.x_4279 = x_4279;
     this.x_4279_1 = x_4279_1;
@@ -109,7 +109,7 @@ public partial class Typing
 
   /// <summary>
   /// One stage of the curried chain: it has captured the context up to the basekind and waits for
-  /// the wfT, then the two option values. Its fields are the same as Cy_0_30797's, minus x_4280_8,
+  /// the wfT, then the two option values. Its fields are the same as MatchBranchesTakesOuterEnv's, minus x_4280_8,
   /// which is the argument this stage takes.
   /// </summary>
   public class Cy_0_30798 : FSharpFunc<wfT, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>>>>
@@ -143,7 +143,7 @@ public partial class Typing
   public basekind x_4280_7;
 
   /// <summary>
-  /// The argument list must stay in step with Cy_0_30797's constructor except for the last
+  /// The argument list must stay in step with MatchBranchesTakesOuterEnv's constructor except for the last
   /// parameter. A field added to one stage has to be added to every stage of the chain, or it is
   /// lost before the final step.
   /// </summary>
@@ -186,10 +186,10 @@ public partial class Typing
     // The wfT argument is captured without being checked or changed; a null here reaches the later
     // steps just as it came in.
     var _this1281 = x_4280_8;
-    // The new wfT goes last, in the slot where Cy_0_30797 expects x_4280_8; both x_4279 lists of
+    // The new wfT goes last, in the slot where MatchBranchesTakesOuterEnv expects x_4280_8; both x_4279 lists of
     // strings and the x_4280 lists share a type, so only the argument order keeps them from being
     // swapped.
-    return new Cy_0_30797(x_4279,x_4279_1,x_4279_2,x_4279_3,x_4279_4,x_4279_5,x_4279_6,x_4279_7,x_4279_8,x_4279_9,x_4279_10,x_4279_11,x_4279_12,x_4279_13,x_4279_14,x_4279_15,x_4279_16,x_4279_17,x_4280,x_4280_1,x_4280_2,x_4280_3,x_4280_4,x_4280_5,x_4280_6,x_4280_7,_this1281);
+    return new MatchBranchesTakesOuterEnv(x_4279,x_4279_1,x_4279_2,x_4279_3,x_4279_4,x_4279_5,x_4279_6,x_4279_7,x_4279_8,x_4279_9,x_4279_10,x_4279_11,x_4279_12,x_4279_13,x_4279_14,x_4279_15,x_4279_16,x_4279_17,x_4280,x_4280_1,x_4280_2,x_4280_3,x_4280_4,x_4280_5,x_4280_6,x_4280_7,_this1281);
   }
   }
 

@@ -10,7 +10,7 @@ public partial class Typing {
     /// Invoke's return type must stay in step, with Invoke's return type lacking only the leading
     /// inductive-list parameter.
     /// </summary>
-    public class Cy_0_30823 : FSharpFunc<Prims.list<Env.inductive>,
+    public class MatchBranchesTakesInductives : FSharpFunc<Prims.list<Env.inductive>,
             FSharpFunc<Prims.list<Env.fvbinding>,
             FSharpFunc<Prims.list<Env.locbinding>,
             FSharpFunc<Prims.list<string>,
@@ -54,7 +54,7 @@ public partial class Typing {
 
         // Only stores the bundle; no argument is checked here. A null bundle would not fail until
         // a later stage tries to call through it.
-        public Cy_0_30823(Typing.fix5<
+        public MatchBranchesTakesInductives(Typing.fix5<
             FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>,
             FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>,
             FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>,
@@ -99,7 +99,7 @@ public partial class Typing {
             // captured, so no checker argument is lost between stages. The stage that receives the
             // final argument yields the inferred type, two string lists, a partition and the
             // expression_ty result.
-            return new Typing.Cy_0_30822(recursiveCheckers, inductives);
+            return new Typing.MatchBranchesTakesFreeVars(recursiveCheckers, inductives);
         }
     }
 
@@ -193,7 +193,7 @@ public partial class Typing {
             // Builds a fresh stage for every call, so each set of recursive checkers gets its own
             // closure chain. Two calls with different checkers never share state through this
             // object.
-            return new Typing.Cy_0_30823(recursiveCheckers);
+            return new Typing.MatchBranchesTakesInductives(recursiveCheckers);
         }
     }
 }

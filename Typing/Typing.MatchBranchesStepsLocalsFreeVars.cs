@@ -8,7 +8,7 @@ public partial class Typing {
   /// inductive types and the free-variable bindings, and takes the local bindings as its single
   /// argument.
   /// </summary>
-  public class Cy_0_30821 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck> {
+  public class MatchBranchesTakesLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck> {
     /// <summary>
     /// These recursive checkers are passed through unchanged, so every stage and the final check
     /// use the same fix5 bundle of base-kind, kind, value, expression and environment checkers.
@@ -16,19 +16,19 @@ public partial class Typing {
     public RecursiveCheckers checkers;
     public Prims.list<Env.inductive> inductives;
     public Prims.list<Env.fvbinding> fvbindings;
-    public Cy_0_30821(RecursiveCheckers checkers, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings) {
+    public MatchBranchesTakesLocals(RecursiveCheckers checkers, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings) {
       this.checkers = checkers;
       this.inductives = inductives;
       this.fvbindings = fvbindings;
     }
     /// <summary>
-    /// Each call builds a new Cy_0_30820, so one partially applied closure can be reused with
+    /// Each call builds a new MatchBranchesTakesNames, so one partially applied closure can be reused with
     /// different local bindings without the results sharing state.
     /// </summary>
     public override ExpressionCheck Invoke(Prims.list<Env.locbinding> locbindings) {
-      // The expression check is not run here; this only fixes the fourth argument, and Cy_0_30820
+      // The expression check is not run here; this only fixes the fourth argument, and MatchBranchesTakesNames
       // receives the full captured context, in the same order as the outer closures collected it.
-      return new Typing.Cy_0_30820(checkers, inductives, fvbindings, locbindings);
+      return new Typing.MatchBranchesTakesNames(checkers, inductives, fvbindings, locbindings);
     }
   }
   /// <summary>
@@ -37,10 +37,10 @@ public partial class Typing {
   /// argument order is inductives, then fvbindings, then locbindings, matching the first three
   /// parameters of the value and expression checkers in RecursiveCheckers.
   /// </summary>
-  public class Cy_0_30822 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck>> {
+  public class MatchBranchesTakesFreeVars : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck>> {
     public RecursiveCheckers checkers;
     public Prims.list<Env.inductive> inductives;
-    public Cy_0_30822(RecursiveCheckers checkers, Prims.list<Env.inductive> inductives) {
+    public MatchBranchesTakesFreeVars(RecursiveCheckers checkers, Prims.list<Env.inductive> inductives) {
       this.checkers = checkers;
       this.inductives = inductives;
     }
@@ -49,7 +49,7 @@ public partial class Typing {
     /// supplied.
     /// </summary>
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, ExpressionCheck> Invoke(Prims.list<Env.fvbinding> fvbindings) {
-      return new Typing.Cy_0_30821(checkers, inductives, fvbindings);
+      return new Typing.MatchBranchesTakesLocals(checkers, inductives, fvbindings);
     }
   }
 }

@@ -7,10 +7,10 @@ public partial class Typing {
     /// <summary>
     /// One curried stage of an inference step: it holds the nineteen values captured so far and
     /// waits only for the Typing.Bindings argument. Applying it never does inference work itself;
-    /// it just builds the next stage, Cy_0_30562, so the actual checking is deferred until the full
+    /// it just builds the next stage, MatchDerivationTakesScrutineeType, so the actual checking is deferred until the full
     /// argument chain has been supplied.
     /// </summary>
-    public class Cy_0_30563 : BindingsStep {
+    public class MatchDerivationTakesPatternBindings : BindingsStep {
         /// <summary>
         /// Bundle of five mutually recursive checking functions (kinds, types, values, expressions
         /// and environment extension), passed along so the later stages can recurse into subterms.
@@ -38,12 +38,12 @@ public partial class Typing {
         public Terms.typ typ;
         public Env.ICompBinds_C compBinds;
         /// <summary>
-        /// This is the only field Cy_0_30563 holds beyond what Cy_0_30564 captures; it is the
+        /// This is the only field MatchDerivationTakesPatternBindings holds beyond what MatchDerivationTakesPatternLocals captures; it is the
         /// locbinding list that the earlier stage receives as its argument.
         /// </summary>
         public Prims.list<Env.locbinding> patternBindings;
 
-        public Cy_0_30563(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> boundVars, Typing.mode mode, Terms.value value, string name, Prims.list<string> leftVars, Prims.list<string> rightVars, Terms.expr firstExpr, Terms.expr secondExpr, Prims.list<Terms.typ> types, Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>> typeZip, Prims.list<Terms.value> values, Util.Zip<string, Terms.value, Util.Eq<Terms.value>> valueZip, Terms.typ typ, Env.ICompBinds_C compBinds, Prims.list<Env.locbinding> patternBindings) {
+        public MatchDerivationTakesPatternBindings(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> boundVars, Typing.mode mode, Terms.value value, string name, Prims.list<string> leftVars, Prims.list<string> rightVars, Terms.expr firstExpr, Terms.expr secondExpr, Prims.list<Terms.typ> types, Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>> typeZip, Prims.list<Terms.value> values, Util.Zip<string, Terms.value, Util.Eq<Terms.value>> valueZip, Terms.typ typ, Env.ICompBinds_C compBinds, Prims.list<Env.locbinding> patternBindings) {
             this.recursors = recursors;
             this.inductives = inductives;
             this.fvbindings = fvbindings;
@@ -73,15 +73,15 @@ public partial class Typing {
         /// the bindings argument.
         /// </summary>
         public override Continuation Invoke(Typing.Bindings bindings) {
-            // The argument order must match Cy_0_30562's constructor exactly: the captured fields
+            // The argument order must match MatchDerivationTakesScrutineeType's constructor exactly: the captured fields
             // in declaration order followed by bindings last. Many neighbouring parameters share a
             // type (several string lists, two exprs, two locbinding lists), so a swapped pair
             // would still compile and silently change which values reach the checker.
-            return new Typing.Cy_0_30562(recursors, inductives, fvbindings, locbindings, boundVars, mode, value, name, leftVars, rightVars, firstExpr, secondExpr, types, typeZip, values, valueZip, typ, compBinds, patternBindings, bindings);
+            return new Typing.MatchDerivationTakesScrutineeType(recursors, inductives, fvbindings, locbindings, boundVars, mode, value, name, leftVars, rightVars, firstExpr, secondExpr, types, typeZip, values, valueZip, typ, compBinds, patternBindings, bindings);
         }
     }
 
-    public partial class Cy_0_30564 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, BindingsStep> {
+    public partial class MatchDerivationTakesPatternLocals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, BindingsStep> {
         public Recursors x_4219;
         public Prims.list<Env.inductive> x_4219_1;
         public Prims.list<Env.fvbinding> x_4219_2;
@@ -103,10 +103,10 @@ public partial class Typing {
 
         /// <summary>
         /// Parameters are stored positionally in x_4219 to x_4219_17; the order here must stay
-        /// aligned with Cy_0_30563's first eighteen parameters for the values to reach the right
+        /// aligned with MatchDerivationTakesPatternBindings's first eighteen parameters for the values to reach the right
         /// slots when the chain is extended.
         /// </summary>
-        public Cy_0_30564(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> boundVars, Typing.mode mode, Terms.value value, string name, Prims.list<string> leftVars, Prims.list<string> rightVars, Terms.expr firstExpr, Terms.expr secondExpr, Prims.list<Terms.typ> types, Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>> typeZip, Prims.list<Terms.value> values, Util.Zip<string, Terms.value, Util.Eq<Terms.value>> valueZip, Terms.typ typ, Env.ICompBinds_C compBinds) {
+        public MatchDerivationTakesPatternLocals(Recursors recursors, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> boundVars, Typing.mode mode, Terms.value value, string name, Prims.list<string> leftVars, Prims.list<string> rightVars, Terms.expr firstExpr, Terms.expr secondExpr, Prims.list<Terms.typ> types, Util.Zip<string, Terms.typ, Util.Eq<Terms.typ>> typeZip, Prims.list<Terms.value> values, Util.Zip<string, Terms.value, Util.Eq<Terms.value>> valueZip, Terms.typ typ, Env.ICompBinds_C compBinds) {
             this.x_4219 = recursors;
             this.x_4219_1 = inductives;
             this.x_4219_2 = fvbindings;

@@ -10,10 +10,10 @@ public partial class Typing
 {
   /// <summary>
   /// One step in a curried chain: it holds the context captured by earlier steps and takes the next
-  /// argument, a string partition. Each call builds a fresh Cy_0_30543 and changes no field, so one
+  /// argument, a string partition. Each call builds a fresh MatchDerivationTakesThenType and changes no field, so one
   /// instance can be invoked any number of times.
   /// </summary>
-  public class Cy_0_30544 : FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>>>
+  public class MatchDerivationTakesThenPartition : FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>>>
   {
     /// <summary>
     /// The tuple of five mutually recursive checking functions. Judging by their result types, they
@@ -71,7 +71,7 @@ public partial class Typing
     /// The constructor only stores its arguments. Nothing is checked here, so a null passes through
     /// and fails only when a later step uses it.
     /// </summary>
-    public Cy_0_30544(Typing.fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<basekind, wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<kind, wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4219, Prims.list<Env.inductive> x_4219_1, Prims.list<Env.fvbinding> x_4219_2, Prims.list<Env.locbinding> x_4219_3, Prims.list<string> x_4219_4, mode x_4219_5, value x_4219_6, string x_4219_7, Prims.list<string> x_4219_8, Prims.list<string> x_4219_9, expr x_4219_10, expr x_4219_11, Prims.list<typ> x_4219_12, Util.Zip<string, typ, Util.Eq<typ>> x_4219_13, Prims.list<value> x_4219_14, Util.Zip<string, value, Util.Eq<value>> x_4219_15, typ x_4219_16, Env.ICompBinds_C x_4219_17, Prims.list<Env.locbinding> x_4220, Bindings x_4220_1, typ x_4220_2, Prims.list<string> x_4220_3, Prims.list<string> x_4220_4, FiniteSet.Partition<string> x_4220_5, value_ty x_4220_6, basekind x_4220_7, wfT x_4220_8, typ x_4221, value_ty x_4221_1, Prims.list<Env.locbinding> x_4221_2, Prims.list<typ> x_4221_3, Prims.list<value> x_4221_4, PatternTypeMatch x_4221_5, Prims.list<Env.locbinding> x_4221_6, FiniteSet.Append<Env.locbinding> x_4221_7, Prims.list<string> x_4221_8, Prims.list<string> x_4221_9, Prims.list<string> x_4221_10)
+    public MatchDerivationTakesThenPartition(Typing.fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<basekind, wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<kind, wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4219, Prims.list<Env.inductive> x_4219_1, Prims.list<Env.fvbinding> x_4219_2, Prims.list<Env.locbinding> x_4219_3, Prims.list<string> x_4219_4, mode x_4219_5, value x_4219_6, string x_4219_7, Prims.list<string> x_4219_8, Prims.list<string> x_4219_9, expr x_4219_10, expr x_4219_11, Prims.list<typ> x_4219_12, Util.Zip<string, typ, Util.Eq<typ>> x_4219_13, Prims.list<value> x_4219_14, Util.Zip<string, value, Util.Eq<value>> x_4219_15, typ x_4219_16, Env.ICompBinds_C x_4219_17, Prims.list<Env.locbinding> x_4220, Bindings x_4220_1, typ x_4220_2, Prims.list<string> x_4220_3, Prims.list<string> x_4220_4, FiniteSet.Partition<string> x_4220_5, value_ty x_4220_6, basekind x_4220_7, wfT x_4220_8, typ x_4221, value_ty x_4221_1, Prims.list<Env.locbinding> x_4221_2, Prims.list<typ> x_4221_3, Prims.list<value> x_4221_4, PatternTypeMatch x_4221_5, Prims.list<Env.locbinding> x_4221_6, FiniteSet.Append<Env.locbinding> x_4221_7, Prims.list<string> x_4221_8, Prims.list<string> x_4221_9, Prims.list<string> x_4221_10)
     {
       this.x_4219 = x_4219;
       this.x_4219_1 = x_4219_1;
@@ -119,15 +119,15 @@ public partial class Typing
     /// </summary>
     public override FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>> Invoke(FiniteSet.Partition<string> x_4222)
     {
-      // Arguments are passed by position, in the order the Cy_0_30543 constructor declares them.
+      // Arguments are passed by position, in the order the MatchDerivationTakesThenType constructor declares them.
       // This is not the same as the field order of this class, so compare against that constructor
       // before editing the list.
-      return new Cy_0_30543(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_9);
+      return new MatchDerivationTakesThenType(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_9);
     }
   }
 
   /// <summary>
-  /// The step before Cy_0_30544 in the same chain. Each step adds exactly one argument to the
+  /// The step before MatchDerivationTakesThenPartition in the same chain. Each step adds exactly one argument to the
   /// captured context, so the field list grows by one from step to step.
   /// </summary>
   public class Cy_0_30545 : FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>>>>
@@ -170,7 +170,7 @@ public partial class Typing
     public Prims.list<string> x_4221_8;
     public Prims.list<string> x_4221_9;
     /// <summary>
-    /// This constructor takes one parameter fewer than Cy_0_30544's. Invoke supplies the missing
+    /// This constructor takes one parameter fewer than MatchDerivationTakesThenPartition's. Invoke supplies the missing
     /// x_4221_10, so any field added to either class must be threaded through both constructors and
     /// both Invoke bodies.
     /// </summary>
@@ -215,15 +215,15 @@ public partial class Typing
       this.x_4221_9 = x_4221_9;
     }
     /// <summary>
-    /// The name of the parameter matches the field Cy_0_30544 stores it in, which is the last slot
+    /// The name of the parameter matches the field MatchDerivationTakesThenPartition stores it in, which is the last slot
     /// of that constructor. It takes the place of a field this class does not have.
     /// </summary>
     public override FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<typ, FSharpFunc<expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>>> Invoke(Prims.list<string> x_4221_10)
     {
       // Every captured field is forwarded in declaration order, followed by the new argument.
-      // Apart from that one added value, the Cy_0_30544 instance holds the same references as this
+      // Apart from that one added value, the MatchDerivationTakesThenPartition instance holds the same references as this
       // one.
-      return new Cy_0_30544(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_8, x_4221_9, x_4221_10);
+      return new MatchDerivationTakesThenPartition(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_8, x_4221_9, x_4221_10);
     }
   }
 }

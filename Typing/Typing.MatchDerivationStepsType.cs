@@ -4,7 +4,7 @@ public partial class Typing
 {
     /// <summary>
     /// Each Invoke supplies one more argument and returns the next curried step. Applying this
-    /// class to a type yields a Cy_0_30565 that still expects the remaining arguments, ending with
+    /// class to a type yields a MatchDerivationTakesConstructorComp that still expects the remaining arguments, ending with
     /// the optional environment and producing a type, three string lists, a partition and an
     /// expression_ty.
     /// </summary>
@@ -75,7 +75,7 @@ public partial class Typing
 
         /// <summary>
         /// The type argument becomes the seventeenth captured value of the next step. The sixteen
-        /// fields go first, in their declared order, because Cy_0_30565's constructor takes them
+        /// fields go first, in their declared order, because MatchDerivationTakesConstructorComp's constructor takes them
         /// positionally.
         /// </summary>
         public override FSharpFunc<Env.ICompBinds_C, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Typing.Bindings, FSharpFunc<Terms.typ, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Typing.value_ty, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Terms.typ, FSharpFunc<Typing.value_ty, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Terms.typ>, FSharpFunc<Prims.list<Terms.value>, FSharpFunc<Typing.PatternTypeMatch, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<FiniteSet.Append<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Terms.typ, FSharpFunc<Typing.expression_ty, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<Typing.expression_ty, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> Invoke(Terms.typ x_4219_16)
@@ -83,7 +83,7 @@ public partial class Typing
             // A new closure is built on every call and this object is never modified. The same
             // partial application can therefore be applied again to different types without
             // interference.
-            return new Cy_0_30565(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16);
+            return new MatchDerivationTakesConstructorComp(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16);
         }
     }
 }

@@ -124,7 +124,7 @@ public partial class Cy_0_30567 : FSharpFunc<
 /// typed result. Each Invoke only stores its argument and builds the next closure, so no typing
 /// work happens until the final argument arrives.
 /// </summary>
-public class Cy_0_30568 : FSharpFunc<
+public class MatchDerivationTakesValueArgs : FSharpFunc<
 	Prims.list<Terms.value>,
 	FSharpFunc<Util.Zip<string, Terms.value, Util.Eq<Terms.value>>,
 	FSharpFunc<Terms.typ,
@@ -238,7 +238,7 @@ public class Cy_0_30568 : FSharpFunc<
 	/// Only stores its arguments. It does no checking and keeps no copies beyond the references, so
 	/// the caller must not rely on any validation having happened at construction.
 	/// </summary>
-	public Cy_0_30568 (
+	public MatchDerivationTakesValueArgs (
 			Typing.fix5<
 				FSharpFunc<Prims.list<Env.inductive>,
 					FSharpFunc<Prims.list<Env.fvbinding>,

@@ -14,10 +14,10 @@ public partial class Typing {
     }
   }
 
-  public class Cy_0_31204 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>> {
+  public class PropVarTakesLocals : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>> {
     public Prims.list<Env.inductive> x_4368;
     public Prims.list<Env.fvbinding> x_4368_1;
-    public Cy_0_31204(Prims.list<Env.inductive> x_4368, Prims.list<Env.fvbinding> x_4368_1) {
+    public PropVarTakesLocals(Prims.list<Env.inductive> x_4368, Prims.list<Env.fvbinding> x_4368_1) {
       this.x_4368 = x_4368;
       this.x_4368_1 = x_4368_1;
     }
@@ -29,16 +29,16 @@ public partial class Typing {
     }
   }
 
-  public class Cy_0_31205 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>> {
+  public class PropVarTakesFreeVars : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>> {
     public Prims.list<Env.inductive> x_4368;
-    public Cy_0_31205(Prims.list<Env.inductive> x_4368) {
+    public PropVarTakesFreeVars(Prims.list<Env.inductive> x_4368) {
       this.x_4368 = x_4368;
     }
     /// <summary>
     /// Captures the free-variable bindings alongside the inductive list captured earlier.
     /// </summary>
     public override FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4368_1) {
-      return new Typing.Cy_0_31204(x_4368, x_4368_1);
+      return new Typing.PropVarTakesLocals(x_4368, x_4368_1);
     }
   }
 
@@ -52,7 +52,7 @@ public partial class Typing {
     /// Entry point of this chain; nothing is computed until every argument has been supplied.
     /// </summary>
     public override FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>> Invoke(Prims.list<Env.inductive> x_4368) {
-      return new Typing.Cy_0_31205(x_4368);
+      return new Typing.PropVarTakesFreeVars(x_4368);
     }
   }
 
@@ -60,7 +60,7 @@ public partial class Typing {
   /// Holds every argument collected by the earlier steps of the chain; only the final optional
   /// environment argument is still outstanding when Invoke runs.
   /// </summary>
-  public class Cy_0_31231 : FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> {
+  public class AffineVarCheck : FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> {
     public Prims.list<Env.inductive> x_4380;
     public Prims.list<Env.fvbinding> x_4380_1;
     public Prims.list<Env.locbinding> x_4380_2;
@@ -69,7 +69,7 @@ public partial class Typing {
     public string x_4380_5;
     public Terms.typ x_4380_6;
     public FiniteSet.Mem<Env.locbinding> x_4380_7;
-    public Cy_0_31231(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6, FiniteSet.Mem<Env.locbinding> x_4380_7) {
+    public AffineVarCheck(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6, FiniteSet.Mem<Env.locbinding> x_4380_7) {
       this.x_4380 = x_4380;
       this.x_4380_1 = x_4380_1;
       this.x_4380_2 = x_4380_2;
@@ -139,7 +139,7 @@ public partial class Typing {
   /// Second-to-last step; carries the kind as well as the earlier arguments, although the final
   /// step does not receive it.
   /// </summary>
-  public class Cy_0_31232 : FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>> {
+  public class AffineVarTakesTypeKinding : FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>> {
     public Prims.list<Env.inductive> x_4380;
     public Prims.list<Env.fvbinding> x_4380_1;
     public Prims.list<Env.locbinding> x_4380_2;
@@ -149,7 +149,7 @@ public partial class Typing {
     public Terms.typ x_4380_6;
     public FiniteSet.Mem<Env.locbinding> x_4380_7;
     public Terms.kind x_4380_8;
-    public Cy_0_31232(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6, FiniteSet.Mem<Env.locbinding> x_4380_7, Terms.kind x_4380_8) {
+    public AffineVarTakesTypeKinding(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6, FiniteSet.Mem<Env.locbinding> x_4380_7, Terms.kind x_4380_8) {
       this.x_4380 = x_4380;
       this.x_4380_1 = x_4380_1;
       this.x_4380_2 = x_4380_2;
@@ -165,11 +165,11 @@ public partial class Typing {
     /// step, and neither is the kind x_4380_8.
     /// </summary>
     public override FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> Invoke(Typing.wfT x_4380_9) {
-      return new Typing.Cy_0_31231(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
+      return new Typing.AffineVarCheck(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
     }
   }
 
-  public class Cy_0_31233 : FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>> {
+  public class AffineVarTakesKind : FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>> {
     public Prims.list<Env.inductive> x_4380;
     public Prims.list<Env.fvbinding> x_4380_1;
     public Prims.list<Env.locbinding> x_4380_2;
@@ -178,7 +178,7 @@ public partial class Typing {
     public string x_4380_5;
     public Terms.typ x_4380_6;
     public FiniteSet.Mem<Env.locbinding> x_4380_7;
-    public Cy_0_31233(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6, FiniteSet.Mem<Env.locbinding> x_4380_7) {
+    public AffineVarTakesKind(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6, FiniteSet.Mem<Env.locbinding> x_4380_7) {
       this.x_4380 = x_4380;
       this.x_4380_1 = x_4380_1;
       this.x_4380_2 = x_4380_2;
@@ -193,7 +193,7 @@ public partial class Typing {
     /// takes its arguments.
     /// </summary>
     public override FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>> Invoke(Terms.kind x_4380_8) {
-      return new Typing.Cy_0_31232(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7, x_4380_8);
+      return new Typing.AffineVarTakesTypeKinding(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7, x_4380_8);
     }
   }
 
@@ -201,7 +201,7 @@ public partial class Typing {
   /// Step that waits for the membership evidence; every step copies all earlier fields forward so
   /// the final step has the full argument list.
   /// </summary>
-  public class Cy_0_31234 : FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>> {
+  public class AffineVarTakesMembership : FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>> {
     public Prims.list<Env.inductive> x_4380;
     public Prims.list<Env.fvbinding> x_4380_1;
     public Prims.list<Env.locbinding> x_4380_2;
@@ -209,7 +209,7 @@ public partial class Typing {
     public Typing.mode x_4380_4;
     public string x_4380_5;
     public Terms.typ x_4380_6;
-    public Cy_0_31234(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6) {
+    public AffineVarTakesMembership(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5, Terms.typ x_4380_6) {
       this.x_4380 = x_4380;
       this.x_4380_1 = x_4380_1;
       this.x_4380_2 = x_4380_2;
@@ -222,11 +222,11 @@ public partial class Typing {
     /// Adds the membership evidence, which the final step hands to the derivation unchanged.
     /// </summary>
     public override FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>> Invoke(FiniteSet.Mem<Env.locbinding> x_4380_7) {
-      return new Typing.Cy_0_31233(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
+      return new Typing.AffineVarTakesKind(x_4380, x_4380_1, x_4380_2, x_4380_3, x_4380_4, x_4380_5, x_4380_6, x_4380_7);
     }
   }
 
-  public partial class Cy_0_31235 : FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>> {
+  public partial class AffineVarTakesType : FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Terms.kind,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>> {
     /// <summary>
     /// Fields are in argument order: inductives, free-variable bindings, local bindings,
     /// capabilities, mode, variable name.
@@ -237,7 +237,7 @@ public partial class Typing {
     public Prims.list<string> x_4380_3;
     public Typing.mode x_4380_4;
     public string x_4380_5;
-    public Cy_0_31235(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5) {
+    public AffineVarTakesType(Prims.list<Env.inductive> x_4380, Prims.list<Env.fvbinding> x_4380_1, Prims.list<Env.locbinding> x_4380_2, Prims.list<string> x_4380_3, Typing.mode x_4380_4, string x_4380_5) {
       this.x_4380 = x_4380;
       this.x_4380_1 = x_4380_1;
       this.x_4380_2 = x_4380_2;
