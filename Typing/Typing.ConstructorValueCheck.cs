@@ -15,8 +15,8 @@ public partial class Typing {
     /// recursive checkers come from the x_4443 record.
     /// </summary>
     public override DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>> Invoke(option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>> x_4443_9) {{
-        Terms.kind ak;
-        wfT al;
+        Terms.kind resultKind;
+        wfT resultKinding;
         FSharpFunc<typ,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<Terms.kind,wfT>>>>>> am;
         FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<Terms.kind,wfT>>>>> an;
         FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<Terms.kind,wfT>>>> ao;
@@ -24,12 +24,12 @@ public partial class Typing {
         FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<Terms.kind,wfT>> aq;
         DepTuple<Terms.kind,wfT> ar;
         Partition<String> @as;
-        expression_ty at;
+        expression_ty exprTyping;
         list<String> au;
         DepTuple<Partition<String>,expression_ty> av;
         list<String> aw;
         DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>> ax;
-        typ ay;
+        typ resultType;
         DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>> az;
         FSharpFunc<expr,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<list<String>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>>>>>>>> ba;
         FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<list<String>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>>>>>>> bb;
@@ -46,20 +46,20 @@ public partial class Typing {
         FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,FSharpFunc<String,option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>>> bm;
         FSharpFunc<String,option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>> bn;
         option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>> bo;
-        expr bp;
-        CurryV bq;
+        expr appliedExpr;
+        CurryV curryVProof;
         FSharpFunc<expr,FSharpFunc<list<value>,DepTuple<expr,CurryV>>> br;
         FSharpFunc<list<value>,DepTuple<expr,CurryV>> bs;
         DepTuple<expr,CurryV> bt;
-        expr bu;
-        CurryT bv;
+        expr typeAppliedExpr;
+        CurryT curryTProof;
         FSharpFunc<expr,FSharpFunc<list<typ>,DepTuple<expr,CurryT>>> bw;
         FSharpFunc<list<typ>,DepTuple<expr,CurryT>> bx;
         DepTuple<expr,CurryT> by;
         FSharpFunc<Boolean,String> bz;
-        String ca;
-        typ cb;
-        ICompBinds_C cc;
+        String freshName;
+        typ dconType;
+        ICompBinds_C dconComp;
         DepTuple<typ,ICompBinds_C> cd;
         All ce;
         FSharpFunc<String,DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,value_ty>>>>> cf;
@@ -112,17 +112,17 @@ public partial class Typing {
           return cf.Invoke(ci);
         }
         ;
-        // Only a found constructor continues. The declared type cb and its witness cc both feed
+        // Only a found constructor continues. The declared type dconType and its witness dconComp both feed
         // the final proof.
         if (co is Prims.Some<DepTuple<typ,ICompBinds_C>>) {
           cd = ((Prims.Some<DepTuple<typ,ICompBinds_C>>)co).field_1;
           if (cd is Prims.DconDepTuple<typ,ICompBinds_C>) {
-            cc = ((Prims.DconDepTuple<typ,ICompBinds_C>)cd).snd;
-            cb = ((Prims.DconDepTuple<typ,ICompBinds_C>)cd).fst;
+            dconComp = ((Prims.DconDepTuple<typ,ICompBinds_C>)cd).snd;
+            dconType = ((Prims.DconDepTuple<typ,ICompBinds_C>)cd).fst;
             bz = Prims.freshname;
             // A fresh name stands in for the constructor itself. It must not clash with any binder
             // already in scope, because it is added as a new local binding below.
-            ca = bz.Invoke(false);
+            freshName = bz.Invoke(false);
             bw = Terms.curryt;
             FSharpFunc<expr,FSharpFunc<list<typ>,DepTuple<expr,CurryT>>> dg = bw;
             value_ty cv;
@@ -136,7 +136,7 @@ public partial class Typing {
             // The constructor head becomes a bound-variable value expression. The application is
             // then checked as an ordinary expression in which that variable has the constructor's
             // declared type.
-            gvar<String> dd = new GV_Bound<String>(ca);
+            gvar<String> dd = new GV_Bound<String>(freshName);
             value de = new V_Var(dd);
             expr df = new E_Value(de);
             // The type arguments are applied first and the value arguments second, both to the
@@ -147,16 +147,16 @@ public partial class Typing {
             bx = dg.Invoke(df);
             by = bx.Invoke(x_4443_2);
             if (by is Prims.DconDepTuple<expr,CurryT>) {
-              bv = ((Prims.DconDepTuple<expr,CurryT>)by).snd;
-              bu = ((Prims.DconDepTuple<expr,CurryT>)by).fst;
+              curryTProof = ((Prims.DconDepTuple<expr,CurryT>)by).snd;
+              typeAppliedExpr = ((Prims.DconDepTuple<expr,CurryT>)by).fst;
               br = Terms.curryv;
-              // curryv takes the already type-applied expression bu, not the bare head. This keeps
+              // curryv takes the already type-applied expression typeAppliedExpr, not the bare head. This keeps
               // the value application on top of the type application.
-              bs = br.Invoke(bu);
+              bs = br.Invoke(typeAppliedExpr);
               bt = bs.Invoke(x_4443_3);
               if (bt is Prims.DconDepTuple<expr,CurryV>) {
-                bq = ((Prims.DconDepTuple<expr,CurryV>)bt).snd;
-                bp = ((Prims.DconDepTuple<expr,CurryV>)bt).fst;
+                curryVProof = ((Prims.DconDepTuple<expr,CurryV>)bt).snd;
+                appliedExpr = ((Prims.DconDepTuple<expr,CurryV>)bt).fst;
                 // The environment extender is built over the unchanged inductive, free-variable
                 // and local bindings. It then receives the new binder and the current witness, and
                 // proves the extended environment well formed.
@@ -168,22 +168,22 @@ public partial class Typing {
                 // The binder pairs the fresh name with the declared constructor type. The same
                 // pair is rebuilt in the local-binding list below. Both must agree, or the witness
                 // and the environment it describes would diverge.
-                dc = new LB_BvarTy(ca,cb);
+                dc = new LB_BvarTy(freshName,dconType);
                 bm = dh.Invoke(dc);
                 bn = bm.Invoke(x_4443_9);
                 // This fixed string is passed as the extender's last argument. Its content is not
                 // inspected here.
                 bo = bn.Invoke("ext 5");
-                // The applied expression bp is checked with the fresh binder pushed onto the front
+                // The applied expression appliedExpr is checked with the fresh binder pushed onto the front
                 // of the local bindings. The name list and mode are passed through, and the
                 // extended witness bo is used, so the variable standing for the constructor is in
-                // scope with type cb.
+                // scope with type dconType.
                 ba = cs.Invoke(x_4443);
-                bb = ba.Invoke(bp);
+                bb = ba.Invoke(appliedExpr);
                 bc = bb.Invoke(x_4443_4);
                 bd = bc.Invoke(x_4443_5);
                 FSharpFunc<list<locbinding>,FSharpFunc<list<String>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<String>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>>>>> di = bd;
-                da = new LB_BvarTy(ca,cb);
+                da = new LB_BvarTy(freshName,dconType);
                 // The new binder goes at the head of the list, so it is the innermost local
                 // binding while the application is checked.
                 db = new Cons<locbinding>(da,x_4443_6);
@@ -195,7 +195,7 @@ public partial class Typing {
                 // the typing derivation. All of them are taken apart to build the value proof.
                 if (bh is Prims.DconDepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>) {
                   az = ((Prims.DconDepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>)bh).snd;
-                  ay = ((Prims.DconDepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>)bh).fst;
+                  resultType = ((Prims.DconDepTuple<typ,DepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>>)bh).fst;
                   if (az is Prims.DconDepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>) {
                     ax = ((Prims.DconDepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>)az).snd;
                     aw = ((Prims.DconDepTuple<list<String>,DepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>>)az).fst;
@@ -203,23 +203,23 @@ public partial class Typing {
                       av = ((Prims.DconDepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>)ax).snd;
                       au = ((Prims.DconDepTuple<list<String>,DepTuple<Partition<String>,expression_ty>>)ax).fst;
                       if (av is Prims.DconDepTuple<Partition<String>,expression_ty>) {
-                        at = ((Prims.DconDepTuple<Partition<String>,expression_ty>)av).snd;
+                        exprTyping = ((Prims.DconDepTuple<Partition<String>,expression_ty>)av).snd;
                         @as = ((Prims.DconDepTuple<Partition<String>,expression_ty>)av).fst;
                         // The result type is kinded against the original local bindings and the
                         // original witness x_4443_9, not the extended ones. The returned type must
                         // therefore be well formed without the fresh binder.
                         am = cq.Invoke(x_4443);
-                        an = am.Invoke(ay);
+                        an = am.Invoke(resultType);
                         ao = an.Invoke(x_4443_4);
                         ap = ao.Invoke(x_4443_5);
                         aq = ap.Invoke(x_4443_6);
                         ar = aq.Invoke(x_4443_9);
-                        // The kind ak and its proof al go into the final proof. The kind is
+                        // The kind resultKind and its proof resultKinding go into the final proof. The kind is
                         // otherwise not checked against any expected kind here.
                         if (ar is Prims.DconDepTuple<Terms.kind,wfT>) {
-                          al = ((Prims.DconDepTuple<Terms.kind,wfT>)ar).snd;
-                          ak = ((Prims.DconDepTuple<Terms.kind,wfT>)ar).fst;
-                          typ dj = ay;
+                          resultKinding = ((Prims.DconDepTuple<Terms.kind,wfT>)ar).snd;
+                          resultKind = ((Prims.DconDepTuple<Terms.kind,wfT>)ar).fst;
+                          typ dj = resultType;
                           list<String> dk = aw;
                           list<String> dl = au;
                           Partition<String> dm = @as;
@@ -229,7 +229,7 @@ public partial class Typing {
                           // declared and result types, the kind, the fresh name, both applied
                           // expressions, their currying proofs, the lookup witness, the kinding
                           // proof and the expression derivation.
-                          cv = new WFV_Const(x_4443_4,x_4443_5,x_4443_6,aw,x_4443_8,x_4443_1,x_4443_2,x_4443_3,cb,ay,ak,ca,bu,bp,bv,bq,cc,al,at);
+                          cv = new WFV_Const(x_4443_4,x_4443_5,x_4443_6,aw,x_4443_8,x_4443_1,x_4443_2,x_4443_3,dconType,resultType,resultKind,freshName,typeAppliedExpr,appliedExpr,curryTProof,curryVProof,dconComp,resultKinding,exprTyping);
                           // The returned tuple carries the expression check's result type, name
                           // lists and partition unchanged. Only the final derivation is replaced
                           // by the value proof.
