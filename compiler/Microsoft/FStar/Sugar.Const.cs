@@ -9,9 +9,9 @@ namespace Microsoft.FStar
     public static partial class Sugar
     {
         /// <summary>
-        /// A literal constant. Equality, hashing and ordering are ast.fs.cs's cfz/cga, cfy and
-        /// cfx, reached once both sides are known to be the same case; different cases order by
-        /// tag.
+        /// A literal constant. Equality, hashing and ordering are equalsConsts/equalsConstsER, hashConst
+        /// and compareConsts (Sugar.ConstCompareHashEquals.cs), reached once both sides are known to
+        /// be the same case; different cases order by tag.
         /// </summary>
         [DebuggerDisplay("{__DebugDisplay(),nq}")]
         [Serializable]
@@ -96,18 +96,18 @@ namespace Microsoft.FStar
             {
                 sconst other = (sconst)obj;
                 if (other == null) return 1;
-                return _tag == other._tag ? cfx(comp, this, other, null) : _tag - other._tag;
+                return _tag == other._tag ? compareConsts(comp, this, other, null) : _tag - other._tag;
             }
             public int CompareTo(sconst obj) { return CompareTo(obj, LanguagePrimitives.GenericComparer); }
             public int CompareTo(object obj) { return CompareTo((sconst)obj); }
             public bool Equals(object obj, IEqualityComparer comp)
             {
                 sconst other = obj as sconst;
-                return other != null && _tag == other._tag && cfz(this, other, comp, null);
+                return other != null && _tag == other._tag && equalsConsts(this, other, comp, null);
             }
-            public bool Equals(sconst obj) { return obj != null && _tag == obj._tag && cga(this, obj, null); }
+            public bool Equals(sconst obj) { return obj != null && _tag == obj._tag && equalsConstsER(this, obj, null); }
             public sealed override bool Equals(object obj) { return Equals(obj as sconst); }
-            public int GetHashCode(IEqualityComparer comp) { return cfy(comp, this, null); }
+            public int GetHashCode(IEqualityComparer comp) { return hashConst(comp, this, null); }
             public sealed override int GetHashCode() { return GetHashCode(LanguagePrimitives.GenericEqualityComparer); }
             [DebuggerNonUserCode] internal object __DebugDisplay() { return Show(this); }
             public override string ToString() { return Show(this); }

@@ -12,7 +12,7 @@ namespace Microsoft.FStar
         /// taken from _this only, so objCast must already be known to be the same case; a different
         /// case fails the cast with InvalidCastException.
         /// </summary>
-        internal static int cfx(System.Collections.IComparer comp, Sugar.sconst _this, Sugar.sconst objCast, Microsoft.FSharp.Core.Unit unitVar){
+        internal static int compareConsts(System.Collections.IComparer comp, Sugar.sconst _this, Sugar.sconst objCast, Microsoft.FSharp.Core.Unit unitVar){
           // Booleans order false before true by mapping them to 0 and 1.
           if (_this is sconst.Const_bool)
           {var left = ((sconst.Const_bool)_this);
@@ -313,7 +313,7 @@ namespace Microsoft.FStar
         /// then mixes in the value. So equal payloads of different cases, such as int8 5 and int16
         /// 5, usually hash apart.
         /// </summary>
-        internal static int cfy(System.Collections.IEqualityComparer comp, Sugar.sconst _this, Microsoft.FSharp.Core.Unit unitVar){
+        internal static int hashConst(System.Collections.IEqualityComparer comp, Sugar.sconst _this, Microsoft.FSharp.Core.Unit unitVar){
           // Starts at zero; the fallback branch at the end also gives zero for any case not
           // listed.
           var hashResult = 0;
@@ -500,9 +500,9 @@ namespace Microsoft.FStar
         /// <summary>
         /// Equality under a supplied comparer; both arguments must be the same case, which the
         /// unchecked casts assume. Floats use plain ==, so NaN never equals itself here, unlike in
-        /// cga. Arrays and decimals defer to comp.
+        /// equalsConstsER. Arrays and decimals defer to comp.
         /// </summary>
-        internal static bool cfz(Sugar.sconst _this, Sugar.sconst that, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar){
+        internal static bool equalsConsts(Sugar.sconst _this, Sugar.sconst that, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar){
           
           if (_this is sconst.Const_bool)
           {var left = ((sconst.Const_bool)_this);
@@ -653,11 +653,11 @@ namespace Microsoft.FStar
           }
         }
         /// <summary>
-        /// Equality used without a supplied comparer. It differs from cfz only for floats, where
+        /// Equality used without a supplied comparer. It differs from equalsConsts only for floats, where
         /// two NaNs count as equal, and it uses F#'s ER equality for decimals and arrays. This
         /// keeps it usable as a key equality alongside the hash above.
         /// </summary>
-        internal static bool cga(Sugar.sconst _this, Sugar.sconst obj, Microsoft.FSharp.Core.Unit unitVar){
+        internal static bool equalsConstsER(Sugar.sconst _this, Sugar.sconst obj, Microsoft.FSharp.Core.Unit unitVar){
           
           if (_this is sconst.Const_bool)
           {var left = ((sconst.Const_bool)_this);
@@ -776,7 +776,7 @@ namespace Microsoft.FStar
                                                                                                                                   var s2 = right.Item1;
                                                                                                                                   var n13 = right.Item2;
                                                                                                                                   // Both fields must match, the bytes first and then
-                                                                                                                                  // the second field, as in cfz.
+                                                                                                                                  // the second field, as in equalsConsts.
                                                                                                                                   if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<byte[]>(s1, s2)) {return n12==n13;
                                                                                                                                   } else {return false;
                                                                                                                                   }
