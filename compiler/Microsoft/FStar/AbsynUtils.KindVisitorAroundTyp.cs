@@ -11,11 +11,11 @@ namespace Microsoft.FStar
         /// <summary>
         /// Closure for one arity-three step of the kind visitor. It captures the three visitor
         /// factories, the three combining functions and a type visitor, and forwards them together
-        /// with the environment, the binder list and the kind to bgx. Serializable is on the class
+        /// with the environment, the binder list and the kind to visitKindAroundTyp. Serializable is on the class
         /// itself, so the captured delegates are part of its serialized state.
         /// </summary>
         [Serializable]
-        internal class bo<env, k, t, e> : OptimizedClosures.FSharpFunc<env, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, kind, Tuple<k, env>>
+        internal class KindVisitorAroundTyp<env, k, t, e> : OptimizedClosures.FSharpFunc<env, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, kind, Tuple<k, env>>
         {
             /// <summary>
             /// Takes a kind visitor, a type visitor and an expression visitor, and yields a kind
@@ -84,14 +84,14 @@ namespace Microsoft.FStar
                 combine_exp;
 
             /// <summary>
-            /// Type visitor passed straight to bgx next to the factories. It has the shape of the
+            /// Type visitor passed straight to visitKindAroundTyp next to the factories. It has the shape of the
             /// type visitor that typVisitorOf produces.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             public FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<t, env>>>>
                 visit_typ;
 
-            internal bo(
+            internal KindVisitorAroundTyp(
                 FSharpFunc<
                     FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<k, env>>>>,
                     FSharpFunc<FSharpFunc<env, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>,
@@ -139,15 +139,15 @@ namespace Microsoft.FStar
             /// <summary>
             /// Curried calls arrive here through FSharpFunc&lt;T1,T2,T3,TResult&gt;, so a caller
             /// that supplies all three arguments at once skips building the intermediate closures.
-            /// Every argument, including a null or empty binder list, is passed to bgx unchanged;
+            /// Every argument, including a null or empty binder list, is passed to visitKindAroundTyp unchanged;
             /// this method adds no checks of its own.
             /// </summary>
             public override Tuple<k, env> Invoke(env environment, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> binders, kind kindToVisit)
             {
-                // The generic arguments are given to bgx in the order t, e, env, k, which differs
+                // The generic arguments are given to visitKindAroundTyp in the order t, e, env, k, which differs
                 // from this class's order env, k, t, e. Reordering either list without the other
                 // would bind the wrong type to each slot and fail to compile.
-                return AbsynUtils.bgx<t, e, env, k>(this.kindVisitorOf, this.typVisitorOf, this.expVisitorOf, combine_kind, combine_typ, combine_exp, visit_typ, environment, binders, kindToVisit);
+                return AbsynUtils.visitKindAroundTyp<t, e, env, k>(this.kindVisitorOf, this.typVisitorOf, this.expVisitorOf, combine_kind, combine_typ, combine_exp, visit_typ, environment, binders, kindToVisit);
             }
         }
     }

@@ -23,18 +23,18 @@ namespace Microsoft.FStar
     public static partial class AbsynUtils
     {
         /// <summary>The default expression visitor, built around the default type visitor visit_typ.</summary>
-        internal partial class bn<e, env, t, k>
+        internal partial class ExpVisitorAroundTyp<e, env, t, k>
         {
             public override Tuple<e, env> Invoke(env environment, BVS binders, EXP expArg)
             {
-                var dk = new bo<env, k, t, e>(mkVisitKind, mkVisitTyp, mkVisitExp, combine_kind, combine_typ, combine_exp, visit_typ);
+                var dk = new KindVisitorAroundTyp<env, k, t, e>(mkVisitKind, mkVisitTyp, mkVisitExp, combine_kind, combine_typ, combine_exp, visit_typ);
                 return new Fold<env, k, t, e>(mkVisitKind, mkVisitTyp, mkVisitExp, combine_kind, combine_typ, combine_exp, dk, visit_typ, this).Exp(environment, binders, expArg);
             }
         }
 
         /// <summary>
-        /// The default type visitor. Its kind and expression defaults are bo and bn built around
-        /// it, or, when visit_exp is given, cf and visit_exp.
+        /// The default type visitor. Its kind and expression defaults are KindVisitorAroundTyp and ExpVisitorAroundTyp built around
+        /// it, or, when visit_exp is given, KindVisitorAroundExp and visit_exp.
         /// </summary>
         [Serializable]
         internal class TypVisitor<env, k, t, e> : OptimizedClosures.FSharpFunc<env, BVS, TYP, Tuple<t, env>>
@@ -66,20 +66,20 @@ namespace Microsoft.FStar
                 FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>> de;
                 if (visit_exp == null)
                 {
-                    dk = new bo<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, this);
-                    de = new bn<e, env, t, k>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, this);
+                    dk = new KindVisitorAroundTyp<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, this);
+                    de = new ExpVisitorAroundTyp<e, env, t, k>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, this);
                 }
                 else
                 {
-                    dk = new cf<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_exp);
+                    dk = new KindVisitorAroundExp<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_exp);
                     de = visit_exp;
                 }
                 return new Fold<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dk, this, de).Typ(environment, binders, typArg);
             }
         }
 
-        /// <summary>The default kind visitor around the default type visitor visit_typ (bo's body).</summary>
-        internal static Tuple<k, env> bgx<t, e, env, k>(
+        /// <summary>The default kind visitor around the default type visitor visit_typ (KindVisitorAroundTyp's body).</summary>
+        internal static Tuple<k, env> visitKindAroundTyp<t, e, env, k>(
             FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>>, FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>>>> map_kind,
             FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>>, FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>>>> map_typ,
             FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>>, FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>>>>> map_exp,
@@ -89,12 +89,12 @@ namespace Microsoft.FStar
             FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>> visit_typ,
             env environment, BVS binders, kind kindArg)
         {
-            var dk = new bo<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_typ);
-            var de = new bn<e, env, t, k>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_typ);
+            var dk = new KindVisitorAroundTyp<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_typ);
+            var de = new ExpVisitorAroundTyp<e, env, t, k>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_typ);
             return new Fold<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dk, visit_typ, de).Kind(environment, binders, kindArg);
         }
 
-        /// <summary>The default kind visitor around the default expression visitor visit_exp (cf's body).</summary>
+        /// <summary>The default kind visitor around the default expression visitor visit_exp (KindVisitorAroundExp's body).</summary>
         internal static Tuple<k, env> reduce_kind<t, e, env, k>(
             FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>>, FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>>>> map_kind,
             FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<kind, Tuple<k, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>, FSharpFunc<FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>>, FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<t, env>>>>>>> map_typ,
@@ -105,7 +105,7 @@ namespace Microsoft.FStar
             FSharpFunc<env, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<e, env>>>> visit_exp,
             env environment, BVS binders, kind kindArg)
         {
-            var dk = new cf<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_exp);
+            var dk = new KindVisitorAroundExp<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_exp);
             var dt = new TypVisitor<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, visit_exp);
             return new Fold<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dk, dt, visit_exp).Kind(environment, binders, kindArg);
         }
@@ -241,8 +241,8 @@ namespace Microsoft.FStar
             FSharpFunc<EXP, FSharpFunc<Tuple<FSharpList<k>, FSharpList<t>, FSharpList<e>>, FSharpFunc<env, Tuple<e, env>>>> combine_exp)
         {
             var dt = new TypVisitor<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, null);
-            var dk = new bo<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dt);
-            var de = new bn<e, env, t, k>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dt);
+            var dk = new KindVisitorAroundTyp<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dt);
+            var de = new ExpVisitorAroundTyp<e, env, t, k>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dt);
             return new Fold<env, k, t, e>(map_kind, map_typ, map_exp, combine_kind, combine_typ, combine_exp, dk, dt, de);
         }
 
