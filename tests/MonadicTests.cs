@@ -18,7 +18,7 @@ public class MonadicTests
     static Exp Var(BXV x, Typ t) { return new Exp(EN.NewExp_bvar(new Absyn.withinfo<BXV, Typ>(x, t, 0L)), t, 0L); }
     static FSharpList<Typ> One(Typ t) { return ListModule.OfArray(new[] { t }); }
 
-    static bool ContainsUnknown(Exp e) { return new MonadicUtils.ContainsUnknownFn(new MonadicUtils.gl()).Invoke(e); }
+    static bool ContainsUnknown(Exp e) { return new MonadicUtils.ContainsUnknownFn(new MonadicUtils.FlagWalkReduceExp()).Invoke(e); }
 
     [Fact]
     public void ContainsUnknownFindsUnknownTypesDeepInsideOnly()

@@ -32,40 +32,40 @@ namespace Microsoft
 
         public static partial class MonadicUtils
         {
-            internal partial class gg
+            internal partial class FlagWalkKindReducer
             {
-                internal gf xf;
-                internal KB xg;
-                internal TB xh;
-                internal EB xi;
+                internal FlagWalkReduceKind outerScope;
+                internal KB visitKind;
+                internal TB visitTyp;
+                internal EB visitExp;
                 internal CK combine_kind;
                 internal CT combine_typ;
             }
 
             /// <summary>
             /// reduce_exp as a curried value over the flag walk: takes the three visitor factories
-            /// and the kind and type combiners, and returns gm, which waits for the expression
+            /// and the kind and type combiners, and returns FlagWalkExpReducer, which waits for the expression
             /// combiner, the flag, the binders and the expression.
             /// </summary>
             [Serializable]
-            internal class gl : OptimizedClosures.FSharpFunc<KB, TB, EB, CK, CT, FSharpFunc<CE, FSharpFunc<bool, FSharpFunc<BVS, FSharpFunc<EXP, UB>>>>>
+            internal class FlagWalkReduceExp : OptimizedClosures.FSharpFunc<KB, TB, EB, CK, CT, FSharpFunc<CE, FSharpFunc<bool, FSharpFunc<BVS, FSharpFunc<EXP, UB>>>>>
             {
-                internal gl() { }
+                internal FlagWalkReduceExp() { }
 
                 public override FSharpFunc<CE, FSharpFunc<bool, FSharpFunc<BVS, FSharpFunc<EXP, UB>>>> Invoke(KB a, TB b, EB c, CK combine_kind, CT combine_typ)
                 {
-                    return new gm(this, a, b, c, combine_kind, combine_typ);
+                    return new FlagWalkExpReducer(this, a, b, c, combine_kind, combine_typ);
                 }
             }
 
-            internal partial class hv
+            internal partial class KindRebuilderAtEnv
             {
                 internal KIND k;
                 internal FSharpList<KIND> kl;
                 internal FSharpList<TYP> tl;
                 internal FSharpList<EXP> el;
 
-                internal hv(KIND k, FSharpList<KIND> kl, FSharpList<TYP> tl, FSharpList<EXP> el)
+                internal KindRebuilderAtEnv(KIND k, FSharpList<KIND> kl, FSharpList<TYP> tl, FSharpList<EXP> el)
                 {
                     this.k = k;
                     this.kl = kl;
@@ -74,7 +74,7 @@ namespace Microsoft
                 }
             }
 
-            internal partial class hx
+            internal partial class TypRebuilderAtEnv
             {
                 internal TYP t;
                 internal FSharpList<KIND> kl;
@@ -82,7 +82,7 @@ namespace Microsoft
                 internal FSharpList<EXP> el;
             }
 
-            internal partial class hz
+            internal partial class ExpRebuilderAtEnv
             {
                 internal EXP e;
                 internal FSharpList<KIND> kl;

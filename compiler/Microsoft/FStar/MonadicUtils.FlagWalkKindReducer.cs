@@ -9,7 +9,7 @@ namespace Microsoft.FStar
     public static partial class MonadicUtils
     {
         [Serializable]
-        internal partial class gg : OptimizedClosures.FSharpFunc<
+        internal partial class FlagWalkKindReducer : OptimizedClosures.FSharpFunc<
             FSharpFunc<
                 withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>,
                 FSharpFunc<
@@ -41,7 +41,7 @@ namespace Microsoft.FStar
             /// recurse into sub-kinds and sub-types through whatever reduce_kind passes it.
             /// </summary>
             [DebuggerNonUserCode]
-            internal gg(gf a,
+            internal FlagWalkKindReducer(FlagWalkReduceKind a,
                 FSharpFunc<
                     FSharpFunc<
                         bool,
@@ -227,10 +227,10 @@ namespace Microsoft.FStar
             {
                 // Assignments only, with no checks. A null callback is not rejected here, so it
                 // shows up only when reduce_kind tries to call it.
-                xf = a;
-                xg = b;
-                xh = c;
-                xi = d;
+                outerScope = a;
+                visitKind = b;
+                visitTyp = c;
+                visitExp = d;
                 // combine_kind and combine_typ fold the results gathered under a kind or a type
                 // node. Their signature matches combine_exp: a node, three Unit lists and the bool
                 // flag, giving a Unit paired with a bool.
@@ -270,10 +270,10 @@ namespace Microsoft.FStar
                 // The fields are copied to locals before the call, so reduce_kind receives the
                 // callbacks as they stand at that moment. The fields are assigned only in the
                 // constructor, so every call sees the same set.
-                var a = xf;
-                var b = xg;
-                var c = xh;
-                var d = xi;
+                var a = outerScope;
+                var b = visitKind;
+                var c = visitTyp;
+                var d = visitExp;
                 var e = combine_kind;
                 var f = combine_typ;
                 // Argument order must match reduce_kind: the three visitors b, c and d first, then

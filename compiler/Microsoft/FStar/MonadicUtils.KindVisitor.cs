@@ -6,7 +6,7 @@ namespace Microsoft{
   namespace FStar{
     public static partial class MonadicUtils{
       [Serializable]
-      internal class gf : OptimizedClosures.FSharpFunc<
+      internal class FlagWalkReduceKind : OptimizedClosures.FSharpFunc<
         FSharpFunc<
           FSharpFunc<bool,FSharpFunc<FSharpList<Microsoft.FStar.Util.Disj<Microsoft.FStar.Absyn.bvdef<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>,Microsoft.FStar.Absyn.bvdef<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n97c5934c9705f63414a8f628,Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>>>>,FSharpFunc<Microsoft.FStar.Absyn.kind,Tuple<Unit,bool>>>>,
           FSharpFunc<
@@ -35,7 +35,7 @@ namespace Microsoft{
           FSharpFunc<bool,FSharpFunc<FSharpList<Microsoft.FStar.Util.Disj<Microsoft.FStar.Absyn.bvdef<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>,Microsoft.FStar.Absyn.bvdef<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n97c5934c9705f63414a8f628,Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>>>>,FSharpFunc<Microsoft.FStar.Absyn.kind,Tuple<Unit,bool>>>>>>{
       // Holds no fields. All inputs arrive through Invoke, so a single instance can be shared by
       // every caller, and no state carries over between calls.
-      internal gf(): base()  {
+      internal FlagWalkReduceKind(): base()  {
 
       }
       
@@ -73,14 +73,14 @@ namespace Microsoft{
               FSharpFunc<bool,FSharpFunc<FSharpList<Microsoft.FStar.Util.Disj<Microsoft.FStar.Absyn.bvdef<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>,Microsoft.FStar.Absyn.bvdef<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n97c5934c9705f63414a8f628,Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>>>>,FSharpFunc<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n97c5934c9705f63414a8f628,Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>>,Tuple<Unit,bool>>>>>>> c,
         FSharpFunc<Microsoft.FStar.Absyn.kind,FSharpFunc<Tuple<FSharpList<Unit>,FSharpList<Unit>,FSharpList<Unit>>,FSharpFunc<bool,Tuple<Unit,bool>>>> combine_kind,
         FSharpFunc<Microsoft.FStar.Absyn.withinfo<Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b,Microsoft.FStar.Absyn.kind>,FSharpFunc<Tuple<FSharpList<Unit>,FSharpList<Unit>,FSharpList<Unit>>,FSharpFunc<bool,Tuple<Unit,bool>>>> combine_typ){
-          // All work is deferred to gg. This call only captures the five arguments, so calling
-          // Invoke again with the same arguments builds a fresh gg each time and shares no results
-          // between them. gg also receives this instance, which gives it access to the gf that
-          // made it. The argument order (this, a, b, c, combine_kind, combine_typ) must match gg's
+          // All work is deferred to FlagWalkKindReducer. This call only captures the five arguments, so calling
+          // Invoke again with the same arguments builds a fresh FlagWalkKindReducer each time and shares no results
+          // between them. FlagWalkKindReducer also receives this instance, which gives it access to the FlagWalkReduceKind that
+          // made it. The argument order (this, a, b, c, combine_kind, combine_typ) must match FlagWalkKindReducer's
           // constructor. Swapping b and c would still compile, because their types differ only
           // deep in the generic arguments, but only if the two types happened to line up. So any
           // reordering needs the signatures checked by hand.
-          return new gg(this, a, b, c, combine_kind, combine_typ);
+          return new FlagWalkKindReducer(this, a, b, c, combine_kind, combine_typ);
         }
       }
     }
