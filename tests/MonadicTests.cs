@@ -71,7 +71,7 @@ public class MonadicTests
         var noBinders = FSharpList<Binder>.Empty;
         var clause0 = Tuple.Create(Absyn.pat.NewPat_variant(Sugar.lid_of_path(ListModule.OfArray(new[] { "A" }), 0L), FSharpList<Typ>.Empty, FSharpList<BXV>.Empty), noBinders, pat0, One(T("p0")), e0);
         var clause1 = Tuple.Create(clause0.Item1, noBinders, pat1, One(T("p1")), e1);
-        Func<Exp, MonadicInference.dd> guards = edef => new MonadicInference.dd(clause0, edef, null, v, pat0, clause0.Item4, noBinders, e0);
+        Func<Exp, MonadicInference.GuardsWithClause> guards = edef => new MonadicInference.GuardsWithClause(clause0, edef, null, v, pat0, clause0.Item4, noBinders, e0);
         var bot = new Exp(EN.Exp_bot, t, 0L);
 
         Assert.Empty(guards(bot).Invoke(clause0));

@@ -1,7 +1,7 @@
 namespace Microsoft.FStar {
   internal static partial class Krivine {
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    internal static readonly Microsoft.FStar.Krivine.aa stats;
+    internal static readonly Microsoft.FStar.Krivine.Statistics stats;
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     internal static readonly Microsoft.FSharp.Core.FSharpRef<int> counter;
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -11,7 +11,7 @@ namespace Microsoft.FStar {
     /// is not set here and starts at zero by default.
     /// </summary>
     static Krivine() {
-      stats = new Microsoft.FStar.Krivine.aa(new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0));
+      stats = new Microsoft.FStar.Krivine.Statistics(new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0), new Microsoft.FSharp.Core.FSharpRef<int>(0));
       counter = new Microsoft.FSharp.Core.FSharpRef<int>(0);
     }
   }

@@ -10,11 +10,11 @@ namespace Microsoft.FStar {
 
   public static partial class MonadicInference {
     /// <summary>
-    /// Captures, for the clause _arg7 (pattern vpat0 binding binders0, predicates preds0, body
+    /// Captures, for the clause clause0 (pattern vpat0 binding binders0, predicates preds0, body
     /// e0), the scrutinee v, the default branch edef and the environment of the match.
     /// </summary>
-    internal partial class dd {
-      internal Clause _arg7;
+    internal partial class GuardsWithClause {
+      internal Clause clause0;
       internal Exp edef;
       internal object env;
       internal Exp v;
@@ -23,8 +23,8 @@ namespace Microsoft.FStar {
       internal FSharpList<Binder> binders0;
       internal Exp e0;
 
-      internal dd(Clause _arg7, Exp edef, object env, Exp v, Exp vpat0, FSharpList<Typ> preds0, FSharpList<Binder> binders0, Exp e0) {
-        this._arg7 = _arg7;
+      internal GuardsWithClause(Clause clause0, Exp edef, object env, Exp v, Exp vpat0, FSharpList<Typ> preds0, FSharpList<Binder> binders0, Exp e0) {
+        this.clause0 = clause0;
         this.edef = edef;
         this.env = env;
         this.v = v;

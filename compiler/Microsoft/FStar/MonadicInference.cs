@@ -13,19 +13,19 @@ namespace Microsoft.FStar {
   [CompilationMapping(SourceConstructFlags.Module)]
   public static partial class MonadicInference {
     [Serializable]
-    internal partial class dd : FSharpFunc<Clause, FSharpList<Guard>> {
+    internal partial class GuardsWithClause : FSharpFunc<Clause, FSharpList<Guard>> {
       /// <summary>
-      /// Maps one clause to the guards pairing it with the captured clause _arg7. Each guard holds
+      /// Maps one clause to the guards pairing it with the captured clause clause0. Each guard holds
       /// a condition, its predicates, and a left and a right scope of binders plus expression.
       /// </summary>
-      public override FSharpList<Guard> Invoke(Clause _arg6) {
-        Exp vpat = _arg6.Item3;
-        FSharpList<Typ> preds = _arg6.Item4;
-        Exp body = _arg6.Item5;
-        FSharpList<Binder> binders = _arg6.Item2;
+      public override FSharpList<Guard> Invoke(Clause clause) {
+        Exp vpat = clause.Item3;
+        FSharpList<Typ> preds = clause.Item4;
+        Exp body = clause.Item5;
+        FSharpList<Binder> binders = clause.Item2;
         // Only the identical clause object counts as the same clause; a structurally equal but
         // distinct clause goes down the combined path below.
-        if (LanguagePrimitives.PhysicalEquality<Clause>(_arg7, _arg6))
+        if (LanguagePrimitives.PhysicalEquality<Clause>(clause0, clause))
         {
           var _match = edef.v;
           // When edef has tag 17, the clause paired with itself yields no guards, so the result
