@@ -28,9 +28,9 @@ namespace Microsoft.FStar {
         if (LanguagePrimitives.PhysicalEquality<Clause>(clause0, clause))
         {
           var _match = edef.v;
-          // When edef has tag 17, the clause paired with itself yields no guards, so the result
+          // When edef is Exp_bot, the clause paired with itself yields no guards, so the result
           // list is empty.
-          if (_match.Tag == 17) {
+          if (_match.Tag == Absyn.__n97c5934c9705f63414a8f628.Exp_bot.Tag) {
             return FSharpList<Guard>.Empty;
           }
           else

@@ -194,12 +194,10 @@ namespace Microsoft.FStar
                 /// </summary>
                 [System.Diagnostics.DebuggerNonUserCode()]
                 public override Tuple<Unit, bool> Invoke(Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, TSort> t) {
-                // The tag 11 case (Typ_unknown) answers at once with a unit value (null, since F#
+                // The Typ_unknown case answers at once with a unit value (null, since F#
                 // represents unit as null) paired with true, and v is never called for it. Every other tag goes
-                // through v unchanged, so this check only decides for that one case. If the tag
-                // numbering of the term type changes, this constant has to change with it, or the
-                // short-cut will fire on the wrong case.
-                if (t.v.Tag == 11)
+                // through v unchanged, so this check only decides for that one case.
+                if (t.v.Tag == Absyn.__n6a6762bfe0b4a39da6a8bb2b.Typ_unknown.Tag)
                 {
                   return new Tuple<Unit, bool>(null, true);
                 }
