@@ -267,21 +267,12 @@ namespace Microsoft.FStar
                 > binders,
                 kind kind)
             {
-                // The fields are copied to locals before the call, so reduce_kind receives the
-                // callbacks as they stand at that moment. The fields are assigned only in the
-                // constructor, so every call sees the same set.
-                var a = outerScope;
-                var b = visitKind;
-                var c = visitTyp;
-                var d = visitExp;
-                var e = combine_kind;
-                var f = combine_typ;
-                // Argument order must match reduce_kind: the three visitors b, c and d first, then
+                // Argument order must match reduce_kind: the three visitors first, then
                 // combine_kind, combine_typ, combine_exp, then the env flag, binders and kind. The
                 // type arguments fix the environment as bool and the three combined payloads as
                 // Unit, so each combiner gets three lists of Unit and the result is a Unit paired
                 // with a bool.
-                return AbsynUtils.reduce_kind<bool, Unit, Unit, Unit>(b, c, d, e, f, combine_exp, env, binders, kind);
+                return AbsynUtils.reduce_kind<bool, Unit, Unit, Unit>(visitKind, visitTyp, visitExp, combine_kind, combine_typ, combine_exp, env, binders, kind);
             }
         }
     }
