@@ -10,7 +10,7 @@ namespace Microsoft.FStar
   {
     public abstract partial class typ : global::System.IEquatable<Sugar.typ>, global::System.Collections.IStructuralEquatable
     {
-      internal partial class bce
+      internal partial class Type_qtypProxy
       {
         /// <summary>
         /// Case 8, field 2. The first number is the case index and the second the field position.
@@ -24,7 +24,7 @@ namespace Microsoft.FStar
       /// attributes map them to case 9, fields 0 to 3, which F# reflection relies on.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bcf
+      internal class Type_lamProxy
       {
         /// <summary>
         /// Hidden from the debugger so only the forwarded properties show.
@@ -32,7 +32,7 @@ namespace Microsoft.FStar
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_lam _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bcf(Sugar.typ.Type_lam obj) {this._obj=obj;}
+        public Type_lamProxy(Sugar.typ.Type_lam obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 9, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Sugar.ident Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
@@ -50,12 +50,12 @@ namespace Microsoft.FStar
       /// Read-only view over a Type_tlam node, mapped to case 10, fields 0 to 2.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bcg
+      internal class Type_tlamProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_tlam _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bcg(Sugar.typ.Type_tlam obj) {this._obj=obj;}
+        public Type_tlamProxy(Sugar.typ.Type_tlam obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 10, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Sugar.typar Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
@@ -70,12 +70,12 @@ namespace Microsoft.FStar
       /// Read-only view over a Type_formula node, mapped to case 11, fields 0 and 1.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bch
+      internal class Type_formulaProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_formula _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bch(Sugar.typ.Type_formula obj) {this._obj=obj;}
+        public Type_formulaProxy(Sugar.typ.Type_formula obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 11, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Sugar.formula Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
@@ -87,12 +87,12 @@ namespace Microsoft.FStar
       /// Read-only view over a Type_ascribed node, mapped to case 12, fields 0 to 2.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bci
+      internal class Type_ascribedProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_ascribed _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bci(Sugar.typ.Type_ascribed obj) {this._obj=obj;}
+        public Type_ascribedProxy(Sugar.typ.Type_ascribed obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 12, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Sugar.typ Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
@@ -108,12 +108,12 @@ namespace Microsoft.FStar
       /// not Item1, because the case has a single field.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bcj
+      internal class Type_anonProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_anon _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bcj(Sugar.typ.Type_anon obj) {this._obj=obj;}
+        public Type_anonProxy(Sugar.typ.Type_anon obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 13, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public long Item {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item; }}}
@@ -123,12 +123,12 @@ namespace Microsoft.FStar
       /// field is a long.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bck
+      internal class Type_tidProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_tid _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bck(Sugar.typ.Type_tid obj) {this._obj=obj;}
+        public Type_tidProxy(Sugar.typ.Type_tid obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 14, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public int Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
@@ -140,12 +140,12 @@ namespace Microsoft.FStar
       /// Read-only view over a Type_named node, mapped to case 15, fields 0 to 2.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bcl
+      internal class Type_namedProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_named _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bcl(Sugar.typ.Type_named obj) {this._obj=obj;}
+        public Type_namedProxy(Sugar.typ.Type_named obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 15, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public string Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}
@@ -160,12 +160,12 @@ namespace Microsoft.FStar
       /// Read-only view over a Type_paren node, mapped to case 16, fields 0 and 1.
       /// </summary>
       [global::System.Runtime.CompilerServices.SpecialName]
-      internal class bcm
+      internal class Type_parenProxy
       {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         internal Sugar.typ.Type_paren _obj;
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public bcm(Sugar.typ.Type_paren obj) {this._obj=obj;}
+        public Type_parenProxy(Sugar.typ.Type_paren obj) {this._obj=obj;}
         [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 16, 0)]
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Sugar.typ Item1 {[global::System.Diagnostics.DebuggerNonUserCode]get { return this._obj.item1; }}

@@ -11,7 +11,8 @@ namespace Microsoft.FStar
     {
         /// <summary>
         /// A type as written. Tags 6 and 7 are cases that no file names or builds, so they
-        /// are left out; the debug views bce..bcm of Microsoft.FStar.Absyn.Syntax.cs show cases 8..16.
+        /// are left out; the debug views Type_qtypProxy..Type_parenProxy (Sugar.TypViewsTyparFormulaCases.cs)
+        /// show cases 8..16.
         /// </summary>
         public abstract partial class typ : ICase
         {
@@ -265,11 +266,11 @@ namespace Microsoft.FStar
                 internal override object[] Fields { get { return new object[] { item1, item2 }; } }
             }
 
-            internal partial class bce
+            internal partial class Type_qtypProxy
             {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 internal Sugar.typ.Type_qtyp _obj;
-                public bce(Sugar.typ.Type_qtyp obj) { this._obj = obj; }
+                public Type_qtypProxy(Sugar.typ.Type_qtyp obj) { this._obj = obj; }
                 [CompilationMapping(F.Field, 8, 0)] public FSharpList<typar> Item1 { get { return this._obj.item1; } }
                 [CompilationMapping(F.Field, 8, 1)] public typ Item2 { get { return this._obj.item2; } }
             }
