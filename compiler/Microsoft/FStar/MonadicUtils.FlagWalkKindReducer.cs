@@ -36,12 +36,12 @@ namespace Microsoft.FStar
             /// <summary>
             /// Holds the reduction's callbacks as fields, so that one closure object can be passed
             /// around and applied later with the expression combiner, flag, binders and kind. Each
-            /// visitor in b, c and d first receives a continuation over bool, the binder list and a
+            /// visitor in visitKind, visitTyp and visitExp first receives a continuation over bool, the binder list and a
             /// node, and then returns a function of the same shape. Because of this, a visitor can
             /// recurse into sub-kinds and sub-types through whatever reduce_kind passes it.
             /// </summary>
             [DebuggerNonUserCode]
-            internal FlagWalkKindReducer(FlagWalkReduceKind a,
+            internal FlagWalkKindReducer(FlagWalkReduceKind outerScope,
                 FSharpFunc<
                     FSharpFunc<
                         bool,
@@ -95,7 +95,7 @@ namespace Microsoft.FStar
                             >
                         >
                     >
-                > b,
+                > visitKind,
                 FSharpFunc<
                     FSharpFunc<
                         bool,
@@ -149,7 +149,7 @@ namespace Microsoft.FStar
                             >
                         >
                     >
-                > c,
+                > visitTyp,
                 FSharpFunc<
                     FSharpFunc<
                         bool,
@@ -203,7 +203,7 @@ namespace Microsoft.FStar
                             >
                         >
                     >
-                > d,
+                > visitExp,
                 FSharpFunc<
                     kind,
                     FSharpFunc<
@@ -227,10 +227,10 @@ namespace Microsoft.FStar
             {
                 // Assignments only, with no checks. A null callback is not rejected here, so it
                 // shows up only when reduce_kind tries to call it.
-                outerScope = a;
-                visitKind = b;
-                visitTyp = c;
-                visitExp = d;
+                this.outerScope = outerScope;
+                this.visitKind = visitKind;
+                this.visitTyp = visitTyp;
+                this.visitExp = visitExp;
                 // combine_kind and combine_typ fold the results gathered under a kind or a type
                 // node. Their signature matches combine_exp: a node, three Unit lists and the bool
                 // flag, giving a Unit paired with a bool.
