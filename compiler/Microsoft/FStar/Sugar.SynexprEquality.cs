@@ -23,152 +23,150 @@ namespace Microsoft.FStar
                 // treats null as equal only to null.
                 if ((object)this != (object)null)
                 {
-                    var objTmp = obj as synexpr;
-                    if (!object.ReferenceEquals(objTmp, null))
+                    var other = obj as synexpr;
+                    if (!object.ReferenceEquals(other, null))
                     {
                         // The case tags are compared before any cast. Without this check, the cast
-                        // of objTmp inside a branch would throw for a node of another case. For
+                        // of other inside a branch would throw for a node of another case. For
                         // example, an Expr_tuple (tag 6) and an Expr_list (tag 7) holding the same
                         // list and the same long are unequal, and their payloads are never looked
                         // at.
-                        int obj0 = _tag, obj1 = objTmp._tag;
-                        if (obj0 == obj1)
+                        if (_tag == other._tag)
                         {
-                            int i = Tag;
-                            switch (i)
+                            switch (Tag)
                             {
                                 // Tag 0 shares its branch with default, so the switch never ends
                                 // without a return. Any tag outside 1..15 is cast as Expr_typed.
                                 case 0:
                                 default:
                                     {
-                                        synexpr.Expr_typed tmp0 = (synexpr.Expr_typed)this;
-                                        synexpr.Expr_typed tmp1 = (synexpr.Expr_typed)objTmp;
+                                        synexpr.Expr_typed left = (synexpr.Expr_typed)this;
+                                        synexpr.Expr_typed right = (synexpr.Expr_typed)other;
 
                                         // The instance Equals calls on item1 and item2 need both
                                         // fields to be non-null on this side. The long field is
                                         // compared exactly, so two nodes that differ only in it
                                         // are unequal.
-                                        return tmp0.item1.Equals(tmp1.item1, comp) && (tmp0.item2.Equals(tmp1.item2, comp) && tmp0.item3 == tmp1.item3);
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 1:
                                     {
-                                        synexpr.Expr_const tmp2 = (synexpr.Expr_const)this;
-                                        synexpr.Expr_const tmp3 = (synexpr.Expr_const)objTmp;
+                                        synexpr.Expr_const left = (synexpr.Expr_const)this;
+                                        synexpr.Expr_const right = (synexpr.Expr_const)other;
 
-                                        return tmp2.item1.Equals(tmp3.item1, comp) && tmp2.item2 == tmp3.item2;
+                                        return left.item1.Equals(right.item1, comp) && left.item2 == right.item2;
                                     }
                                 case 2:
                                     {
-                                        synexpr.Expr_id_get tmp4 = (synexpr.Expr_id_get)this;
-                                        synexpr.Expr_id_get tmp5 = (synexpr.Expr_id_get)objTmp;
+                                        synexpr.Expr_id_get left = (synexpr.Expr_id_get)this;
+                                        synexpr.Expr_id_get right = (synexpr.Expr_id_get)other;
 
                                         // The generic helper accepts null on either side, unlike
                                         // an instance Equals call on the field.
-                                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, tmp4.item, tmp5.item);
+                                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, left.item, right.item);
                                     }
                                 case 3:
                                     {
-                                        synexpr.Expr_lid_get tmp6 = (synexpr.Expr_lid_get)this;
-                                        synexpr.Expr_lid_get tmp7 = (synexpr.Expr_lid_get)objTmp;
+                                        synexpr.Expr_lid_get left = (synexpr.Expr_lid_get)this;
+                                        synexpr.Expr_lid_get right = (synexpr.Expr_lid_get)other;
 
                                         // The bool is tested first, so a mismatch there skips the
                                         // comparison of the LongIdent.
-                                        return (tmp6.item1 == tmp7.item1) && (tmp6.item2.Equals(tmp7.item2, comp) && tmp6.item3 == tmp7.item3);
+                                        return (left.item1 == right.item1) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 4:
                                     {
-                                        synexpr.Expr_lvalue_get tmp8 = (synexpr.Expr_lvalue_get)this;
-                                        synexpr.Expr_lvalue_get tmp9 = (synexpr.Expr_lvalue_get)objTmp;
+                                        synexpr.Expr_lvalue_get left = (synexpr.Expr_lvalue_get)this;
+                                        synexpr.Expr_lvalue_get right = (synexpr.Expr_lvalue_get)other;
 
-                                        return tmp8.item1.Equals(tmp9.item1, comp) && (tmp8.item2.Equals(tmp9.item2, comp) && tmp8.item3 == tmp9.item3);
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 5:
                                     {
-                                        synexpr.Expr_paren tmp10 = (synexpr.Expr_paren)this;
-                                        synexpr.Expr_paren tmp11 = (synexpr.Expr_paren)objTmp;
+                                        synexpr.Expr_paren left = (synexpr.Expr_paren)this;
+                                        synexpr.Expr_paren right = (synexpr.Expr_paren)other;
 
-                                        return tmp10.item1.Equals(tmp11.item1, comp) && tmp10.item2 == tmp11.item2;
+                                        return left.item1.Equals(right.item1, comp) && left.item2 == right.item2;
                                     }
                                 case 6:
                                     {
-                                        synexpr.Expr_tuple tmp12 = (synexpr.Expr_tuple)this;
-                                        synexpr.Expr_tuple tmp13 = (synexpr.Expr_tuple)objTmp;
+                                        synexpr.Expr_tuple left = (synexpr.Expr_tuple)this;
+                                        synexpr.Expr_tuple right = (synexpr.Expr_tuple)other;
 
-                                        return tmp12.item1.Equals(tmp13.item1, comp) && tmp12.item2 == tmp13.item2;
+                                        return left.item1.Equals(right.item1, comp) && left.item2 == right.item2;
                                     }
                                 case 7:
                                     {
-                                        synexpr.Expr_list tmp14 = (synexpr.Expr_list)this;
-                                        synexpr.Expr_list tmp15 = (synexpr.Expr_list)objTmp;
+                                        synexpr.Expr_list left = (synexpr.Expr_list)this;
+                                        synexpr.Expr_list right = (synexpr.Expr_list)other;
 
-                                        return tmp14.item1.Equals(tmp15.item1, comp) && tmp14.item2 == tmp15.item2;
+                                        return left.item1.Equals(right.item1, comp) && left.item2 == right.item2;
                                     }
                                 case 8:
                                     {
-                                        synexpr.Expr_recd tmp16 = (synexpr.Expr_recd)this;
-                                        synexpr.Expr_recd tmp17 = (synexpr.Expr_recd)objTmp;
+                                        synexpr.Expr_recd left = (synexpr.Expr_recd)this;
+                                        synexpr.Expr_recd right = (synexpr.Expr_recd)other;
 
                                         // item1 goes through the generic helper, so a null item1
                                         // on either side does not throw. item2 must be non-null on
                                         // this side.
-                                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, tmp16.item1, tmp17.item1) && (tmp16.item2.Equals(tmp17.item2, comp) && tmp16.item3 == tmp17.item3);
+                                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, left.item1, right.item1) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 9:
                                     {
-                                        synexpr.Expr_lambda tmp18 = (synexpr.Expr_lambda)this;
-                                        synexpr.Expr_lambda tmp19 = (synexpr.Expr_lambda)objTmp;
+                                        synexpr.Expr_lambda left = (synexpr.Expr_lambda)this;
+                                        synexpr.Expr_lambda right = (synexpr.Expr_lambda)other;
 
-                                        return tmp18.item1.Equals(tmp19.item1, comp) && (tmp18.item2.Equals(tmp19.item2, comp) && tmp18.item3 == tmp19.item3);
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 10:
                                     {
-                                        synexpr.Expr_match tmp20 = (synexpr.Expr_match)this;
-                                        synexpr.Expr_match tmp21 = (synexpr.Expr_match)objTmp;
+                                        synexpr.Expr_match left = (synexpr.Expr_match)this;
+                                        synexpr.Expr_match right = (synexpr.Expr_match)other;
 
                                         // Both long fields must match exactly. For example, item3
                                         // of 10 and 10 with item4 of 5 and 7 gives false.
-                                        return tmp20.item1.Equals(tmp21.item1, comp) && (tmp20.item2.Equals(tmp21.item2, comp) && (tmp20.item3 == tmp21.item3 && tmp20.item4 == tmp21.item4));
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && (left.item3 == right.item3 && left.item4 == right.item4));
                                     }
                                 case 11:
                                     {
-                                        synexpr.Expr_app tmp22 = (synexpr.Expr_app)this;
-                                        synexpr.Expr_app tmp23 = (synexpr.Expr_app)objTmp;
+                                        synexpr.Expr_app left = (synexpr.Expr_app)this;
+                                        synexpr.Expr_app right = (synexpr.Expr_app)other;
 
-                                        return tmp22.item1.Equals(tmp23.item1, comp) && (tmp22.item2.Equals(tmp23.item2, comp) && tmp22.item3 == tmp23.item3);
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 12:
                                     {
-                                        synexpr.Expr_tyapp tmp24 = (synexpr.Expr_tyapp)this;
-                                        synexpr.Expr_tyapp tmp25 = (synexpr.Expr_tyapp)objTmp;
+                                        synexpr.Expr_tyapp left = (synexpr.Expr_tyapp)this;
+                                        synexpr.Expr_tyapp right = (synexpr.Expr_tyapp)other;
 
-                                        return tmp24.item1.Equals(tmp25.item1, comp) && (tmp24.item2.Equals(tmp25.item2, comp) && tmp24.item3 == tmp25.item3);
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && left.item3 == right.item3);
                                     }
                                 case 13:
                                     {
-                                        synexpr.Expr_let tmp26 = (synexpr.Expr_let)this;
-                                        synexpr.Expr_let tmp27 = (synexpr.Expr_let)objTmp;
+                                        synexpr.Expr_let left = (synexpr.Expr_let)this;
+                                        synexpr.Expr_let right = (synexpr.Expr_let)other;
 
                                         // Both bools are checked before either nested comparison
                                         // runs. A mismatch there ends the check cheaply.
-                                        return (tmp26.item1 == tmp27.item1) && (tmp26.item2 == tmp27.item2 && (tmp26.item3.Equals(tmp27.item3, comp) && (tmp26.item4.Equals(tmp27.item4, comp) && tmp26.item5 == tmp27.item5)));
+                                        return (left.item1 == right.item1) && (left.item2 == right.item2 && (left.item3.Equals(right.item3, comp) && (left.item4.Equals(right.item4, comp) && left.item5 == right.item5)));
                                     }
                                 case 14:
                                     {
-                                        synexpr.Expr_seq tmp28 = (synexpr.Expr_seq)this;
-                                        synexpr.Expr_seq tmp29 = (synexpr.Expr_seq)objTmp;
+                                        synexpr.Expr_seq left = (synexpr.Expr_seq)this;
+                                        synexpr.Expr_seq right = (synexpr.Expr_seq)other;
 
-                                        return (tmp28.item1 == tmp29.item1) && (tmp28.item2.Equals(tmp29.item2, comp) && (tmp28.item3.Equals(tmp29.item3, comp) && tmp28.item4 == tmp29.item4));
+                                        return (left.item1 == right.item1) && (left.item2.Equals(right.item2, comp) && (left.item3.Equals(right.item3, comp) && left.item4 == right.item4));
                                     }
                                 case 15:
                                     {
-                                        synexpr.Expr_cond tmp30 = (synexpr.Expr_cond)this;
-                                        synexpr.Expr_cond tmp31 = (synexpr.Expr_cond)objTmp;
+                                        synexpr.Expr_cond left = (synexpr.Expr_cond)this;
+                                        synexpr.Expr_cond right = (synexpr.Expr_cond)other;
 
                                         // item3 is compared through the generic helper, so it may
                                         // be null on either side. item1 and item2 must be non-null
                                         // on this side.
-                                        return tmp30.item1.Equals(tmp31.item1, comp) && (tmp30.item2.Equals(tmp31.item2, comp) && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, tmp30.item3, tmp31.item3) && (tmp30.item4 == tmp31.item4 && tmp30.item5 == tmp31.item5)));
+                                        return left.item1.Equals(right.item1, comp) && (left.item2.Equals(right.item2, comp) && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, left.item3, right.item3) && (left.item4 == right.item4 && left.item5 == right.item5)));
                                     }
                             }
                         }
