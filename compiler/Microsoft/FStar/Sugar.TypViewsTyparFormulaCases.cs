@@ -241,17 +241,15 @@ namespace Microsoft.FStar
         // A null receiver hashes to 0, the counterpart of Equals treating two nulls as equal.
         if (object.ReferenceEquals(this, null)){return 0;}
         int num = 0;
-        Sugar.typar obj = (Sugar.typar)this;
-        num = 0;
         // Folds item2 first, then item1. Each step adds a fixed constant, the field hash, and
         // shifted copies of the running value. C#'s default unchecked arithmetic lets this wrap
         // instead of throwing. Example: if item2 hashes to 5, num goes from 0 to -1640531527 + 5 +
         // (0 << 6) + (0 >> 2) = -1640531522.
-        num = (-1640531527 + (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind>>(comp, obj.item2) + ((num << 6) + ((int)(((uint)num) >> 2)))));
+        num = (-1640531527 + (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind>>(comp, this.item2) + ((num << 6) + ((int)(((uint)num) >> 2)))));
         // The running value from the item2 step is shifted left by 6 and, as unsigned, right by 2
         // before item1's hash is added. Swapping the two lines would change every hash already
         // stored in a table.
-        num = (-1640531527 + (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, obj.item1) + ((num << 6) + ((int)(((uint)num) >> 2)))));
+        num = (-1640531527 + (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Sugar.ident>(comp, this.item1) + ((num << 6) + ((int)(((uint)num) >> 2)))));
         return num;
       }
 
@@ -296,13 +294,11 @@ namespace Microsoft.FStar
         else{
         if (!object.ReferenceEquals(obj, null))
         {
-          Sugar.typar obj2 = (Sugar.typar)this;
-          Sugar.typar obj3 = (Sugar.typar)obj;
           // ER comparison treats NaN as equal to itself, which keeps this method reflexive for use
           // in hashed collections.
-          if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(obj2.item1, obj3.item1))
+          if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Sugar.ident>(this.item1, obj.item1))
           {
-            return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind>>(obj2.item2, obj3.item2);
+            return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<Sugar.kind>>(this.item2, obj.item2);
           }
           else
             return false;

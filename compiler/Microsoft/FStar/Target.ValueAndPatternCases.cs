@@ -175,15 +175,12 @@ return false;
 } else if (tag1 < tag2) {
 return false;
 } else {
-int i = tag1;
-if (i == 0) {
+if (tag1 == 0) {
 tUvar_castVal.TUval thisCase = (tUvar_castVal.TUval) this;
 tUvar_castVal.TUval thatCase = (tUvar_castVal.TUval) that;
-tValue item = thisCase.item;
-tValue item1 = thatCase.item;
 // Payloads are compared through the comparer that was passed in, so structural comparison reaches
 // nested values.
-return item.Equals(item1, comp);
+return thisCase.item.Equals(thatCase.item, comp);
 } else {
 tUvar_castVal.TUcast thisCase = (tUvar_castVal.TUcast) this;
 tUvar_castVal.TUcast thatCase = (tUvar_castVal.TUcast) that;
@@ -210,8 +207,7 @@ return false;
 } else if (tag1 < tag2) {
 return false;
 } else {
-int i = tag1;
-if (i == 0) {
+if (tag1 == 0) {
 tUvar_castVal.TUval thisCase = (tUvar_castVal.TUval) this;
 tUvar_castVal.TUval thatCase = (tUvar_castVal.TUval) obj;
 // This overload takes no comparer and uses each payload's own Equals.
@@ -401,14 +397,11 @@ return false;
 } else if (tag1 < tag2) {
 return false;
 } else {
-int i = tag1;
-if (i == 0) {
+if (tag1 == 0) {
 tPat.Ptype thisCase = (tPat.Ptype) this;
 tPat.Ptype thatCase = (tPat.Ptype) that;
-tType item = thisCase.item;
-tType item1 = thatCase.item;
-return item.Equals(item1, comp);
-} else if (i == 1) {
+return thisCase.item.Equals(thatCase.item, comp);
+} else if (tag1 == 1) {
 tPat.Pvar thisCase = (tPat.Pvar) this;
 tPat.Pvar thatCase = (tPat.Pvar) that;
 Tuple<string, tType> tuple = thisCase.item;
