@@ -5,13 +5,13 @@ public static class Program
 {
     public static void Main()
     {
-        Console.WriteLine("// JavaScript printer (part 006)");
+        Console.WriteLine("// JavaScript printer");
         JavaScriptExample.Run();
         Console.WriteLine();
-        Console.WriteLine("// Proof declarations of a datatype (part 009)");
+        Console.WriteLine("// Proof declarations of a datatype");
         ProofsExample.Run();
         Console.WriteLine();
-        Console.WriteLine("// Prover declarations of a datatype and a binding (part 012)");
+        Console.WriteLine("// Prover declarations of a datatype and a binding");
         EncodingExample.Run();
     }
 }

@@ -1,5 +1,5 @@
 // Stands in for FParsec 0.8 (FParsec.dll / FParsecCS.dll), which no package registry serves: only
-// the members the parser (part 008) and its Lexer call. The 0.8 model is kept: a parser is a function
+// the members the parser and its Lexer call. The 0.8 model is kept: a parser is a function
 // from an immutable State to a Reply carrying status, result, error and the state after it, and
 // `<|>` tries its second parser only when the first failed without consuming input.
 using System;

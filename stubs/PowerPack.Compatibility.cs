@@ -1,5 +1,5 @@
 // Stands in for the F# PowerPack's OCaml compatibility module (FSharp.PowerPack.Compatibility.dll),
-// which no package registry serves: only Pervasives.flush, the one member part 008 calls.
+// which no package registry serves: only Pervasives.flush, the one member the parser calls.
 using System.IO;
 
 namespace Microsoft.FSharp.Compatibility.OCaml
