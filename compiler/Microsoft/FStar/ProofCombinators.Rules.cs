@@ -125,16 +125,16 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class um : FSharpFunc<ProofCommon.typinst, int>
+        internal class SortOfTypeArg : FSharpFunc<ProofCommon.typinst, int>
         {
             public override int Invoke(ProofCommon.typinst ti) { return sortOfTypinst(ti); }
         }
 
         [Serializable]
-        internal class uo : OptimizedClosures.FSharpFunc<Defs, ProofCommon.typinst, Defs>
+        internal class EquatableTypinstsFolder : OptimizedClosures.FSharpFunc<Defs, ProofCommon.typinst, Defs>
         {
             public ProofCommon.info info;
-            internal uo(ProofCommon.info info) { this.info = info; }
+            internal EquatableTypinstsFolder(ProofCommon.info info) { this.info = info; }
             public override Defs Invoke(Defs acc, ProofCommon.typinst ti)
             {
                 var r = processForEquatableTypinsts(info, ti);
@@ -143,27 +143,27 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class up : FSharpFunc<int, ProofCommon.typinst>
+        internal class TypinstOfSort : FSharpFunc<int, ProofCommon.typinst>
         {
             public override ProofCommon.typinst Invoke(int s) { return ProofState.TypInsts.typinstOfSort(s); }
         }
 
         [Serializable]
-        internal class uq : FSharpFunc<ProofCommon.typinst, TYP>
+        internal class TypOfTypinst : FSharpFunc<ProofCommon.typinst, TYP>
         {
             public override TYP Invoke(ProofCommon.typinst ti) { return typOfTypinst(ti); }
         }
 
         [Serializable]
-        internal class ur : FSharpFunc<TYP, TYP>
+        internal class SubstituteTyp : FSharpFunc<TYP, TYP>
         {
             public FSharpList<Tuple<BTV, TYP>> subst;
-            internal ur(FSharpList<Tuple<BTV, TYP>> subst) { this.subst = subst; }
+            internal SubstituteTyp(FSharpList<Tuple<BTV, TYP>> subst) { this.subst = subst; }
             public override TYP Invoke(TYP t) { return Absyn.substitute_l(t, subst); }
         }
 
         [Serializable]
-        internal class us : FSharpFunc<ProofCommon.typinst, int>
+        internal class SortOfComponent : FSharpFunc<ProofCommon.typinst, int>
         {
             public override int Invoke(ProofCommon.typinst ti) { return sortOfTypinst(ti); }
         }
@@ -171,13 +171,13 @@ namespace Microsoft.FStar
         /// <summary>The conclusion of a constructor's rule: the value it builds from the
         /// arguments satisfies the predicate of the result sort.</summary>
         [Serializable]
-        internal class ut : FSharpFunc<FSharpList<EXP>, TYP>
+        internal class DconRuleConclusion : FSharpFunc<FSharpList<EXP>, TYP>
         {
             public ProofCommon.info info;
             public int di;
             public int resultSort;
             public Sugar.LongIdent dconName;
-            internal ut(ProofCommon.info info, int di, int resultSort, Sugar.LongIdent dconName) { this.info = info; this.di = di; this.resultSort = resultSort; this.dconName = dconName; }
+            internal DconRuleConclusion(ProofCommon.info info, int di, int resultSort, Sugar.LongIdent dconName) { this.info = info; this.di = di; this.resultSort = resultSort; this.dconName = dconName; }
             public override TYP Invoke(FSharpList<EXP> args)
             {
                 var resultTyp = typOfTypinst(ProofState.TypInsts.typinstOfSort(resultSort));
@@ -191,7 +191,7 @@ namespace Microsoft.FStar
 
         /// <summary>Counts the arguments and names their projections, the last one first.</summary>
         [Serializable]
-        internal class uz : OptimizedClosures.FSharpFunc<Tuple<int, FSharpList<string>>, int, Tuple<int, FSharpList<string>>>
+        internal class ProjectionNamer : OptimizedClosures.FSharpFunc<Tuple<int, FSharpList<string>>, int, Tuple<int, FSharpList<string>>>
         {
             public override Tuple<int, FSharpList<string>> Invoke(Tuple<int, FSharpList<string>> acc, int sort)
             {
@@ -201,7 +201,7 @@ namespace Microsoft.FStar
 
         /// <summary>The argument with de Bruijn index i, of sort s.</summary>
         [Serializable]
-        internal class va : OptimizedClosures.FSharpFunc<int, int, ProofCommon.term>
+        internal class BoundArgument : OptimizedClosures.FSharpFunc<int, int, ProofCommon.term>
         {
             public override ProofCommon.term Invoke(int i, int s) { return ProofCommon.term.NewBoundV(i, s); }
         }
@@ -212,14 +212,14 @@ namespace Microsoft.FStar
         /// (app, quantified over the arguments' sorts).
         /// </summary>
         [Serializable]
-        internal class ve : OptimizedClosures.FSharpFunc<FSharpList<ProofCommon.op>, int, int, FSharpList<ProofCommon.op>>
+        internal class ProjectionOps : OptimizedClosures.FSharpFunc<FSharpList<ProofCommon.op>, int, int, FSharpList<ProofCommon.op>>
         {
             public int resultSort;
             public string doInst;
             public int[] argSorts;
             public string[] projNames;
             public ProofCommon.term app;
-            internal ve(int resultSort, string doInst, int[] argSorts, string[] projNames, ProofCommon.term app) { this.resultSort = resultSort; this.doInst = doInst; this.argSorts = argSorts; this.projNames = projNames; this.app = app; }
+            internal ProjectionOps(int resultSort, string doInst, int[] argSorts, string[] projNames, ProofCommon.term app) { this.resultSort = resultSort; this.doInst = doInst; this.argSorts = argSorts; this.projNames = projNames; this.app = app; }
             public override FSharpList<ProofCommon.op> Invoke(FSharpList<ProofCommon.op> ops, int i, int s)
             {
                 var proj = doInst + "_" + projNames[i];
