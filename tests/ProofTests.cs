@@ -103,13 +103,13 @@ public class ProofTests
     [Fact]
     public void Prover_symbols_decode_back_and_reject_other_names()
     {
-        var codec = ProofState.Z3Symbols.ayu;
+        var codec = ProofState.Z3Symbols.intListCodec;
         var back = codec.Item2.Invoke(codec.Item1.Invoke(Tuple.Create(3, L(1, 2)))).Value;
         Assert.Equal(3, back.Item1);
         Assert.Equal(new[] { 1, 2 }, back.Item2.ToArray());
-        Assert.Null(codec.Item2.Invoke(ProofState.Z3Symbols.ayt.Item1.Invoke(3)));
-        Assert.Null(ProofState.Z3Symbols.ayt.Item2.Invoke("s_x"));
-        Assert.Equal(7, ProofState.Z3Symbols.ayx.Item2.Invoke(ProofState.Z3Symbols.ayx.Item1.Invoke(new Sugar.ident("a_1", 0L)).Invoke(7)).Value);
+        Assert.Null(codec.Item2.Invoke(ProofState.Z3Symbols.intCodec.Item1.Invoke(3)));
+        Assert.Null(ProofState.Z3Symbols.intCodec.Item2.Invoke("s_x"));
+        Assert.Equal(7, ProofState.Z3Symbols.identCodec.Item2.Invoke(ProofState.Z3Symbols.identCodec.Item1.Invoke(new Sugar.ident("a_1", 0L)).Invoke(7)).Value);
     }
 
     [Fact]

@@ -79,7 +79,7 @@ namespace Microsoft.FStar
                 case E.Exp_fvar f: return some(ProofCommon.term.NewApp(f.Item.v.str, new ProofCommon.term[0]));
                 case E.Exp_constant k:
                     var str = k.Item as Sugar.sconst.Const_string;
-                    return some(ProofCommon.term.NewApp(str != null ? ProofState.Z3Symbols.ayy.Item1.Invoke(System.Text.Encoding.UTF8.GetString(str.Item1)) : k.Item.ToString(), new ProofCommon.term[0]));
+                    return some(ProofCommon.term.NewApp(str != null ? ProofState.Z3Symbols.stringCodec.Item1.Invoke(System.Text.Encoding.UTF8.GetString(str.Item1)) : k.Item.ToString(), new ProofCommon.term[0]));
                 case E.Exp_ascribed a: return exp(info, a.Item1);
                 case E.Exp_constr_app ca:
                     // A constructor is the function symbol of its instance at the sorts of its type arguments.

@@ -32,15 +32,15 @@ namespace Microsoft.FStar
 
         /// <summary>The extraction in progress: its environment and its state.</summary>
         [Serializable]
-        internal sealed class yi
+        internal sealed class ExtractionState
         {
             public readonly FSharpOption<Tcenv.env> env;
             public readonly FSharpOption<ProofCommon.stenv> st;
-            internal yi(FSharpOption<Tcenv.env> env, FSharpOption<ProofCommon.stenv> st) { this.env = env; this.st = st; }
+            internal ExtractionState(FSharpOption<Tcenv.env> env, FSharpOption<ProofCommon.stenv> st) { this.env = env; this.st = st; }
         }
 
         [Serializable]
-        internal sealed class yk : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>>
+        internal sealed class SprintfInt : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>>
         {
             public override FSharpFunc<int, string> Invoke(PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int> fmt)
             {
@@ -117,7 +117,7 @@ namespace Microsoft.FStar
 
             /// <summary>Names a unification variable by the number it gets when first met.</summary>
             [Serializable]
-            internal sealed class abc : FSharpFunc<Unionfind.cell<Absyn.uvar_basis>, string>
+            internal sealed class UvarName : FSharpFunc<Unionfind.cell<Absyn.uvar_basis>, string>
             {
                 public override string Invoke(Unionfind.cell<Absyn.uvar_basis> u)
                 {
@@ -383,14 +383,14 @@ namespace Microsoft.FStar
 
             static FSharpOption<int> one(FSharpOption<int[]> ns) { return ns != null && ns.Value.Length == 1 ? FSharpOption<int>.Some(ns.Value[0]) : null; }
 
-            [Serializable] internal sealed class yx : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("s", i); } }
-            [Serializable] internal sealed class yz : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("s", s)); } }
+            [Serializable] internal sealed class IntToSymbol : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("s", i); } }
+            [Serializable] internal sealed class SymbolToInt : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("s", s)); } }
 
-            [Serializable] internal sealed class ze : FSharpFunc<Tuple<int, FSharpList<int>>, string>
+            [Serializable] internal sealed class IntListToSymbol : FSharpFunc<Tuple<int, FSharpList<int>>, string>
             {
                 public override string Invoke(Tuple<int, FSharpList<int>> x) { return enc("d", new[] { x.Item1 }.Concat(x.Item2).ToArray()); }
             }
-            [Serializable] internal sealed class zg : FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>
+            [Serializable] internal sealed class SymbolToIntList : FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>
             {
                 public override FSharpOption<Tuple<int, FSharpList<int>>> Invoke(string s)
                 {
@@ -399,17 +399,17 @@ namespace Microsoft.FStar
                 }
             }
 
-            [Serializable] internal sealed class zj : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("p", i); } }
-            [Serializable] internal sealed class zm : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("q", i); } }
-            [Serializable] internal sealed class zp : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("r", i); } }
-            [Serializable] internal sealed class zr : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("p", s)); } }
-            [Serializable] internal sealed class zt : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("q", s)); } }
-            [Serializable] internal sealed class zv : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("r", s)); } }
+            [Serializable] internal sealed class PrintFirst : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("p", i); } }
+            [Serializable] internal sealed class PrintSecond : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("q", i); } }
+            [Serializable] internal sealed class PrintThird : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("r", i); } }
+            [Serializable] internal sealed class ParseFirst : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("p", s)); } }
+            [Serializable] internal sealed class ParseSecond : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("q", s)); } }
+            [Serializable] internal sealed class ParseThird : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("r", s)); } }
 
-            [Serializable] internal sealed class zy : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("t", i); } }
-            [Serializable] internal sealed class aac : OptimizedClosures.FSharpFunc<int, int, string> { public override string Invoke(int i, int j) { return enc("u", i, j); } }
-            [Serializable] internal sealed class aae : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("t", s)); } }
-            [Serializable] internal sealed class aag : FSharpFunc<string, FSharpOption<Tuple<int, int>>>
+            [Serializable] internal sealed class SingleToSymbol : FSharpFunc<int, string> { public override string Invoke(int i) { return enc("t", i); } }
+            [Serializable] internal sealed class PairToSymbol : OptimizedClosures.FSharpFunc<int, int, string> { public override string Invoke(int i, int j) { return enc("u", i, j); } }
+            [Serializable] internal sealed class SymbolToSingle : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("t", s)); } }
+            [Serializable] internal sealed class SymbolToPair : FSharpFunc<string, FSharpOption<Tuple<int, int>>>
             {
                 public override FSharpOption<Tuple<int, int>> Invoke(string s)
                 {
@@ -420,11 +420,11 @@ namespace Microsoft.FStar
 
             /// <summary>An identifier made unique by a number: the text is kept for reading, only
             /// the number is decoded.</summary>
-            [Serializable] internal sealed class aah : OptimizedClosures.FSharpFunc<Sugar.ident, int, string>
+            [Serializable] internal sealed class IdentToSymbol : OptimizedClosures.FSharpFunc<Sugar.ident, int, string>
             {
                 public override string Invoke(Sugar.ident x, int i) { return "x_" + x.idText + "__" + i.ToString(System.Globalization.CultureInfo.InvariantCulture); }
             }
-            [Serializable] internal sealed class aaj : FSharpFunc<string, FSharpOption<int>>
+            [Serializable] internal sealed class SymbolToIdent : FSharpFunc<string, FSharpOption<int>>
             {
                 public override FSharpOption<int> Invoke(string s)
                 {
@@ -434,10 +434,10 @@ namespace Microsoft.FStar
                 }
             }
 
-            [Serializable] internal sealed class aak : FSharpFunc<string, string> { public override string Invoke(string s) { return s; } }
+            [Serializable] internal sealed class ShowSymbol : FSharpFunc<string, string> { public override string Invoke(string s) { return s; } }
 
             /// <summary>A string constant gets the next number; symToString keeps the string.</summary>
-            [Serializable] internal sealed class aan : FSharpFunc<string, string>
+            [Serializable] internal sealed class StringToSymbol : FSharpFunc<string, string>
             {
                 public override string Invoke(string s)
                 {
@@ -446,14 +446,14 @@ namespace Microsoft.FStar
                     return name;
                 }
             }
-            [Serializable] internal sealed class aap : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("c", s)); } }
+            [Serializable] internal sealed class SymbolToString : FSharpFunc<string, FSharpOption<int>> { public override FSharpOption<int> Invoke(string s) { return one(dec("c", s)); } }
 
-            internal static Tuple<FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>> ayt { get { return PS.intSymbolCodec; } }
-            internal static Tuple<FSharpFunc<Tuple<int, FSharpList<int>>, string>, FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>> ayu { get { return PS.intListSymbolCodec; } }
-            internal static Tuple<FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>> ayv { get { return PS.tripleSymbolCodec; } }
-            internal static Tuple<FSharpFunc<int, string>, FSharpFunc<int, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<Tuple<int, int>>>> ayw { get { return PS.pairSymbolCodec; } }
-            internal static Tuple<FSharpFunc<Sugar.ident, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>> ayx { get { return PS.identSymbolCodec; } }
-            internal static Tuple<FSharpFunc<string, string>, FSharpFunc<string, FSharpOption<int>>> ayy { get { return PS.stringSymbolCodec; } }
+            internal static Tuple<FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>> intCodec { get { return PS.intSymbolCodec; } }
+            internal static Tuple<FSharpFunc<Tuple<int, FSharpList<int>>, string>, FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>> intListCodec { get { return PS.intListSymbolCodec; } }
+            internal static Tuple<FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>> tripleCodec { get { return PS.tripleSymbolCodec; } }
+            internal static Tuple<FSharpFunc<int, string>, FSharpFunc<int, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<Tuple<int, int>>>> pairCodec { get { return PS.pairSymbolCodec; } }
+            internal static Tuple<FSharpFunc<Sugar.ident, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>> identCodec { get { return PS.identSymbolCodec; } }
+            internal static Tuple<FSharpFunc<string, string>, FSharpFunc<string, FSharpOption<int>>> stringCodec { get { return PS.stringSymbolCodec; } }
 
             /// <summary>The prover's function symbol for data constructor di at the sorts given.</summary>
             public static FSharpFunc<Tuple<int, FSharpList<int>>, string> symOfDconinst { get { return PS.intListToSymbol; } }

@@ -73,7 +73,7 @@ namespace g.h.FStar
         internal static readonly FSharpRef<int> boundTvarIndex = new FSharpRef<int>(-1);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<Microsoft.FStar.Unionfind.cell<Microsoft.FStar.Absyn.uvar_basis>, string> uvarToString = new Microsoft.FStar.ProofState.Uvars.abc();
+        internal static readonly FSharpFunc<Microsoft.FStar.Unionfind.cell<Microsoft.FStar.Absyn.uvar_basis>, string> uvarToString = new Microsoft.FStar.ProofState.Uvars.UvarName();
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal static readonly FSharpRef<FSharpList<Microsoft.FStar.ProofState.Uvars.context>> uvarsContexts = new FSharpRef<FSharpList<Microsoft.FStar.ProofState.Uvars.context>>(FSharpList<Microsoft.FStar.ProofState.Uvars.context>.Empty);
@@ -94,7 +94,7 @@ namespace g.h.FStar
         /// Both constructor arguments are null at start.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpRef<Microsoft.FStar.ProofState.yi> currentState = new FSharpRef<Microsoft.FStar.ProofState.yi>(new Microsoft.FStar.ProofState.yi(null, null));
+        internal static readonly FSharpRef<Microsoft.FStar.ProofState.ExtractionState> currentState = new FSharpRef<Microsoft.FStar.ProofState.ExtractionState>(new Microsoft.FStar.ProofState.ExtractionState(null, null));
 
         /// <summary>
         /// This is assigned only in the static constructor, from the same clock read as startTime.
@@ -117,117 +117,117 @@ namespace g.h.FStar
         /// decoding a name that does not match the expected form can yield None rather than throw.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>> intSymbolCodec = new Tuple<FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.yx(), new Microsoft.FStar.ProofState.Z3Symbols.yz());
+        internal static readonly Tuple<FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>> intSymbolCodec = new Tuple<FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.IntToSymbol(), new Microsoft.FStar.ProofState.Z3Symbols.SymbolToInt());
 
         /// <summary>
-        /// This reads Z3Symbols.ayt, not the intSymbolCodec field above. Item1 is the int-to-name
+        /// This reads Z3Symbols.intCodec, not the intSymbolCodec field above. Item1 is the int-to-name
         /// direction and Item2 the name-to-int direction.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<int, string> intToSymbol = Microsoft.FStar.ProofState.Z3Symbols.ayt.Item1;
+        internal static readonly FSharpFunc<int, string> intToSymbol = Microsoft.FStar.ProofState.Z3Symbols.intCodec.Item1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToInt = Microsoft.FStar.ProofState.Z3Symbols.ayt.Item2;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToInt = Microsoft.FStar.ProofState.Z3Symbols.intCodec.Item2;
 
         /// <summary>
         /// The encoded value is a leading int together with a list of ints. The decoder returns
         /// both parts together or None.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<FSharpFunc<Tuple<int, FSharpList<int>>, string>, FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>> intListSymbolCodec = new Tuple<FSharpFunc<Tuple<int, FSharpList<int>>, string>, FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>>(new Microsoft.FStar.ProofState.Z3Symbols.ze(), new Microsoft.FStar.ProofState.Z3Symbols.zg());
+        internal static readonly Tuple<FSharpFunc<Tuple<int, FSharpList<int>>, string>, FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>> intListSymbolCodec = new Tuple<FSharpFunc<Tuple<int, FSharpList<int>>, string>, FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>>>(new Microsoft.FStar.ProofState.Z3Symbols.IntListToSymbol(), new Microsoft.FStar.ProofState.Z3Symbols.SymbolToIntList());
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<Tuple<int, FSharpList<int>>, string> intListToSymbol = Microsoft.FStar.ProofState.Z3Symbols.ayu.Item1;
+        internal static readonly FSharpFunc<Tuple<int, FSharpList<int>>, string> intListToSymbol = Microsoft.FStar.ProofState.Z3Symbols.intListCodec.Item1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>> symbolToIntList = Microsoft.FStar.ProofState.Z3Symbols.ayu.Item2;
+        internal static readonly FSharpFunc<string, FSharpOption<Tuple<int, FSharpList<int>>>> symbolToIntList = Microsoft.FStar.ProofState.Z3Symbols.intListCodec.Item2;
 
         /// <summary>
         /// The first three items encode and the last three decode. Item1 and Item4 are a pair, as
         /// are Item2 and Item5, and Item3 and Item6.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>> tripleSymbolCodec = new Tuple<FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.zj(), new Microsoft.FStar.ProofState.Z3Symbols.zm(), new Microsoft.FStar.ProofState.Z3Symbols.zp(), new Microsoft.FStar.ProofState.Z3Symbols.zr(), new Microsoft.FStar.ProofState.Z3Symbols.zt(), new Microsoft.FStar.ProofState.Z3Symbols.zv());
+        internal static readonly Tuple<FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>> tripleSymbolCodec = new Tuple<FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<int, string>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.PrintFirst(), new Microsoft.FStar.ProofState.Z3Symbols.PrintSecond(), new Microsoft.FStar.ProofState.Z3Symbols.PrintThird(), new Microsoft.FStar.ProofState.Z3Symbols.ParseFirst(), new Microsoft.FStar.ProofState.Z3Symbols.ParseSecond(), new Microsoft.FStar.ProofState.Z3Symbols.ParseThird());
 
         /// <summary>
-        /// These six aliases read Z3Symbols.ayv, assigning Item6 down to Item1 in reverse order.
+        /// These six aliases read Z3Symbols.tripleCodec, assigning Item6 down to Item1 in reverse order.
         /// The position each one reads matters more than where it sits in the file.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> parseThird = Microsoft.FStar.ProofState.Z3Symbols.ayv.Item6;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> parseThird = Microsoft.FStar.ProofState.Z3Symbols.tripleCodec.Item6;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> parseSecond = Microsoft.FStar.ProofState.Z3Symbols.ayv.Item5;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> parseSecond = Microsoft.FStar.ProofState.Z3Symbols.tripleCodec.Item5;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> parseFirst = Microsoft.FStar.ProofState.Z3Symbols.ayv.Item4;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> parseFirst = Microsoft.FStar.ProofState.Z3Symbols.tripleCodec.Item4;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<int, string> printThird = Microsoft.FStar.ProofState.Z3Symbols.ayv.Item3;
+        internal static readonly FSharpFunc<int, string> printThird = Microsoft.FStar.ProofState.Z3Symbols.tripleCodec.Item3;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<int, string> printSecond = Microsoft.FStar.ProofState.Z3Symbols.ayv.Item2;
+        internal static readonly FSharpFunc<int, string> printSecond = Microsoft.FStar.ProofState.Z3Symbols.tripleCodec.Item2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<int, string> printFirst = Microsoft.FStar.ProofState.Z3Symbols.ayv.Item1;
+        internal static readonly FSharpFunc<int, string> printFirst = Microsoft.FStar.ProofState.Z3Symbols.tripleCodec.Item1;
 
         /// <summary>
         /// Item2 is curried, int then int, while Item1 takes one int. Item3 and Item4 are the
         /// matching decoders.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<FSharpFunc<int, string>, FSharpFunc<int, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<Tuple<int, int>>>> pairSymbolCodec = new Tuple<FSharpFunc<int, string>, FSharpFunc<int, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<Tuple<int, int>>>>(new Microsoft.FStar.ProofState.Z3Symbols.zy(), new Microsoft.FStar.ProofState.Z3Symbols.aac(), new Microsoft.FStar.ProofState.Z3Symbols.aae(), new Microsoft.FStar.ProofState.Z3Symbols.aag());
+        internal static readonly Tuple<FSharpFunc<int, string>, FSharpFunc<int, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<Tuple<int, int>>>> pairSymbolCodec = new Tuple<FSharpFunc<int, string>, FSharpFunc<int, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>, FSharpFunc<string, FSharpOption<Tuple<int, int>>>>(new Microsoft.FStar.ProofState.Z3Symbols.SingleToSymbol(), new Microsoft.FStar.ProofState.Z3Symbols.PairToSymbol(), new Microsoft.FStar.ProofState.Z3Symbols.SymbolToSingle(), new Microsoft.FStar.ProofState.Z3Symbols.SymbolToPair());
 
         /// <summary>
         /// pairToSymbol takes its two ints one at a time, so pairToSymbol.Invoke(a) returns a
         /// function that still expects b.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<int, FSharpFunc<int, string>> pairToSymbol = Microsoft.FStar.ProofState.Z3Symbols.ayw.Item2;
+        internal static readonly FSharpFunc<int, FSharpFunc<int, string>> pairToSymbol = Microsoft.FStar.ProofState.Z3Symbols.pairCodec.Item2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<int, string> singleToSymbol = Microsoft.FStar.ProofState.Z3Symbols.ayw.Item1;
+        internal static readonly FSharpFunc<int, string> singleToSymbol = Microsoft.FStar.ProofState.Z3Symbols.pairCodec.Item1;
 
         /// <summary>
         /// symbolToPair decodes pairToSymbol's output and symbolToSingle decodes singleToSymbol's
         /// output. Using the wrong decoder on a name can yield None.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<Tuple<int, int>>> symbolToPair = Microsoft.FStar.ProofState.Z3Symbols.ayw.Item4;
+        internal static readonly FSharpFunc<string, FSharpOption<Tuple<int, int>>> symbolToPair = Microsoft.FStar.ProofState.Z3Symbols.pairCodec.Item4;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToSingle = Microsoft.FStar.ProofState.Z3Symbols.ayw.Item3;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToSingle = Microsoft.FStar.ProofState.Z3Symbols.pairCodec.Item3;
 
         /// <summary>
         /// The encoder takes an ident and then an int, while the decoder recovers only the int.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<FSharpFunc<Microsoft.FStar.Sugar.ident, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>> identSymbolCodec = new Tuple<FSharpFunc<Microsoft.FStar.Sugar.ident, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.aah(), new Microsoft.FStar.ProofState.Z3Symbols.aaj());
+        internal static readonly Tuple<FSharpFunc<Microsoft.FStar.Sugar.ident, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>> identSymbolCodec = new Tuple<FSharpFunc<Microsoft.FStar.Sugar.ident, FSharpFunc<int, string>>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.IdentToSymbol(), new Microsoft.FStar.ProofState.Z3Symbols.SymbolToIdent());
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<Microsoft.FStar.Sugar.ident, FSharpFunc<int, string>> identToSymbol = Microsoft.FStar.ProofState.Z3Symbols.ayx.Item1;
+        internal static readonly FSharpFunc<Microsoft.FStar.Sugar.ident, FSharpFunc<int, string>> identToSymbol = Microsoft.FStar.ProofState.Z3Symbols.identCodec.Item1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToIdent = Microsoft.FStar.ProofState.Z3Symbols.ayx.Item2;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToIdent = Microsoft.FStar.ProofState.Z3Symbols.identCodec.Item2;
 
         /// <summary>
         /// The table is created under the name "symToString" and maps strings to untyped objects.
         /// Values read from it must be cast back by the caller.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<Microsoft.FSharp.Collections.HashMultiMap<  string, object>, string, FSharpFunc<string, string>> symToStringTable = Microsoft.FStar.ProofCommon.Ht.create<string, object>("symToString", new Microsoft.FStar.ProofState.Z3Symbols.aak());
+        internal static readonly Tuple<Microsoft.FSharp.Collections.HashMultiMap<  string, object>, string, FSharpFunc<string, string>> symToStringTable = Microsoft.FStar.ProofCommon.Ht.create<string, object>("symToString", new Microsoft.FStar.ProofState.Z3Symbols.ShowSymbol());
 
         /// <summary>
         /// Strings go to names, but decoding returns only an int.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly Tuple<FSharpFunc<string, string>, FSharpFunc<string, FSharpOption<int>>> stringSymbolCodec = new Tuple<FSharpFunc<string, string>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.aan(), new Microsoft.FStar.ProofState.Z3Symbols.aap());
+        internal static readonly Tuple<FSharpFunc<string, string>, FSharpFunc<string, FSharpOption<int>>> stringSymbolCodec = new Tuple<FSharpFunc<string, string>, FSharpFunc<string, FSharpOption<int>>>(new Microsoft.FStar.ProofState.Z3Symbols.StringToSymbol(), new Microsoft.FStar.ProofState.Z3Symbols.SymbolToString());
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, string> stringToSymbol = Microsoft.FStar.ProofState.Z3Symbols.ayy.Item1;
+        internal static readonly FSharpFunc<string, string> stringToSymbol = Microsoft.FStar.ProofState.Z3Symbols.stringCodec.Item1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToString = Microsoft.FStar.ProofState.Z3Symbols.ayy.Item2;
+        internal static readonly FSharpFunc<string, FSharpOption<int>> symbolToString = Microsoft.FStar.ProofState.Z3Symbols.stringCodec.Item2;
 
         /// <summary>
         /// This is a mutable static with no initializer, so it starts at 0.
@@ -237,7 +237,7 @@ namespace g.h.FStar
 
         static ProofState()
         {
-            Microsoft.FStar.ProofState.yk formatter = new Microsoft.FStar.ProofState.yk();
+            Microsoft.FStar.ProofState.SprintfInt formatter = new Microsoft.FStar.ProofState.SprintfInt();
             PrintfFormat<FSharpFunc<int, string>, Microsoft.FSharp.Core.Unit, string, string, int> format = new PrintfFormat<FSharpFunc<int, string>, Microsoft.FSharp.Core.Unit, string, string, int>("%d");
             // startTime and startSecondText come from this single DateTime.Now read, so they
             // always agree. Reading the clock twice could put them in different seconds.
