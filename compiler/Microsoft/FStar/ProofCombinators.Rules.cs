@@ -232,11 +232,11 @@ namespace Microsoft.FStar
 
         public static partial class Theorems
         {
-            internal partial class xn
+            internal partial class IntIntStringArg3
             {
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public FSharpFunc<string, string> clo3;
-                internal xn(FSharpFunc<string, string> clo3) { this.clo3 = clo3; }
+                internal IntIntStringArg3(FSharpFunc<string, string> clo3) { this.clo3 = clo3; }
             }
 
             /// <summary>The proof step of that name, as a reference to the constant the prover's

@@ -7,7 +7,7 @@ namespace Microsoft.FStar {
 
     public static partial class Theorems {
 
-      internal partial class xn : FSharpFunc<string, string> {
+      internal partial class IntIntStringArg3 : FSharpFunc<string, string> {
         /// <summary>
         /// Forwards the string to the closure captured from the previous argument step. The stored
         /// closure is only read here, so its field must be set before the first call.
@@ -22,30 +22,30 @@ namespace Microsoft.FStar {
       /// for the whole chain to serialize.
       /// </summary>
       [Serializable]
-      internal class xo : FSharpFunc<int, FSharpFunc<string, string>> {
+      internal class IntIntStringArg2 : FSharpFunc<int, FSharpFunc<string, string>> {
         /// <summary>
         /// Hidden from the debugger because the field only holds the remaining curried function.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, FSharpFunc<string, string>> clo2;
-        internal xo(FSharpFunc<int, FSharpFunc<string, string>> clo2) {
+        internal IntIntStringArg2(FSharpFunc<int, FSharpFunc<string, string>> clo2) {
           this.clo2 = clo2;
         }
         /// <summary>
-        /// Applies the second int and hands back a string-taking step. It returns a new xn instead
+        /// Applies the second int and hands back a string-taking step. It returns a new IntIntStringArg3 instead
         /// of the raw closure, keeping the chain serializable.
         /// </summary>
         public override FSharpFunc<string, string> Invoke(int arg20) {
           var rest = this.clo2.Invoke(arg20);
-          return new xn(rest);
+          return new IntIntStringArg3(rest);
         }
       }
 
       [Serializable]
-      internal class xp : FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>> {
+      internal class IntIntStringArg1 : FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>> clo1;
-        internal xp(FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>> clo1) {
+        internal IntIntStringArg1(FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>> clo1) {
           this.clo1 = clo1;
         }
         /// <summary>
@@ -54,13 +54,13 @@ namespace Microsoft.FStar {
         /// </summary>
         public override FSharpFunc<int, FSharpFunc<string, string>> Invoke(int arg10) {
           var rest = this.clo1.Invoke(arg10);
-          return new xo(rest);
+          return new IntIntStringArg2(rest);
         }
       }
 
       [Serializable]
-      internal class xq : FSharpFunc<PrintfFormat<FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>>, Unit, string, string, Tuple<int, int, string>>, FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>>> {
-        internal xq() { }
+      internal class IntIntStringFormat : FSharpFunc<PrintfFormat<FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>>, Unit, string, string, Tuple<int, int, string>>, FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>>> {
+        internal IntIntStringFormat() { }
         /// <summary>
         /// Entry point for a format taking int, int, string in that order. The argument tuple type
         /// Tuple&lt;int,int,string&gt; must match the format's holes, or the format will not
@@ -68,18 +68,18 @@ namespace Microsoft.FStar {
         /// yields one string after three Invoke calls.
         /// </summary>
         public override FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>> Invoke(PrintfFormat<FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>>, Unit, string, string, Tuple<int, int, string>> arg00) {
-          // PrintFormatToStringThen returns a curried function, and xp wraps it so that each
+          // PrintFormatToStringThen returns a curried function, and IntIntStringArg1 wraps it so that each
           // argument is applied one at a time.
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, FSharpFunc<int, FSharpFunc<string, string>>>>(arg00);
-          return new xp(rest);
+          return new IntIntStringArg1(rest);
         }
       }
 
       [Serializable]
-      internal class xr : FSharpFunc<int, string> {
+      internal class IntIntArg2 : FSharpFunc<int, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, string> clo2;
-        internal xr(FSharpFunc<int, string> clo2) {
+        internal IntIntArg2(FSharpFunc<int, string> clo2) {
           this.clo2 = clo2;
         }
         public override string Invoke(int arg20) {
@@ -88,39 +88,39 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class xt : FSharpFunc<int, FSharpFunc<int, string>> {
+      internal class IntIntArg1 : FSharpFunc<int, FSharpFunc<int, string>> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, FSharpFunc<int, string>> clo1;
-        internal xt(FSharpFunc<int, FSharpFunc<int, string>> clo1) {
+        internal IntIntArg1(FSharpFunc<int, FSharpFunc<int, string>> clo1) {
           this.clo1 = clo1;
         }
         /// <summary>
-        /// Applies the first int. The second is supplied to the returned xr.
+        /// Applies the first int. The second is supplied to the returned IntIntArg2.
         /// </summary>
         public override FSharpFunc<int, string> Invoke(int arg10) {
           var rest = this.clo1.Invoke(arg10);
-          return new xr(rest);
+          return new IntIntArg2(rest);
         }
       }
 
       [Serializable]
-      internal class xu : FSharpFunc<PrintfFormat<FSharpFunc<int, FSharpFunc<int, string>>, Unit, string, string, Tuple<int, int>>, FSharpFunc<int, FSharpFunc<int, string>>> {
-        internal xu() { }
+      internal class IntIntFormat : FSharpFunc<PrintfFormat<FSharpFunc<int, FSharpFunc<int, string>>, Unit, string, string, Tuple<int, int>>, FSharpFunc<int, FSharpFunc<int, string>>> {
+        internal IntIntFormat() { }
         /// <summary>
         /// Same pattern for a format with two int holes. The string is produced only after both
         /// ints have been applied.
         /// </summary>
         public override FSharpFunc<int, FSharpFunc<int, string>> Invoke(PrintfFormat<FSharpFunc<int, FSharpFunc<int, string>>, Unit, string, string, Tuple<int, int>> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, FSharpFunc<int, string>>>(arg00);
-          return new xt(rest);
+          return new IntIntArg1(rest);
         }
       }
 
       [Serializable]
-      internal class xv : FSharpFunc<string, string> {
+      internal class IntStringArg2 : FSharpFunc<string, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<string, string> clo2;
-        internal xv(FSharpFunc<string, string> clo2) {
+        internal IntStringArg2(FSharpFunc<string, string> clo2) {
           this.clo2 = clo2;
         }
         public override string Invoke(string arg20) {
@@ -129,39 +129,39 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class xw : FSharpFunc<int, FSharpFunc<string, string>> {
+      internal class IntStringArg1 : FSharpFunc<int, FSharpFunc<string, string>> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, FSharpFunc<string, string>> clo1;
-        internal xw(FSharpFunc<int, FSharpFunc<string, string>> clo1) {
+        internal IntStringArg1(FSharpFunc<int, FSharpFunc<string, string>> clo1) {
           this.clo1 = clo1;
         }
         /// <summary>
-        /// Applies the int first. The string is applied later through xv.
+        /// Applies the int first. The string is applied later through IntStringArg2.
         /// </summary>
         public override FSharpFunc<string, string> Invoke(int arg10) {
           var rest = this.clo1.Invoke(arg10);
-          return new xv(rest);
+          return new IntStringArg2(rest);
         }
       }
 
       [Serializable]
-      internal class xx : FSharpFunc<PrintfFormat<FSharpFunc<int, FSharpFunc<string, string>>, Unit, string, string, Tuple<int, string>>, FSharpFunc<int, FSharpFunc<string, string>>> {
-        internal xx() { }
+      internal class IntStringFormat : FSharpFunc<PrintfFormat<FSharpFunc<int, FSharpFunc<string, string>>, Unit, string, string, Tuple<int, string>>, FSharpFunc<int, FSharpFunc<string, string>>> {
+        internal IntStringFormat() { }
         /// <summary>
         /// Format with an int hole followed by a string hole. The argument order is fixed by the
         /// tuple type Tuple&lt;int,string&gt;.
         /// </summary>
         public override FSharpFunc<int, FSharpFunc<string, string>> Invoke(PrintfFormat<FSharpFunc<int, FSharpFunc<string, string>>, Unit, string, string, Tuple<int, string>> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, FSharpFunc<string, string>>>(arg00);
-          return new xw(rest);
+          return new IntStringArg1(rest);
         }
       }
 
       [Serializable]
-      internal class xy : FSharpFunc<int, string> {
+      internal class IntFormatAArg : FSharpFunc<int, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, string> clo1;
-        internal xy(FSharpFunc<int, string> clo1) {
+        internal IntFormatAArg(FSharpFunc<int, string> clo1) {
           this.clo1 = clo1;
         }
         public override string Invoke(int arg10) {
@@ -170,22 +170,22 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class xz : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>> {
-        internal xz() { }
+      internal class IntFormatA : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>> {
+        internal IntFormatA() { }
         /// <summary>
-        /// Single-int format. xy passes the int straight through to the printf closure.
+        /// Single-int format. IntFormatAArg passes the int straight through to the printf closure.
         /// </summary>
         public override FSharpFunc<int, string> Invoke(PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, string>>(arg00);
-          return new xy(rest);
+          return new IntFormatAArg(rest);
         }
       }
 
       [Serializable]
-      internal class ya : FSharpFunc<string, string> {
+      internal class StringFormatAArg : FSharpFunc<string, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<string, string> clo1;
-        internal ya(FSharpFunc<string, string> clo1) {
+        internal StringFormatAArg(FSharpFunc<string, string> clo1) {
           this.clo1 = clo1;
         }
         public override string Invoke(string arg10) {
@@ -194,22 +194,22 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class yb : FSharpFunc<PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>, FSharpFunc<string, string>> {
-        internal yb() { }
+      internal class StringFormatA : FSharpFunc<PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>, FSharpFunc<string, string>> {
+        internal StringFormatA() { }
         /// <summary>
-        /// Single-string format. The returned ya only forwards its argument to the printf closure.
+        /// Single-string format. The returned StringFormatAArg only forwards its argument to the printf closure.
         /// </summary>
         public override FSharpFunc<string, string> Invoke(PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<string, string>>(arg00);
-          return new ya(rest);
+          return new StringFormatAArg(rest);
         }
       }
 
       [Serializable]
-      internal class yc : FSharpFunc<string, string> {
+      internal class StringFormatBArg : FSharpFunc<string, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<string, string> clo1;
-        internal yc(FSharpFunc<string, string> clo1) {
+        internal StringFormatBArg(FSharpFunc<string, string> clo1) {
           this.clo1 = clo1;
         }
         public override string Invoke(string arg10) {
@@ -218,23 +218,23 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class yd : FSharpFunc<PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>, FSharpFunc<string, string>> {
-        internal yd() { }
+      internal class StringFormatB : FSharpFunc<PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>, FSharpFunc<string, string>> {
+        internal StringFormatB() { }
         /// <summary>
-        /// Same shape as yb and yf. Each is a separate class so that every format site has its own
+        /// Same shape as StringFormatA and StringFormatC. Each is a separate class so that every format site has its own
         /// closure type.
         /// </summary>
         public override FSharpFunc<string, string> Invoke(PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<string, string>>(arg00);
-          return new yc(rest);
+          return new StringFormatBArg(rest);
         }
       }
 
       [Serializable]
-      internal class ye : FSharpFunc<string, string> {
+      internal class StringFormatCArg : FSharpFunc<string, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<string, string> clo1;
-        internal ye(FSharpFunc<string, string> clo1) {
+        internal StringFormatCArg(FSharpFunc<string, string> clo1) {
           this.clo1 = clo1;
         }
         public override string Invoke(string arg10) {
@@ -243,22 +243,22 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class yf : FSharpFunc<PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>, FSharpFunc<string, string>> {
-        internal yf() { }
+      internal class StringFormatC : FSharpFunc<PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>, FSharpFunc<string, string>> {
+        internal StringFormatC() { }
         /// <summary>
-        /// Single-string format helper. Its behaviour is identical to yb and yd.
+        /// Single-string format helper. Its behaviour is identical to StringFormatA and StringFormatB.
         /// </summary>
         public override FSharpFunc<string, string> Invoke(PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<string, string>>(arg00);
-          return new ye(rest);
+          return new StringFormatCArg(rest);
         }
       }
 
       [Serializable]
-      internal class yg : FSharpFunc<int, string> {
+      internal class IntFormatBArg : FSharpFunc<int, string> {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FSharpFunc<int, string> clo1;
-        internal yg(FSharpFunc<int, string> clo1) {
+        internal IntFormatBArg(FSharpFunc<int, string> clo1) {
           this.clo1 = clo1;
         }
         public override string Invoke(int arg10) {
@@ -267,14 +267,14 @@ namespace Microsoft.FStar {
       }
 
       [Serializable]
-      internal class yh : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>> {
-        internal yh() { }
+      internal class IntFormatB : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>> {
+        internal IntFormatB() { }
         /// <summary>
-        /// Single-int format helper. Its behaviour is identical to xz.
+        /// Single-int format helper. Its behaviour is identical to IntFormatA.
         /// </summary>
         public override FSharpFunc<int, string> Invoke(PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int> arg00) {
           var rest = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, string>>(arg00);
-          return new yg(rest);
+          return new IntFormatBArg(rest);
         }
       }
     }
@@ -288,19 +288,19 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _T {
-        get { return g.h.FStar.ProofCombinators.apz; }
+        get { return g.h.FStar.ProofCombinators.truth; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _LiftPf {
         // This is the entry named LiftPf. The BindPf entry below shares the same type, so the two
         // can be swapped without any compile error, and the names alone keep them apart.
-        get { return g.h.FStar.ProofCombinators.aqa; }
+        get { return g.h.FStar.ProofCombinators.liftPf; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _BindPf {
-        get { return g.h.FStar.ProofCombinators.aqb; }
+        get { return g.h.FStar.ProofCombinators.bindPf; }
       }
 
       /// <summary>
@@ -309,27 +309,27 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _AndTrue {
-        get { return g.h.FStar.ProofCombinators.aqc; }
+        get { return g.h.FStar.ProofCombinators.andTrue; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _OrFalse {
-        get { return g.h.FStar.ProofCombinators.aqd; }
+        get { return g.h.FStar.ProofCombinators.orFalse; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _ExcMiddle {
-        get { return g.h.FStar.ProofCombinators.aqe; }
+        get { return g.h.FStar.ProofCombinators.excMiddle; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _Contra {
-        get { return g.h.FStar.ProofCombinators.aqf; }
+        get { return g.h.FStar.ProofCombinators.contra; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DestructFalse {
-        get { return g.h.FStar.ProofCombinators.aqg; }
+        get { return g.h.FStar.ProofCombinators.destructFalse; }
       }
 
       /// <summary>
@@ -338,22 +338,22 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _OrIntro1 {
-        get { return g.h.FStar.ProofCombinators.aqh; }
+        get { return g.h.FStar.ProofCombinators.orIntro1; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _OrIntro2 {
-        get { return g.h.FStar.ProofCombinators.aqi; }
+        get { return g.h.FStar.ProofCombinators.orIntro2; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _OrElim {
-        get { return g.h.FStar.ProofCombinators.aqj; }
+        get { return g.h.FStar.ProofCombinators.orElim; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _AndIntro {
-        get { return g.h.FStar.ProofCombinators.aqk; }
+        get { return g.h.FStar.ProofCombinators.andIntro; }
       }
 
       /// <summary>
@@ -361,12 +361,12 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _AndElim1 {
-        get { return g.h.FStar.ProofCombinators.aql; }
+        get { return g.h.FStar.ProofCombinators.andElim1; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _AndElim2 {
-        get { return g.h.FStar.ProofCombinators.aqm; }
+        get { return g.h.FStar.ProofCombinators.andElim2; }
       }
 
       /// <summary>
@@ -375,22 +375,22 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DeMorganNotAnd {
-        get { return g.h.FStar.ProofCombinators.aqn; }
+        get { return g.h.FStar.ProofCombinators.deMorganNotAnd; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DeMorganOr {
-        get { return g.h.FStar.ProofCombinators.aqo; }
+        get { return g.h.FStar.ProofCombinators.deMorganOr; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DeMorganNotOr {
-        get { return g.h.FStar.ProofCombinators.aqp; }
+        get { return g.h.FStar.ProofCombinators.deMorganNotOr; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DeMorganAnd {
-        get { return g.h.FStar.ProofCombinators.aqq; }
+        get { return g.h.FStar.ProofCombinators.deMorganAnd; }
       }
 
       /// <summary>
@@ -398,32 +398,32 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DblNotElim {
-        get { return g.h.FStar.ProofCombinators.aqr; }
+        get { return g.h.FStar.ProofCombinators.dblNotElim; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _DblNotElimRev {
-        get { return g.h.FStar.ProofCombinators.aqs; }
+        get { return g.h.FStar.ProofCombinators.dblNotElimRev; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _Distribute {
-        get { return g.h.FStar.ProofCombinators.aqt; }
+        get { return g.h.FStar.ProofCombinators.distribute; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _ImpliesIntro {
-        get { return g.h.FStar.ProofCombinators.aqu; }
+        get { return g.h.FStar.ProofCombinators.impliesIntro; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _ModusPonens {
-        get { return g.h.FStar.ProofCombinators.aqv; }
+        get { return g.h.FStar.ProofCombinators.modusPonens; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _IffIntro {
-        get { return g.h.FStar.ProofCombinators.aqw; }
+        get { return g.h.FStar.ProofCombinators.iffIntro; }
       }
 
       /// <summary>
@@ -431,12 +431,12 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _IffElim1 {
-        get { return g.h.FStar.ProofCombinators.aqx; }
+        get { return g.h.FStar.ProofCombinators.iffElim1; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _IffElim2 {
-        get { return g.h.FStar.ProofCombinators.aqy; }
+        get { return g.h.FStar.ProofCombinators.iffElim2; }
       }
 
       /// <summary>
@@ -444,17 +444,17 @@ namespace Microsoft.FStar {
       /// </summary>
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _IdImplies {
-        get { return g.h.FStar.ProofCombinators.aqz; }
+        get { return g.h.FStar.ProofCombinators.idImplies; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _IdImpliesRev {
-        get { return g.h.FStar.ProofCombinators.ara; }
+        get { return g.h.FStar.ProofCombinators.idImpliesRev; }
       }
 
       [CompilationMapping(SourceConstructFlags.Value)]
       public static Absyn.withinfo<Sugar.LongIdent, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>> _MonoNot {
-        get { return g.h.FStar.ProofCombinators.arb; }
+        get { return g.h.FStar.ProofCombinators.monoNot; }
       }
     }
   }
