@@ -38,12 +38,12 @@ public static class EncodingExample
         foreach (var se in sigelts) st = EncodingDT.encodeSigelt(se).Invoke(st).Item2;
         st = EncodingDT.encodeBinding(env, binding).Invoke(st).Item2;
         Console.WriteLine("encodeSigelt / encodeBinding:");
-        foreach (var op in st.axs) Console.WriteLine("  " + op);
+        foreach (var op in st.ops) Console.WriteLine("  " + op);
 
         // ...or the whole environment that holds them.
         var full = Tcenv.push_local_binding(new Tcenv.env(sigelts, FSharpList<Tcenv.binding>.Empty), binding);
         st = EncodingDT.encodeEnvironment.Invoke(BasicDT.emptyOpState(FSharpOption<Tcenv.env>.Some(full))).Item2;
         Console.WriteLine("encodeEnvironment:");
-        foreach (var op in st.axs) Console.WriteLine("  " + op);
+        foreach (var op in st.ops) Console.WriteLine("  " + op);
     }
 }

@@ -34,11 +34,11 @@ public class EncodingTests
     static BasicDT.opState Encode(Tcenv.env env, params S[] ses)
     {
         var st = BasicDT.emptyOpState(env == null ? null : FSharpOption<Tcenv.env>.Some(env));
-        foreach (var se in ses) st = EncodingDT.atr(se, st).Item2;
+        foreach (var se in ses) st = EncodingDT.encodeSigeltOrFail(se, st).Item2;
         return st;
     }
 
-    static string[] Lines(BasicDT.opState st) { return st.axs.Select(o => o.ToString()).ToArray(); }
+    static string[] Lines(BasicDT.opState st) { return st.ops.Select(o => o.ToString()).ToArray(); }
 
     [Fact]
     public void EnvironmentWithDatatypeAndBindingIsDeclared()
@@ -48,7 +48,7 @@ public class EncodingTests
         env = Tcenv.push_local_binding(env, Tcenv.binding.NewBinding_var(new Sugar.ident("s", 0L), shape));
         var st = EncodingDT.encodeEnvironment.Invoke(BasicDT.emptyOpState(FSharpOption<Tcenv.env>.Some(env))).Item2;
         Assert.Equal(new[] { "(declare-fun M.shape () Type)", "(declare-fun M.Point () Term)", "(declare-fun M.Circle (Term) Term)", "(declare-fun s () Term)" }, Lines(st));
-        Assert.Equal(Term.sort.NewArrow(Term.sort.Term_sort, Term.sort.Term_sort), st.axq.bgi.bge.First(p => p.Item1 == "M.Circle").Item2);
+        Assert.Equal(Term.sort.NewArrow(Term.sort.Term_sort, Term.sort.Term_sort), st.termCtx.sorts.valueSyms.First(p => p.Item1 == "M.Circle").Item2);
     }
 
     [Fact]
@@ -56,17 +56,17 @@ public class EncodingTests
     {
         var x = new EXP(Absyn.__n97c5934c9705f63414a8f628.NewExp_fvar(new Absyn.withinfo<Sugar.LongIdent, TYP>(Lid("M.x"), Int, 0L)), Int, 0L);
         TYP eqx = Typ(T.NewTyp_dep(Const("M.Eq", IntToProp), x));
-        config.auc = true;
+        config.pfIsBuiltIn = true;
         var st = Encode(null,
             Tycon("M.Eq", IntToProp, true),                                        // a proposition: a predicate
             Tycon("M.list", K.NewKind_tcon(null, K.Kind_star, K.Kind_star), false), // a type function
-            Tycon(Microsoft.FStar.Const.pf_lid.str, K.Kind_star, true),                            // built in with config.auc
+            Tycon(Microsoft.FStar.Const.pf_lid.str, K.Kind_star, true),                            // built in with config.pfIsBuiltIn
             S.NewSig_typ_abbrev(Lid("M.t"), FSharpList<Absyn.tparam>.Empty, K.Kind_star, Int),
             S.NewSig_extern_typ(null, S.NewSig_value_decl(Lid("M.f"), Fun(Fun(Int, Int), Int))),
             S.NewSig_logic_function(Lid("M.g"), Fun(Int, Int)),
             S.NewSig_query(Lid("M.q"), eqx),
             S.NewSig_ghost_assume(Lid("M.h"), eqx));
-        config.auc = false;
+        config.pfIsBuiltIn = false;
         Assert.Equal(new[] {
             "(declare-fun M.Eq (Term) Bool)", "(declare-fun M.list (Type) Type)", "(declare-fun M.f ((-> Term Term)) Term)",
             "(declare-fun M.g (Term) Term)", "(assert (M.Eq M.x)) ; M.q", "(assert (M.Eq M.x)) ; M.h" }, Lines(st));
@@ -81,7 +81,7 @@ public class EncodingTests
         var env = new Tcenv.env(ListModule.OfArray(new[] { S.NewSig_value_decl(Lid("M.sel"), sel) }), FSharpList<Tcenv.binding>.Empty);
         var st = Encode(env, Tycon("M.arr", K.Kind_star, false, Sugar.logic_tag.NewLogic_array(new Sugar.logic_array(Lid("M.sel")))));
 
-        var registered = st.axq.bgi.bgc.Single();
+        var registered = st.termCtx.sorts.arrays.Single();
         Assert.Equal("M.arr", registered.Item1.str);
         Assert.Equal(Term.sort.NewArray(Term.sort.Term_sort, Term.sort.Pseudo_term_opt_sort), registered.Item2.constrs.Single().Item2.Single());
         Assert.Equal(new[] {
@@ -89,7 +89,7 @@ public class EncodingTests
             "(declare-fun Array_M.arr_indom (Type Term Term) Bool)", "(declare-fun Array_M.arr_emp (Type) Term)",
             "(declare-fun Array_M.arr_upd (Type Term Term Term) Term)", "(declare-fun M.sel (Type Term Term) Pseudo_term_opt)" }, Lines(st));
 
-        var select = (Term.op<Unit>.DefPseudoFun)st.axs.Last();
+        var select = (Term.op<Unit>.DefPseudoFun)st.ops.Last();
         Func<string, Term.sort, Term.withsort<Term.zi<Unit>>> v = (n, s) => new Term.withsort<Term.zi<Unit>>(Term.zi<Unit>.NewApp(n, FSharpList<Term.withsort<Term.zi<Unit>>>.Empty), s);
         var r = select.Item3.Invoke(ListModule.OfArray(new[] { v("Prims.int", Term.sort.Type_sort) })).Invoke(v("h", Term.sort.Term_sort)).Invoke(v("i", Term.sort.Term_sort));
         Assert.Equal("(M.sel Prims.int h i)", r.Item1.tm.ToString());
@@ -104,7 +104,7 @@ public class EncodingTests
         Assert.StartsWith("Cannot encode type", e1.Data0);
         Assert.Equal(7L, e1.Data1);
         var env = new Tcenv.env(FSharpList<S>.Empty, FSharpList<Tcenv.binding>.Empty);
-        Assert.Throws<Tcutil.Error>(() => EncodingDT.att(env, Tcenv.binding.NewBinding_tmatch(Int, Int), BasicDT.emptyOpState(null)));
+        Assert.Throws<Tcutil.Error>(() => EncodingDT.encodeBindingOrFail(env, Tcenv.binding.NewBinding_tmatch(Int, Int), BasicDT.emptyOpState(null)));
         // an array type needs the typing environment its selector is declared in
         Assert.Throws<MatchFailureException>(() => Encode(null, Tycon("M.arr", K.Kind_star, false, Sugar.logic_tag.NewLogic_array(new Sugar.logic_array(Lid("M.sel"))))));
     }

@@ -7,8 +7,8 @@ namespace Microsoft.FStar.Z3Exe
 {
     /// <summary>
     /// The state the datatype encoding threads through its steps (opState): the pseudo-term
-    /// context (axq), the typing environment the declarations come from (axr) and the prover
-    /// declarations emitted so far, in order (axs).
+    /// context (termCtx), the typing environment the declarations come from (opEnv) and the prover
+    /// declarations emitted so far, in order (ops).
     /// </summary>
     [CompilationMapping(SourceConstructFlags.Module)]
     public static partial class BasicDT
@@ -16,45 +16,45 @@ namespace Microsoft.FStar.Z3Exe
         [Serializable]
         public sealed class opState
         {
-            public ptermctx<Unit> axq { get; }
-            public opEnv axr { get; }
-            public FSharpList<op<Unit>> axs { get; }
-            public opState(ptermctx<Unit> axq, opEnv axr, FSharpList<op<Unit>> axs) { this.axq = axq; this.axr = axr; this.axs = axs; }
+            public ptermctx<Unit> termCtx { get; }
+            public opEnv opEnv { get; }
+            public FSharpList<op<Unit>> ops { get; }
+            public opState(ptermctx<Unit> termCtx, opEnv opEnv, FSharpList<op<Unit>> ops) { this.termCtx = termCtx; this.opEnv = opEnv; this.ops = ops; }
         }
 
         /// <summary>The typing environment, if any, the encoded declarations and bindings live in.</summary>
         [Serializable]
         public sealed class opEnv
         {
-            public FSharpOption<Tcenv.env> axb { get; }
-            public opEnv(FSharpOption<Tcenv.env> axb) { this.axb = axb; }
+            public FSharpOption<Tcenv.env> tcenv { get; }
+            public opEnv(FSharpOption<Tcenv.env> tcenv) { this.tcenv = tcenv; }
         }
 
         /// <summary>
-        /// The pseudo-term context: assumptions made so far (bgh), the sort map (bgi), the array
-        /// operators with their builders (bgj), and the number of unnamed assumptions (bgk).
+        /// The pseudo-term context: assumptions made so far (assumptions), the sort map (sorts), the array
+        /// operators with their builders (pseudoOps), and the number of unnamed assumptions (unnamedCount).
         /// </summary>
         [Serializable]
         public sealed class ptermctx<a>
         {
-            public FSharpList<withsort<zi<a>>> bgh { get; }
-            public sortMap<a> bgi { get; }
-            public FSharpList<op<a>> bgj { get; }
-            public int bgk { get; }
-            public ptermctx(FSharpList<withsort<zi<a>>> bgh, sortMap<a> bgi, FSharpList<op<a>> bgj, int bgk) { this.bgh = bgh; this.bgi = bgi; this.bgj = bgj; this.bgk = bgk; }
+            public FSharpList<withsort<zi<a>>> assumptions { get; }
+            public sortMap<a> sorts { get; }
+            public FSharpList<op<a>> pseudoOps { get; }
+            public int unnamedCount { get; }
+            public ptermctx(FSharpList<withsort<zi<a>>> assumptions, sortMap<a> sorts, FSharpList<op<a>> pseudoOps, int unnamedCount) { this.assumptions = assumptions; this.sorts = sorts; this.pseudoOps = pseudoOps; this.unnamedCount = unnamedCount; }
         }
 
         /// <summary>
-        /// Sorts known to the encoding: the array types (bgc), the symbols of types and
-        /// propositions (bgd) and the symbols of values (bge), each with its sort.
+        /// Sorts known to the encoding: the array types (arrays), the symbols of types and
+        /// propositions (typeSyms) and the symbols of values (valueSyms), each with its sort.
         /// </summary>
         [Serializable]
         public sealed class sortMap<a>
         {
-            public FSharpList<Tuple<Sugar.LongIdent, array_sort<a>>> bgc { get; }
-            public FSharpList<Tuple<string, sort>> bgd { get; }
-            public FSharpList<Tuple<string, sort>> bge { get; }
-            public sortMap(FSharpList<Tuple<Sugar.LongIdent, array_sort<a>>> bgc, FSharpList<Tuple<string, sort>> bgd, FSharpList<Tuple<string, sort>> bge) { this.bgc = bgc; this.bgd = bgd; this.bge = bge; }
+            public FSharpList<Tuple<Sugar.LongIdent, array_sort<a>>> arrays { get; }
+            public FSharpList<Tuple<string, sort>> typeSyms { get; }
+            public FSharpList<Tuple<string, sort>> valueSyms { get; }
+            public sortMap(FSharpList<Tuple<Sugar.LongIdent, array_sort<a>>> arrays, FSharpList<Tuple<string, sort>> typeSyms, FSharpList<Tuple<string, sort>> valueSyms) { this.arrays = arrays; this.typeSyms = typeSyms; this.valueSyms = valueSyms; }
         }
 
         /// <summary>
@@ -87,11 +87,11 @@ namespace Microsoft.FStar.Z3Exe
         {
             return FuncConvert.FromFunc((Func<opState, Tuple<Unit, opState>>)(st =>
             {
-                ptermctx<Unit> ctx = st.axq;
-                FSharpList<withsort<zi<Unit>>> assumptions = ctx.bgh;
-                FSharpList<op<Unit>> pseudo = ctx.bgj;
-                FSharpList<Tuple<string, sort>> tsyms = ctx.bgi.bgd, vsyms = ctx.bgi.bge;
-                int unnamed = ctx.bgk;
+                ptermctx<Unit> ctx = st.termCtx;
+                FSharpList<withsort<zi<Unit>>> assumptions = ctx.assumptions;
+                FSharpList<op<Unit>> pseudo = ctx.pseudoOps;
+                FSharpList<Tuple<string, sort>> tsyms = ctx.sorts.typeSyms, vsyms = ctx.sorts.valueSyms;
+                int unnamed = ctx.unnamedCount;
                 FSharpList<op<Unit>> emitted = FSharpList<op<Unit>>.Empty;
                 foreach (op<Unit> o in ops)
                 {
@@ -132,8 +132,8 @@ namespace Microsoft.FStar.Z3Exe
                     emitted = FSharpList<op<Unit>>.Cons(e, emitted);
                 }
 
-                ptermctx<Unit> ctx2 = new ptermctx<Unit>(assumptions, new sortMap<Unit>(ctx.bgi.bgc, tsyms, vsyms), pseudo, unnamed);
-                return new Tuple<Unit, opState>(null, new opState(ctx2, st.axr, ListModule.Append(st.axs, ListModule.Reverse(emitted))));
+                ptermctx<Unit> ctx2 = new ptermctx<Unit>(assumptions, new sortMap<Unit>(ctx.sorts.arrays, tsyms, vsyms), pseudo, unnamed);
+                return new Tuple<Unit, opState>(null, new opState(ctx2, st.opEnv, ListModule.Append(st.ops, ListModule.Reverse(emitted))));
             }));
         }
     }

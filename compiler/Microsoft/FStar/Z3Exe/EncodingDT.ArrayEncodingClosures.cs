@@ -125,11 +125,11 @@ namespace Microsoft.FStar.Z3Exe {
         typeFunc = b;
       }
       /// <summary>
-      /// Arguments go to atm in the order type arguments, h, d, followed by the captured array
+      /// Arguments go to selectTerm in the order type arguments, h, d, followed by the captured array
       /// data.
       /// </summary>
       [DebuggerNonUserCode]public override Tuple<withsort<zi<a>>, withsort<zi<a>>> Invoke(FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d) {
-        return atm<a>(this.larr, this.dom_sort, this.arr_sort, this.arr_constr_name, this.arr_sel_sort, targs, h, d);
+        return selectTerm<a>(this.larr, this.dom_sort, this.arr_sort, this.arr_constr_name, this.arr_sel_sort, targs, h, d);
       }
     }
     /// <summary>
@@ -196,10 +196,10 @@ namespace Microsoft.FStar.Z3Exe {
         typeFunc = b;
       }
       /// <summary>
-      /// Update takes one more term than select, and h, d and f go to atn in that order.
+      /// Update takes one more term than select, and h, d and f go to updateTerm in that order.
       /// </summary>
       [DebuggerNonUserCode]public override Tuple<withsort<zi<a>>, withsort<zi<a>>> Invoke(FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d, withsort<zi<a>> f) {
-        return atn<a>(this.larr, this.dom_sort, this.arr_sort, this.arr_constr_name, this.arr_upd_sort, targs, h, d, f);
+        return updateTerm<a>(this.larr, this.dom_sort, this.arr_sort, this.arr_constr_name, this.arr_upd_sort, targs, h, d, f);
       }
     }
     /// <summary>
@@ -308,10 +308,10 @@ namespace Microsoft.FStar.Z3Exe {
       }
       /// <summary>
       /// In-domain takes the type arguments plus h and d, the same arity as select, and dispatches
-      /// to ato.
+      /// to inDomainTerm.
       /// </summary>
       [DebuggerNonUserCode]public override Tuple<withsort<zi<a>>, withsort<zi<a>>> Invoke(FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d) {
-        return ato<a>(this.larr, this.dom_sort, this.arr_sort, this.arr_constr_name, this.arr_indom_sort, targs, h, d);
+        return inDomainTerm<a>(this.larr, this.dom_sort, this.arr_sort, this.arr_constr_name, this.arr_indom_sort, targs, h, d);
       }
     }
     /// <summary>
@@ -336,17 +336,17 @@ namespace Microsoft.FStar.Z3Exe {
       }
       /// <summary>
       /// Returns a new opState in which only the array-sort list changes. The (lid, array_sort)
-      /// pair goes at the head of st.axq.bgi.bgc, and every other field is copied from st
+      /// pair goes at the head of st.termCtx.sorts.arrays, and every other field is copied from st
       /// unchanged. Nothing checks for duplicates, so registering the same lid twice keeps both
       /// entries, with the newer one first.
       /// </summary>
       public override opState Invoke(opState st) {
-        var ctx = st.axq;
-        var name = ctx.bgh;
-        var sorts = st.axq.bgi;
+        var ctx = st.termCtx;
+        var name = ctx.assumptions;
+        var sorts = st.termCtx.sorts;
         // The name and the two other sortMap fields come from the incoming context as they are.
         // Only the first sortMap argument gets the new entry.
-        return new opState(new ptermctx<Unit>(name, new sortMap<Unit>(FSharpList<Tuple<LongIdent, array_sort<Unit>>>.Cons(new Tuple<LongIdent, array_sort<Unit>>(lid, array_sort), st.axq.bgi.bgc), sorts.bgd, sorts.bge), ctx.bgj, ctx.bgk), st.axr, st.axs);
+        return new opState(new ptermctx<Unit>(name, new sortMap<Unit>(FSharpList<Tuple<LongIdent, array_sort<Unit>>>.Cons(new Tuple<LongIdent, array_sort<Unit>>(lid, array_sort), st.termCtx.sorts.arrays), sorts.typeSyms, sorts.valueSyms), ctx.pseudoOps, ctx.unnamedCount), st.opEnv, st.ops);
       }
     }
     /// <summary>
@@ -421,19 +421,19 @@ namespace Microsoft.FStar.Z3Exe {
         this.larr = larr;
       }
       /// <summary>
-      /// An F# option that is None is null at runtime. So this branch runs only when state.axr.axb
+      /// An F# option that is None is null at runtime. So this branch runs only when state.opEnv.tcenv
       /// holds a typing environment.
       /// </summary>
       public override FSharpFunc<opState, Tuple<Unit, opState>> Invoke(opState state) {
-        if (state.axr.axb != null) {
-          var envOption = state.axr.axb;
+        if (state.opEnv.tcenv != null) {
+          var envOption = state.opEnv.tcenv;
           var typingEnv = envOption.Value;
           // The selector's type is looked up in the typing environment before the translation
-          // environment is built. atq receives it together with an empty list of type variables,
+          // environment is built. encodeArrayType receives it together with an empty list of type variables,
           // so encoding starts with no bound type parameters.
           var selType = lookup_lid(typingEnv, this.larr.array_sel);
           var transEnv = mkTransenv<object>(FSharpOption<env>.Some(typingEnv));
-          return atq(this.lid, this.larr, typingEnv, transEnv, (FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, kind>>.Empty), selType);
+          return encodeArrayType(this.lid, this.larr, typingEnv, transEnv, (FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, kind>>.Empty), selType);
         }
         // With no typing environment in the state, this always throws instead of encoding the
         // array.

@@ -141,7 +141,7 @@ namespace Microsoft.FStar.Z3Exe {
     /// their parameters and kind, data constructors (without assumption tag) and logic functions
     /// from their type; a data constructor carrying an assumption tag is refused here.
     /// </summary>
-    internal static ST atf(Absyn.sigelt se, Unit unit) {
+    internal static ST encodeUntaggedSigelt(Absyn.sigelt se, Unit unit) {
       switch (se.Tag) {
         case 0: { var t = (Absyn.sigelt.Sig_tycon_kind)se; return emit(declareTycon(t.Item2, t.Item1, t.Item3)); }
         case 2: { var r = (Absyn.sigelt.Sig_record_typ)se; return emit(declareTycon(r.Item2, r.Item1, r.Item3)); }
@@ -163,103 +163,103 @@ namespace Microsoft.FStar.Z3Exe {
 
     /// <summary>A type function (logic tag 1): declared from its kind.</summary>
     [Serializable]
-    internal class kf : FSharpFunc<opState, ST> {
+    internal class DeclareTypeFunction : FSharpFunc<opState, ST> {
       public Sugar.LongIdent name;
       public Absyn.kind k;
-      internal kf(Sugar.LongIdent name, Absyn.kind k) { this.name = name; this.k = k; }
+      internal DeclareTypeFunction(Sugar.LongIdent name, Absyn.kind k) { this.name = name; this.k = k; }
       public override ST Invoke(opState st) { return emit(declare(name.str, sortOfKind(k), null)); }
     }
 
     /// <summary>A type constant (logic tag 3).</summary>
     [Serializable]
-    internal class jv : FSharpFunc<opState, ST> {
+    internal class DeclareTypeConstant : FSharpFunc<opState, ST> {
       public Sugar.LongIdent name;
-      internal jv(Sugar.LongIdent name) { this.name = name; }
-      public override ST Invoke(opState st) { return emit(ats<Unit>(name.str)); }
+      internal DeclareTypeConstant(Sugar.LongIdent name) { this.name = name; }
+      public override ST Invoke(opState st) { return emit(typeConstantDecl<Unit>(name.str)); }
     }
 
     /// <summary>Logic tag 4: declared from its kind, yielding Bool when it is a proposition.</summary>
     [Serializable]
-    internal class kb : FSharpFunc<opState, ST> {
+    internal class DeclareTypeOrProp : FSharpFunc<opState, ST> {
       public Sugar.LongIdent name;
       public Absyn.kind k;
       public bool isProp;
-      internal kb(Sugar.LongIdent name, Absyn.kind k, bool isProp) { this.name = name; this.k = k; this.isProp = isProp; }
+      internal DeclareTypeOrProp(Sugar.LongIdent name, Absyn.kind k, bool isProp) { this.name = name; this.k = k; this.isProp = isProp; }
       public override ST Invoke(opState st) { return emit(declare(name.str, sortOfKind(k), isProp ? sort.Bool_sort : null)); }
     }
 
     /// <summary>A proposition type constructor: declared from its parameters and kind.</summary>
     [Serializable]
-    internal class jr : FSharpFunc<opState, ST> {
+    internal class DeclareTycon : FSharpFunc<opState, ST> {
       public FSharpList<Absyn.tparam> tps;
       public FSharpList<Sugar.logic_tag> tags;
       public FSharpList<Sugar.LongIdent> mutuals;
       public Sugar.LongIdent name;
       public Absyn.kind k;
-      internal jr(FSharpList<Absyn.tparam> tps, FSharpList<Sugar.logic_tag> tags, FSharpList<Sugar.LongIdent> mutuals, Sugar.LongIdent name, Absyn.kind k) { this.tps = tps; this.tags = tags; this.mutuals = mutuals; this.name = name; this.k = k; }
+      internal DeclareTycon(FSharpList<Absyn.tparam> tps, FSharpList<Sugar.logic_tag> tags, FSharpList<Sugar.LongIdent> mutuals, Sugar.LongIdent name, Absyn.kind k) { this.tps = tps; this.tags = tags; this.mutuals = mutuals; this.name = name; this.k = k; }
       public override ST Invoke(opState st) { return emit(declareTycon(tps, name, k)); }
     }
 
     /// <summary>An unfolding: its type asserted, unnamed.</summary>
     [Serializable]
-    internal class lw : FSharpFunc<opState, ST> {
+    internal class AssertUnfolding : FSharpFunc<opState, ST> {
       public TYP typ;
-      internal lw(TYP typ) { this.typ = typ; }
+      internal AssertUnfolding(TYP typ) { this.typ = typ; }
       public override ST Invoke(opState st) { return emit(op<Unit>.NewAssume(termOfTyp(typ, FSharpList<ARG>.Empty), null)); }
     }
 
     /// <summary>Assumption tag 0: an axiom, its type applied to args asserted under its name.</summary>
     [Serializable]
-    internal class ip : FSharpFunc<opState, ST> {
+    internal class AssertAxiom : FSharpFunc<opState, ST> {
       public FSharpList<ARG> args;
       public Sugar.LongIdent name;
       public TYP typ;
-      internal ip(FSharpList<ARG> args, Sugar.LongIdent name, TYP typ) { this.args = args; this.name = name; this.typ = typ; }
+      internal AssertAxiom(FSharpList<ARG> args, Sugar.LongIdent name, TYP typ) { this.args = args; this.name = name; this.typ = typ; }
       public override ST Invoke(opState st) { return emit(op<Unit>.NewAssume(termOfTyp(typ, args), FSharpOption<string>.Some(name.str))); }
     }
 
     /// <summary>Assumption tag 1: a proof constructor, declared as a value of its type.</summary>
     [Serializable]
-    internal class jh : FSharpFunc<opState, ST> {
+    internal class DeclareProofConstructor : FSharpFunc<opState, ST> {
       public FSharpList<ARG> args;
       public Sugar.LongIdent name;
       public TYP typ;
-      internal jh(FSharpList<ARG> args, Sugar.LongIdent name, TYP typ) { this.args = args; this.name = name; this.typ = typ; }
+      internal DeclareProofConstructor(FSharpList<ARG> args, Sugar.LongIdent name, TYP typ) { this.args = args; this.name = name; this.typ = typ; }
       public override ST Invoke(opState st) { return emit(declare(name.str, sortOfTyp(typ), null)); }
     }
 
     /// <summary>A value: declared from its type.</summary>
     [Serializable]
-    internal class ln : FSharpFunc<opState, ST> {
+    internal class DeclareValue : FSharpFunc<opState, ST> {
       public TYP typ;
       public Sugar.LongIdent name;
-      internal ln(TYP typ, Sugar.LongIdent name) { this.typ = typ; this.name = name; }
+      internal DeclareValue(TYP typ, Sugar.LongIdent name) { this.typ = typ; this.name = name; }
       public override ST Invoke(opState st) { return emit(declare(name.str, sortOfTyp(typ), null)); }
     }
 
     /// <summary>The formula of a type applied to args, leaving the state as it is.</summary>
     [Serializable]
-    internal class jj : FSharpFunc<opState, Tuple<TERM, opState>> {
+    internal class FormulaOfTyp : FSharpFunc<opState, Tuple<TERM, opState>> {
       public TYP typ;
       public FSharpList<ARG> args;
-      internal jj(TYP typ, FSharpList<ARG> args) { this.typ = typ; this.args = args; }
+      internal FormulaOfTyp(TYP typ, FSharpList<ARG> args) { this.typ = typ; this.args = args; }
       public override Tuple<TERM, opState> Invoke(opState st) { return new Tuple<TERM, opState>(termOfTyp(typ, args), st); }
     }
 
     /// <summary>Asserts a formula under the name of the query or assumption.</summary>
     [Serializable]
-    internal class jk : FSharpFunc<TERM, ST> {
+    internal class AssertNamed : FSharpFunc<TERM, ST> {
       public Sugar.LongIdent name;
-      internal jk(Sugar.LongIdent name) { this.name = name; }
+      internal AssertNamed(Sugar.LongIdent name) { this.name = name; }
       public override ST Invoke(TERM f) { return emit(op<Unit>.NewAssume(f, FSharpOption<string>.Some(name.str))); }
     }
 
     /// <summary>Runs sa, then the step f gives for its formula.</summary>
     [Serializable]
-    internal class jl : FSharpFunc<opState, Tuple<Unit, opState>> {
+    internal class BindFormula : FSharpFunc<opState, Tuple<Unit, opState>> {
       public FSharpFunc<opState, Tuple<TERM, opState>> sa;
       public FSharpFunc<TERM, ST> f;
-      internal jl(FSharpFunc<opState, Tuple<TERM, opState>> sa, FSharpFunc<TERM, ST> f) { this.sa = sa; this.f = f; }
+      internal BindFormula(FSharpFunc<opState, Tuple<TERM, opState>> sa, FSharpFunc<TERM, ST> f) { this.sa = sa; this.f = f; }
       public override Tuple<Unit, opState> Invoke(opState s1) { return Util.bind<opState, TERM, Unit>(sa, f, s1); }
     }
 
@@ -268,10 +268,10 @@ namespace Microsoft.FStar.Z3Exe {
     /// from its kind, a match binding asserts the equality of its two sides; a type match is refused.
     /// </summary>
     [Serializable]
-    internal class oi : FSharpFunc<opState, ST> {
+    internal class DeclareBinding : FSharpFunc<opState, ST> {
       public Tcenv.env env_pfx;
       public Tcenv.binding b;
-      internal oi(Tcenv.env env_pfx, Tcenv.binding b) { this.env_pfx = env_pfx; this.b = b; }
+      internal DeclareBinding(Tcenv.env env_pfx, Tcenv.binding b) { this.env_pfx = env_pfx; this.b = b; }
       public override ST Invoke(opState st) {
         switch (b.Tag) {
           case 0: { var v = (Tcenv.binding.Binding_var)b; return emit(declare(v.Item1.idText, sortOfTyp(v.Item2), null)); }
@@ -299,19 +299,19 @@ namespace Microsoft.FStar.Z3Exe {
     }
 
     /// <summary>Select: the optional term at index d of h, defined when d is in h's domain.</summary>
-    internal static Tuple<withsort<zi<a>>, withsort<zi<a>>> atm<a>(Sugar.logic_array larr, sort dom_sort, sort arr_sort, string arr_constr_name, sort arr_sel_sort, FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d) {
+    internal static Tuple<withsort<zi<a>>, withsort<zi<a>>> selectTerm<a>(Sugar.logic_array larr, sort dom_sort, sort arr_sort, string arr_constr_name, sort arr_sel_sort, FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d) {
       var xs = ListModule.Append(targs, ListModule.OfArray(new[] { h, d }));
       return new Tuple<withsort<zi<a>>, withsort<zi<a>>>(new withsort<zi<a>>(zi<a>.NewApp(larr.array_sel.str, xs), sort.Pseudo_term_opt_sort), new withsort<zi<a>>(zi<a>.NewApp(opName(arr_constr_name, "indom"), xs), sort.Bool_sort));
     }
 
     /// <summary>Update: h with f at index d, defined when the result is well typed.</summary>
-    internal static Tuple<withsort<zi<a>>, withsort<zi<a>>> atn<a>(Sugar.logic_array larr, sort dom_sort, sort arr_sort, string arr_constr_name, sort arr_upd_sort, FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d, withsort<zi<a>> f) {
+    internal static Tuple<withsort<zi<a>>, withsort<zi<a>>> updateTerm<a>(Sugar.logic_array larr, sort dom_sort, sort arr_sort, string arr_constr_name, sort arr_upd_sort, FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d, withsort<zi<a>> f) {
       var upd = new withsort<zi<a>>(zi<a>.NewApp(opName(arr_constr_name, "upd"), ListModule.Append(targs, ListModule.OfArray(new[] { h, d, f }))), sort.Term_sort);
       return new Tuple<withsort<zi<a>>, withsort<zi<a>>>(upd, new withsort<zi<a>>(zi<a>.NewApp(typingName(opName(arr_constr_name, "upd")), ListModule.Append(targs, ListModule.OfArray(new[] { upd }))), sort.Bool_sort));
     }
 
     /// <summary>In-domain: whether d is in h's domain, always defined.</summary>
-    internal static Tuple<withsort<zi<a>>, withsort<zi<a>>> ato<a>(Sugar.logic_array larr, sort dom_sort, sort arr_sort, string arr_constr_name, sort arr_indom_sort, FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d) {
+    internal static Tuple<withsort<zi<a>>, withsort<zi<a>>> inDomainTerm<a>(Sugar.logic_array larr, sort dom_sort, sort arr_sort, string arr_constr_name, sort arr_indom_sort, FSharpList<withsort<zi<a>>> targs, withsort<zi<a>> h, withsort<zi<a>> d) {
       var indom = new withsort<zi<a>>(zi<a>.NewApp(opName(arr_constr_name, "indom"), ListModule.Append(targs, ListModule.OfArray(new[] { h, d }))), sort.Bool_sort);
       return new Tuple<withsort<zi<a>>, withsort<zi<a>>>(indom, new withsort<zi<a>>(zi<a>.NewApp("true", FSharpList<withsort<zi<a>>>.Empty), sort.Bool_sort));
     }
@@ -322,7 +322,7 @@ namespace Microsoft.FStar.Z3Exe {
     /// in-domain and empty operators and the typing predicates of update and empty are declared,
     /// each taking one Type argument per type parameter.
     /// </summary>
-    internal static ST atq(Sugar.LongIdent lid, Sugar.logic_array larr, Tcenv.env env, transenv<object> tenv, FSharpList<Tuple<BTV, Absyn.kind>> qvars, TYP sel_t) {
+    internal static ST encodeArrayType(Sugar.LongIdent lid, Sugar.logic_array larr, Tcenv.env env, transenv<object> tenv, FSharpList<Tuple<BTV, Absyn.kind>> qvars, TYP sel_t) {
       while (sel_t.v.Tag == 4) {
         var u = (Absyn.__n6a6762bfe0b4a39da6a8bb2b.Typ_univ)sel_t.v;
         tenv = new PushTypeVariable(u.Item1, u.Item2).Invoke(tenv);
@@ -330,7 +330,7 @@ namespace Microsoft.FStar.Z3Exe {
         sel_t = u.Item4;
       }
 
-      var constrs = atv(env, lid, qvars, sel_t);
+      var constrs = arrayConstructors(env, lid, qvars, sel_t);
       string arr_constr_name = constrs.Head.Item1;
       sort arr_sort = constrs.Head.Item2.Head;
       sort dom_sort = ((sort.Array)arr_sort).Item1;
@@ -361,13 +361,13 @@ namespace Microsoft.FStar.Z3Exe {
     [Serializable]
     internal class EncodeEnvironment : FSharpFunc<opState, Tuple<Unit, opState>> {
       public override Tuple<Unit, opState> Invoke(opState st) {
-        if (st.axr.axb == null) return new Tuple<Unit, opState>(null, st);
-        Tcenv.env env = st.axr.axb.Value;
+        if (st.opEnv.tcenv == null) return new Tuple<Unit, opState>(null, st);
+        Tcenv.env env = st.opEnv.tcenv.Value;
         foreach (Absyn.sigelt se in env.sigelts)
-          st = atr(se, st).Item2;
+          st = encodeSigeltOrFail(se, st).Item2;
         var older = FSharpList<Tcenv.binding>.Empty;
         foreach (Tcenv.binding b in ListModule.Reverse(env.gamma)) {
-          st = att(new Tcenv.env(env.sigelts, older), b, st).Item2;
+          st = encodeBindingOrFail(new Tcenv.env(env.sigelts, older), b, st).Item2;
           older = FSharpList<Tcenv.binding>.Cons(b, older);
         }
         return new Tuple<Unit, opState>(null, st);

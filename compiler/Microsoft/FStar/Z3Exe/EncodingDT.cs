@@ -44,7 +44,7 @@ namespace Microsoft.FStar.Z3Exe
                                 // general path, except tag 4, which throws.
                                 if(tycon.Item2.TailOrNull == null)
                                 {
-                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.kf(name, tycon.Item3));
+                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTypeFunction(name, tycon.Item3));
                                 }
 
                                 break;
@@ -60,11 +60,11 @@ namespace Microsoft.FStar.Z3Exe
 
                                 break;
                             case 3:
-                                return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.jv(name));
+                                return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTypeConstant(name));
                             case 4:
                                 if(tycon.Item2.TailOrNull == null)
                                 {
-                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.kb(name, tycon.Item3, tycon.Item4));
+                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTypeOrProp(name, tycon.Item3, tycon.Item4));
                                 }
 
                                 // A tag-4 declaration with a non-empty Item2 is treated as
@@ -73,20 +73,20 @@ namespace Microsoft.FStar.Z3Exe
                         }
                     }
 
-                    // When Item4 is false, the declaration leaves the switch and is handed to atf.
+                    // When Item4 is false, the declaration leaves the switch and is handed to encodeUntaggedSigelt.
                     if(!tycon.Item4)
                     {
                         break;
                     }
 
-                    // With config.auc set, the declaration whose name matches Const.pf_lid is built in
+                    // With config.pfIsBuiltIn set, the declaration whose name matches Const.pf_lid is built in
                     // and emits nothing; comparison is by the string form of the long identifier.
-                    if(config.auc && string.Equals(name.str, Const.pf_lid.str))
+                    if(config.pfIsBuiltIn && string.Equals(name.str, Const.pf_lid.str))
                     {
                         return new EncodingDT.ReturnUnit();
                     }
 
-                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.jr(tycon.Item2, tycon.Item6, tycon.Item5, name, tycon.Item3));
+                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTycon(tycon.Item2, tycon.Item6, tycon.Item5, name, tycon.Item3));
                 }
 
                 case 1:
@@ -95,7 +95,7 @@ namespace Microsoft.FStar.Z3Exe
                 {
                     Absyn.sigelt.Sig_datacon_typ datacon = (Absyn.sigelt.Sig_datacon_typ)_arg25;
                     // A data constructor is handled here only when Item2 is empty and Item4 is
-                    // present; otherwise it goes to atf, which also covers an Item4 tag other than
+                    // present; otherwise it goes to encodeUntaggedSigelt, which also covers an Item4 tag other than
                     // 0 or 1.
                     if(datacon.Item.Item2.TailOrNull != null || datacon.Item.Item4 == null)
                     {
@@ -109,15 +109,15 @@ namespace Microsoft.FStar.Z3Exe
                     // consulted.
                     if(is_unfold_lid(name))
                     {
-                        return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.lw(typ));
+                        return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.AssertUnfolding(typ));
                     }
 
                     switch(datacon.Item.Item4.Value.Tag)
                     {
                         case 0:
-                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.ip(args, name, typ));
+                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.AssertAxiom(args, name, typ));
                         case 1:
-                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.jh(args, name, typ));
+                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareProofConstructor(args, name, typ));
                     }
 
                     break;
@@ -128,7 +128,7 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_value_decl valueDecl = (Absyn.sigelt.Sig_value_decl)_arg25;
                     typ = valueDecl.Item2;
                     name = valueDecl.Item1;
-                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.ln(typ, name));
+                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareValue(typ, name));
                 }
 
                 case 5:
@@ -136,7 +136,7 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_extern_value externValue = (Absyn.sigelt.Sig_extern_value)_arg25;
                     typ = externValue.Item3;
                     name = externValue.Item2;
-                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.ln(typ, name));
+                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareValue(typ, name));
                 }
 
                 case 7:
@@ -146,7 +146,7 @@ namespace Microsoft.FStar.Z3Exe
                     typ = query.Item2;
                     // Queries and ghost assumptions share one encoding with an empty argument
                     // list, so only their name and type matter.
-                    return new EncodingDT.jl(new EncodingDT.jj(typ, FSharpList<Util.Disj<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>, Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>>.Empty), new EncodingDT.jk(name));
+                    return new EncodingDT.BindFormula(new EncodingDT.FormulaOfTyp(typ, FSharpList<Util.Disj<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>, Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>>.Empty), new EncodingDT.AssertNamed(name));
                 }
 
                 case 8:
@@ -154,17 +154,17 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_ghost_assume ghostAssume = (Absyn.sigelt.Sig_ghost_assume)_arg25;
                     name = ghostAssume.Item1;
                     typ = ghostAssume.Item2;
-                    return new EncodingDT.jl(new EncodingDT.jj(typ, FSharpList<Util.Disj<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>, Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>>.Empty), new EncodingDT.jk(name));
+                    return new EncodingDT.BindFormula(new EncodingDT.FormulaOfTyp(typ, FSharpList<Util.Disj<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>, Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>>.Empty), new EncodingDT.AssertNamed(name));
                 }
             }
 
             // Every declaration not returned above, including tag 2 and tags 6 and above after
-            // unwrapping, is passed to atf with a null second argument.
-            return atf(_arg25, null);
+            // unwrapping, is passed to encodeUntaggedSigelt with a null second argument.
+            return encodeUntaggedSigelt(_arg25, null);
         }
 
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1})]
-        public static System.Tuple<Unit, BasicDT.opState> atr(Absyn.sigelt se, BasicDT.opState h)
+        public static System.Tuple<Unit, BasicDT.opState> encodeSigeltOrFail(Absyn.sigelt se, BasicDT.opState h)
         {
             try
             {
@@ -205,7 +205,7 @@ namespace Microsoft.FStar.Z3Exe
         /// Builds a prover function declaration with no arguments that returns Type_sort, so the
         /// name stands for a type constant.
         /// </summary>
-        internal static Term.op<T> ats<T>(string nm)
+        internal static Term.op<T> typeConstantDecl<T>(string nm)
         {
             return Term.op<T>.NewDeclFun(nm, new Term.sort[0], Term.sort.Type_sort, null);
         }
@@ -213,11 +213,11 @@ namespace Microsoft.FStar.Z3Exe
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1})]
         public static FSharpFunc<BasicDT.opState, System.Tuple<Unit, BasicDT.opState>> encodeBinding(Tcenv.env env_pfx, Tcenv.binding b)
         {
-            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.oi(env_pfx, b));
+            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareBinding(env_pfx, b));
         }
 
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1, 1})]
-        public static System.Tuple<Unit, BasicDT.opState> att(Tcenv.env env_pfx, Tcenv.binding b, BasicDT.opState h)
+        public static System.Tuple<Unit, BasicDT.opState> encodeBindingOrFail(Tcenv.env env_pfx, Tcenv.binding b, BasicDT.opState h)
         {
             try
             {
@@ -288,7 +288,7 @@ namespace Microsoft.FStar.Z3Exe
         {
             get
             {
-                return o.u.FStar.Z3Exe.EncodingDT.auo;
+                return o.u.FStar.Z3Exe.EncodingDT.encodeEnvironment;
             }
         }
 
@@ -301,7 +301,7 @@ namespace Microsoft.FStar.Z3Exe
         /// arrConstrName(arr_typ_lid), taking a single argument of sort Array(domSort of i,
         /// Pseudo_term_opt_sort).
         /// </summary>
-        internal static FSharpList<System.Tuple<string, FSharpList<Term.sort>>> atv(Tcenv.env env, Sugar.LongIdent arr_typ_lid, FSharpList<System.Tuple<Absyn.bvdef<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>, Absyn.kind>> qvars, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind> sel_t)
+        internal static FSharpList<System.Tuple<string, FSharpList<Term.sort>>> arrayConstructors(Tcenv.env env, Sugar.LongIdent arr_typ_lid, FSharpList<System.Tuple<Absyn.bvdef<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>, Absyn.kind>> qvars, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind> sel_t)
         {
             while(true)
             {

@@ -7,6 +7,6 @@ namespace Microsoft.FStar.Z3Exe
     public static class config
     {
         /// <summary>When set, the proof type Const.pf_lid is taken as built in and not declared.</summary>
-        public static bool auc;
+        public static bool pfIsBuiltIn;
     }
 }

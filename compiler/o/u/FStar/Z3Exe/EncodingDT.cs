@@ -8,11 +8,11 @@ namespace o.u.FStar.Z3Exe
   static class EncodingDT
   {
     /// <summary>The step encoding the bindings of the state's typing environment.</summary>
-    internal static readonly FSharpFunc<BasicDT.opState, Tuple<Unit, BasicDT.opState>> auo;
+    internal static readonly FSharpFunc<BasicDT.opState, Tuple<Unit, BasicDT.opState>> encodeEnvironment;
 
     static EncodingDT()
     {
-      EncodingDT.auo = new Microsoft.FStar.Z3Exe.EncodingDT.EncodeEnvironment();
+      EncodingDT.encodeEnvironment = new Microsoft.FStar.Z3Exe.EncodingDT.EncodeEnvironment();
     }
   }
 }
