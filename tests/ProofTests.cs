@@ -124,22 +124,22 @@ public class ProofTests
         var refined = new TYP(T.NewTyp_refine(y, intT, eq), K.Kind_star, 0L);
 
         var s = Proof.processBinding(env, Tcenv.binding.NewBinding_var(new Sugar.ident("x", 0L), refined)).Invoke(ProofCommon.emptyEnv).Item2;
-        var ops = s.axv.Reverse().Select(o => o.ToString()).ToArray();
+        var ops = s.ops.Reverse().Select(o => o.ToString()).ToArray();
         var sort = ProofState.TypInsts.sortOptOfTypinst(ProofCommon.typinst.NewTIMono(Lid("int4"))).Value;
         Assert.Contains("(declare-fun x () S" + sort + ")", ops);
         Assert.Contains("(assert (= x zero)) ; refinement of x", ops);
         Assert.Equal("x", s.vars.Head.Item1.idText);
 
         var t = Proof.processBinding(env, Tcenv.binding.NewBinding_typ(new Sugar.ident("b", 0L), K.Kind_star)).Invoke(ProofCommon.emptyEnv).Item2;
-        Assert.Equal(2, t.axv.OfType<op.DefSort>().Count() + t.axv.OfType<op.DefPred>().Count());
+        Assert.Equal(2, t.ops.OfType<op.DefSort>().Count() + t.ops.OfType<op.DefPred>().Count());
     }
 
     [Fact]
     public void And_and_Or_take_exactly_two_terms()
     {
         var p = ProofCommon.term.NewApp("p", new ProofCommon.term[0]);
-        Assert.Equal(ProofCommon.term.NewAnd(p, ProofCommon.term.NewNot(p)), new Proof.cq().Invoke(L(p, ProofCommon.term.NewNot(p))));
-        Assert.Throws<MatchFailureException>(() => new Proof.cr().Invoke(L(p, p, p)));
-        Assert.Throws<MatchFailureException>(() => new Proof.cq().Invoke(L(p)));
+        Assert.Equal(ProofCommon.term.NewAnd(p, ProofCommon.term.NewNot(p)), new Proof.AndOfPair().Invoke(L(p, ProofCommon.term.NewNot(p))));
+        Assert.Throws<MatchFailureException>(() => new Proof.OrOfPair().Invoke(L(p, p, p)));
+        Assert.Throws<MatchFailureException>(() => new Proof.AndOfPair().Invoke(L(p)));
     }
 }

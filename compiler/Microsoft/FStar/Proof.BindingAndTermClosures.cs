@@ -8,7 +8,7 @@ namespace Microsoft.FStar
 {
 	public static partial class Proof
 	{
-		internal partial class bt : FSharpFunc<Unit, FSharpFunc<ProofCommon.stenv, Tuple<Unit, ProofCommon.stenv>>>
+		internal partial class ProcessBinding : FSharpFunc<Unit, FSharpFunc<ProofCommon.stenv, Tuple<Unit, ProofCommon.stenv>>>
 		{
 			public override FSharpFunc<ProofCommon.stenv, Tuple<Unit, ProofCommon.stenv>> Invoke(Unit unitVar0)
 			{
@@ -20,13 +20,13 @@ namespace Microsoft.FStar
 					var name = x.Item1;
 
 					var t = Absyn.compress(x.Item2);
-					var t1 = Profiling.profile<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(new am(env, t), Proof.expt_ctr);
+					var t1 = Profiling.profile<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(new ExpandTyp(env, t), Proof.expt_ctr);
 					var trans = AbsynUtils.normalizeRefinement(t1).v;
 
 					FSharpFunc<ProofCommon.stenv, Tuple<Unit, ProofCommon.stenv>> ops = null;
 
 					// For a refinement, axioms are generated for the base type only. The
-					// refinement formula is then added separately through ap, using the bound
+					// refinement formula is then added separately through RefinementAxiom, using the bound
 					// variable bvd.
 					if (trans.Tag == 6)
 					{
@@ -36,8 +36,8 @@ namespace Microsoft.FStar
 						var baseType = trans2.Item2;
 						var bvd = trans2.Item1;
 
-						var axioms = Proof.alv(env, name, baseType);
-						ops = new ar(ProofCommon.addOps(axioms), new ap(env, name, t1, formula, bvd));
+						var axioms = Proof.varAxioms(env, name, baseType);
+						ops = new AxiomsThenRefinement(ProofCommon.addOps(axioms), new RefinementAxiom(env, name, t1, formula, bvd));
 					}
 					else if (trans.Tag == 7)
 					{
@@ -53,7 +53,7 @@ namespace Microsoft.FStar
 							if (AbsynUtils.is_pf_wrapper<Absyn.kind>(head.Item1))
 							{
 								var toTerm = ProofExp.typToTerm(new ProofCommon.info(env, FSharpList<string>.Empty), app.Item2);
-								ops = new au(toTerm, new at());
+								ops = new BindProofTerm(toTerm, new ProofAxiom());
 							}
 						}
 					}
@@ -63,12 +63,12 @@ namespace Microsoft.FStar
 					// the whole type t1.
 					if (ops == null)
 					{
-						ops = ProofCommon.addOps(Proof.alv(env, name, t1));
+						ops = ProofCommon.addOps(Proof.varAxioms(env, name, t1));
 					}
 
 					// The binding is recorded under name with the full translated type t1, not the
 					// base type of a refinement.
-					return new az(ops, new ay(name, t1));
+					return new OpsThenRecordVar(ops, new RecordVar(name, t1));
 				}
 				else if (binding.Tag == 1)
 				{
@@ -116,8 +116,8 @@ namespace Microsoft.FStar
 						}
 
 						// If predKindToSorts yields no sorts, the type variable contributes no ops
-						// via ae.
-						return new ae();
+						// via NoTvarOps.
+						return new NoTvarOps();
 					}
 				}
 				else if (binding.Tag == 2)
@@ -133,7 +133,7 @@ namespace Microsoft.FStar
 					// Sorts are required for both sides of the match. bind_opt makes the whole
 					// result None if either mkSortForTyp step fails.
 					var t5 = Util.bind_opt<Tuple<int, FSharpList<Absyn.sigelt>, FSharpList<ProofCommon.op>>, Tuple<FSharpList<ProofCommon.op>, FSharpList<Absyn.sigelt>>>
-						(Proof.mkSortForTyp(env, t1), new bf(env, t));
+						(Proof.mkSortForTyp(env, t1), new AddSecondSort(env, t));
 
 					if (t5 != null)
 					{
@@ -145,19 +145,19 @@ namespace Microsoft.FStar
 							ProofCommon.stenv, FSharpOption<ProofCommon.term>>(FSharpList<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628,
 							   Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Cons(t4, FSharpList<
 								   Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Cons
-									(t3, FSharpList<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Empty)), new bh(f1));
+									(t3, FSharpList<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Empty)), new ExpToTerm(f1));
 
-						var t7 = new bj(f2, new bi(t3, t4, sortOps));
-						var t8 = new bn(t3, t4);
+						var t7 = new BindMatchTerms(f2, new MatchEquation(t3, t4, sortOps));
+						var t8 = new MatchComment(t3, t4);
 
-						return new bo(t7, t8);
+						return new EquationThenComment(t7, t8);
 					}
 
-					// Without sorts, the match is passed to alw together with a message naming
+					// Without sorts, the match is passed to untranslatableMatch together with a message naming
 					// both types.
-					return ProofCommon.addOps(Proof.alw(t3, t4,
+					return ProofCommon.addOps(Proof.untranslatableMatch(t3, t4,
 						FSharpFunc<PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>>, string>.InvokeFast<string, string>(
-							new br(),
+							new SprintfTwoStrings(),
 							new PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>>("No sorts for types %s, %s"),
 							Pretty.strTypParen(false, false, t1),
 							Pretty.strTypParen(false, false, t))));
@@ -165,7 +165,7 @@ namespace Microsoft.FStar
 				else if (binding.Tag == 3)
 				{
 					// Tag 3 bindings add nothing to the proof state.
-					return new bs();
+					return new NoOps();
 				}
 
 				throw new MatchFailureException("C:\\cygwin\\home\\fendetra\\fstar\\fine2\\fine\\fstar-0.7.1-alpha\\src\\proofextraction/proof.fs", 157, 17);
@@ -173,30 +173,30 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class bu : OptimizedClosures.FSharpFunc<FSharpList<ProofCommon.op>, Tcenv.binding, FSharpList<ProofCommon.op>>
+		internal class CollectBindingOps : OptimizedClosures.FSharpFunc<FSharpList<ProofCommon.op>, Tcenv.binding, FSharpList<ProofCommon.op>>
 		{
 			public Tcenv.env env;
-			internal bu(Tcenv.env env)
+			internal CollectBindingOps(Tcenv.env env)
 			{
 				this.env = env;
 			}
 			public override FSharpList<ProofCommon.op> Invoke(FSharpList<ProofCommon.op> @out, Tcenv.binding binding)
 			{
 				// Each binding is run from a fresh empty state, so its axioms never see another
-				// binding's state; only the ops it collects in axv are kept.
+				// binding's state; only the ops it collects are kept.
 				var ge = Proof.processBinding(env, binding).Invoke(ProofCommon.emptyEnv);
 
 				var state1 = ge.Item2;
-				// The binding's axv is reversed and placed ahead of the ops already gathered, so
+				// The binding's ops are reversed and placed ahead of the ops already gathered, so
 				// in a left fold the ops of later bindings come before those of earlier ones.
-				return Operators.op_Append<ProofCommon.op>(ListModule.Reverse<ProofCommon.op>(state1.axv), @out);
+				return Operators.op_Append<ProofCommon.op>(ListModule.Reverse<ProofCommon.op>(state1.ops), @out);
 			}
 		}
 
 		[System.Serializable]
-		internal class bw : FSharpFunc<Unit, Unit>
+		internal class ReturnUnit : FSharpFunc<Unit, Unit>
 		{
-			internal bw()
+			internal ReturnUnit()
 			{
 			}
 			public override Unit Invoke(Unit unitVar0)
@@ -234,10 +234,10 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class bz<a, b> : FSharpFunc<Tuple<Absyn.bvdef<a>, b>, int>
+		internal class CompareBvdefTo<a, b> : FSharpFunc<Tuple<Absyn.bvdef<a>, b>, int>
 		{
 			public Absyn.bvdef<a> bvd1;
-			internal bz(Absyn.bvdef<a> bvd1)
+			internal CompareBvdefTo(Absyn.bvdef<a> bvd1)
 			{
 				this.bvd1 = bvd1;
 			}
@@ -253,28 +253,28 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class ca<a, b> : FSharpFunc<Tuple<Absyn.bvdef<a>, b>, FSharpFunc<Tuple<Absyn.bvdef<a>, b>, int>>
+		internal class CompareBvdefs<a, b> : FSharpFunc<Tuple<Absyn.bvdef<a>, b>, FSharpFunc<Tuple<Absyn.bvdef<a>, b>, int>>
 		{
-			internal ca()
+			internal CompareBvdefs()
 			{
 			}
 			/// <summary>
-			/// Curried form of the comparer: the first tuple fixes bvd1, and the returned bz
+			/// Curried form of the comparer: the first tuple fixes bvd1, and the returned CompareBvdefTo
 			/// compares it against the second tuple.
 			/// </summary>
 			public override FSharpFunc<Tuple<Absyn.bvdef<a>, b>, int> Invoke(Tuple<Absyn.bvdef<a>, b> tupledArg)
 			{
 				var bvd1 = tupledArg.Item1;
 				var second = tupledArg.Item2;
-				return new bz<a, b>(bvd1);
+				return new CompareBvdefTo<a, b>(bvd1);
 			}
 		}
 
 		[System.Serializable]
-		internal partial class ce<b> : FSharpFunc<ProofState.polyinst, bool>
+		internal partial class InstanceMatches<b> : FSharpFunc<ProofState.polyinst, bool>
 		{
 			public Absyn.withinfo<Sugar.LongIdent, Absyn.kind> x;
-			internal ce(FSharpList<Util.Disj<b, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>> targs, Absyn.withinfo<Sugar.LongIdent, Absyn.kind> x)
+			internal InstanceMatches(FSharpList<Util.Disj<b, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>> targs, Absyn.withinfo<Sugar.LongIdent, Absyn.kind> x)
 			{
 				this.targs = targs;
 				this.x = x;
@@ -282,11 +282,11 @@ namespace Microsoft.FStar
 			public override bool Invoke(ProofState.polyinst i)
 			{
 				// The type arguments are compared only once the instance names match.
-				// ListModule.ForAll2 throws ArgumentException if targs and i.ask differ in length.
-				if (System.String.Equals(i.asi.str, x.v.str))
+				// ListModule.ForAll2 throws ArgumentException if targs and i.typeArgs differ in length.
+				if (System.String.Equals(i.polyName.str, x.v.str))
 				{
 					return ListModule.ForAll2<Util.Disj<b, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>,
-						Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(new Proof.cd<b>(), targs, i.ask);
+						Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(new Proof.SameTypeArg<b>(), targs, i.typeArgs);
 				}
 				else
 				{
@@ -296,10 +296,10 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class cf : FSharpFunc<ProofCommon.term, FSharpOption<Tuple<ProofCommon.term, FSharpList<ProofCommon.op>>>>
+		internal class WithAxioms : FSharpFunc<ProofCommon.term, FSharpOption<Tuple<ProofCommon.term, FSharpList<ProofCommon.op>>>>
 		{
 			public ProofCommon.stenv stenv;
-			internal cf(ProofCommon.stenv stenv)
+			internal WithAxioms(ProofCommon.stenv stenv)
 			{
 				this.stenv = stenv;
 			}
@@ -307,12 +307,12 @@ namespace Microsoft.FStar
 			{
 				// Pairs the term with the axioms collected so far in stenv, so callers get both
 				// from a single option.
-				return FSharpOption<Tuple<ProofCommon.term, FSharpList<ProofCommon.op>>>.Some(new Tuple<ProofCommon.term, FSharpList<ProofCommon.op>>(tm, stenv.axv));
+				return FSharpOption<Tuple<ProofCommon.term, FSharpList<ProofCommon.op>>>.Some(new Tuple<ProofCommon.term, FSharpList<ProofCommon.op>>(tm, stenv.ops));
 			}
 		}
 
 		[System.Serializable]
-		internal class cg : FSharpFunc<Tuple<ProofCommon.info, FSharpList<ProofState.polyinst>, ProofCommon.term, FSharpList<ProofCommon.op>>, FSharpOption<Tuple<ProofCommon.info, FSharpList<ProofState.polyinst>, FSharpList<ProofCommon.term>, FSharpList<ProofCommon.op>>>>
+		internal class DeclareRestInstances : FSharpFunc<Tuple<ProofCommon.info, FSharpList<ProofState.polyinst>, ProofCommon.term, FSharpList<ProofCommon.op>>, FSharpOption<Tuple<ProofCommon.info, FSharpList<ProofState.polyinst>, FSharpList<ProofCommon.term>, FSharpList<ProofCommon.op>>>>
 		{
 			[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 			public ProofCommon.info info;
@@ -321,7 +321,7 @@ namespace Microsoft.FStar
 			[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 			public FSharpList<ProofCommon.op> ops;
 			public FSharpList<ProofCommon.term> tl;
-			internal cg(ProofCommon.info info, FSharpList<ProofCommon.term> @out, FSharpList<ProofCommon.op> ops, FSharpList<ProofCommon.term> tl)
+			internal DeclareRestInstances(ProofCommon.info info, FSharpList<ProofCommon.term> @out, FSharpList<ProofCommon.op> ops, FSharpList<ProofCommon.term> tl)
 			{
 				this.info = info;
 				this.@out = @out;
@@ -336,14 +336,14 @@ namespace Microsoft.FStar
 				var ops1 = tupledArg.Item4;
 				// tm is consed onto out, so out holds terms newest-first. New ops1 are appended
 				// after the ops already gathered.
-				return Proof.aly(info, env, t9, FSharpList<ProofCommon.term>.Cons(tm, this.@out), Operators.op_Append<ProofCommon.op>(ops, ops1), tl);
+				return Proof.declareUsedInstances(info, env, t9, FSharpList<ProofCommon.term>.Cons(tm, this.@out), Operators.op_Append<ProofCommon.op>(ops, ops1), tl);
 			}
 		}
 
 		[System.Serializable]
-		internal partial class ci : FSharpFunc<ProofCommon.op, bool>
+		internal partial class IsDatatypeDecl : FSharpFunc<ProofCommon.op, bool>
 		{
-			internal ci(Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind> t)
+			internal IsDatatypeDecl(Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind> t)
 			{
 				this.t = t;
 			}
@@ -396,11 +396,11 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class ck : FSharpFunc<int, string>
+		internal class IntFormatArg : FSharpFunc<int, string>
 		{
 			[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 			public FSharpFunc<int, string> clo1;
-			internal ck(FSharpFunc<int, string> clo1)
+			internal IntFormatArg(FSharpFunc<int, string> clo1)
 			{
 				this.clo1 = clo1;
 			}
@@ -411,24 +411,24 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class cl : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>>
+		internal class IntFormat : FSharpFunc<PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>, FSharpFunc<int, string>>
 		{
-			internal cl()
+			internal IntFormat()
 			{
 			}
 			public override FSharpFunc<int, string> Invoke(PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int> arg00)
 			{
 				// Wraps a printf format that takes one int and returns the formatted string.
 				var k = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, string>>((PrintfFormat<FSharpFunc<int, string>, Unit, string, string>)arg00);
-				return new ck(k);
+				return new IntFormatArg(k);
 			}
 		}
 
 		[System.Serializable]
-		internal class co : FSharpFunc<FSharpList<ProofCommon.term>, ProofCommon.term>
+		internal class AppOf : FSharpFunc<FSharpList<ProofCommon.term>, ProofCommon.term>
 		{
 			public string s;
-			internal co(string s)
+			internal AppOf(string s)
 			{
 				this.s = s;
 			}
@@ -441,9 +441,9 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class cp : FSharpFunc<ProofCommon.term, ProofCommon.term>
+		internal class NotOf : FSharpFunc<ProofCommon.term, ProofCommon.term>
 		{
-			internal cp()
+			internal NotOf()
 				: base()
 			{
 			}
@@ -454,9 +454,9 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class cq : FSharpFunc<FSharpList<ProofCommon.term>, ProofCommon.term>
+		internal class AndOfPair : FSharpFunc<FSharpList<ProofCommon.term>, ProofCommon.term>
 		{
-			internal cq()
+			internal AndOfPair()
 				: base()
 			{
 			}
@@ -492,14 +492,14 @@ namespace Microsoft.FStar
 		}
 
 		[System.Serializable]
-		internal class cr : FSharpFunc<FSharpList<ProofCommon.term>, ProofCommon.term>
+		internal class OrOfPair : FSharpFunc<FSharpList<ProofCommon.term>, ProofCommon.term>
 		{
-			internal cr()
+			internal OrOfPair()
 				: base()
 			{
 			}
 			/// <summary>
-			/// Same two-element rule as cq: any other length throws MatchFailureException.
+			/// Same two-element rule as AndOfPair: any other length throws MatchFailureException.
 			/// </summary>
 			public override ProofCommon.term Invoke(Microsoft.FSharp.Collections.FSharpList<ProofCommon.term> _arg8)
 			{

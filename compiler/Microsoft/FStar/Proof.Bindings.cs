@@ -27,7 +27,7 @@ namespace Microsoft.FStar
 
         public static ST processBinding(Tcenv.env env, Tcenv.binding binding)
         {
-            return new bt(env, binding).Invoke(null);
+            return new ProcessBinding(env, binding).Invoke(null);
         }
 
         /// <summary>The sort of t, with what declaring it and its components takes; None when t has
@@ -62,7 +62,7 @@ namespace Microsoft.FStar
         }
 
         /// <summary>The variable x of type t: a constant of t's sort satisfying the sort's predicate.</summary>
-        internal static Ops alv(Tcenv.env env, Sugar.ident x, TYP t)
+        internal static Ops varAxioms(Tcenv.env env, Sugar.ident x, TYP t)
         {
             var s = mkSortForTyp(env, t);
             if (s == null)
@@ -74,7 +74,7 @@ namespace Microsoft.FStar
         }
 
         /// <summary>A match the prover cannot state: kept as a comment saying why.</summary>
-        internal static Ops alw(EXP e1, EXP e2, string why)
+        internal static Ops untranslatableMatch(EXP e1, EXP e2, string why)
         {
             return ListModule.OfArray(new[] { ProofCommon.op.NewComment(why + ": " + Pretty.strExp(e2) + " = " + Pretty.strExp(e1)) });
         }
@@ -84,7 +84,7 @@ namespace Microsoft.FStar
         /// name) the first time one does; gives the instances still undeclared, the terms and all
         /// the ops, or None when an instance's arguments have no sorts.
         /// </summary>
-        internal static FSharpOption<Tuple<ProofCommon.info, Insts, FSharpList<ProofCommon.term>, Ops>> aly(ProofCommon.info info, ProofCommon.info env, Insts insts, FSharpList<ProofCommon.term> @out, Ops ops, FSharpList<ProofCommon.term> tl)
+        internal static FSharpOption<Tuple<ProofCommon.info, Insts, FSharpList<ProofCommon.term>, Ops>> declareUsedInstances(ProofCommon.info info, ProofCommon.info env, Insts insts, FSharpList<ProofCommon.term> @out, Ops ops, FSharpList<ProofCommon.term> tl)
         {
             if (tl.IsEmpty)
                 return FSharpOption<Tuple<ProofCommon.info, Insts, FSharpList<ProofCommon.term>, Ops>>.Some(new Tuple<ProofCommon.info, Insts, FSharpList<ProofCommon.term>, Ops>(env, insts, ListModule.Reverse(@out), ops));
@@ -95,14 +95,14 @@ namespace Microsoft.FStar
             var newOps = Ops.Empty;
             foreach (var i in insts.Reverse())
             {
-                if (!used.Contains(i.asj.str)) { rest = Insts.Cons(i, rest); continue; }
-                var sorts = predKindToSorts(env.env, i.asl);
+                if (!used.Contains(i.monoName.str)) { rest = Insts.Cons(i, rest); continue; }
+                var sorts = predKindToSorts(env.env, i.monoKind);
                 if (sorts == null) return null;
                 newOps = ListModule.Append(newOps, ListModule.Append(sorts.Value.Item3, ListModule.OfArray(new[] {
-                    ProofCommon.op.NewDefPred(i.asj.str, sorts.Value.Item1, FSharpOption<string>.Some("instance of " + i.asi.str)) })));
+                    ProofCommon.op.NewDefPred(i.monoName.str, sorts.Value.Item1, FSharpOption<string>.Some("instance of " + i.polyName.str)) })));
             }
             return Util.bind_opt(FSharpOption<Tuple<ProofCommon.info, Insts, ProofCommon.term, Ops>>.Some(new Tuple<ProofCommon.info, Insts, ProofCommon.term, Ops>(env, rest, tm, newOps)),
-                new cg(info, @out, ops, tl.Tail));
+                new DeclareRestInstances(info, @out, ops, tl.Tail));
         }
 
         static void symbols(ProofCommon.term t, System.Collections.Generic.HashSet<string> acc)
@@ -120,7 +120,7 @@ namespace Microsoft.FStar
 
         internal static TYP monoTypOfInst(ProofState.polyinst i)
         {
-            return new TYP(T.NewTyp_const(new Absyn.withinfo<Sugar.LongIdent, Absyn.kind>(i.asj, i.asl, 0L)), i.asl, 0L);
+            return new TYP(T.NewTyp_const(new Absyn.withinfo<Sugar.LongIdent, Absyn.kind>(i.monoName, i.monoKind, 0L)), i.monoKind, 0L);
         }
 
         /// <summary>The head constant of a type application and its arguments, in order.</summary>
@@ -142,7 +142,7 @@ namespace Microsoft.FStar
         /// the constant and the sorts of the types, and the ops declaring those sorts. Anything
         /// else (term arguments, types without sorts) goes to the visitor.
         /// </summary>
-        internal static Rewritten amn<b>(ProofCommon.info info, FSharpFunc<Insts, FSharpFunc<b, FSharpFunc<TYP, Rewritten>>> visitor, Insts insts, b binders, TYP t, Unit _)
+        internal static Rewritten newInstance<b>(ProofCommon.info info, FSharpFunc<Insts, FSharpFunc<b, FSharpFunc<TYP, Rewritten>>> visitor, Insts insts, b binders, TYP t, Unit _)
         {
             var app = flattenApp(t);
             if (app != null && app.Item2.All(a => a is Util.Disj<EXP, TYP>.Inr))
@@ -164,9 +164,9 @@ namespace Microsoft.FStar
 
         /// <summary>Whether t is a predicate that does not matter to the proof: one the environment
         /// declares as no datatype of its own.</summary>
-        internal static bool amm(ProofCommon.info info, TYP t)
+        internal static bool isIrrelevantPred(ProofCommon.info info, TYP t)
         {
-            return !ListModule.Exists(new ci(t), ListModule.Map(FuncConvert.FromFunc<Absyn.sigelt, ProofCommon.op>(ProofCommon.op.NewDelayed), info.env.sigelts));
+            return !ListModule.Exists(new IsDatatypeDecl(t), ListModule.Map(FuncConvert.FromFunc<Absyn.sigelt, ProofCommon.op>(ProofCommon.op.NewDelayed), info.env.sigelts));
         }
 
         /// <summary>t with each application of x replaced by the constant y.</summary>
@@ -190,27 +190,27 @@ namespace Microsoft.FStar
             return Util.bind(first, next, s);
         }
 
-        internal partial class bt
+        internal partial class ProcessBinding
         {
             public Tcenv.env env;
             public Tcenv.binding binding;
-            internal bt(Tcenv.env env, Tcenv.binding binding) { this.env = env; this.binding = binding; }
+            internal ProcessBinding(Tcenv.env env, Tcenv.binding binding) { this.env = env; this.binding = binding; }
         }
 
         [Serializable]
-        internal class am : FSharpFunc<Unit, TYP>
+        internal class ExpandTyp : FSharpFunc<Unit, TYP>
         {
             public Tcenv.env env; public TYP t;
-            internal am(Tcenv.env env, TYP t) { this.env = env; this.t = t; }
+            internal ExpandTyp(Tcenv.env env, TYP t) { this.env = env; this.t = t; }
             public override TYP Invoke(Unit _) { return Tcenv.expand_typ(env, t); }
         }
 
         /// <summary>The refinement formula of x, with the refinement's variable read as x, as an axiom.</summary>
         [Serializable]
-        internal class ap : FSharpFunc<Unit, ST>
+        internal class RefinementAxiom : FSharpFunc<Unit, ST>
         {
             public Tcenv.env env; public Sugar.ident name; public TYP t1; public TYP formula; public BXV bvd;
-            internal ap(Tcenv.env env, Sugar.ident name, TYP t1, TYP formula, BXV bvd) { this.env = env; this.name = name; this.t1 = t1; this.formula = formula; this.bvd = bvd; }
+            internal RefinementAxiom(Tcenv.env env, Sugar.ident name, TYP t1, TYP formula, BXV bvd) { this.env = env; this.name = name; this.t1 = t1; this.formula = formula; this.bvd = bvd; }
             public override ST Invoke(Unit _)
             {
                 var toTerm = ProofExp.typToTerm(new ProofCommon.info(env, FSharpList<string>.Empty), formula);
@@ -226,64 +226,64 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class ar : ST
+        internal class AxiomsThenRefinement : ST
         {
             public ST first; public FSharpFunc<Unit, ST> next;
-            internal ar(ST first, FSharpFunc<Unit, ST> next) { this.first = first; this.next = next; }
+            internal AxiomsThenRefinement(ST first, FSharpFunc<Unit, ST> next) { this.first = first; this.next = next; }
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return bind(first, next, s); }
         }
 
         /// <summary>A proof the variable holds becomes an axiom of the formula it proves.</summary>
         [Serializable]
-        internal class at : FSharpFunc<FSharpOption<ProofCommon.term>, ST>
+        internal class ProofAxiom : FSharpFunc<FSharpOption<ProofCommon.term>, ST>
         {
             public override ST Invoke(FSharpOption<ProofCommon.term> tm)
             {
-                return tm == null ? new bs() : ProofCommon.addOps(ListModule.OfArray(new[] { ProofCommon.op.NewAssume(tm.Value, null) }));
+                return tm == null ? new NoOps() : ProofCommon.addOps(ListModule.OfArray(new[] { ProofCommon.op.NewAssume(tm.Value, null) }));
             }
         }
 
         [Serializable]
-        internal class au : ST
+        internal class BindProofTerm : ST
         {
-            public FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>> toTerm; public at k;
-            internal au(FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>> toTerm, at k) { this.toTerm = toTerm; this.k = k; }
+            public FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>> toTerm; public ProofAxiom k;
+            internal BindProofTerm(FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>> toTerm, ProofAxiom k) { this.toTerm = toTerm; this.k = k; }
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return Util.bind(toTerm, k, s); }
         }
 
         /// <summary>Records the variable with its type in the state.</summary>
         [Serializable]
-        internal class ay : FSharpFunc<Unit, ST>
+        internal class RecordVar : FSharpFunc<Unit, ST>
         {
             public Sugar.ident name; public TYP t;
-            internal ay(Sugar.ident name, TYP t) { this.name = name; this.t = t; }
+            internal RecordVar(Sugar.ident name, TYP t) { this.name = name; this.t = t; }
             public override ST Invoke(Unit _)
             {
                 return FuncConvert.FromFunc<ProofCommon.stenv, Tuple<Unit, ProofCommon.stenv>>(s =>
-                    new Tuple<Unit, ProofCommon.stenv>(null, new ProofCommon.stenv(s.axv, FSharpList<Tuple<Sugar.ident, TYP>>.Cons(new Tuple<Sugar.ident, TYP>(name, t), s.vars))));
+                    new Tuple<Unit, ProofCommon.stenv>(null, new ProofCommon.stenv(s.ops, FSharpList<Tuple<Sugar.ident, TYP>>.Cons(new Tuple<Sugar.ident, TYP>(name, t), s.vars))));
             }
         }
 
         [Serializable]
-        internal class az : ST
+        internal class OpsThenRecordVar : ST
         {
             public ST first; public FSharpFunc<Unit, ST> next;
-            internal az(ST first, FSharpFunc<Unit, ST> next) { this.first = first; this.next = next; }
+            internal OpsThenRecordVar(ST first, FSharpFunc<Unit, ST> next) { this.first = first; this.next = next; }
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return bind(first, next, s); }
         }
 
         [Serializable]
-        internal class ae : ST
+        internal class NoTvarOps : ST
         {
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return new Tuple<Unit, ProofCommon.stenv>(null, s); }
         }
 
         /// <summary>Adds the sort of the second side of a match to the first's.</summary>
         [Serializable]
-        internal class bf : FSharpFunc<Tuple<int, Sigelts, Ops>, FSharpOption<Tuple<Ops, Sigelts>>>
+        internal class AddSecondSort : FSharpFunc<Tuple<int, Sigelts, Ops>, FSharpOption<Tuple<Ops, Sigelts>>>
         {
             public Tcenv.env env; public TYP t;
-            internal bf(Tcenv.env env, TYP t) { this.env = env; this.t = t; }
+            internal AddSecondSort(Tcenv.env env, TYP t) { this.env = env; this.t = t; }
             public override FSharpOption<Tuple<Ops, Sigelts>> Invoke(Tuple<int, Sigelts, Ops> first)
             {
                 var second = mkSortForTyp(env, t);
@@ -293,41 +293,41 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bh : FSharpFunc<EXP, FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>>>
+        internal class ExpToTerm : FSharpFunc<EXP, FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>>>
         {
             public ProofCommon.info info;
-            internal bh(ProofCommon.info info) { this.info = info; }
+            internal ExpToTerm(ProofCommon.info info) { this.info = info; }
             public override FSharpFunc<ProofCommon.stenv, Tuple<FSharpOption<ProofCommon.term>, ProofCommon.stenv>> Invoke(EXP e) { return ProofExp.expToTerm(info, e); }
         }
 
         /// <summary>The sorts of both sides, and their equation when both translate.</summary>
         [Serializable]
-        internal class bi : FSharpFunc<FSharpList<FSharpOption<ProofCommon.term>>, ST>
+        internal class MatchEquation : FSharpFunc<FSharpList<FSharpOption<ProofCommon.term>>, ST>
         {
             public EXP e2; public EXP e1; public Ops sortOps;
-            internal bi(EXP e2, EXP e1, Ops sortOps) { this.e2 = e2; this.e1 = e1; this.sortOps = sortOps; }
+            internal MatchEquation(EXP e2, EXP e1, Ops sortOps) { this.e2 = e2; this.e1 = e1; this.sortOps = sortOps; }
             public override ST Invoke(FSharpList<FSharpOption<ProofCommon.term>> tms)
             {
                 var l = tms.Head; var r = tms.Tail.Head;
-                if (l == null || r == null) return ProofCommon.addOps(ListModule.Append(sortOps, alw(e2, e1, "Untranslatable match")));
+                if (l == null || r == null) return ProofCommon.addOps(ListModule.Append(sortOps, untranslatableMatch(e2, e1, "Untranslatable match")));
                 return ProofCommon.addOps(ListModule.Append(sortOps, ListModule.OfArray(new[] { ProofCommon.op.NewAssume(ProofCommon.term.NewEq(l.Value, r.Value), FSharpOption<string>.Some("match")) })));
             }
         }
 
         [Serializable]
-        internal class bj : ST
+        internal class BindMatchTerms : ST
         {
-            public FSharpFunc<ProofCommon.stenv, Tuple<FSharpList<FSharpOption<ProofCommon.term>>, ProofCommon.stenv>> terms; public bi k;
-            internal bj(FSharpFunc<ProofCommon.stenv, Tuple<FSharpList<FSharpOption<ProofCommon.term>>, ProofCommon.stenv>> terms, bi k) { this.terms = terms; this.k = k; }
+            public FSharpFunc<ProofCommon.stenv, Tuple<FSharpList<FSharpOption<ProofCommon.term>>, ProofCommon.stenv>> terms; public MatchEquation k;
+            internal BindMatchTerms(FSharpFunc<ProofCommon.stenv, Tuple<FSharpList<FSharpOption<ProofCommon.term>>, ProofCommon.stenv>> terms, MatchEquation k) { this.terms = terms; this.k = k; }
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return Util.bind(terms, k, s); }
         }
 
         /// <summary>Notes the match it came from after its ops.</summary>
         [Serializable]
-        internal class bn : FSharpFunc<Unit, ST>
+        internal class MatchComment : FSharpFunc<Unit, ST>
         {
             public EXP e2; public EXP e1;
-            internal bn(EXP e2, EXP e1) { this.e2 = e2; this.e1 = e1; }
+            internal MatchComment(EXP e2, EXP e1) { this.e2 = e2; this.e1 = e1; }
             public override ST Invoke(Unit _)
             {
                 return ProofCommon.addOps(ListModule.OfArray(new[] { ProofCommon.op.NewComment("match " + Pretty.strExp(e1) + " = " + Pretty.strExp(e2)) }));
@@ -335,15 +335,15 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bo : ST
+        internal class EquationThenComment : ST
         {
             public ST first; public FSharpFunc<Unit, ST> next;
-            internal bo(ST first, FSharpFunc<Unit, ST> next) { this.first = first; this.next = next; }
+            internal EquationThenComment(ST first, FSharpFunc<Unit, ST> next) { this.first = first; this.next = next; }
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return bind(first, next, s); }
         }
 
         [Serializable]
-        internal class br : FSharpFunc<PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>>, FSharpFunc<string, FSharpFunc<string, string>>>
+        internal class SprintfTwoStrings : FSharpFunc<PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>>, FSharpFunc<string, FSharpFunc<string, string>>>
         {
             public override FSharpFunc<string, FSharpFunc<string, string>> Invoke(PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>> fmt)
             {
@@ -352,7 +352,7 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bs : ST
+        internal class NoOps : ST
         {
             public override Tuple<Unit, ProofCommon.stenv> Invoke(ProofCommon.stenv s) { return new Tuple<Unit, ProofCommon.stenv>(null, s); }
         }
@@ -365,7 +365,7 @@ namespace Microsoft.FStar
         /// <summary>A type argument matches an instance's type when they are the same type; a term
         /// argument matches none.</summary>
         [Serializable]
-        internal class cd<b> : OptimizedClosures.FSharpFunc<Util.Disj<b, TYP>, TYP, bool>
+        internal class SameTypeArg<b> : OptimizedClosures.FSharpFunc<Util.Disj<b, TYP>, TYP, bool>
         {
             public override bool Invoke(Util.Disj<b, TYP> arg, TYP t)
             {
@@ -373,32 +373,32 @@ namespace Microsoft.FStar
             }
         }
 
-        internal partial class ce<b>
+        internal partial class InstanceMatches<b>
         {
             public FSharpList<Util.Disj<b, TYP>> targs;
         }
 
-        internal partial class ci
+        internal partial class IsDatatypeDecl
         {
             public TYP t;
         }
 
         /// <summary>Whether the instance is t's: the same constant at the same arguments.</summary>
         [Serializable]
-        internal class dx : FSharpFunc<ProofState.polyinst, bool>
+        internal class InstanceOfTyp : FSharpFunc<ProofState.polyinst, bool>
         {
             public ProofCommon.info info; public TYP t;
-            internal dx(ProofCommon.info info, TYP t) { this.info = info; this.t = t; }
+            internal InstanceOfTyp(ProofCommon.info info, TYP t) { this.info = info; this.t = t; }
             public override bool Invoke(ProofState.polyinst i)
             {
                 var app = flattenApp(t);
-                return app != null && app.Item2.Length == i.ask.Length && new ce<EXP>(app.Item2, app.Item1).Invoke(i);
+                return app != null && app.Item2.Length == i.typeArgs.Length && new InstanceMatches<EXP>(app.Item2, app.Item1).Invoke(i);
             }
         }
 
-        internal partial class du
+        internal partial class IgnoreExp
         {
-            public dt anc;
+            public ExpVisitorFactory parent;
             public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<Absyn.kind, Tuple<Unit, Unit>>>> _arg19;
             public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<FSharpList<Tuple<ProofState.polyinst, FSharpList<FSharpList<Tuple<BTV, TYP>>>>>, Unit>>>> _arg18;
             public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<Unit, Unit>>>> _arg17;
@@ -406,15 +406,15 @@ namespace Microsoft.FStar
             public BVS _arg15;
         }
 
-        internal partial class dy<a, b, c>
+        internal partial class RewriteTypVisitor<a, b, c>
         {
             public ProofCommon.info info;
         }
 
-        internal partial class dz<a, b, c>
+        internal partial class RewriteTyp<a, b, c>
         {
             public ProofCommon.info info;
-            public dy<a, b, c> ane;
+            public RewriteTypVisitor<a, b, c> parent;
             public a _arg69;
             public FSharpFunc<Insts, FSharpFunc<b, FSharpFunc<TYP, Rewritten>>> visitor;
             public c _arg68;

@@ -14,27 +14,27 @@ namespace Microsoft.FStar
   public static partial class Proof
   {
     /// <summary>
-    /// This curried callback takes five arguments and returns a du closure over them. Nothing is
+    /// This curried callback takes five arguments and returns a IgnoreExp closure over them. Nothing is
     /// evaluated until that closure is given a value.
     /// </summary>
     [Serializable]
-    internal class dt : OptimizedClosures.FSharpFunc<FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>>, Unit, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>
+    internal class ExpVisitorFactory : OptimizedClosures.FSharpFunc<FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>>, Unit, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>
     {
       public override FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>> Invoke(FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
       {
-        // All five arguments, plus this parent, are captured in the order the du constructor
+        // All five arguments, plus this parent, are captured in the order the IgnoreExp constructor
         // expects. If either signature is reordered, the other must be changed to match.
-        return (FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>) new Proof.du(this, _arg19, _arg18, _arg17, _arg16, _arg15);
+        return (FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>) new Proof.IgnoreExp(this, _arg19, _arg18, _arg17, _arg16, _arg15);
       }
     }
 
     [Serializable]
-    internal partial class du : FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>
+    internal partial class IgnoreExp : FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>
     {
       [DebuggerNonUserCode]
-      internal du(Proof.dt a, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
+      internal IgnoreExp(Proof.ExpVisitorFactory a, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
       {
-        this.anc = a;
+        this.parent = a;
         this._arg19 = _arg19;
         this._arg18 = _arg18;
         this._arg17 = _arg17;
@@ -49,7 +49,7 @@ namespace Microsoft.FStar
       [DebuggerNonUserCode]
       public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg14)
       {
-        Proof.dt parent = this.anc;
+        Proof.ExpVisitorFactory parent = this.parent;
         FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> kindVisitor = this._arg19;
         FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> typVisitor = this._arg18;
         FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> expVisitor = this._arg17;
@@ -71,9 +71,9 @@ namespace Microsoft.FStar
     /// returns a unit pair, so nothing is collected for kinds.
     /// </summary>
     [Serializable]
-    internal class dv : OptimizedClosures.FSharpFunc<kind, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>>, Unit, Tuple<Unit, Unit>>
+    internal class IgnoreKindStep : OptimizedClosures.FSharpFunc<kind, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>>, Unit, Tuple<Unit, Unit>>
     {
-      internal dv()
+      internal IgnoreKindStep()
       {
       }
 
@@ -90,13 +90,13 @@ namespace Microsoft.FStar
     }
 
     /// <summary>
-    /// This is the same as dv for the expression position: no argument is inspected, and the result
+    /// This is the same as IgnoreKindStep for the expression position: no argument is inspected, and the result
     /// is always a unit pair.
     /// </summary>
     [Serializable]
-    internal class dw : OptimizedClosures.FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>>, Unit, Tuple<Unit, Unit>>
+    internal class IgnoreExpStep : OptimizedClosures.FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>>, Unit, Tuple<Unit, Unit>>
     {
-      internal dw()
+      internal IgnoreExpStep()
       {
       }
 
@@ -113,32 +113,32 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal partial class dy<a, b, c> : OptimizedClosures.FSharpFunc<a, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>>, c, FSharpList<ProofState.polyinst>, b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>
+    internal partial class RewriteTypVisitor<a, b, c> : OptimizedClosures.FSharpFunc<a, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>>, c, FSharpList<ProofState.polyinst>, b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>
     {
-      internal dy(info info)
+      internal RewriteTypVisitor(info info)
       {
         this.info = info;
       }
 
       /// <summary>
-      /// The first and the third arguments are only carried along into dz.
+      /// The first and the third arguments are only carried along into RewriteTyp.
       /// </summary>
       public override FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>> Invoke(a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
       {
-        // Info is passed again on its own, because dz uses it for both the instance search and the
+        // Info is passed again on its own, because RewriteTyp uses it for both the instance search and the
         // predicate check.
-        return (FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>) new Proof.dz<a, b, c>(info, this, _arg69, visitor, _arg68, insts, binders);
+        return (FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>) new Proof.RewriteTyp<a, b, c>(info, this, _arg69, visitor, _arg68, insts, binders);
       }
     }
 
     [Serializable]
-    internal partial class dz<a, b, c> : FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>
+    internal partial class RewriteTyp<a, b, c> : FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>
     {
       [DebuggerNonUserCode]
-      internal dz(info info, Proof.dy<a, b, c> d, a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
+      internal RewriteTyp(info info, Proof.RewriteTypVisitor<a, b, c> d, a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
       {
         this.info = info;
-        this.ane = d;
+        this.parent = d;
         this._arg69 = _arg69;
         this.visitor = visitor;
         this._arg68 = _arg68;
@@ -161,8 +161,8 @@ namespace Microsoft.FStar
         if (t.v.Tag == 7)
         {
           // The instance list is searched in order and the first match wins, so duplicate entries
-          // after the first are never reached. An empty list always falls through to Proof.amn.
-          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption1 = ListModule.TryFind<ProofState.polyinst>((FSharpFunc<ProofState.polyinst, bool>) new Proof.dx(this.info, t), this.insts);
+          // after the first are never reached. An empty list always falls through to Proof.newInstance.
+          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption1 = ListModule.TryFind<ProofState.polyinst>((FSharpFunc<ProofState.polyinst, bool>) new Proof.InstanceOfTyp(this.info, t), this.insts);
           if (fsharpOption1 != null)
           {
             fsharpOption = fsharpOption1;
@@ -171,9 +171,9 @@ namespace Microsoft.FStar
             // op list is empty, and the instance list goes back unchanged.
             return new Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>(new Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>(Proof.monoTypOfInst(polyinst), FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>.Empty), this.insts);
           }
-          // On a miss, Proof.amn receives the same visitor, instances and binders, so it can build
+          // On a miss, Proof.newInstance receives the same visitor, instances and binders, so it can build
           // a new instance or fail.
-          return Proof.amn<b>(this.info, fsharpFunc, this.insts, this.binders, t, null);
+          return Proof.newInstance<b>(this.info, fsharpFunc, this.insts, this.binders, t, null);
         }
         else
         {
@@ -183,9 +183,9 @@ namespace Microsoft.FStar
           if (kind.Tag == 5)
           {
             object option = ((kind.Kind_tcon) kind).Item1;
-            // The null test runs before Proof.amm, so amm is only called when the Kind_tcon item
+            // The null test runs before Proof.isIrrelevantPred, so isIrrelevantPred is only called when the Kind_tcon item
             // is present.
-            if (option != null && Proof.amm(this.info, t))
+            if (option != null && Proof.isIrrelevantPred(this.info, t))
               throw new Proof.Irrelevant_poly_pred(t);
           }
           // This path returns the visitor's tuple as it is, which passes on any instances the

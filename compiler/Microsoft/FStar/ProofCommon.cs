@@ -228,23 +228,23 @@ namespace Microsoft.FStar
             public info(Tcenv.env env, FSharpList<string> bvars) { this.env = env; this.bvars = bvars; }
         }
 
-        /// <summary>The extraction state: the ops gathered (axv, latest first) and the term
+        /// <summary>The extraction state: the ops gathered (latest first) and the term
         /// variables met so far with their types (latest first).</summary>
         [Serializable]
         public sealed class stenv
         {
-            public readonly FSharpList<op> axv;
+            public readonly FSharpList<op> ops;
             public readonly FSharpList<Tuple<Sugar.ident, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>> vars;
-            public stenv(FSharpList<op> axv, FSharpList<Tuple<Sugar.ident, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>> vars) { this.axv = axv; this.vars = vars; }
+            public stenv(FSharpList<op> ops, FSharpList<Tuple<Sugar.ident, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>> vars) { this.ops = ops; this.vars = vars; }
         }
 
         public static stenv emptyEnv { get { return new stenv(FSharpList<op>.Empty, FSharpList<Tuple<Sugar.ident, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Empty); } }
 
-        /// <summary>The state step that adds ops to axv (which keeps them latest first).</summary>
+        /// <summary>The state step that adds ops to ops (which keeps them latest first).</summary>
         public static FSharpFunc<stenv, Tuple<Unit, stenv>> addOps(FSharpList<op> ops)
         {
             return FuncConvert.FromFunc<stenv, Tuple<Unit, stenv>>(s =>
-                new Tuple<Unit, stenv>(null, new stenv(ListModule.Append(ListModule.Reverse(ops), s.axv), s.vars)));
+                new Tuple<Unit, stenv>(null, new stenv(ListModule.Append(ListModule.Reverse(ops), s.ops), s.vars)));
         }
 
         public static string strSort(int s) { return "S" + s; }

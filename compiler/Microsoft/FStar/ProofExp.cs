@@ -60,15 +60,15 @@ namespace Microsoft.FStar
             {
                 var fs = all(args.Select(a => formula(info, ((Util.Disj<TYP, EXP>.Inl)a).Item)));
                 if (fs == null) return null;
-                if (name == and_lid.str) return some(new Proof.cq().Invoke(fs));
-                if (name == or_lid.str) return some(new Proof.cr().Invoke(fs));
-                if (name == not_lid.str && fs.Length == 1) return some(new Proof.cp().Invoke(fs.Head));
+                if (name == and_lid.str) return some(new Proof.AndOfPair().Invoke(fs));
+                if (name == or_lid.str) return some(new Proof.OrOfPair().Invoke(fs));
+                if (name == not_lid.str && fs.Length == 1) return some(new Proof.NotOf().Invoke(fs.Head));
             }
             if (args.Any(a => a is Util.Disj<TYP, EXP>.Inl)) return null;
             var es = all(args.Select(a => exp(info, ((Util.Disj<TYP, EXP>.Inr)a).Item)));
             if (es == null) return null;
             if (name == Const.eq_lid.str && es.Length == 2) return some(ProofCommon.term.NewEq(es.Head, es.Tail.Head));
-            return some(new Proof.co(name).Invoke(es));
+            return some(new Proof.AppOf(name).Invoke(es));
         }
 
         static Term exp(ProofCommon.info info, EXP e)

@@ -18,16 +18,16 @@ namespace Microsoft.FStar
     [CompilationMapping(SourceConstructFlags.Module)]
     public static partial class ProofState
     {
-        /// <summary>A polymorphic type constructor (asi) at the type arguments ask, which
-        /// extraction names by the monomorphic constant asj of kind asl.</summary>
+        /// <summary>A polymorphic type constructor (polyName) at the type arguments typeArgs, which
+        /// extraction names by the monomorphic constant monoName of kind monoKind.</summary>
         [Serializable]
         public sealed class polyinst
         {
-            public readonly Sugar.LongIdent asi;
-            public readonly Sugar.LongIdent asj;
-            public readonly FSharpList<TYP> ask;
-            public readonly Absyn.kind asl;
-            public polyinst(Sugar.LongIdent asi, Sugar.LongIdent asj, FSharpList<TYP> ask, Absyn.kind asl) { this.asi = asi; this.asj = asj; this.ask = ask; this.asl = asl; }
+            public readonly Sugar.LongIdent polyName;
+            public readonly Sugar.LongIdent monoName;
+            public readonly FSharpList<TYP> typeArgs;
+            public readonly Absyn.kind monoKind;
+            public polyinst(Sugar.LongIdent polyName, Sugar.LongIdent monoName, FSharpList<TYP> typeArgs, Absyn.kind monoKind) { this.polyName = polyName; this.monoName = monoName; this.typeArgs = typeArgs; this.monoKind = monoKind; }
         }
 
         /// <summary>The extraction in progress: its environment and its state.</summary>
