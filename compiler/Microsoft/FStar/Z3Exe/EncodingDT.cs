@@ -114,9 +114,9 @@ namespace Microsoft.FStar.Z3Exe
 
                     switch(datacon.Item.Item4.Value.Tag)
                     {
-                        case 0:
+                        case Sugar.atag.Tags.Assumption:
                             return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.AssertAxiom(args, name, typ));
-                        case 1:
+                        case Sugar.atag.Tags.Declaration:
                             return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareProofConstructor(args, name, typ));
                     }
 
