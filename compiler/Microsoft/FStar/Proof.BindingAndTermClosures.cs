@@ -419,7 +419,7 @@ namespace Microsoft.FStar
 			public override FSharpFunc<int, string> Invoke(PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int> arg00)
 			{
 				// Wraps a printf format that takes one int and returns the formatted string.
-				var k = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, string>>((PrintfFormat<FSharpFunc<int, string>, Unit, string, string>)arg00);
+				var k = PrintfModule.PrintFormatToStringThen<FSharpFunc<int, string>>(arg00);
 				return new IntFormatArg(k);
 			}
 		}

@@ -24,7 +24,7 @@ namespace Microsoft.FStar
       {
         // All five arguments, plus this parent, are captured in the order the IgnoreExp constructor
         // expects. If either signature is reordered, the other must be changed to match.
-        return (FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>) new Proof.IgnoreExp(this, _arg19, _arg18, _arg17, _arg16, _arg15);
+        return new Proof.IgnoreExp(this, _arg19, _arg18, _arg17, _arg16, _arg15);
       }
     }
 
@@ -62,7 +62,7 @@ namespace Microsoft.FStar
         Utils.unused(unit1 = null);
         // The result is always a pair of two null units, because the F# unit value is represented
         // as null.
-        return new Tuple<Unit, Unit>((Unit) null, (Unit) null);
+        return new Tuple<Unit, Unit>(null, null);
       }
     }
 
@@ -85,7 +85,7 @@ namespace Microsoft.FStar
         Utils.unused(tuple1 = _arg21);
         Unit unit2;
         Utils.unused(unit2 = _arg20);
-        return new Tuple<Unit, Unit>((Unit) null, (Unit) null);
+        return new Tuple<Unit, Unit>(null, null);
       }
     }
 
@@ -108,7 +108,7 @@ namespace Microsoft.FStar
         Utils.unused(tuple1 = _arg24);
         Unit unit1;
         Utils.unused(unit1 = _arg23);
-        return new Tuple<Unit, Unit>((Unit) null, (Unit) null);
+        return new Tuple<Unit, Unit>(null, null);
       }
     }
 
@@ -127,7 +127,7 @@ namespace Microsoft.FStar
       {
         // Info is passed again on its own, because RewriteTyp uses it for both the instance search and the
         // predicate check.
-        return (FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>) new Proof.RewriteTyp<a, b, c>(info, this, _arg69, visitor, _arg68, insts, binders);
+        return new Proof.RewriteTyp<a, b, c>(info, this, _arg69, visitor, _arg68, insts, binders);
       }
     }
 
@@ -162,7 +162,7 @@ namespace Microsoft.FStar
         {
           // The instance list is searched in order and the first match wins, so duplicate entries
           // after the first are never reached. An empty list always falls through to Proof.newInstance.
-          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption1 = ListModule.TryFind<ProofState.polyinst>((FSharpFunc<ProofState.polyinst, bool>) new Proof.InstanceOfTyp(this.info, t), this.insts);
+          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption1 = ListModule.TryFind<ProofState.polyinst>(new Proof.InstanceOfTyp(this.info, t), this.insts);
           if (fsharpOption1 != null)
           {
             fsharpOption = fsharpOption1;
