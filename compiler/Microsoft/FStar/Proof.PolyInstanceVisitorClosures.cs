@@ -43,23 +43,12 @@ namespace Microsoft.FStar
       }
 
       /// <summary>
-      /// The captured visitors and binders are read but never called. For any input this returns a
+      /// The captured visitors and binders are not used. For any input this returns a
       /// pair of units and leaves no trace.
       /// </summary>
       [DebuggerNonUserCode]
       public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg14)
       {
-        Proof.ExpVisitorFactory parent = this.parent;
-        FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> kindVisitor = this._arg19;
-        FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> typVisitor = this._arg18;
-        FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> expVisitor = this._arg17;
-        Unit unit;
-        // Utils.unused only marks the captured value as read. Removing these lines would not
-        // change the result.
-        Utils.unused(unit = this._arg16);
-        FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> binders = this._arg15;
-        Unit unit1;
-        Utils.unused(unit1 = null);
         // The result is always a pair of two null units, because the F# unit value is represented
         // as null.
         return new Tuple<Unit, Unit>(null, null);
@@ -79,12 +68,6 @@ namespace Microsoft.FStar
 
       public override Tuple<Unit, Unit> Invoke(kind _arg22, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> _arg21, Unit _arg20)
       {
-        Unit unit1;
-        Utils.unused(unit1 = null);
-        Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> tuple1;
-        Utils.unused(tuple1 = _arg21);
-        Unit unit2;
-        Utils.unused(unit2 = _arg20);
         return new Tuple<Unit, Unit>(null, null);
       }
     }
@@ -102,12 +85,6 @@ namespace Microsoft.FStar
 
       public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg25, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> _arg24, Unit _arg23)
       {
-        Unit unit;
-        Utils.unused(unit = null);
-        Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> tuple1;
-        Utils.unused(tuple1 = _arg24);
-        Unit unit1;
-        Utils.unused(unit1 = _arg23);
         return new Tuple<Unit, Unit>(null, null);
       }
     }
@@ -153,7 +130,6 @@ namespace Microsoft.FStar
       [DebuggerNonUserCode]
       public override Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>> Invoke(withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind> t)
       {
-        Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption;
         ProofState.polyinst polyinst;
         FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> fsharpFunc = this.visitor;
         // Tag 7 is the only case that looks up an existing instance. Any other tag skips the
@@ -162,11 +138,10 @@ namespace Microsoft.FStar
         {
           // The instance list is searched in order and the first match wins, so duplicate entries
           // after the first are never reached. An empty list always falls through to Proof.newInstance.
-          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> fsharpOption1 = ListModule.TryFind<ProofState.polyinst>(new Proof.InstanceOfTyp(this.info, t), this.insts);
-          if (fsharpOption1 != null)
+          Microsoft.FSharp.Core.FSharpOption<ProofState.polyinst> found = ListModule.TryFind<ProofState.polyinst>(new Proof.InstanceOfTyp(this.info, t), this.insts);
+          if (found != null)
           {
-            fsharpOption = fsharpOption1;
-            polyinst = fsharpOption.Value;
+            polyinst = found.Value;
             // A hit makes no new instance: the monomorphic type comes from the found instance, the
             // op list is empty, and the instance list goes back unchanged.
             return new Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>(new Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>(Proof.monoTypOfInst(polyinst), FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>.Empty), this.insts);
