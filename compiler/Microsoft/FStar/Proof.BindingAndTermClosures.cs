@@ -19,9 +19,9 @@ namespace Microsoft.FStar
 					var x = (Tcenv.binding.Binding_var)binding;
 					var name = x.Item1;
 
-					var t = Absyn.compress(x.Item2);
-					var t1 = Profiling.profile<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(new ExpandTyp(env, t), Proof.expt_ctr);
-					var trans = AbsynUtils.normalizeRefinement(t1).v;
+					var declTyp = Absyn.compress(x.Item2);
+					var expandedTyp = Profiling.profile<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(new ExpandTyp(env, declTyp), Proof.expt_ctr);
+					var trans = AbsynUtils.normalizeRefinement(expandedTyp).v;
 
 					FSharpFunc<ProofCommon.stenv, Tuple<Unit, ProofCommon.stenv>> ops = null;
 
@@ -37,7 +37,7 @@ namespace Microsoft.FStar
 						var bvd = trans2.Item1;
 
 						var axioms = Proof.varAxioms(env, name, baseType);
-						ops = new AxiomsThenRefinement(ProofCommon.addOps(axioms), new RefinementAxiom(env, name, t1, formula, bvd));
+						ops = new AxiomsThenRefinement(ProofCommon.addOps(axioms), new RefinementAxiom(env, name, expandedTyp, formula, bvd));
 					}
 					else if (trans.Tag == 7)
 					{
@@ -60,36 +60,36 @@ namespace Microsoft.FStar
 
 					// Still null for non-refinement, non-application types, and for applications
 					// whose head is not a proof wrapper. In those cases axioms are generated for
-					// the whole type t1.
+					// the whole type expandedTyp.
 					if (ops == null)
 					{
-						ops = ProofCommon.addOps(Proof.varAxioms(env, name, t1));
+						ops = ProofCommon.addOps(Proof.varAxioms(env, name, expandedTyp));
 					}
 
-					// The binding is recorded under name with the full translated type t1, not the
+					// The binding is recorded under name with the full translated type expandedTyp, not the
 					// base type of a refinement.
-					return new OpsThenRecordVar(ops, new RecordVar(name, t1));
+					return new OpsThenRecordVar(ops, new RecordVar(name, expandedTyp));
 				}
 				else if (binding.Tag == 1)
 				{
-					var t1 = (Tcenv.binding.Binding_typ)binding;
+					var tvarBinding = (Tcenv.binding.Binding_typ)binding;
 
-					var id = t1.Item1;
-					var kind = t1.Item2;
+					var id = tvarBinding.Item1;
+					var kind = tvarBinding.Item2;
 					var isBase = AbsynUtils.base_kind(kind);
 
 					// The identifier serves as both the parameter names passed to mkbvd.
-					var t = new Absyn.withinfo<Absyn.bvdef<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>, Absyn.kind>(Absyn.mkbvd<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(id, id), kind, 0L);
-					var t2 = ProofState.BoundTvars.addBvar(t);
+					var bvar = new Absyn.withinfo<Absyn.bvdef<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>, Absyn.kind>(Absyn.mkbvd<Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>(id, id), kind, 0L);
+					var sort = ProofState.BoundTvars.addBvar(bvar);
 
 					// A base-kinded type variable becomes a new sort plus a unary predicate over
 					// that sort.
 					if (isBase)
 					{
-						var pred = ProofCommon.op.NewDefPred(ProofCommon.predNameOfSort(t2), new int[] { t2 }, null);
+						var pred = ProofCommon.op.NewDefPred(ProofCommon.predNameOfSort(sort), new int[] { sort }, null);
 
 						return ProofCommon.addOps(FSharpList<ProofCommon.op>.Cons(pred,
-							FSharpList<ProofCommon.op>.Cons(ProofCommon.op.NewDefSort(t2, null), FSharpList<ProofCommon.op>.Empty)));
+							FSharpList<ProofCommon.op>.Cons(ProofCommon.op.NewDefSort(sort, null), FSharpList<ProofCommon.op>.Empty)));
 					}
 					else
 					{
@@ -122,45 +122,45 @@ namespace Microsoft.FStar
 				}
 				else if (binding.Tag == 2)
 				{
-					var t2 = (Tcenv.binding.Binding_match)binding;
+					var matchBinding = (Tcenv.binding.Binding_match)binding;
 
-					var t3 = t2.Item2;
-					var t4 = t2.Item1;
+					var rhs = matchBinding.Item2;
+					var lhs = matchBinding.Item1;
 
-					var t1 = t4.sort;
-					var t = t3.sort;
+					var lhsTyp = lhs.sort;
+					var rhsTyp = rhs.sort;
 
 					// Sorts are required for both sides of the match. bind_opt makes the whole
 					// result None if either mkSortForTyp step fails.
-					var t5 = Util.bind_opt<Tuple<int, FSharpList<Absyn.sigelt>, FSharpList<ProofCommon.op>>, Tuple<FSharpList<ProofCommon.op>, FSharpList<Absyn.sigelt>>>
-						(Proof.mkSortForTyp(env, t1), new AddSecondSort(env, t));
+					var sortDefs = Util.bind_opt<Tuple<int, FSharpList<Absyn.sigelt>, FSharpList<ProofCommon.op>>, Tuple<FSharpList<ProofCommon.op>, FSharpList<Absyn.sigelt>>>
+						(Proof.mkSortForTyp(env, lhsTyp), new AddSecondSort(env, rhsTyp));
 
-					if (t5 != null)
+					if (sortDefs != null)
 					{
-						var sortOps = t5.Value.Item1;
+						var sortOps = sortDefs.Value.Item1;
 
-						var f1 = new ProofCommon.info(env, FSharpList<string>.Empty);
+						var info = new ProofCommon.info(env, FSharpList<string>.Empty);
 
-						var f2 = Util.stmap<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>,
+						var sideTerms = Util.stmap<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>,
 							ProofCommon.stenv, FSharpOption<ProofCommon.term>>(FSharpList<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628,
-							   Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Cons(t4, FSharpList<
+							   Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Cons(lhs, FSharpList<
 								   Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Cons
-									(t3, FSharpList<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Empty)), new ExpToTerm(f1));
+									(rhs, FSharpList<Absyn.withinfo<Absyn.__n97c5934c9705f63414a8f628, Absyn.withinfo<Absyn.__n6a6762bfe0b4a39da6a8bb2b, Absyn.kind>>>.Empty)), new ExpToTerm(info));
 
-						var t7 = new BindMatchTerms(f2, new MatchEquation(t3, t4, sortOps));
-						var t8 = new MatchComment(t3, t4);
+						var equation = new BindMatchTerms(sideTerms, new MatchEquation(rhs, lhs, sortOps));
+						var comment = new MatchComment(rhs, lhs);
 
-						return new EquationThenComment(t7, t8);
+						return new EquationThenComment(equation, comment);
 					}
 
 					// Without sorts, the match is passed to untranslatableMatch together with a message naming
 					// both types.
-					return ProofCommon.addOps(Proof.untranslatableMatch(t3, t4,
+					return ProofCommon.addOps(Proof.untranslatableMatch(rhs, lhs,
 						FSharpFunc<PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>>, string>.InvokeFast<string, string>(
 							new SprintfTwoStrings(),
 							new PrintfFormat<FSharpFunc<string, FSharpFunc<string, string>>, Unit, string, string, Tuple<string, string>>("No sorts for types %s, %s"),
-							Pretty.strTypParen(false, false, t1),
-							Pretty.strTypParen(false, false, t))));
+							Pretty.strTypParen(false, false, lhsTyp),
+							Pretty.strTypParen(false, false, rhsTyp))));
 				}
 				else if (binding.Tag == 3)
 				{
