@@ -12,7 +12,7 @@ using T = Microsoft.FStar.Absyn.__n6a6762bfe0b4a39da6a8bb2b;
 using K = Microsoft.FStar.Absyn.kind;
 using op = Microsoft.FStar.ProofCommon.op;
 
-/// <summary>Proof extraction (part 009). The ProofState tables are process-wide, so every test
+/// <summary>Proof extraction. The ProofState tables are process-wide, so every test
 /// uses type names of its own.</summary>
 namespace Microsoft.FStar.Tests;
 

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-/// <summary>The certify job of the certified checker (part 002) and the typing rules it rests on.</summary>
+/// <summary>The certify job of the certified checker and the typing rules it rests on.</summary>
 [Collection("Console")]
 public class TypingCertifyTests
 {

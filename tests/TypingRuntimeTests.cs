@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
 using Xunit;
 
-/// <summary>The runtime and the FiniteSet / Env decisions of the certified checker (part 002).</summary>
+/// <summary>The runtime and the FiniteSet / Env decisions of the certified checker.</summary>
 public class TypingRuntimeTests
 {
   static Prims.list<T> L<T>(params T[] xs)
@@ -47,7 +47,7 @@ public class TypingRuntimeTests
   }
 }
 
-/// <summary>Free names, binders and substitution of the certified checker (part 002) on small terms.</summary>
+/// <summary>Free names, binders and substitution of the certified checker on small terms.</summary>
 public class TypingSubstTests
 {
   static Terms.typ TVar(string a) { return new Terms.T_Var(new Terms.GV_Bound<string>(a)); }
