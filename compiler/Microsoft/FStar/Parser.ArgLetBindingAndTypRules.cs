@@ -47,7 +47,7 @@ namespace Microsoft.FStar
 
     //* BINDINGS
     public static Primitives.Reply<Sugar.matching, a> patternClause<a>(FParsec.State<a> s) {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new ara<a>(), new arn<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new MatchClauseRange<a>(), new MatchClauseRangeFollow<a>()).Invoke(s);
     }
     //* END BINDINGS
     //* LET BINDINGS

@@ -12,7 +12,7 @@ namespace Microsoft.FStar
     /// helper says the token is peeked, so input is not consumed by the check itself.
     /// </summary>
     [Serializable]
-    internal class ada<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>>
+    internal class IntDotPeek<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> p;
@@ -20,7 +20,7 @@ namespace Microsoft.FStar
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> q;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> r;
-      internal ada(FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> p, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> q, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> r) : base()
+      internal IntDotPeek(FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> p, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> q, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> r) : base()
       {
         this.p = p;
         this.q = q;
@@ -33,34 +33,34 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adb<a> : FSharpFunc<int, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>>>
+    internal class IntNotFollowedByDot<a> : FSharpFunc<int, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>>>
     {
-      internal adb() : base()
+      internal IntNotFollowedByDot() : base()
       {
       }
       /// <summary>
-      /// Builds the step after an integer r has been read: if the next token matches acy the parse
-      /// continues with acz, otherwise it returns r with no further input.
+      /// Builds the step after an integer r has been read: if the next token matches DotToken the parse
+      /// continues with FloatNotIntError, otherwise it returns r with no further input.
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> Invoke(int r)
       {
-        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> token = new Parser.acy<a>();
-        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> onMatch = new Parser.acz<a>();
+        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> token = new Parser.DotToken<a>();
+        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> onMatch = new Parser.FloatNotIntError<a>();
         // The fallback keeps the already parsed value, so a missing follow-up token is not an
         // error.
         FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> otherwise = FParsec.Primitives.preturn<int, a>(r);
-        return new Parser.ada<a>(token, onMatch, otherwise);
+        return new Parser.IntDotPeek<a>(token, onMatch, otherwise);
       }
     }
 
     [Serializable]
-    internal class adc<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>>
+    internal class IntConstantBacktrack<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> p;
-      internal adc(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> p) : base()
+      internal IntConstantBacktrack(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<int, a>> p) : base()
       {
         this.msg = msg;
         this.p = p;
@@ -76,9 +76,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class ade<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>
+    internal class IntConstantWs<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>
     {
-      internal ade() : base()
+      internal IntConstantWs() : base()
       {
       }
       public override FParsec.Primitives.Reply<Unit, a> Invoke(FParsec.State<a> s)
@@ -88,9 +88,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adf : FSharpFunc<int, Sugar.sconst>
+    internal class Int32ConstBuilder : FSharpFunc<int, Sugar.sconst>
     {
-      internal adf() : base()
+      internal Int32ConstBuilder() : base()
       {
       }
       /// <summary>
@@ -103,9 +103,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adg<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>
+    internal class FloatConstantWs<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>
     {
-      internal adg() : base()
+      internal FloatConstantWs() : base()
       {
       }
       public override FParsec.Primitives.Reply<Unit, a> Invoke(FParsec.State<a> s)
@@ -115,13 +115,13 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adh<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<double, a>>
+    internal class FloatConstantBacktrack<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<double, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<double, a>> p;
-      internal adh(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<double, a>> p) : base()
+      internal FloatConstantBacktrack(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<double, a>> p) : base()
       {
         this.msg = msg;
         this.p = p;
@@ -133,9 +133,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adi : FSharpFunc<double, Sugar.sconst>
+    internal class FloatConstBuilder : FSharpFunc<double, Sugar.sconst>
     {
-      internal adi() : base()
+      internal FloatConstBuilder() : base()
       {
       }
       /// <summary>
@@ -148,9 +148,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adj<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<byte[], a>>
+    internal class StringConstantBytes<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<byte[], a>>
     {
-      internal adj() : base()
+      internal StringConstantBytes() : base()
       {
       }
       public override FParsec.Primitives.Reply<byte[], a> Invoke(FParsec.State<a> st)
@@ -160,9 +160,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adk<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class StringConstantRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal adk() : base()
+      internal StringConstantRange() : base()
       {
       }
       public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -175,10 +175,10 @@ namespace Microsoft.FStar
     /// Unlike its neighbours this closure is not marked Serializable; it holds the bytes read for a
     /// string literal.
     /// </summary>
-    internal class adl : FSharpFunc<long, Sugar.sconst>
+    internal class StringConstBuilder : FSharpFunc<long, Sugar.sconst>
     {
       public byte[] str;
-      internal adl(byte[] str) : base()
+      internal StringConstBuilder(byte[] str) : base()
       {
         this.str = str;
       }
@@ -193,9 +193,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adm<a> : FSharpFunc<byte[], FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.sconst, a>>>
+    internal class StringConstantFollow<a> : FSharpFunc<byte[], FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.sconst, a>>>
     {
-      internal adm() : base()
+      internal StringConstantFollow() : base()
       {
       }
       /// <summary>
@@ -203,14 +203,14 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.sconst, a>> Invoke(byte[] str)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.sconst>(new Parser.adk<a>(), new Parser.adl(str));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.sconst>(new Parser.StringConstantRange<a>(), new Parser.StringConstBuilder(str));
       }
     }
 
     [Serializable]
-    internal class adn<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.LongIdent, a>>
+    internal class ConstrPatternPath<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.LongIdent, a>>
     {
-      internal adn() : base()
+      internal ConstrPatternPath() : base()
       {
       }
       public override FParsec.Primitives.Reply<Sugar.LongIdent, a> Invoke(FParsec.State<a> s)
@@ -220,9 +220,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class ado<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class PatternRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal ado() : base()
+      internal PatternRange() : base()
       {
       }
       public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -232,9 +232,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adp<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class AtomicPatternStart<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal adp() : base()
+      internal AtomicPatternStart() : base()
       {
       }
       public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> s)
@@ -244,11 +244,11 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adq<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>
+    internal class PatternArgSeparator<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Unit, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> c;
-      internal adq(FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> c) : base()
+      internal PatternArgSeparator(FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> c) : base()
       {
         this.c = c;
       }
@@ -259,9 +259,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adr<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
+    internal class AtomicPatternParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
     {
-      internal adr() : base()
+      internal AtomicPatternParser() : base()
       {
       }
       public override FParsec.Primitives.Reply<Sugar.synpat, a> Invoke(FParsec.State<a> s)
@@ -271,9 +271,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class ads<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class ConstrPatternRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal ads() : base()
+      internal ConstrPatternRange() : base()
       {
       }
       public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -283,12 +283,12 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adt : FSharpFunc<long, Sugar.synpat>
+    internal class ConstrPatternBuilder : FSharpFunc<long, Sugar.synpat>
     {
       public Sugar.LongIdent constr;
       public long r1;
       public FSharpList<Sugar.synpat> args;
-      internal adt(Sugar.LongIdent constr, long r1, FSharpList<Sugar.synpat> args) : base()
+      internal ConstrPatternBuilder(Sugar.LongIdent constr, long r1, FSharpList<Sugar.synpat> args) : base()
       {
         this.constr = constr;
         this.r1 = r1;
@@ -305,11 +305,11 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adu<a> : FSharpFunc<FSharpList<Sugar.synpat>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
+    internal class ConstrPatternArgsFollow<a> : FSharpFunc<FSharpList<Sugar.synpat>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
     {
       public Sugar.LongIdent constr;
       public long r1;
-      internal adu(Sugar.LongIdent constr, long r1) : base()
+      internal ConstrPatternArgsFollow(Sugar.LongIdent constr, long r1) : base()
       {
         this.constr = constr;
         this.r1 = r1;
@@ -317,16 +317,16 @@ namespace Microsoft.FStar
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> Invoke(FSharpList<Sugar.synpat> args)
       {
         // Records the position after the arguments and then builds the pattern; the order of the
-        // captured fields is fixed by the constructor of adt.
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synpat>(new Parser.ads<a>(), new Parser.adt(constr, r1, args));
+        // captured fields is fixed by the constructor of ConstrPatternBuilder.
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synpat>(new Parser.ConstrPatternRange<a>(), new Parser.ConstrPatternBuilder(constr, r1, args));
       }
     }
 
     [Serializable]
-    internal class adv<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
+    internal class ConstrPatternRangeFollow<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
     {
       public Sugar.LongIdent constr;
-      internal adv(Sugar.LongIdent constr) : base()
+      internal ConstrPatternRangeFollow(Sugar.LongIdent constr) : base()
       {
         this.constr = constr;
       }
@@ -335,36 +335,36 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> Invoke(long r1)
       {
-        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> stop = new Parser.adp<a>();
+        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> stop = new Parser.AtomicPatternStart<a>();
         // Arguments are read one after another as atomic patterns, with whitespace skipped until
         // the next token that can start an atomic pattern; the list can be empty, leaving a
         // constructor with no arguments.
-        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpList<Sugar.synpat>, a, Sugar.synpat>(Parser.sequence<Unit, a, Sugar.synpat>(new Parser.adq<a>(stop), new Parser.adr<a>()), new Parser.adu<a>(constr, r1));
+        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpList<Sugar.synpat>, a, Sugar.synpat>(Parser.sequence<Unit, a, Sugar.synpat>(new Parser.PatternArgSeparator<a>(stop), new Parser.AtomicPatternParser<a>()), new Parser.ConstrPatternArgsFollow<a>(constr, r1));
       }
     }
 
     [Serializable]
-    internal class adw<a> : FSharpFunc<Sugar.LongIdent, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
+    internal class ConstrPatternPathFollow<a> : FSharpFunc<Sugar.LongIdent, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
     {
-      internal adw() : base()
+      internal ConstrPatternPathFollow() : base()
       {
       }
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> Invoke(Sugar.LongIdent constr)
       {
         // The constructor path is parsed first; the range is taken only after it, so it does not
         // cover the path.
-        return FParsec.Primitives.op_GreaterGreaterEquals<long, a, Sugar.synpat>(new Parser.ado<a>(), new Parser.adv<a>(constr));
+        return FParsec.Primitives.op_GreaterGreaterEquals<long, a, Sugar.synpat>(new Parser.PatternRange<a>(), new Parser.ConstrPatternRangeFollow<a>(constr));
       }
     }
 
     [Serializable]
-    internal class adx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
+    internal class ConstrPatternBacktrack<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> p;
-      internal adx(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> p) : base()
+      internal ConstrPatternBacktrack(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> p) : base()
       {
         this.msg = msg;
         this.p = p;
@@ -376,9 +376,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class ady<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
+    internal class AtomicPatternFallback<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
     {
-      internal ady() : base()
+      internal AtomicPatternFallback() : base()
       {
       }
       public override FParsec.Primitives.Reply<Sugar.synpat, a> Invoke(FParsec.State<a> s)
@@ -388,9 +388,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class adz<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
+    internal class BindingPattern1Parser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
     {
-      internal adz() : base()
+      internal BindingPattern1Parser() : base()
       {
       }
       public override FParsec.Primitives.Reply<Sugar.synpat, a> Invoke(FParsec.State<a> s)
@@ -400,9 +400,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aea<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class BindingPatternRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal aea() : base()
+      internal BindingPatternRange() : base()
       {
       }
       public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -412,9 +412,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aeb<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>>
+    internal class BindingPatternTailParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>>
     {
-      internal aeb() : base()
+      internal BindingPatternTailParser() : base()
       {
       }
       public override FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a> Invoke(FParsec.State<a> s)
@@ -424,13 +424,13 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aec<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>, a>>
+    internal class BindingPatternTailOpt<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>> p;
-      internal aec(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>> p) : base()
+      internal BindingPatternTailOpt(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>> p) : base()
       {
         this.msg = msg;
         this.p = p;
@@ -446,11 +446,11 @@ namespace Microsoft.FStar
     /// pattern.
     /// </summary>
     [Serializable]
-    internal class aed : FSharpFunc<FSharpOption<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>, Sugar.synpat>
+    internal class BindingPatternTailApply : FSharpFunc<FSharpOption<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>, Sugar.synpat>
     {
       public Sugar.synpat p1;
       public long r;
-      internal aed(Sugar.synpat p1, long r) : base()
+      internal BindingPatternTailApply(Sugar.synpat p1, long r) : base()
       {
         this.p1 = p1;
         this.r = r;
@@ -474,10 +474,10 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aee<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
+    internal class BindingPatternRangeFollow<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
     {
       public Sugar.synpat p1;
-      internal aee(Sugar.synpat p1) : base()
+      internal BindingPatternRangeFollow(Sugar.synpat p1) : base()
       {
         this.p1 = p1;
       }
@@ -486,31 +486,31 @@ namespace Microsoft.FStar
         // Label passed to the backtracking helper; it names this parse step when the optional tail
         // does not apply.
         string msg = "bindingPattern' 2";
-        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>> tail = new Parser.aeb<a>();
+        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>> tail = new Parser.BindingPatternTailParser<a>();
         // The optional tail is tried under btOpt, so when it fails the reply is None and the first
         // pattern stands alone.
-        return FParsec.Primitives.op_BarGreaterGreater<FSharpOption<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>, a, Sugar.synpat>(new Parser.aec<a>(msg, tail), new Parser.aed(p1, r));
+        return FParsec.Primitives.op_BarGreaterGreater<FSharpOption<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>, a, Sugar.synpat>(new Parser.BindingPatternTailOpt<a>(msg, tail), new Parser.BindingPatternTailApply(p1, r));
       }
     }
 
     [Serializable]
-    internal class aef<a> : FSharpFunc<Sugar.synpat, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
+    internal class BindingPatternFollow<a> : FSharpFunc<Sugar.synpat, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>>
     {
-      internal aef() : base()
+      internal BindingPatternFollow() : base()
       {
       }
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> Invoke(Sugar.synpat p1)
       {
         // The range is read before p1 is extended, so it marks the start position needed for the
         // union of ranges in the tail builders.
-        return FParsec.Primitives.op_GreaterGreaterEquals<long, a, Sugar.synpat>(new Parser.aea<a>(), new Parser.aee<a>(p1));
+        return FParsec.Primitives.op_GreaterGreaterEquals<long, a, Sugar.synpat>(new Parser.BindingPatternRange<a>(), new Parser.BindingPatternRangeFollow<a>(p1));
       }
     }
 
     [Serializable]
-    internal class aeg<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class ConsPatternToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal aeg() : base()
+      internal ConsPatternToken() : base()
       {
       }
       public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
@@ -520,9 +520,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aeh<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class ConsPatternSeparator<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal aeh() : base()
+      internal ConsPatternSeparator() : base()
       {
       }
       public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
@@ -532,9 +532,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aei<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
+    internal class ConsPatternItem<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
     {
-      internal aei() : base()
+      internal ConsPatternItem() : base()
       {
       }
       public override FParsec.Primitives.Reply<Sugar.synpat, a> Invoke(FParsec.State<a> s)
@@ -544,9 +544,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aej<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class ConsPatternRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal aej() : base()
+      internal ConsPatternRange() : base()
       {
       }
       public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -560,11 +560,11 @@ namespace Microsoft.FStar
     /// identifier and range.
     /// </summary>
     [Serializable]
-    internal class aek : OptimizedClosures.FSharpFunc<Sugar.synpat, Sugar.synpat, Sugar.synpat>
+    internal class ConsPatternBuilder : OptimizedClosures.FSharpFunc<Sugar.synpat, Sugar.synpat, Sugar.synpat>
     {
       public long r;
       public Sugar.LongIdent cons;
-      internal aek(long r, Sugar.LongIdent cons) : base()
+      internal ConsPatternBuilder(long r, Sugar.LongIdent cons) : base()
       {
         this.r = r;
         this.cons = cons;
@@ -577,10 +577,10 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class ael : OptimizedClosures.FSharpFunc<long, long, Sugar.synpat, Sugar.synpat>
+    internal class ConsPatternChainBuilder : OptimizedClosures.FSharpFunc<long, long, Sugar.synpat, Sugar.synpat>
     {
       public FSharpList<Sugar.synpat> pats;
-      internal ael(FSharpList<Sugar.synpat> pats) : base()
+      internal ConsPatternChainBuilder(FSharpList<Sugar.synpat> pats) : base()
       {
         this.pats = pats;
       }
@@ -604,14 +604,14 @@ namespace Microsoft.FStar
         // FoldBack nests right, so hd and pats [a; b; c] give Cons(hd, Cons(a, Cons(b, c))); the
         // last element of pats becomes the innermost tail, not an element followed by an empty
         // list.
-        return ListModule.FoldBack<Sugar.synpat, Sugar.synpat>(new Parser.aek(range, consLid), FSharpList<Sugar.synpat>.Cons(hd, front), last);
+        return ListModule.FoldBack<Sugar.synpat, Sugar.synpat>(new Parser.ConsPatternBuilder(range, consLid), FSharpList<Sugar.synpat>.Cons(hd, front), last);
       }
     }
 
     [Serializable]
-    internal class aem<a> : FSharpFunc<FSharpList<Sugar.synpat>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>>>
+    internal class ConsPatternItemsFollow<a> : FSharpFunc<FSharpList<Sugar.synpat>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>>>
     {
-      internal aem() : base()
+      internal ConsPatternItemsFollow() : base()
       {
       }
       /// <summary>
@@ -620,14 +620,14 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>> Invoke(FSharpList<Sugar.synpat> pats)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>(new Parser.aej<a>(), new Parser.ael(pats));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>>(new Parser.ConsPatternRange<a>(), new Parser.ConsPatternChainBuilder(pats));
       }
     }
 
     [Serializable]
-    internal class aen<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class TuplePatternComma<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal aen() : base()
+      internal TuplePatternComma() : base()
       {
       }
       public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> st)
@@ -637,9 +637,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aeo<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
+    internal class TuplePatternItem<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>>
     {
-      internal aeo() : base()
+      internal TuplePatternItem() : base()
       {
       }
       public override FParsec.Primitives.Reply<Sugar.synpat, a> Invoke(FParsec.State<a> s)
@@ -649,9 +649,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal class aep<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class TuplePatternRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal aep() : base()
+      internal TuplePatternRange() : base()
       {
       }
       public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -661,13 +661,13 @@ namespace Microsoft.FStar
     }
 
     /// <summary>
-    /// Tuple builder matching ael's argument order: end range, start range, then head pattern.
+    /// Tuple builder matching ConsPatternChainBuilder's argument order: end range, start range, then head pattern.
     /// </summary>
     [Serializable]
-    internal class aeq : OptimizedClosures.FSharpFunc<long, long, Sugar.synpat, Sugar.synpat>
+    internal class TuplePatternBuilder : OptimizedClosures.FSharpFunc<long, long, Sugar.synpat, Sugar.synpat>
     {
       public Sugar.synpat pat;
-      internal aeq(Sugar.synpat pat) : base()
+      internal TuplePatternBuilder(Sugar.synpat pat) : base()
       {
         this.pat = pat;
       }
@@ -682,9 +682,9 @@ namespace Microsoft.FStar
     }
 
     [Serializable]
-    internal partial class aer<a> : FSharpFunc<Sugar.synpat, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>>>
+    internal partial class TuplePatternFollow<a> : FSharpFunc<Sugar.synpat, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a>>>
     {
-      internal aer() : base()
+      internal TuplePatternFollow() : base()
       {
       }
     }

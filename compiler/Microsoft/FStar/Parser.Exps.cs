@@ -122,7 +122,7 @@ namespace Microsoft.FStar
     //* projectionTail: "." path, a projection of the expression before it
     [Serializable] internal class aqv<a> : FSharpFunc<State<a>, Reply<Sugar.LongIdent, a>>
     {
-      public override Reply<Sugar.LongIdent, a> Invoke(State<a> s) { return op_GreaterGreaterDot(new acy<a>(), new aig<a>()).Invoke(s); }
+      public override Reply<Sugar.LongIdent, a> Invoke(State<a> s) { return op_GreaterGreaterDot(new DotToken<a>(), new aig<a>()).Invoke(s); }
     }
     [Serializable] internal class aqz : FSharpFunc<Sugar.LongIdent, FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>>
     {
@@ -200,7 +200,7 @@ namespace Microsoft.FStar
     [Serializable] internal class ajb<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.FUN(st); } }
     [Serializable] internal class ajc<a> : FSharpFunc<State<a>, Reply<FSharpList<Sugar.synpat>, a>>
     {
-      public override Reply<FSharpList<Sugar.synpat>, a> Invoke(State<a> s) { return sequence(new adq<a>(new adp<a>()), new adr<a>()).Invoke(s); }
+      public override Reply<FSharpList<Sugar.synpat>, a> Invoke(State<a> s) { return sequence(new PatternArgSeparator<a>(new AtomicPatternStart<a>()), new AtomicPatternParser<a>()).Invoke(s); }
     }
     [Serializable] internal class aji<a> : FSharpFunc<FSharpList<Sugar.synpat>, FSharpFunc<State<a>, Reply<Sugar.synexpr, a>>>
     {

@@ -241,7 +241,7 @@ namespace Microsoft.FStar
     {
       public override FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>> Invoke(FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>> binders)
       {
-        return op_GreaterGreaterEquals(op_DotGreaterGreater(Lexer.btOptList("pattern 26", fn<State<a>, Reply<FSharpList<Sugar.atom>, a>>(inst_pattern)), new acy<a>()), fn<FSharpList<Sugar.atom>, FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>>>(pats =>
+        return op_GreaterGreaterEquals(op_DotGreaterGreater(Lexer.btOptList("pattern 26", fn<State<a>, Reply<FSharpList<Sugar.atom>, a>>(inst_pattern)), new DotToken<a>()), fn<FSharpList<Sugar.atom>, FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>>>(pats =>
           op_BarGreaterGreater(new avf<a>(), fn<Sugar.formula, Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>>(phi => new Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>(binders, pats, phi)))));
       }
     }

@@ -10,13 +10,13 @@ namespace Microsoft.FStar
   
   public static partial class Parser
   {
-    internal partial class arn<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>>>
+    internal partial class MatchClauseRangeFollow<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>>>
     {
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.matching, a>> Invoke(long r1)
       {
-        // Given position r1, parses a pattern with arb and passes it with r1 to arm to produce a
+        // Given position r1, parses a pattern with MatchClausePattern and passes it with r1 to MatchClauseFollow to produce a
         // match.
-        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synpat, a, Sugar.matching>(new arb<a>(), new arm<a>(r1));
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synpat, a, Sugar.matching>(new MatchClausePattern<a>(), new MatchClauseFollow<a>(r1));
       }
     }
     

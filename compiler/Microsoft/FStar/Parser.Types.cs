@@ -26,7 +26,7 @@ namespace Microsoft.FStar
     public static Reply<Sugar.LongIdent, a> path<a>(State<a> s)
     {
       long r = Lexer.rangeOfPos(s.Position);
-      return op_BarGreaterGreater(sequence(new acy<a>(), fn<State<a>, Reply<string, a>>(Lexer.IDENT)), fn<FSharpList<string>, Sugar.LongIdent>(ids => Sugar.lid_of_path(ids, r))).Invoke(s);
+      return op_BarGreaterGreater(sequence(new DotToken<a>(), fn<State<a>, Reply<string, a>>(Lexer.IDENT)), fn<FSharpList<string>, Sugar.LongIdent>(ids => Sugar.lid_of_path(ids, r))).Invoke(s);
     }
 
     //* ARROW OR STAR: "->" builds a function type, "*" a tuple type; both bind looser than application.
@@ -66,7 +66,7 @@ namespace Microsoft.FStar
       var typeBinder = op_GreaterGreaterEquals(op_DotGreaterGreater(new asx<a>(), new asn<a>()), fn<Sugar.ident, FSharpFunc<State<a>, Reply<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>, a>>>(x =>
         op_BarGreaterGreater(new asp<a>(), fn<Sugar.kind, Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>(k => Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>.NewInr(new Tuple<Sugar.ident, Sugar.kind>(x, k))))));
       var binder = op_DotGreaterGreater(op_GreaterGreaterDot(new auz<a>(), op_LessBarGreater(typeBinder, termBinder)), fn<State<a>, Reply<string, a>>(Lexer.RPAREN));
-      return sequence(new adq<a>(new auz<a>()), binder).Invoke(s);
+      return sequence(new PatternArgSeparator<a>(new auz<a>()), binder).Invoke(s);
     }
 
     //* typ1: type-level lambda, ( t [:: k] ), [ formula ]

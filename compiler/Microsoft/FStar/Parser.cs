@@ -9,15 +9,15 @@ namespace Microsoft.FStar
     {
       // Label attached to the first branch so errors name this rule.
       string b = "constrPattern 1.1";
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> c = FParsec.Primitives.op_GreaterGreaterEquals(new adn<a>(), new adw<a>());
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synpat, a>> c = FParsec.Primitives.op_GreaterGreaterEquals(new ConstrPatternPath<a>(), new ConstrPatternPathFollow<a>());
       // Falls back to the second parser only when the labelled branch fails without consuming
       // input.
-      return FParsec.Primitives.op_LessBarGreater(new adx<a>(b, c), new ady<a>()).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(new ConstrPatternBacktrack<a>(b, c), new AtomicPatternFallback<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synpat, a> bindingPattern<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new adz<a>(), new aef<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new BindingPattern1Parser<a>(), new BindingPatternFollow<a>()).Invoke(s);
     }
 
     /// <summary>
@@ -26,24 +26,24 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<Sugar.synpat, Sugar.synpat>>, a> bindingPatternTail<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aeg<a>(), sequence(new aeh<a>(), new aei<a>())), new aem<a>()), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aen<a>(), new aeo<a>()), new aer<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ConsPatternToken<a>(), sequence(new ConsPatternSeparator<a>(), new ConsPatternItem<a>())), new ConsPatternItemsFollow<a>()), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new TuplePatternComma<a>(), new TuplePatternItem<a>()), new TuplePatternFollow<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synpat, a> atomicPattern<a>(FParsec.State<a> s)
     {
       // Alternatives are tried in order with <|>; an earlier branch that consumes input and then
       // fails stops the later ones from being tried, so order matters.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(new aes<a>(), new aev<a>()), FParsec.Primitives.op_GreaterGreaterEquals(new aew<a>(), new afc<a>())), FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new afd<a>(), new afe<a>()), new aff())), FParsec.Primitives.op_GreaterGreaterEquals(new afg<a>(), new afj<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new afk<a>(), sequence(new afl<a>(), new afm<a>())), new afq<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new afr<a>(), Lexer.btOptList("emptyList", sequence(new afs<a>(), new aft<a>()))), new afx<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new afy<a>(), new afz<a>()), new agy<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(new WildPatternToken<a>(), new WildPatternFollow<a>()), FParsec.Primitives.op_GreaterGreaterEquals(new ConstPatternParser<a>(), new ConstPatternFollow<a>())), FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new UnitPatternParser<a>(), new UnitPatternRange<a>()), new UnitPatternBuilder())), FParsec.Primitives.op_GreaterGreaterEquals(new PathPatternParser<a>(), new PathPatternFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ParenPatternLParen<a>(), sequence(new ParenPatternComma<a>(), new ParenPatternItem<a>())), new ParenPatternFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ListPatternLBrack<a>(), Lexer.btOptList("emptyList", sequence(new ListPatternSemicolon<a>(), new ListPatternItem<a>()))), new ListPatternFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new RecordPatternLBrace<a>(), new RecordPatternFields<a>()), new RecordPatternFollow<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synpat>, a> fieldPattern<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new agz<a>(), new ahd<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new FieldPatternPath<a>(), new FieldPatternFollow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.binding, a> localBinding<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new ahh<a>(), new ahu<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new LocalBindingPattern<a>(), new LocalBindingFollow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> value1<a>(FParsec.State<a> s)
