@@ -15,8 +15,8 @@ namespace Microsoft.FStar
       // The second step is built from the start range and is chosen only after the first parser
       // succeeds, through bind.
       return FParsec.Primitives.op_GreaterGreaterEquals(
-        new app<a>(),
-        new apv<a>(range)).Invoke(s);
+        new Exp1AlternativesParser<a>(),
+        new InfixTailFollow<a>(range)).Invoke(s);
     }
 
     /// <summary>
@@ -32,17 +32,17 @@ namespace Microsoft.FStar
           FParsec.Primitives.op_LessBarGreater(
             FParsec.Primitives.op_LessBarGreater(
               FParsec.Primitives.op_LessBarGreater(
-                FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new apw<a>(), new apx<a>()), new apy()),
-                FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new apz<a>(), new aqa<a>()), new aqb())),
-              FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new aqc<a>(), new aqd<a>()), new aqe())),
-            FParsec.Primitives.op_GreaterGreaterEquals(new aqf<a>(), new aqi<a>())),
-          FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new aqj<a>(), new aqk<a>()), new aql())),
-        FParsec.Primitives.op_GreaterGreaterEquals(new aqm<a>(), new aqu<a>())
+                FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new ConsOpToken<a>(), new InfixOperand<a>()), new ConsOpBuilder()),
+                FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new EqualsOpToken<a>(), new EqualsOperand<a>()), new EqualsOpBuilder())),
+              FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new NotEqualsOpToken<a>(), new NotEqualsOperand<a>()), new NotEqualsOpBuilder())),
+            FParsec.Primitives.op_GreaterGreaterEquals(new InfixOpToken<a>(), new InfixOpFollow<a>())),
+          FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new AndOpToken<a>(), new LogicalOperand<a>()), new AndOpBuilder())),
+        FParsec.Primitives.op_GreaterGreaterEquals(new OrOpToken<a>(), new OrOpFollow<a>())
         ).Invoke(s);
     }
 
     public static Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> projectionTail<a>(FParsec.State<a> s) {
-      return FParsec.Primitives.op_BarGreaterGreater(new aqv<a>(), new aqz()).Invoke(s);
+      return FParsec.Primitives.op_BarGreaterGreater(new ProjectionPath<a>(), new ProjectionBuilder()).Invoke(s);
     }
 
     //* BINDINGS

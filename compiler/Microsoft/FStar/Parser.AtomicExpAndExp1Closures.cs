@@ -10,10 +10,10 @@ namespace Microsoft.FStar
         /// bound ahead of time.
         /// </summary>
         [Serializable]
-        internal class amb<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class PathOrTyAppExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
             public long r1;
-            public amb(long r1)
+            public PathOrTyAppExpParser(long r1)
             {
                 this.r1 = r1;
             }
@@ -24,10 +24,10 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class amc<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class ConstantExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
             public long r1;
-            public amc(long r1)
+            public ConstantExpParser(long r1)
             {
                 this.r1 = r1;
             }
@@ -38,9 +38,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class amd<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class ParenInnerExp<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public amd()
+            public ParenInnerExp()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -54,11 +54,11 @@ namespace Microsoft.FStar
         /// used as a plain parser value.
         /// </summary>
         [Serializable]
-        internal class ame<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class ParenOrUnitExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
             public long r1;
             public Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e;
-            public ame(long r1, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
+            public ParenOrUnitExpParser(long r1, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
             {
                 this.r1 = r1;
                 this.v_or_e = v_or_e;
@@ -70,9 +70,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class amf<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class Exp1Parser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public amf()
+            public Exp1Parser()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -85,11 +85,11 @@ namespace Microsoft.FStar
         /// Binds the start position and the element parser for listExp.
         /// </summary>
         [Serializable]
-        internal class amg<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class ListExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
             public long r1;
             public Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e;
-            public amg(long r1, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
+            public ListExpParser(long r1, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
             {
                 this.r1 = r1;
                 this.v_or_e = v_or_e;
@@ -106,9 +106,9 @@ namespace Microsoft.FStar
         /// not seen by the parsers already built.
         /// </summary>
         [Serializable]
-        internal class amh<a> : Microsoft.FSharp.Core.FSharpFunc<long, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class AtomicExp1Follow<a> : Microsoft.FSharp.Core.FSharpFunc<long, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
-            public amh()
+            public AtomicExp1Follow()
             {
             }
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(long r1)
@@ -117,34 +117,34 @@ namespace Microsoft.FStar
                 // succeeds reports a range that begins at the same place. Reassigning start
                 // between steps does not change its value.
                 long start = r1;
-                amb<a> pathOrTyApp = new amb<a>(start);
+                PathOrTyAppExpParser<a> pathOrTyApp = new PathOrTyAppExpParser<a>(start);
                 start = r1;
                 // Alternatives are tried left to right with FParsec's <|>, which tries the right
                 // side only when the left fails without consuming input. The
                 // path-or-type-application parser therefore has first claim on any input it can
                 // begin, and a constant is attempted only when that parser fails at the start.
-                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> pathOrConstant = FParsec.Primitives.op_LessBarGreater<Sugar.synexpr, a>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)pathOrTyApp, (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new amc<a>(start));
+                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> pathOrConstant = FParsec.Primitives.op_LessBarGreater<Sugar.synexpr, a>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)pathOrTyApp, (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new ConstantExpParser<a>(start));
                 start = r1;
-                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> inner = new amd<a>();
+                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> inner = new ParenInnerExp<a>();
                 // The parenthesised or unit alternative receives the full expression parser as its
                 // inner parser, so anything exp accepts may appear between the brackets.
-                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> withParen = FParsec.Primitives.op_LessBarGreater<Sugar.synexpr, a>(pathOrConstant, (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new ame<a>(start, inner));
+                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> withParen = FParsec.Primitives.op_LessBarGreater<Sugar.synexpr, a>(pathOrConstant, (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new ParenOrUnitExpParser<a>(start, inner));
                 start = r1;
                 // The list alternative is given exp1 while the parenthesised alternative is given
                 // exp, so the two bracketed forms accept different inner expression grammars.
-                inner = new amf<a>();
+                inner = new Exp1Parser<a>();
                 // The final order is path or type application, then constant, then a parenthesised
                 // or unit form, then a list. Each is tried only after all earlier ones fail
                 // without consuming input, so reordering changes which form wins on input several
                 // of them could start.
-                return FParsec.Primitives.op_LessBarGreater<Sugar.synexpr, a>(withParen, (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new amg<a>(start, inner));
+                return FParsec.Primitives.op_LessBarGreater<Sugar.synexpr, a>(withParen, (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new ListExpParser<a>(start, inner));
             }
         }
                 
         [Serializable]
-        internal class ami<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal class FirstIdentToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public ami()
+            public FirstIdentToken()
             {
             }
             public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> s)
@@ -154,9 +154,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amj<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal class FirstLParenToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public amj()
+            public FirstLParenToken()
             {
             }
             
@@ -167,17 +167,17 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal partial class amk<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal partial class FirstBracketOrConstant<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public amk()
+            public FirstBracketOrConstant()
             {
             }
         }
         
         [Serializable]
-        internal class aml<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+        internal class Exp1Range<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
         {
-            public aml()
+            public Exp1Range()
             {
             }
             public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -187,9 +187,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amm<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class AppHeadParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public amm()
+            public AppHeadParser()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -199,9 +199,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amn<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+        internal class AppRange<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
         {
-            public amn()
+            public AppRange()
             {
             }
             public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -211,9 +211,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amo<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal class ArgStartParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public amo()
+            public ArgStartParser()
             {
             }
             public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> s)
@@ -226,10 +226,10 @@ namespace Microsoft.FStar
         /// Skips whitespace until the terminator parser would match. Its result is unit.
         /// </summary>
         [Serializable]
-        internal class amp<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+        internal class ArgSeparator<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
         {
             public Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> terminator;
-            public amp(Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> terminator)
+            public ArgSeparator(Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> terminator)
             {
                 this.terminator = terminator;
             }
@@ -240,9 +240,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amq<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class AppArgParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public amq()
+            public AppArgParser()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -257,9 +257,9 @@ namespace Microsoft.FStar
         /// of the accumulated node grows with every argument.
         /// </summary>
         [Serializable]
-        internal class amr : Microsoft.FSharp.Core.OptimizedClosures.FSharpFunc<Sugar.synexpr, Sugar.synexpr, Sugar.synexpr>
+        internal class AppBuilder : Microsoft.FSharp.Core.OptimizedClosures.FSharpFunc<Sugar.synexpr, Sugar.synexpr, Sugar.synexpr>
         {
-            public amr()
+            public AppBuilder()
             {
             }
             public override Sugar.synexpr Invoke(Sugar.synexpr @out, Sugar.synexpr arg)
@@ -273,10 +273,10 @@ namespace Microsoft.FStar
         /// applications.
         /// </summary>
         [Serializable]
-        internal class ams : Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.synexpr>, Sugar.synexpr>
+        internal class AppArgsBuilder : Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.synexpr>, Sugar.synexpr>
         {
             public Sugar.synexpr e1;
-            public ams(Sugar.synexpr e1)
+            public AppArgsBuilder(Sugar.synexpr e1)
             {
                 this.e1 = e1;
             }
@@ -291,7 +291,7 @@ namespace Microsoft.FStar
                 // This is a left fold, so application associates to the left. For example, f a b
                 // becomes app(app(f, a), b), where the inner node spans f..a and the outer node
                 // spans f..b.
-                return Microsoft.FSharp.Collections.ListModule.Fold<Sugar.synexpr, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Sugar.synexpr>>) new amr(), e1, args);
+                return Microsoft.FSharp.Collections.ListModule.Fold<Sugar.synexpr, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Sugar.synexpr>>) new AppBuilder(), e1, args);
             }
         }
         
@@ -300,10 +300,10 @@ namespace Microsoft.FStar
         /// left-nested applications.
         /// </summary>
         [Serializable]
-        internal class amt<a> : Microsoft.FSharp.Core.FSharpFunc<long, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class AppArgsFollow<a> : Microsoft.FSharp.Core.FSharpFunc<long, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
             public Sugar.synexpr e1;
-            public amt(Sugar.synexpr e1)
+            public AppArgsFollow(Sugar.synexpr e1)
             {
                 this.e1 = e1;
             }
@@ -314,12 +314,12 @@ namespace Microsoft.FStar
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(long r)
             {
                 string label = "maybe args";
-                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> firstArg = new amo<a>();
+                Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> firstArg = new ArgStartParser<a>();
                 // Zero or more arguments are collected. Before each one, whitespace is skipped up
                 // to a token that firstAtomicExp1 accepts, and then an atomic expression is
-                // parsed. The combinator is labelled "maybe args", and it yields the list that ams
+                // parsed. The combinator is labelled "maybe args", and it yields the list that AppArgsBuilder
                 // folds into applications.
-                return FParsec.Primitives.op_BarGreaterGreater<Microsoft.FSharp.Collections.FSharpList<Sugar.synexpr>, a, Sugar.synexpr>(Lexer.btOptList<string, Sugar.synexpr, a>(label, Parser.sequence<Microsoft.FSharp.Core.Unit, a, Sugar.synexpr>(new amp<a>(firstArg), new amq<a>())), (Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.synexpr>, Sugar.synexpr>)new ams(e1));
+                return FParsec.Primitives.op_BarGreaterGreater<Microsoft.FSharp.Collections.FSharpList<Sugar.synexpr>, a, Sugar.synexpr>(Lexer.btOptList<string, Sugar.synexpr, a>(label, Parser.sequence<Microsoft.FSharp.Core.Unit, a, Sugar.synexpr>(new ArgSeparator<a>(firstArg), new AppArgParser<a>())), (Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Collections.FSharpList<Sugar.synexpr>, Sugar.synexpr>)new AppArgsBuilder(e1));
             }
         }
         
@@ -328,23 +328,23 @@ namespace Microsoft.FStar
         /// first and then the arguments that follow.
         /// </summary>
         [Serializable]
-        internal class amu<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class AppHeadFollow<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
-            public amu()
+            public AppHeadFollow()
             {
             }
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr e1)
             {
                 // The position is read with rhs before the arguments are parsed, and that value is
-                // passed to amt.
-                return FParsec.Primitives.op_GreaterGreaterEquals<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new amn<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>)new amt<a>(e1));
+                // passed to AppArgsFollow.
+                return FParsec.Primitives.op_GreaterGreaterEquals<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new AppRange<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>)new AppArgsFollow<a>(e1));
             }
         }
         
         [Serializable]
-        internal class amv<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal class DerefBang<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public amv()
+            public DerefBang()
             {
             }
             
@@ -355,9 +355,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amw<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class DerefOperand<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public amw()
+            public DerefOperand()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -367,9 +367,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amx<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+        internal class DerefRange<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
         {
-            public amx()
+            public DerefRange()
             {
             }
             public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -379,10 +379,10 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amy : Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>
+        internal class DerefBuilder : Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>
         {
             public Sugar.synexpr e;
-            public amy(Sugar.synexpr e)
+            public DerefBuilder(Sugar.synexpr e)
             {
                 this.e = e;
             }
@@ -403,9 +403,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class amz<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class DerefFollow<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
-            public amz()
+            public DerefFollow()
             {
             }
             /// <summary>
@@ -414,14 +414,14 @@ namespace Microsoft.FStar
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr e)
             {
-                return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new amx<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>)new amy(e));
+                return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new DerefRange<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>)new DerefBuilder(e));
             }
         }
         
         [Serializable]
-        internal class ana<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal class PrefixOpToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public ana()
+            public PrefixOpToken()
             {
             }
             public override FParsec.Primitives.Reply<string, a> Invoke(FParsec.State<a> s)
@@ -431,9 +431,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anb<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class PrefixOperand<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public anb()
+            public PrefixOperand()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -443,9 +443,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anc<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+        internal class PrefixRange<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
         {
-            public anc()
+            public PrefixRange()
             {
             }
             public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -455,11 +455,11 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class ane : Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>
+        internal class PrefixBuilder : Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>
         {
             public string op;
             public Sugar.synexpr e;
-            public ane(string op, Sugar.synexpr e)
+            public PrefixBuilder(string op, Sugar.synexpr e)
             {
                 this.op = op;
                 this.e = e;
@@ -475,23 +475,23 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anf<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class PrefixOperandFollow<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
             public string op;
-            public anf(string op)
+            public PrefixOperandFollow(string op)
             {
                 this.op = op;
             }
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr e)
             {
-                return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new anc<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>)new ane(op, e));
+                return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new PrefixRange<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>)new PrefixBuilder(op, e));
             }
         }
         
         [Serializable]
-        internal class ang<a> : Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class PrefixOpFollow<a> : Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
-            public ang()
+            public PrefixOpFollow()
             {
             }
             /// <summary>
@@ -501,14 +501,14 @@ namespace Microsoft.FStar
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(string op)
             {
-                return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synexpr, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new anb<a>(), (Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>)new anf<a>(op));
+                return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synexpr, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new PrefixOperand<a>(), (Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>)new PrefixOperandFollow<a>(op));
             }
         }
         
         [Serializable]
-        internal class anh<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class RecordExpItem<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public anh()
+            public RecordExpItem()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -521,11 +521,11 @@ namespace Microsoft.FStar
         /// Binds the start position and the field value parser for recordExp.
         /// </summary>
         [Serializable]
-        internal class ani<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class RecordExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
             public long r1;
             public Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e;
-            public ani(long r1, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
+            public RecordExpParser(long r1, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
             {
                 this.r1 = r1;
                 this.v_or_e = v_or_e;
@@ -537,10 +537,10 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anj<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class LambdaExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
             public long r1;
-            public anj(long r1)
+            public LambdaExpParser(long r1)
             {
                 this.r1 = r1;
             }
@@ -552,9 +552,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class ank<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Parser.BindingSet, a>>
+        internal class LetBindingsParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Parser.BindingSet, a>>
         {
-            public ank()
+            public LetBindingsParser()
             {
             }
             public override FParsec.Primitives.Reply<Parser.BindingSet, a> Invoke(FParsec.State<a> s)
@@ -564,9 +564,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anl<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+        internal class LetInToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
         {
-            public anl()
+            public LetInToken()
             {
             }
             
@@ -577,9 +577,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anm<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class LetBodyParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public anm()
+            public LetBodyParser()
             {
             }
             
@@ -590,9 +590,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class ann<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+        internal class LetInRange<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
         {
-            public ann()
+            public LetInRange()
             {
             }
             public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)
@@ -602,12 +602,12 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class ano : Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>
+        internal class LetBuilder : Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>
         {
             public long r1;
             public Parser.BindingSet bindings;
             public Sugar.synexpr body;
-            public ano(long r1, Parser.BindingSet bindings, Sugar.synexpr body)
+            public LetBuilder(long r1, Parser.BindingSet bindings, Sugar.synexpr body)
             {
                 this.r1 = r1;
                 this.bindings = bindings;
@@ -625,18 +625,18 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anp<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class LetBodyFollow<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
             public long r1;
             public Parser.BindingSet bindings;
-            public anp(long r1, Parser.BindingSet bindings)
+            public LetBodyFollow(long r1, Parser.BindingSet bindings)
             {
                 this.r1 = r1;
                 this.bindings = bindings;
             }
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(Sugar.synexpr body)
             {
-                return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new ann<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>)new ano(r1, bindings, body));
+                return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>)new LetInRange<a>(), (Microsoft.FSharp.Core.FSharpFunc<long, Sugar.synexpr>)new LetBuilder(r1, bindings, body));
             }
         }
         
@@ -645,10 +645,10 @@ namespace Microsoft.FStar
         /// node can cover the whole construct.
         /// </summary>
         [Serializable]
-        internal class anq<a> : Microsoft.FSharp.Core.FSharpFunc<Parser.BindingSet, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
+        internal class LetBindingsFollow<a> : Microsoft.FSharp.Core.FSharpFunc<Parser.BindingSet, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>
         {
             public long r1;
-            public anq(long r1)
+            public LetBindingsFollow(long r1)
             {
                 this.r1 = r1;
             }
@@ -658,14 +658,14 @@ namespace Microsoft.FStar
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> Invoke(Parser.BindingSet bindings)
             {
-                return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synexpr, a, Sugar.synexpr>(FParsec.Primitives.op_GreaterGreaterDot<Microsoft.FSharp.Core.Unit, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>)new anl<a>(), (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new anm<a>()), (Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>)new anp<a>(r1, bindings));
+                return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.synexpr, a, Sugar.synexpr>(FParsec.Primitives.op_GreaterGreaterDot<Microsoft.FSharp.Core.Unit, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>)new LetInToken<a>(), (Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>)new LetBodyParser<a>()), (Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>>)new LetBodyFollow<a>(r1, bindings));
             }
         }
         
         [Serializable]
-        internal class anr<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+        internal class MatchToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
         {
-            public anr()
+            public MatchToken()
             {
             }
             public override FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a> Invoke(FParsec.State<a> st)
@@ -675,9 +675,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class ans<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
+        internal class HeadExpParser<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>>
         {
-            public ans()
+            public HeadExpParser()
             {
             }
             public override FParsec.Primitives.Reply<Sugar.synexpr, a> Invoke(FParsec.State<a> s)
@@ -687,9 +687,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class ant<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+        internal class WithToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
         {
-            public ant()
+            public WithToken()
             {
             }
             
@@ -700,9 +700,9 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anu<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+        internal class BarToken<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
         {
-            public anu()
+            public BarToken()
             {
             }
             
@@ -713,11 +713,11 @@ namespace Microsoft.FStar
         }
         
         [Serializable]
-        internal class anv<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.FSharpOption<string>, a>>
+        internal class OptLeadingBar<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.FSharpOption<string>, a>>
         {
             public string msg;
             public Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> p;
-            public anv(string msg, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> p)
+            public OptLeadingBar(string msg, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>> p)
             {
                 this.msg = msg;
                 this.p = p;
@@ -732,29 +732,29 @@ namespace Microsoft.FStar
             }
         }
 
-        internal partial class alz<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.LongIdent, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>, a>>>
+        internal partial class FieldExpFollow<a> : Microsoft.FSharp.Core.FSharpFunc<Sugar.LongIdent, Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>, a>>>
         {
-            public alz(Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
+            public FieldExpFollow(Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e)
             {
                 this.v_or_e = v_or_e;
             }
             /// <summary>
             /// Parses a single record field entry: after the field path fld, a separator token is
             /// consumed and its text discarded, then the value is parsed with v_or_e. Both parts
-            /// are paired through aly.
+            /// are paired through FieldExpBuilder.
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>, a>> Invoke(Sugar.LongIdent fld)
             {
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.synexpr, a, Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>)new alx<a>(), v_or_e), (Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>>)new aly(fld));
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.synexpr, a, Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.synexpr>((Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>)new FieldExpEquals<a>(), v_or_e), (Microsoft.FSharp.Core.FSharpFunc<Sugar.synexpr, Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>>)new FieldExpBuilder(fld));
 
             }
 
         }
 
         [Serializable]
-        internal class ama<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+        internal class ExpRange<a> : Microsoft.FSharp.Core.FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
         {
-            public ama()
+            public ExpRange()
             {
             }
             public override FParsec.Primitives.Reply<long, a> Invoke(FParsec.State<a> s)

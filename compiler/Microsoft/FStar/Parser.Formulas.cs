@@ -17,11 +17,11 @@ namespace Microsoft.FStar
       long r1 = Lexer.rangeOfPos(s.Position);
       FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> operand = fn<State<a>, Reply<Sugar.synexpr, a>>(term);
       FSharpFunc<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>> tails = op_LessBarGreater(
-        op_BarGreaterGreater(op_GreaterGreaterDot(new apw<a>(), operand), new apy()),
-        op_GreaterGreaterEquals(new aqf<a>(), fn<string, FSharpFunc<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>>(op =>
+        op_BarGreaterGreater(op_GreaterGreaterDot(new ConsOpToken<a>(), operand), new ConsOpBuilder()),
+        op_GreaterGreaterEquals(new InfixOpToken<a>(), fn<string, FSharpFunc<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>>(op =>
           precedence(op) <= 3 ? fn<State<a>, Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>>(s1 => Lexer.perr<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a>("comparison", s1))
                               : op_BarGreaterGreater(operand, binop(op)))));
-      return op_GreaterGreaterEquals(new app<a>(), fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<Sugar.synexpr, a>>>(e1 => withTail("term 19.1", tails, r1, e1))).Invoke(s);
+      return op_GreaterGreaterEquals(new Exp1AlternativesParser<a>(), fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<Sugar.synexpr, a>>>(e1 => withTail("term 19.1", tails, r1, e1))).Invoke(s);
     }
 
     /// <summary>The formula "e1 op e2", through parseOp's table ("&lt;&gt;" is the negation of "=").</summary>
@@ -161,7 +161,7 @@ namespace Microsoft.FStar
     [Serializable] internal class bbg<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return Lexer.ws(s); } }
     [Serializable] internal class bbh<a> : FSharpFunc<State<a>, Reply<string, a>>
     {
-      public override Reply<string, a> Invoke(State<a> s) { return op_LessBarGreater(fn<State<a>, Reply<string, a>>(atom_infix), new aqf<a>()).Invoke(s); }
+      public override Reply<string, a> Invoke(State<a> s) { return op_LessBarGreater(fn<State<a>, Reply<string, a>>(atom_infix), new InfixOpToken<a>()).Invoke(s); }
     }
     [Serializable] internal class bbo<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return Lexer.perr<Unit, a>("an operator follows: not a type atom", s); } }
     [Serializable] internal class bbp<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return new Reply<Unit, a>(null, s); } }

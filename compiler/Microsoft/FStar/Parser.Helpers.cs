@@ -9,7 +9,7 @@ namespace Microsoft.FStar
 {
   public static partial class Parser
   {
-    /// <summary>When set, !e reads a reference through the monadic unqualified read (see amy).</summary>
+    /// <summary>When set, !e reads a reference through the monadic unqualified read (see DerefBuilder).</summary>
     public static FSharpRef<bool> monadic_mode = new FSharpRef<bool>(false);
 
     /// <summary>The bindings of one let: its range, whether it is recursive, and the bindings.</summary>

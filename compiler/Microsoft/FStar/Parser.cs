@@ -48,7 +48,7 @@ namespace Microsoft.FStar
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> value1<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new ahv<a>(), new aif<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new Value1Range<a>(), new Value1Follow<a>()).Invoke(s);
     }
 
     /// <summary>
@@ -57,22 +57,22 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> pathExp<a>(long r1, FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new aig<a>(), new aij<a>(r1)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ExpPathParser<a>(), new PathExpFollow<a>(r1)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> pathOrTyAppExp<a>(long r1, FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new aik<a>(), new aiw<a>(r1)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new PathExpParser<a>(), new TyAppFollow<a>(r1)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> constantExp<a>(long r1, FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new aix<a>(), new aja<a>(r1)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ConstantParser<a>(), new ConstantExpFollow<a>(r1)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> lambdaExp<a>(long r1, FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ajb<a>(), new ajc<a>()), new aji<a>(r1)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new LambdaFunToken<a>(), new LambdaPatterns<a>()), new LambdaFollow<a>(r1)).Invoke(s);
     }
 
     /// <summary>
@@ -81,14 +81,14 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> parenOrUnitExp<a>(long r1, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
     {
-      var d = new ajj<a>();
+      var d = new ParenLParen<a>();
       // Label reported in parse errors when the unit-or-parenthesised branch fails.
       string b = "maybe unit";
       // Parses an inner expression and pairs it with an optional type, as the result type shows.
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Sugar.synexpr, FSharpOption<Sugar.typ>>, a>> c = FParsec.Primitives.op_GreaterGreaterEquals(v_or_e, new ajo<a>());
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Tuple<Sugar.synexpr, FSharpOption<Sugar.typ>>, a>> c = FParsec.Primitives.op_GreaterGreaterEquals(v_or_e, new ParenTypeAnnotFollow<a>());
       // The first alternative is tried before plain parenthesised parsing; if it fails without
       // consuming input, FParsec falls back to the second branch.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(d, new ajp<a>(b, c)), new ajt<a>(r1)), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aju<a>(), v_or_e), new ajy<a>(r1))).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(d, new ParenInnerOpt<a>(b, c)), new ParenCloseFollow<a>(r1)), FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new BeginToken<a>(), v_or_e), new BeginEndFollow<a>(r1))).Invoke(s);
     }
 
     /// <summary>
@@ -96,14 +96,14 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> recordExp<a>(long r1, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ajz<a>(), new aka<a>()), new akk<a>(v_or_e)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new RecordExpLBrace<a>(), new RecordExpWith<a>()), new RecordExpFieldsFollow<a>(v_or_e)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> listExp<a>(long r1, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
     {
       // An absent element sequence is accepted and reported as "emptyList", so an empty list
       // literal parses.
-      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new akl<a>(), Lexer.btOptList("emptyList", sequence(new akm<a>(), v_or_e))), new akq<a>(r1)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ListExpLBrack<a>(), Lexer.btOptList("emptyList", sequence(new ListExpSemicolon<a>(), v_or_e))), new ListExpFollow<a>(r1)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> value<a>(FParsec.State<a> s)
@@ -111,14 +111,14 @@ namespace Microsoft.FStar
       // Captures the start position before any input is consumed, so the range passed on covers
       // the whole value from its first character.
       long b = Lexer.rangeOfPos(s.Position);
-      return FParsec.Primitives.op_GreaterGreaterEquals(new akr<a>(), new akx<a>(b)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ValueHeadParser<a>(), new ValueArgsFollow<a>(b)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> argValue<a>(FParsec.State<a> s)
     {
       // The start range is taken here, ahead of parsing, for the same reason as in value.
       long b = Lexer.rangeOfPos(s.Position);
-      return FParsec.Primitives.op_GreaterGreaterEquals(new aky<a>(), new ale<a>(b)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ArgValueHeadParser<a>(), new ArgValueTypeFollow<a>(b)).Invoke(s);
     }
 
     /// <summary>
@@ -127,23 +127,23 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> seqOrTupleTail<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new alf<a>(), new alg<a>()), new alh()), FParsec.Primitives.op_GreaterGreaterEquals(new ali<a>(), new alq<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new ExpSemicolon<a>(), new SeqTailExp<a>()), new SeqBuilder()), FParsec.Primitives.op_GreaterGreaterEquals(new TupleComma<a>(), new TupleTailFollow<a>())).Invoke(s);
     }
 
 
     public static FParsec.Primitives.Reply<FSharpFunc<long, FSharpFunc<long, FSharpFunc<Sugar.synexpr, Sugar.synexpr>>>, a> typeAnnotTail<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_BarGreaterGreater(new alr<a>(), new alv()).Invoke(s);
+      return FParsec.Primitives.op_BarGreaterGreater(new TypeAnnotParser<a>(), new TypeAnnotBuilder()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Tuple<Tuple<Sugar.LongIdent, Sugar.ident>, Sugar.synexpr>, a> fieldExp<a>(FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.synexpr, a>> v_or_e, FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new alw<a>(), new alz<a>(v_or_e)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new FieldExpPath<a>(), new FieldExpFollow<a>(v_or_e)).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> atomicExp1<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new ama<a>(), new amh<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ExpRange<a>(), new AtomicExp1Follow<a>()).Invoke(s);
     }
 
     /// <summary>
@@ -152,12 +152,12 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<string, a> firstAtomicExp1<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new ami<a>(), new amj<a>()), new amk<a>()).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new FirstIdentToken<a>(), new FirstLParenToken<a>()), new FirstBracketOrConstant<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> exp1<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new aml<a>(), new aph<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new Exp1Range<a>(), new Exp1Follow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.synexpr, a> exp<a>(FParsec.State<a> s)
@@ -165,7 +165,7 @@ namespace Microsoft.FStar
       // Records where the expression begins before the parser advances, so the built node's range
       // starts at this point.
       var b = Lexer.rangeOfPos(s.Position);
-      return FParsec.Primitives.op_GreaterGreaterEquals(new api<a>(), new apo<a>(b)).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ExpHeadParser<a>(), new ExpTailFollow<a>(b)).Invoke(s);
     }
   }
 }
