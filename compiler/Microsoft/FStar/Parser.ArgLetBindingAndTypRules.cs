@@ -147,14 +147,14 @@ namespace Microsoft.FStar
               FParsec.Primitives.op_LessBarGreater(
                 FParsec.Primitives.op_LessBarGreater(
                   FParsec.Primitives.op_LessBarGreater(
-                    FParsec.Primitives.op_GreaterGreaterEquals(new ayj<a>(), new ays<a>()),
-                    FParsec.Primitives.op_GreaterGreaterEquals(new ayt<a>(), new azc<a>())),
-                  FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new azd<a>(), new aze<a>()), new azj<a>())),
-                FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new azk<a>(), new azl<a>()), new azq<a>())),
-              FParsec.Primitives.op_GreaterGreaterEquals(new azr<a>(), new azy<a>())),
-            FParsec.Primitives.op_GreaterGreaterEquals(new azz<a>(), new bah<a>())),
-          FParsec.Primitives.op_GreaterGreaterEquals(new bai<a>(), new bav<a>())),
-        FParsec.Primitives.op_GreaterGreaterEquals(new baw<a>(), new bbb<a>())
+                    FParsec.Primitives.op_GreaterGreaterEquals(new ForallParser<a>(), new ForallFollow<a>()),
+                    FParsec.Primitives.op_GreaterGreaterEquals(new ExistsParser<a>(), new ExistsFollow<a>())),
+                  FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new NotTilde<a>(), new Formula1Parser<a>()), new NotFollow<a>())),
+                FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ParenFormulaPeek<a>(), new ParenFormulaParser<a>()), new ParenFormulaFollow<a>())),
+              FParsec.Primitives.op_GreaterGreaterEquals(new LabeledFormulaString<a>(), new LabeledFormulaFollow<a>())),
+            FParsec.Primitives.op_GreaterGreaterEquals(new IfFormulaToken<a>(), new IfFormulaFollow<a>())),
+          FParsec.Primitives.op_GreaterGreaterEquals(new AtomFormulaParser<a>(), new AtomFormulaFollow<a>())),
+        FParsec.Primitives.op_GreaterGreaterEquals(new FormulaErrorRange<a>(), new FormulaErrorFollow<a>())
         ).Invoke(s);
     }
     //* END FORMULAS

@@ -13,7 +13,7 @@ namespace Microsoft.FStar
         /// continuation p would produce.
         /// </summary>
         [Serializable]
-        internal class bcu<a> : FSharpFunc<State<a>, Reply<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a>>
+        internal class FormulaTailOpt<a> : FSharpFunc<State<a>, Reply<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a>>
         {
             /// <summary>
             /// Hidden from the debugger view only; this has no effect on parsing.
@@ -26,7 +26,7 @@ namespace Microsoft.FStar
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> p;
 
-            internal bcu(string msg, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> p)
+            internal FormulaTailOpt(string msg, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> p)
             {
                 this.msg = msg;
                 this.p = p;
@@ -34,18 +34,18 @@ namespace Microsoft.FStar
 
             public override Reply<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a> Invoke(State<a> s)
             {
-                // Type arguments must match p exactly; btOpt yields the option wrapper that bcv
+                // Type arguments must match p exactly; btOpt yields the option wrapper that FormulaTailApply
                 // later inspects.
                 return Lexer.btOpt<string, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>(this.msg, this.p, s);
             }
         }
 
         [Serializable]
-        internal class bcv<a> : FSharpFunc<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class FormulaTailApply<a> : FSharpFunc<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public Sugar.formula phi;
 
-            internal bcv(Sugar.formula phi)
+            internal FormulaTailApply(Sugar.formula phi)
             {
                 this.phi = phi;
             }
@@ -64,9 +64,9 @@ namespace Microsoft.FStar
         /// parser of the complete formula.
         /// </summary>
         [Serializable]
-        internal class bcw<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class FormulaHeadFollow<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
-            internal bcw() { }
+            internal FormulaHeadFollow() { }
 
             public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Sugar.formula phi)
             {
@@ -74,10 +74,10 @@ namespace Microsoft.FStar
                 // to it only affects what btOpt does with the message, not which input is
                 // accepted.
                 var b = "formula' 20";
-                var c = new Parser.bct<a>();
+                var c = new Parser.FormulaConnectiveTailParser<a>();
                 // Parses an optional trailing operator after an already parsed left operand phi,
-                // then hands the result to bcv, which either extends phi or returns it unchanged.
-                return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a, Sugar.formula>(new Parser.bcu<a>(b, c), new Parser.bcv<a>(phi));
+                // then hands the result to FormulaTailApply, which either extends phi or returns it unchanged.
+                return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a, Sugar.formula>(new Parser.FormulaTailOpt<a>(b, c), new Parser.FormulaTailApply<a>(phi));
 
             }
         }
@@ -86,9 +86,9 @@ namespace Microsoft.FStar
         /// Thin wrapper so the "&amp;&amp;" token parser can be passed as an F# function value.
         /// </summary>
         [Serializable]
-        internal class bcx<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class ConjToken<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bcx() { }
+            internal ConjToken() { }
 
             public override Reply<string, a> Invoke(State<a> st)
             {
@@ -100,9 +100,9 @@ namespace Microsoft.FStar
         /// Wrapper over Lexer.rhs, which yields the current position as a long for node positions.
         /// </summary>
         [Serializable]
-        internal class bcy<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class ConjRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bcy() { }
+            internal ConjRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -115,9 +115,9 @@ namespace Microsoft.FStar
         /// recursively.
         /// </summary>
         [Serializable]
-        internal class bcz<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+        internal class ConjOperand<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
         {
-            internal bcz() { }
+            internal ConjOperand() { }
 
             public override Reply<Sugar.formula, a> Invoke(State<a> s)
             {
@@ -130,9 +130,9 @@ namespace Microsoft.FStar
         /// constructor for mkPrecedence.
         /// </summary>
         [Serializable]
-        internal class bda : FSharpFunc<Tuple<Sugar.formula, Sugar.formula, long>, Sugar.formula>
+        internal class ConjBuilder : FSharpFunc<Tuple<Sugar.formula, Sugar.formula, long>, Sugar.formula>
         {
-            internal bda() { }
+            internal ConjBuilder() { }
 
             public override Sugar.formula Invoke(Tuple<Sugar.formula, Sugar.formula, long> tupledArg)
             {
@@ -149,18 +149,18 @@ namespace Microsoft.FStar
         /// where that operand began.
         /// </summary>
         [Serializable]
-        internal class bdb<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class ConjJoin<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public long r;
 
-            internal bdb(long r)
+            internal ConjJoin(long r)
             {
                 this.r = r;
             }
 
             /// <summary>
             /// b is the right operand parsed after the operator and phi is the left operand
-            /// supplied later by bcv, so phi goes first into the node; swapping them would reverse
+            /// supplied later by FormulaTailApply, so phi goes first into the node; swapping them would reverse
             /// the operand order of every conjunction.
             /// </summary>
             public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Sugar.formula b, Sugar.formula phi)
@@ -168,14 +168,14 @@ namespace Microsoft.FStar
                 // Conjunction is not built directly: mkPrecedence receives the left operand, the
                 // Form_conj builder, the right operand and the position r, so the final tree shape
                 // is decided there rather than here.
-                return FParsec.Primitives.preturn<Sugar.formula, a>(Parser.mkPrecedence<Sugar.formula>(phi, new Parser.bda(), b, this.r));
+                return FParsec.Primitives.preturn<Sugar.formula, a>(Parser.mkPrecedence<Sugar.formula>(phi, new Parser.ConjBuilder(), b, this.r));
             }
         }
 
         [Serializable]
-        internal class bdc<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+        internal class ConjRangeFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
         {
-            internal bdc() { }
+            internal ConjRangeFollow() { }
 
             /// <summary>
             /// Given the position r from Lexer.rhs, parses the right operand with the full formula
@@ -185,7 +185,7 @@ namespace Microsoft.FStar
             {
                 // Right operand is parsed with Parser.formula, the top-level entry, so it may
                 // itself contain any operator.
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.bcz<a>(), new Parser.bdb<a>(r));
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.ConjOperand<a>(), new Parser.ConjJoin<a>(r));
             }
         }
 
@@ -193,9 +193,9 @@ namespace Microsoft.FStar
         /// Wrapper over the "||" token parser.
         /// </summary>
         [Serializable]
-        internal class bdd<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class DisjToken<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bdd() { }
+            internal DisjToken() { }
 
             public override Reply<string, a> Invoke(State<a> st)
             {
@@ -204,9 +204,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bde<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class DisjRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bde() { }
+            internal DisjRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -215,9 +215,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdf<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+        internal class DisjOperand<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
         {
-            internal bdf() { }
+            internal DisjOperand() { }
 
             public override Reply<Sugar.formula, a> Invoke(State<a> s)
             {
@@ -226,12 +226,12 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Tupled adapter for Form_disj, same layout as bda.
+        /// Tupled adapter for Form_disj, same layout as ConjBuilder.
         /// </summary>
         [Serializable]
-        internal class bdg : FSharpFunc<Tuple<Sugar.formula, Sugar.formula, long>, Sugar.formula>
+        internal class DisjBuilder : FSharpFunc<Tuple<Sugar.formula, Sugar.formula, long>, Sugar.formula>
         {
-            internal bdg() { }
+            internal DisjBuilder() { }
 
             public override Sugar.formula Invoke(Tuple<Sugar.formula, Sugar.formula, long> tupledArg)
             {
@@ -243,14 +243,14 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Disjunction closure; r has the same meaning as in bdb.
+        /// Disjunction closure; r has the same meaning as in ConjJoin.
         /// </summary>
         [Serializable]
-        internal class bdh<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class DisjJoin<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public long r;
 
-            internal bdh(long r)
+            internal DisjJoin(long r)
             {
                 this.r = r;
             }
@@ -259,19 +259,19 @@ namespace Microsoft.FStar
             {
                 // Same shape as the conjunction case, with Form_disj as the builder passed to
                 // mkPrecedence.
-                return FParsec.Primitives.preturn<Sugar.formula, a>(Parser.mkPrecedence<Sugar.formula>(phi, new Parser.bdg(), b, this.r));
+                return FParsec.Primitives.preturn<Sugar.formula, a>(Parser.mkPrecedence<Sugar.formula>(phi, new Parser.DisjBuilder(), b, this.r));
             }
         }
 
         [Serializable]
-        internal class bdi<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+        internal class DisjRangeFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
         {
-            internal bdi() { }
+            internal DisjRangeFollow() { }
 
             public override FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> Invoke(long r)
             {
-                // Disjunction counterpart of bdc: right operand, then a bdh closure carrying r.
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.bdf<a>(), new Parser.bdh<a>(r));
+                // Disjunction counterpart of ConjRangeFollow: right operand, then a DisjJoin closure carrying r.
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.DisjOperand<a>(), new Parser.DisjJoin<a>(r));
             }
         }
 
@@ -279,9 +279,9 @@ namespace Microsoft.FStar
         /// Wrapper over the short implication arrow token.
         /// </summary>
         [Serializable]
-        internal class bdj<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class ImplToken<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bdj() { }
+            internal ImplToken() { }
 
             public override Reply<string, a> Invoke(State<a> st)
             {
@@ -290,9 +290,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdk<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class ImplRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bdk() { }
+            internal ImplRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -301,9 +301,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdl<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+        internal class ImplOperand<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
         {
-            internal bdl() { }
+            internal ImplOperand() { }
 
             public override Reply<Sugar.formula, a> Invoke(State<a> s)
             {
@@ -312,14 +312,14 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Implication closure; r has the same meaning as in bdb.
+        /// Implication closure; r has the same meaning as in ConjJoin.
         /// </summary>
         [Serializable]
-        internal class bdm<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class ImplJoin<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public long r;
 
-            internal bdm(long r)
+            internal ImplJoin(long r)
             {
                 this.r = r;
             }
@@ -333,14 +333,14 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdn<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+        internal class ImplRangeFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
         {
-            internal bdn() { }
+            internal ImplRangeFollow() { }
 
             public override FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> Invoke(long r)
             {
-                // Implication counterpart: right operand, then a bdm closure carrying r.
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.bdl<a>(), new Parser.bdm<a>(r));
+                // Implication counterpart: right operand, then an ImplJoin closure carrying r.
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.ImplOperand<a>(), new Parser.ImplJoin<a>(r));
             }
         }
 
@@ -348,9 +348,9 @@ namespace Microsoft.FStar
         /// Wrapper over the long implication arrow token.
         /// </summary>
         [Serializable]
-        internal class bdo<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class LongImplToken<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bdo() { }
+            internal LongImplToken() { }
 
             public override Reply<string, a> Invoke(State<a> st)
             {
@@ -359,9 +359,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdp<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class LongImplRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bdp() { }
+            internal LongImplRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -370,9 +370,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdq<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+        internal class LongImplOperand<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
         {
-            internal bdq() { }
+            internal LongImplOperand() { }
 
             public override Reply<Sugar.formula, a> Invoke(State<a> s)
             {
@@ -381,14 +381,14 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Long-arrow implication closure; r has the same meaning as in bdb.
+        /// Long-arrow implication closure; r has the same meaning as in ConjJoin.
         /// </summary>
         [Serializable]
-        internal class bdr<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class LongImplJoin<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public long r;
 
-            internal bdr(long r)
+            internal LongImplJoin(long r)
             {
                 this.r = r;
             }
@@ -402,15 +402,15 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bds<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+        internal class LongImplRangeFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
         {
-            internal bds() { }
+            internal LongImplRangeFollow() { }
 
             public override FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> Invoke(long r)
             {
-                // Long-arrow implication counterpart: right operand, then a bdr closure carrying
+                // Long-arrow implication counterpart: right operand, then a LongImplJoin closure carrying
                 // r.
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.bdq<a>(), new Parser.bdr<a>(r));
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.LongImplOperand<a>(), new Parser.LongImplJoin<a>(r));
             }
         }
 
@@ -418,9 +418,9 @@ namespace Microsoft.FStar
         /// Wrapper over the short equivalence token.
         /// </summary>
         [Serializable]
-        internal class bdt<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class IffToken<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bdt() { }
+            internal IffToken() { }
 
             public override Reply<string, a> Invoke(State<a> st)
             {
@@ -429,9 +429,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdu<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class IffRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bdu() { }
+            internal IffRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -440,9 +440,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdv<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+        internal class IffOperand<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
         {
-            internal bdv() { }
+            internal IffOperand() { }
 
             public override Reply<Sugar.formula, a> Invoke(State<a> s)
             {
@@ -451,14 +451,14 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Equivalence closure; r has the same meaning as in bdb.
+        /// Equivalence closure; r has the same meaning as in ConjJoin.
         /// </summary>
         [Serializable]
-        internal class bdw<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class IffJoin<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public long r;
 
-            internal bdw(long r)
+            internal IffJoin(long r)
             {
                 this.r = r;
             }
@@ -472,14 +472,14 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdx<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+        internal class IffRangeFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
         {
-            internal bdx() { }
+            internal IffRangeFollow() { }
 
             public override FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> Invoke(long r)
             {
-                // Equivalence counterpart: right operand, then a bdw closure carrying r.
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.bdv<a>(), new Parser.bdw<a>(r));
+                // Equivalence counterpart: right operand, then an IffJoin closure carrying r.
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.IffOperand<a>(), new Parser.IffJoin<a>(r));
             }
         }
 
@@ -487,9 +487,9 @@ namespace Microsoft.FStar
         /// Wrapper over the long equivalence token.
         /// </summary>
         [Serializable]
-        internal class bdy<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class LongIffToken<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bdy() { }
+            internal LongIffToken() { }
 
             public override Reply<string, a> Invoke(State<a> st)
             {
@@ -498,9 +498,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bdz<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class LongIffRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bdz() { }
+            internal LongIffRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -509,9 +509,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bea<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+        internal class LongIffOperand<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
         {
-            internal bea() { }
+            internal LongIffOperand() { }
 
             public override Reply<Sugar.formula, a> Invoke(State<a> s)
             {
@@ -520,14 +520,14 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Long-form equivalence closure; r has the same meaning as in bdb.
+        /// Long-form equivalence closure; r has the same meaning as in ConjJoin.
         /// </summary>
         [Serializable]
-        internal class beb<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+        internal class LongIffJoin<a> : OptimizedClosures.FSharpFunc<Sugar.formula, Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
         {
             public long r;
 
-            internal beb(long r)
+            internal LongIffJoin(long r)
             {
                 this.r = r;
             }
@@ -540,14 +540,14 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bec<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+        internal class LongIffRangeFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
         {
-            internal bec() { }
+            internal LongIffRangeFollow() { }
 
             public override FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> Invoke(long r)
             {
-                // Long-form equivalence counterpart: right operand, then a beb closure carrying r.
-                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.bea<a>(), new Parser.beb<a>(r));
+                // Long-form equivalence counterpart: right operand, then a LongIffJoin closure carrying r.
+                return FParsec.Primitives.op_BarGreaterGreater<Sugar.formula, a, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(new Parser.LongIffOperand<a>(), new Parser.LongIffJoin<a>(r));
             }
         }
 
@@ -555,9 +555,9 @@ namespace Microsoft.FStar
         /// Wrapper over the infix-atom operator parser, which returns the operator text.
         /// </summary>
         [Serializable]
-        internal class bed<a> : FSharpFunc<State<a>, Reply<string, a>>
+        internal class RelTailOperator<a> : FSharpFunc<State<a>, Reply<string, a>>
         {
-            internal bed() { }
+            internal RelTailOperator() { }
 
             public override Reply<string, a> Invoke(State<a> s)
             {
@@ -566,9 +566,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class bee<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class FormulaRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal bee() { }
+            internal FormulaRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -580,9 +580,9 @@ namespace Microsoft.FStar
         /// Wrapper over exp1, the expression parser used for the operands of an infix atom.
         /// </summary>
         [Serializable]
-        internal class bef<a> : FSharpFunc<State<a>, Reply<Sugar.synexpr, a>>
+        internal class RelTailTerm<a> : FSharpFunc<State<a>, Reply<Sugar.synexpr, a>>
         {
-            internal bef() { }
+            internal RelTailTerm() { }
 
             public override Reply<Sugar.synexpr, a> Invoke(State<a> s)
             {
@@ -591,9 +591,9 @@ namespace Microsoft.FStar
         }
 
         [Serializable]
-        internal class beg<a> : FSharpFunc<State<a>, Reply<long, a>>
+        internal class RelTailRange<a> : FSharpFunc<State<a>, Reply<long, a>>
         {
-            internal beg() { }
+            internal RelTailRange() { }
 
             public override Reply<long, a> Invoke(State<a> s)
             {
@@ -605,9 +605,9 @@ namespace Microsoft.FStar
         /// Wrapper over formulaConnectiveTail, which produces the trailing-operator continuation.
         /// </summary>
         [Serializable]
-        internal class beh<a> : FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>
+        internal class RelTailConnective<a> : FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>
         {
-            internal beh() { }
+            internal RelTailConnective() { }
 
             public override Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a> Invoke(State<a> s)
             {
@@ -616,17 +616,17 @@ namespace Microsoft.FStar
         }
 
         /// <summary>
-        /// Same optional-suffix wrapper as bcu, used around formulaConnectiveTail.
+        /// Same optional-suffix wrapper as FormulaTailOpt, used around formulaConnectiveTail.
         /// </summary>
         [Serializable]
-        internal class bei<a> : FSharpFunc<State<a>, Reply<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a>>
+        internal class RelTailConnectiveOpt<a> : FSharpFunc<State<a>, Reply<FSharpOption<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>, a>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public string msg;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> p;
 
-            internal bei(string msg, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> p)
+            internal RelTailConnectiveOpt(string msg, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> p)
             {
                 this.msg = msg;
                 this.p = p;
@@ -642,9 +642,9 @@ namespace Microsoft.FStar
         /// Turns an F# printf format into a function that formats one formula to a string.
         /// </summary>
         [Serializable]
-        internal class bej : FSharpFunc<PrintfFormat<FSharpFunc<Sugar.formula, string>, Unit, string, string>, FSharpFunc<Sugar.formula, string>>
+        internal class FormulaSprintf : FSharpFunc<PrintfFormat<FSharpFunc<Sugar.formula, string>, Unit, string, string>, FSharpFunc<Sugar.formula, string>>
         {
-            internal bej() { }
+            internal FormulaSprintf() { }
 
             public override FSharpFunc<Sugar.formula, string> Invoke(PrintfFormat<FSharpFunc<Sugar.formula, string>, Unit, string, string> format)
             {

@@ -12,7 +12,7 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<bool, a> forall<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbc<a>(), FParsec.Primitives.preturn<bool, a>(false)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbd<a>(), FParsec.Primitives.preturn<bool, a>(true))).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.ForallKeyword<a>(), FParsec.Primitives.preturn<bool, a>(false)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.ForallSymbol<a>(), FParsec.Primitives.preturn<bool, a>(true))).Invoke(s);
     }
 
     /// <summary>
@@ -21,14 +21,14 @@ namespace Microsoft.FStar
     /// </summary>
     public static FParsec.Primitives.Reply<bool, a> exists<a>(FParsec.State<a> s)
     {
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbe<a>(), FParsec.Primitives.preturn<bool, a>(true)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.bbf<a>(), FParsec.Primitives.preturn<bool, a>(false))).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.ExistsSymbol<a>(), FParsec.Primitives.preturn<bool, a>(true)), FParsec.Primitives.op_GreaterGreaterDot<Unit, a, bool>(new Parser.ExistsKeyword<a>(), FParsec.Primitives.preturn<bool, a>(false))).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Unit, a> atomEnd<a>(FParsec.State<a> s)
     {
-      // bbg's result is dropped and bbh's string is kept. The combined parser, bbo and bbp are
+      // AtomEndWs's result is dropped and AtomEndOperator's string is kept. The combined parser, AtomEndOperatorError and AtomEndOk are
       // then handed with s to Lexer.peekIfNextTokenMsg.
-      return Lexer.peekIfNextTokenMsg<string, a, FParsec.Primitives.Reply<Unit, a>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, string>(new Parser.bbg<a>(), new Parser.bbh<a>()), new Parser.bbo<a>(), new Parser.bbp<a>(), s);
+      return Lexer.peekIfNextTokenMsg<string, a, FParsec.Primitives.Reply<Unit, a>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, string>(new Parser.AtomEndWs<a>(), new Parser.AtomEndOperator<a>()), new Parser.AtomEndOperatorError<a>(), new Parser.AtomEndOk<a>(), s);
     }
 
     public static FParsec.Primitives.Reply<string, a> atom_infix<a>(FParsec.State<a> s)
@@ -36,7 +36,7 @@ namespace Microsoft.FStar
       // The first of the six alternatives to succeed wins. A branch that consumes input and then
       // fails ends the whole chain, so order matters whenever one operator text is a prefix of
       // another.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new Parser.bbq<a>(), new Parser.bbr<a>()), new Parser.bbs<a>()), new Parser.bbt<a>()), new Parser.bbu<a>()), new Parser.bbv<a>()).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new Parser.EqualsRelToken<a>(), new Parser.NotEqualsRelToken<a>()), new Parser.LessEqualsRelToken<a>()), new Parser.GreaterEqualsRelToken<a>()), new Parser.LessRelToken<a>()), new Parser.GreaterRelToken<a>()).Invoke(s);
     }
 
     /// <summary>
@@ -47,20 +47,20 @@ namespace Microsoft.FStar
     public static Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>> parseOp(long r, string op)
     {
       if (string.Equals(op, "="))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, new Parser.bbw());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, new Parser.KeepEqFormula());
       // "<>" gets the same identifier and flag as "=" and differs only in its wrapper, which is
       // the one place r is read. parseOpForAtom maps "<>" to neq_lid instead, so the two tables
       // give different identifiers for the same operator.
       if (string.Equals(op, "<>"))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, new Parser.bbx(r));
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.eq_lid, true, new Parser.NegateNotEqFormula(r));
       if (string.Equals(op, "<"))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lt_lid, false, new Parser.bby());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lt_lid, false, new Parser.KeepLtFormula());
       if (string.Equals(op, ">"))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gt_lid, false, new Parser.bbz());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gt_lid, false, new Parser.KeepGtFormula());
       if (string.Equals(op, "<="))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lte_lid, false, new Parser.bca());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.lte_lid, false, new Parser.KeepLteFormula());
       if (string.Equals(op, ">="))
-        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gte_lid, false, new Parser.bcb());
+        return new Tuple<Sugar.LongIdent, bool, FSharpFunc<Sugar.formula, Sugar.formula>>(Const.gte_lid, false, new Parser.KeepGteFormula());
       throw new MatchFailureException("C:\\cygwin\\home\\fendetra\\fstar\\fine2\\fine\\fstar-0.7.1-alpha\\src\\parser/parser.fs", 910, 16);
     }
 
@@ -89,18 +89,18 @@ namespace Microsoft.FStar
     public static FParsec.Primitives.Reply<Sugar.atom, a> atom<a>(FParsec.State<a> s)
     {
       string msg = "typ_19";
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> pTypFromWildTyp = new Parser.bcc<a>();
-      // The type-based branch runs first: bcd with pTypFromWildTyp and the "typ_19" msg, with bce
-      // turning its type into an atom. bcr runs only if that branch fails without consuming input,
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> pTypFromWildTyp = new Parser.WildTypAtomParser<a>();
+      // The type-based branch runs first: TypAtomBacktrack with pTypFromWildTyp and the "typ_19" msg, with TypAtomBuilder
+      // turning its type into an atom. RelAtomParser runs only if that branch fails without consuming input,
       // so it must not be moved ahead.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.atom>(new Parser.bcd<a>(msg, pTypFromWildTyp), new Parser.bce<a>()), new Parser.bcr<a>()).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.atom>(new Parser.TypAtomBacktrack<a>(msg, pTypFromWildTyp), new Parser.TypAtomBuilder<a>()), new Parser.RelAtomParser<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.formula, a> formula<a>(FParsec.State<a> s)
     {
-      // A leading formula is parsed by bcs and handed to bcw, which decides how it continues. The
-      // result of bcs is never returned unless bcw returns it.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.formula, a, Sugar.formula>(new Parser.bcs<a>(), new Parser.bcw<a>()).Invoke(s);
+      // A leading formula is parsed by FormulaHeadParser and handed to FormulaHeadFollow, which decides how it continues. The
+      // result of FormulaHeadParser is never returned unless FormulaHeadFollow returns it.
+      return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.formula, a, Sugar.formula>(new Parser.FormulaHeadParser<a>(), new Parser.FormulaHeadFollow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>, a> formulaConnectiveTail<a>(FParsec.State<a> s)
@@ -109,22 +109,22 @@ namespace Microsoft.FStar
       // drops it, reads a long and passes that long to its binder. The seventh binds on the token
       // text itself. Every branch yields a function from the already parsed left formula to a
       // parser for the rest, so the caller must supply the left operand.
-      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bcx<a>(), new Parser.bcy<a>()), new Parser.bdc<a>()), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdd<a>(), new Parser.bde<a>()), new Parser.bdi<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdj<a>(), new Parser.bdk<a>()), new Parser.bdn<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdo<a>(), new Parser.bdp<a>()), new Parser.bds<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdt<a>(), new Parser.bdu<a>()), new Parser.bdx<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.bdy<a>(), new Parser.bdz<a>()), new Parser.bec<a>())), FParsec.Primitives.op_GreaterGreaterEquals<string, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(new Parser.bed<a>(), new Parser.ber<a>())).Invoke(s);
+      return FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.ConjToken<a>(), new Parser.ConjRange<a>()), new Parser.ConjRangeFollow<a>()), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.DisjToken<a>(), new Parser.DisjRange<a>()), new Parser.DisjRangeFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.ImplToken<a>(), new Parser.ImplRange<a>()), new Parser.ImplRangeFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.LongImplToken<a>(), new Parser.LongImplRange<a>()), new Parser.LongImplRangeFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.IffToken<a>(), new Parser.IffRange<a>()), new Parser.IffRangeFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals<long, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, long>(new Parser.LongIffToken<a>(), new Parser.LongIffRange<a>()), new Parser.LongIffRangeFollow<a>())), FParsec.Primitives.op_GreaterGreaterEquals<string, a, FSharpFunc<Sugar.formula, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.formula, a>>>>(new Parser.RelTailOperator<a>(), new Parser.RelationTailFollow<a>())).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>, a> bindersThenFormula<a>(FParsec.State<a> s)
     {
-      // First the binder list is read, each entry an identifier with either a type or a kind. bey
+      // First the binder list is read, each entry an identifier with either a type or a kind. QuantBindersFollow
       // then parses the rest into the triple of binders, pattern atoms and body formula. The
-      // binders read here are passed on to bey.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>>(new Parser.bes<a>(), new Parser.bey<a>()).Invoke(s);
+      // binders read here are passed on to QuantBindersFollow.
+      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Tuple<Microsoft.FSharp.Collections.FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, Sugar.formula>>(new Parser.QuantBindersParser<a>(), new Parser.QuantBindersFollow<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a> inst_pattern<a>(FParsec.State<a> s)
     {
       // Two tokens and a unit step come before the atoms and their results are dropped. Only the
-      // list from Parser.sequence reaches bff, which produces the final pattern list.
-      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Unit>(FParsec.Primitives.op_GreaterGreaterDot<string, a, string>(new Parser.bez<a>(), new Parser.bfa<a>()), new Parser.bfb<a>()), Parser.sequence<string, a, Sugar.atom>(new Parser.bfc<a>(), new Parser.bfd<a>())), new Parser.bff<a>()).Invoke(s);
+      // list from Parser.sequence reaches InstPatternClose, which produces the final pattern list.
+      return FParsec.Primitives.op_GreaterGreaterEquals<Microsoft.FSharp.Collections.FSharpList<Sugar.atom>, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<Unit, a, Microsoft.FSharp.Collections.FSharpList<Sugar.atom>>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Unit>(FParsec.Primitives.op_GreaterGreaterDot<string, a, string>(new Parser.InstPatternLBrace<a>(), new Parser.InstPatternColon<a>()), new Parser.InstPatternKeyword<a>()), Parser.sequence<string, a, Sugar.atom>(new Parser.InstPatternSemicolon<a>(), new Parser.InstPatternAtom<a>())), new Parser.InstPatternClose<a>()).Invoke(s);
     }
 
     public static FParsec.Primitives.Reply<Sugar.kind, a> kind1<a>(FParsec.State<a> s)

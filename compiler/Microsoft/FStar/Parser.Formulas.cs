@@ -48,29 +48,29 @@ namespace Microsoft.FStar
     }
 
     //* parseOp wrappers: "<>" is the negation of "="
-    [Serializable] internal class bbw : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
-    [Serializable] internal class bbx : FSharpFunc<Sugar.formula, Sugar.formula>
+    [Serializable] internal class KeepEqFormula : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
+    [Serializable] internal class NegateNotEqFormula : FSharpFunc<Sugar.formula, Sugar.formula>
     {
       public long r;
-      internal bbx(long r) { this.r = r; }
+      internal NegateNotEqFormula(long r) { this.r = r; }
       public override Sugar.formula Invoke(Sugar.formula f) { return Sugar.formula.NewForm_not(f, r); }
     }
-    [Serializable] internal class bby : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
-    [Serializable] internal class bbz : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
-    [Serializable] internal class bca : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
-    [Serializable] internal class bcb : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
+    [Serializable] internal class KeepLtFormula : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
+    [Serializable] internal class KeepGtFormula : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
+    [Serializable] internal class KeepLteFormula : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
+    [Serializable] internal class KeepGteFormula : FSharpFunc<Sugar.formula, Sugar.formula> { public override Sugar.formula Invoke(Sugar.formula f) { return f; } }
 
     //* QUANTIFIERS: the flag tells the keyword from the symbol (forall/∀, exists/∃)
-    [Serializable] internal class bbc<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.FORALL(st); } }
-    [Serializable] internal class bbd<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.FORALL_SYM(st); } }
-    [Serializable] internal class bbe<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.EXISTS_SYM(st); } }
-    [Serializable] internal class bbf<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.EXISTS(st); } }
+    [Serializable] internal class ForallKeyword<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.FORALL(st); } }
+    [Serializable] internal class ForallSymbol<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.FORALL_SYM(st); } }
+    [Serializable] internal class ExistsSymbol<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.EXISTS_SYM(st); } }
+    [Serializable] internal class ExistsKeyword<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.EXISTS(st); } }
 
     /// <summary>Nests the quantifier over the binders, innermost last: a term binder gets the
     /// instantiation patterns, a type binder quantifies over a typar.</summary>
     private static FSharpFunc<State<a>, Reply<Sugar.formula, a>> quantifier<a>(bool universal, bool flag, Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula> q)
     {
-      return op_BarGreaterGreater(new bee<a>(), fn<long, Sugar.formula>(r => ListModule.FoldBack(fn<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>, FSharpFunc<Sugar.formula, Sugar.formula>>(b => fn<Sugar.formula, Sugar.formula>(body =>
+      return op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.formula>(r => ListModule.FoldBack(fn<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>, FSharpFunc<Sugar.formula, Sugar.formula>>(b => fn<Sugar.formula, Sugar.formula>(body =>
       {
         var term = b as Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>.Inl;
         if (term != null)
@@ -82,16 +82,16 @@ namespace Microsoft.FStar
     }
 
     //* formula1
-    [Serializable] internal class ayj<a> : FSharpFunc<State<a>, Reply<bool, a>> { public override Reply<bool, a> Invoke(State<a> s) { return forall(s); } }
-    [Serializable] internal class ays<a> : FSharpFunc<bool, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class ForallParser<a> : FSharpFunc<State<a>, Reply<bool, a>> { public override Reply<bool, a> Invoke(State<a> s) { return forall(s); } }
+    [Serializable] internal class ForallFollow<a> : FSharpFunc<bool, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(bool flag)
       {
         return op_GreaterGreaterEquals(fn<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>>(bindersThenFormula), fn<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(q => quantifier<a>(true, flag, q)));
       }
     }
-    [Serializable] internal class ayt<a> : FSharpFunc<State<a>, Reply<bool, a>> { public override Reply<bool, a> Invoke(State<a> s) { return exists(s); } }
-    [Serializable] internal class azc<a> : FSharpFunc<bool, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class ExistsParser<a> : FSharpFunc<State<a>, Reply<bool, a>> { public override Reply<bool, a> Invoke(State<a> s) { return exists(s); } }
+    [Serializable] internal class ExistsFollow<a> : FSharpFunc<bool, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(bool flag)
       {
@@ -99,105 +99,105 @@ namespace Microsoft.FStar
       }
     }
     //* ~ formula1
-    [Serializable] internal class azd<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.TILDE(st); } }
-    [Serializable] internal class aze<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>> { public override Reply<Sugar.formula, a> Invoke(State<a> s) { return formula1(s); } }
-    [Serializable] internal class azj<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class NotTilde<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.TILDE(st); } }
+    [Serializable] internal class Formula1Parser<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>> { public override Reply<Sugar.formula, a> Invoke(State<a> s) { return formula1(s); } }
+    [Serializable] internal class NotFollow<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
-      public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Sugar.formula phi) { return op_BarGreaterGreater(new bee<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_not(phi, r))); }
+      public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Sugar.formula phi) { return op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_not(phi, r))); }
     }
     //* ( formula ): "(" is only looked at, and the parenthesised formula tried under bt, so that
     // "(a + b) = c" goes on to be read as a relation between terms
-    [Serializable] internal class azk<a> : FSharpFunc<State<a>, Reply<string, a>>
+    [Serializable] internal class ParenFormulaPeek<a> : FSharpFunc<State<a>, Reply<string, a>>
     {
       public override Reply<string, a> Invoke(State<a> s) { return Lexer.peekIfNextToken(new auz<a>(), preturn<string, a>("("), new auz<a>(), s); }
     }
-    [Serializable] internal class azl<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
+    [Serializable] internal class ParenFormulaParser<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
     {
       public override Reply<Sugar.formula, a> Invoke(State<a> s) { return Lexer.bt("paren formula 6", op_GreaterGreaterDot(new auz<a>(), new avf<a>()), s); }
     }
-    [Serializable] internal class azq<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class ParenFormulaFollow<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Sugar.formula phi)
       {
-        return op_GreaterGreaterDot(fn<State<a>, Reply<string, a>>(Lexer.RPAREN), op_BarGreaterGreater(new bee<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_paren(phi, r))));
+        return op_GreaterGreaterDot(fn<State<a>, Reply<string, a>>(Lexer.RPAREN), op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_paren(phi, r))));
       }
     }
     //* "label" : formula1
-    [Serializable] internal class azr<a> : FSharpFunc<State<a>, Reply<byte[], a>> { public override Reply<byte[], a> Invoke(State<a> st) { return Lexer.STRING_BYTES(st); } }
-    [Serializable] internal class azy<a> : FSharpFunc<byte[], FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class LabeledFormulaString<a> : FSharpFunc<State<a>, Reply<byte[], a>> { public override Reply<byte[], a> Invoke(State<a> st) { return Lexer.STRING_BYTES(st); } }
+    [Serializable] internal class LabeledFormulaFollow<a> : FSharpFunc<byte[], FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(byte[] label)
       {
-        return op_GreaterGreaterEquals(op_GreaterGreaterDot(fn<State<a>, Reply<string, a>>(Lexer.COLON), new aze<a>()),
-          fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(phi => op_BarGreaterGreater(new bee<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_labeled(label, phi, r)))));
+        return op_GreaterGreaterEquals(op_GreaterGreaterDot(fn<State<a>, Reply<string, a>>(Lexer.COLON), new Formula1Parser<a>()),
+          fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(phi => op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_labeled(label, phi, r)))));
       }
     }
     //* if formula then formula1 else formula1
-    [Serializable] internal class azz<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.IF(st); } }
-    [Serializable] internal class bah<a> : FSharpFunc<Unit, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class IfFormulaToken<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.IF(st); } }
+    [Serializable] internal class IfFormulaFollow<a> : FSharpFunc<Unit, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Unit _arg1)
       {
         return op_GreaterGreaterEquals(op_DotGreaterGreater(new avf<a>(), fn<State<a>, Reply<Unit, a>>(Lexer.THEN)), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(c =>
-          op_GreaterGreaterEquals(op_DotGreaterGreater(new aze<a>(), fn<State<a>, Reply<Unit, a>>(Lexer.ELSE)), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(f1 =>
-            op_GreaterGreaterEquals(new aze<a>(), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(f2 =>
-              op_BarGreaterGreater(new bee<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_ite(c, f1, f2, r)))))))));
+          op_GreaterGreaterEquals(op_DotGreaterGreater(new Formula1Parser<a>(), fn<State<a>, Reply<Unit, a>>(Lexer.ELSE)), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(f1 =>
+            op_GreaterGreaterEquals(new Formula1Parser<a>(), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(f2 =>
+              op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_ite(c, f1, f2, r)))))))));
       }
     }
     //* an atom
-    [Serializable] internal class bai<a> : FSharpFunc<State<a>, Reply<Sugar.atom, a>> { public override Reply<Sugar.atom, a> Invoke(State<a> s) { return atom(s); } }
-    [Serializable] internal class bav<a> : FSharpFunc<Sugar.atom, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class AtomFormulaParser<a> : FSharpFunc<State<a>, Reply<Sugar.atom, a>> { public override Reply<Sugar.atom, a> Invoke(State<a> s) { return atom(s); } }
+    [Serializable] internal class AtomFormulaFollow<a> : FSharpFunc<Sugar.atom, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Sugar.atom at) { return preturn<Sugar.formula, a>(Sugar.formula.NewForm_atom(at)); }
     }
     //* otherwise: no formula here
-    [Serializable] internal class baw<a> : FSharpFunc<State<a>, Reply<long, a>> { public override Reply<long, a> Invoke(State<a> s) { return Lexer.rhs(s); } }
-    [Serializable] internal class bbb<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
+    [Serializable] internal class FormulaErrorRange<a> : FSharpFunc<State<a>, Reply<long, a>> { public override Reply<long, a> Invoke(State<a> s) { return Lexer.rhs(s); } }
+    [Serializable] internal class FormulaErrorFollow<a> : FSharpFunc<long, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(long r) { return fn<State<a>, Reply<Sugar.formula, a>>(s => Lexer.perr<Sugar.formula, a>("Expecting: formula", s)); }
     }
 
     //* atomEnd: an atom read as a type must not be followed by an operator
-    [Serializable] internal class bbg<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return Lexer.ws(s); } }
-    [Serializable] internal class bbh<a> : FSharpFunc<State<a>, Reply<string, a>>
+    [Serializable] internal class AtomEndWs<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return Lexer.ws(s); } }
+    [Serializable] internal class AtomEndOperator<a> : FSharpFunc<State<a>, Reply<string, a>>
     {
       public override Reply<string, a> Invoke(State<a> s) { return op_LessBarGreater(fn<State<a>, Reply<string, a>>(atom_infix), new InfixOpToken<a>()).Invoke(s); }
     }
-    [Serializable] internal class bbo<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return Lexer.perr<Unit, a>("an operator follows: not a type atom", s); } }
-    [Serializable] internal class bbp<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return new Reply<Unit, a>(null, s); } }
+    [Serializable] internal class AtomEndOperatorError<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return Lexer.perr<Unit, a>("an operator follows: not a type atom", s); } }
+    [Serializable] internal class AtomEndOk<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> s) { return new Reply<Unit, a>(null, s); } }
 
     //* atom_infix: the comparisons
-    [Serializable] internal class bbq<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.EQUALS(st); } }
-    [Serializable] internal class bbr<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LESS_GREATER(st); } }
-    [Serializable] internal class bbs<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LESS_EQUALS(st); } }
-    [Serializable] internal class bbt<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.GREATER_EQUALS(st); } }
-    [Serializable] internal class bbu<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LESS(st); } }
-    [Serializable] internal class bbv<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.GREATER(st); } }
+    [Serializable] internal class EqualsRelToken<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.EQUALS(st); } }
+    [Serializable] internal class NotEqualsRelToken<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LESS_GREATER(st); } }
+    [Serializable] internal class LessEqualsRelToken<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LESS_EQUALS(st); } }
+    [Serializable] internal class GreaterEqualsRelToken<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.GREATER_EQUALS(st); } }
+    [Serializable] internal class LessRelToken<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LESS(st); } }
+    [Serializable] internal class GreaterRelToken<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.GREATER(st); } }
 
     //* atom: a type (a predicate applied to its arguments), else a relation between two terms
-    [Serializable] internal class bcc<a> : FSharpFunc<State<a>, Reply<Sugar.typ, a>>
+    [Serializable] internal class WildTypAtomParser<a> : FSharpFunc<State<a>, Reply<Sugar.typ, a>>
     {
       public override Reply<Sugar.typ, a> Invoke(State<a> s) { return op_DotGreaterGreater(new atq<a>(), fn<State<a>, Reply<Unit, a>>(atomEnd)).Invoke(s); }
     }
-    [Serializable] internal class bcd<a> : FSharpFunc<State<a>, Reply<Sugar.typ, a>>
+    [Serializable] internal class TypAtomBacktrack<a> : FSharpFunc<State<a>, Reply<Sugar.typ, a>>
     {
       public string msg;
       public FSharpFunc<State<a>, Reply<Sugar.typ, a>> p;
-      internal bcd(string msg, FSharpFunc<State<a>, Reply<Sugar.typ, a>> p) { this.msg = msg; this.p = p; }
+      internal TypAtomBacktrack(string msg, FSharpFunc<State<a>, Reply<Sugar.typ, a>> p) { this.msg = msg; this.p = p; }
       public override Reply<Sugar.typ, a> Invoke(State<a> s) { return Lexer.bt(msg, p, s); }
     }
-    [Serializable] internal class bce<a> : FSharpFunc<Sugar.typ, FSharpFunc<State<a>, Reply<Sugar.atom, a>>>
+    [Serializable] internal class TypAtomBuilder<a> : FSharpFunc<Sugar.typ, FSharpFunc<State<a>, Reply<Sugar.atom, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Sugar.atom, a>> Invoke(Sugar.typ t) { return preturn<Sugar.atom, a>(Sugar.atom.NewAtom_typ(t)); }
     }
-    [Serializable] internal class bcr<a> : FSharpFunc<State<a>, Reply<Sugar.atom, a>>
+    [Serializable] internal class RelAtomParser<a> : FSharpFunc<State<a>, Reply<Sugar.atom, a>>
     {
       public override Reply<Sugar.atom, a> Invoke(State<a> s)
       {
         long r1 = Lexer.rangeOfPos(s.Position);
         FSharpFunc<State<a>, Reply<Sugar.synexpr, a>> t = fn<State<a>, Reply<Sugar.synexpr, a>>(term);
         return op_GreaterGreaterEquals(t, fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<Sugar.atom, a>>>(e1 => op_GreaterGreaterEquals(fn<State<a>, Reply<string, a>>(atom_infix), fn<string, FSharpFunc<State<a>, Reply<Sugar.atom, a>>>(op =>
-          op_GreaterGreaterEquals(t, fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<Sugar.atom, a>>>(e2 => op_BarGreaterGreater(new bee<a>(), fn<long, Sugar.atom>(r2 =>
+          op_GreaterGreaterEquals(t, fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<Sugar.atom, a>>>(e2 => op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.atom>(r2 =>
           {
             Tuple<Sugar.LongIdent, bool> rel = parseOpForAtom(op);
             return Sugar.atom.NewAtom_rel(rel.Item1, rel.Item2, e1, e2, Range.union_ranges(r1, r2));
@@ -206,38 +206,38 @@ namespace Microsoft.FStar
     }
 
     //* formula: formula1 then formula'
-    [Serializable] internal class bcs<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>> { public override Reply<Sugar.formula, a> Invoke(State<a> s) { return formula1(s); } }
-    [Serializable] internal class bct<a> : FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>
+    [Serializable] internal class FormulaHeadParser<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>> { public override Reply<Sugar.formula, a> Invoke(State<a> s) { return formula1(s); } }
+    [Serializable] internal class FormulaConnectiveTailParser<a> : FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>
     {
       public override Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a> Invoke(State<a> s) { return formulaConnectiveTail(s); }
     }
     /// <summary>A comparison after a formula: after a relation it chains ("a &lt; b &lt; c" is
     /// "a &lt; b &amp;&amp; b &lt; c"), after a name or a parenthesised one it relates that term. A
     /// formula' may follow.</summary>
-    [Serializable] internal class ber<a> : FSharpFunc<string, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
+    [Serializable] internal class RelationTailFollow<a> : FSharpFunc<string, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>
     {
       public override FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>> Invoke(string op)
       {
-        return op_GreaterGreaterEquals(new bee<a>(), fn<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>(r1 =>
+        return op_GreaterGreaterEquals(new FormulaRange<a>(), fn<long, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>(r1 =>
           op_GreaterGreaterEquals(fn<State<a>, Reply<Sugar.synexpr, a>>(term), fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>, a>>>(e2 =>
-            op_BarGreaterGreater(new beg<a>(), fn<long, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(r2 => fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(phi =>
+            op_BarGreaterGreater(new RelTailRange<a>(), fn<long, FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>>(r2 => fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(phi =>
             {
               var last = phi is Sugar.formula.Form_atom ? ((Sugar.formula.Form_atom)phi).Item as Sugar.atom.Atom_rel : null;
               Sugar.synexpr e1 = last != null ? last.Item4 : expOfFormula(phi);
               if (e1 == null) return fn<State<a>, Reply<Sugar.formula, a>>(s => Lexer.perr<Sugar.formula, a>("The left side of '" + op + "' is not a term", s));
               long r = Range.union_ranges(r1, r2);
               Sugar.formula rel = last != null ? Sugar.formula.NewForm_conj(phi, relation(op, e1, e2, r), r) : relation(op, e1, e2, r);
-              return op_GreaterGreaterEquals(new bei<a>("formula' 20.1", new beh<a>()), new bcv<a>(rel));
+              return op_GreaterGreaterEquals(new RelTailConnectiveOpt<a>("formula' 20.1", new RelTailConnective<a>()), new FormulaTailApply<a>(rel));
             })))))));
       }
     }
 
     //* bindersThenFormula: binders, optional {:pattern atom; ..}, ".", formula
-    [Serializable] internal class bes<a> : FSharpFunc<State<a>, Reply<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a>>
+    [Serializable] internal class QuantBindersParser<a> : FSharpFunc<State<a>, Reply<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a>>
     {
       public override Reply<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a> Invoke(State<a> s) { return tfun_binders(s); }
     }
-    [Serializable] internal class bey<a> : FSharpFunc<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>>>
+    [Serializable] internal class QuantBindersFollow<a> : FSharpFunc<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>>>
     {
       public override FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>> Invoke(FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>> binders)
       {
@@ -245,12 +245,12 @@ namespace Microsoft.FStar
           op_BarGreaterGreater(new avf<a>(), fn<Sugar.formula, Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>>(phi => new Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>(binders, pats, phi)))));
       }
     }
-    [Serializable] internal class bez<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LBRACE(st); } }
-    [Serializable] internal class bfa<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.COLON(st); } }
-    [Serializable] internal class bfb<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.PATTERN(st); } }
-    [Serializable] internal class bfc<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.SEMICOLON(st); } }
-    [Serializable] internal class bfd<a> : FSharpFunc<State<a>, Reply<Sugar.atom, a>> { public override Reply<Sugar.atom, a> Invoke(State<a> s) { return atom(s); } }
-    [Serializable] internal class bff<a> : FSharpFunc<FSharpList<Sugar.atom>, FSharpFunc<State<a>, Reply<FSharpList<Sugar.atom>, a>>>
+    [Serializable] internal class InstPatternLBrace<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LBRACE(st); } }
+    [Serializable] internal class InstPatternColon<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.COLON(st); } }
+    [Serializable] internal class InstPatternKeyword<a> : FSharpFunc<State<a>, Reply<Unit, a>> { public override Reply<Unit, a> Invoke(State<a> st) { return Lexer.PATTERN(st); } }
+    [Serializable] internal class InstPatternSemicolon<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.SEMICOLON(st); } }
+    [Serializable] internal class InstPatternAtom<a> : FSharpFunc<State<a>, Reply<Sugar.atom, a>> { public override Reply<Sugar.atom, a> Invoke(State<a> s) { return atom(s); } }
+    [Serializable] internal class InstPatternClose<a> : FSharpFunc<FSharpList<Sugar.atom>, FSharpFunc<State<a>, Reply<FSharpList<Sugar.atom>, a>>>
     {
       public override FSharpFunc<State<a>, Reply<FSharpList<Sugar.atom>, a>> Invoke(FSharpList<Sugar.atom> pats) { return op_GreaterGreaterDot(fn<State<a>, Reply<string, a>>(Lexer.RBRACE), preturn<FSharpList<Sugar.atom>, a>(pats)); }
     }
