@@ -131,7 +131,7 @@ namespace Microsoft.FStar
     {
       // TconIdentFollow and DconIdentFollow are built with the state s from kind1's entry, not the state after the
       // identifier is read. Whatever they take from it refers to where kind1 began.
-      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> kindFromConOrTypar = FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new Parser.bfg<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>(new Parser.bfh<a>(), new Parser.TconIdentFollow<a>(s))), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>(new Parser.DconIdentParser<a>(), new Parser.DconIdentFollow<a>(s)));
+      FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> kindFromConOrTypar = FParsec.Primitives.op_LessBarGreater(FParsec.Primitives.op_LessBarGreater(new Parser.BaseKindParser<a>(), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>(new Parser.TconTvarParser<a>(), new Parser.TconIdentFollow<a>(s))), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.ident, a, Sugar.kind>(new Parser.DconIdentParser<a>(), new Parser.DconIdentFollow<a>(s)));
       string msg = "not dcon";
       FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>> notDcon = FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.kind>(new Parser.ArrowTypeParser<a>(), new Parser.ArrowTypeFollow<a>());
       // The alternatives run in order. First comes a constructor or type parameter, then notDcon

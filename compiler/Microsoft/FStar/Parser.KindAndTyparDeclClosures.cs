@@ -24,16 +24,16 @@ namespace Microsoft.FStar
 
       /// <summary>
       /// Given the first kind k1, reads one more token, then a result kind, and passes that result
-      /// to bfn(tv, k1).
+      /// to TconKindArrowBuilder(tv, k1).
       /// </summary>
       public override FSharpFunc<FParsec.State<TUserState>, Reply<kind, TUserState>> Invoke(kind k1)
       {
-        Parser.bfm<TUserState> resultKindParser = new Parser.bfm<TUserState>();
-        Parser.bfn builder = new Parser.bfn(tv, k1);
-        // The token parsed by bfl is discarded by >>. and only the kind from bfm reaches the
+        Parser.TconResultKind<TUserState> resultKindParser = new Parser.TconResultKind<TUserState>();
+        Parser.TconKindArrowBuilder builder = new Parser.TconKindArrowBuilder(tv, k1);
+        // The token parsed by TconArrow is discarded by >>. and only the kind from TconResultKind reaches the
         // builder.
         return FParsec.Primitives.op_BarGreaterGreater<kind, TUserState, kind>(
-          FParsec.Primitives.op_GreaterGreaterDot<string, TUserState, kind>(new Parser.bfl<TUserState>(), 
+          FParsec.Primitives.op_GreaterGreaterDot<string, TUserState, kind>(new Parser.TconArrow<TUserState>(), 
             resultKindParser), 
           builder);
       }
@@ -53,7 +53,7 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<TUserState>, Reply<kind, TUserState>> Invoke(string token)
       {
-        Parser.bfk<TUserState> kindParser = new Parser.bfk<TUserState>();
+        Parser.TconKind1Parser<TUserState> kindParser = new Parser.TconKind1Parser<TUserState>();
         Parser.TconKindFollow<TUserState> kindFollow = new Parser.TconKindFollow<TUserState>(tv);
 
         // Parses the first kind and hands it to TconKindFollow, which keeps tv for the final
@@ -109,7 +109,7 @@ namespace Microsoft.FStar
         // If the lookahead parser matches, parsing continues with TconTokenFollow; if not, it
         // rewinds to s with "not a tcon".
         return Lexer.ifNextToken<string, TUserState, kind>
-                          (new Parser.bfj<TUserState>(), new Parser.TconTokenFollow<TUserState>(tv), new Parser.TconRestore<TUserState>("not a tcon", s));
+                          (new Parser.TconColonColon<TUserState>(), new Parser.TconTokenFollow<TUserState>(tv), new Parser.TconRestore<TUserState>("not a tcon", s));
       }
     }
 
@@ -127,7 +127,7 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<State<TUserState>, Reply<kind, TUserState>> Invoke(ident tv)
       {
-        Parser.bfi<TUserState> positionParser = new Parser.bfi<TUserState>();
+        Parser.TconRange<TUserState> positionParser = new Parser.TconRange<TUserState>();
         Parser.TconPositionFollow<TUserState> positionFollow = new Parser.TconPositionFollow<TUserState>(s, tv);
         return FParsec.Primitives.op_GreaterGreaterEquals<long, TUserState, kind>(positionParser, positionFollow);
       }
