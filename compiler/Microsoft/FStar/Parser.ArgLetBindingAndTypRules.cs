@@ -55,13 +55,13 @@ namespace Microsoft.FStar
       // The value from the first parser is discarded, and the binding set is built from the second
       // parser's result through bind.
       return FParsec.Primitives.op_GreaterGreaterEquals(
-        FParsec.Primitives.op_GreaterGreaterDot(new aro<a>(), new arp<a>()),
-        new arv<a>()).Invoke(s);
+        FParsec.Primitives.op_GreaterGreaterDot(new LetToken<a>(), new LetBindingsRange<a>()),
+        new LetRangeFollow<a>()).Invoke(s);
     }
     public static Primitives.Reply<FSharpList<Sugar.binding>, a> localBindingList<a>(FParsec.State<a> s) {
       // This parses bindings through sequence with a unit-valued parser as the second argument,
       // and returns them as an F# list.
-      return sequence<Unit, a, Sugar.binding>(new arw<a>(), new arx<a>()).Invoke(s);
+      return sequence<Unit, a, Sugar.binding>(new AndToken<a>(), new LocalBindingParser<a>()).Invoke(s);
     }
 
     //* END LET BINDINGS
@@ -78,21 +78,21 @@ namespace Microsoft.FStar
                 FParsec.Primitives.op_LessBarGreater(
                   FParsec.Primitives.op_LessBarGreater(
                     FParsec.Primitives.op_LessBarGreater(
-                      FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new ary<a>(), new arz<a>()), new asa()),
-                      FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new asb<a>(), FParsec.CharParsers.pint32<a>()), new ase<a>())),
-                    FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new asf<a>(), new asg<a>()), new asl<a>())),
-                  FParsec.Primitives.op_GreaterGreaterEquals(new asm<a>(), new asw<a>(s))),
-                FParsec.Primitives.op_GreaterGreaterEquals(new asx<a>(), new ata<a>())),
-              FParsec.Primitives.op_GreaterGreaterEquals(new atb<a>(), new aty<a>(s))),
-            FParsec.Primitives.op_GreaterGreaterEquals(new atz<a>(), new auc<a>())),
-          FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new aud<a>(), new aue<a>()), new auo<a>()));
+                      FParsec.Primitives.op_BarGreaterGreater(FParsec.Primitives.op_GreaterGreaterDot(new AnonTypeUnderscore<a>(), new AnonTypeRange<a>()), new AnonTypeBuilder()),
+                      FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new MetaTidToken<a>(), FParsec.CharParsers.pint32<a>()), new MetaTidFollow<a>())),
+                    FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new MetaNamedToken<a>(), new MetaNamedString<a>()), new MetaNamedStringFollow<a>())),
+                  FParsec.Primitives.op_GreaterGreaterEquals(new QuantTvarParser<a>(), new QuantTvarFollow<a>(s))),
+                FParsec.Primitives.op_GreaterGreaterEquals(new TypeTvarParser<a>(), new TvarTypeFollow<a>())),
+              FParsec.Primitives.op_GreaterGreaterEquals(new IdentParser<a>(), new NamedTypIdentFollow<a>(s))),
+            FParsec.Primitives.op_GreaterGreaterEquals(new LidTypePath<a>(), new LidTypeFollow<a>())),
+          FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new BarRefinementLBrace<a>(), new BarRefinementIdent<a>()), new BarRefinementIdentFollow<a>()));
       // The result holds only what the first two parsers yield; the value parsed by the last one
       // is discarded, because .>> keeps its left side.
       FSharpFunc<FParsec.State<a>, Primitives.Reply<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a>> binders =
         FParsec.Primitives.op_DotGreaterGreater(
-          FParsec.Primitives.op_GreaterGreaterDot(new aup<a>(), new auq<a>()),
-          new aur<a>());
-      aux<a> lambda = new aux<a>();
+          FParsec.Primitives.op_GreaterGreaterDot(new TypeLambdaFun<a>(), new TypeLambdaBinders<a>()),
+          new TypeLambdaArrow<a>());
+      TypeLambdaBindersFollow<a> lambda = new TypeLambdaBindersFollow<a>();
       // This text becomes the failure message for the type-level lambda branch when ifNextToken
       // does not take the binders path.
       string message = "not a type-level lambda";
@@ -103,19 +103,19 @@ namespace Microsoft.FStar
         FParsec.Primitives.op_LessBarGreater(
           FParsec.Primitives.op_LessBarGreater(
             simple,
-            Lexer.ifNextToken<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Sugar.typ>(binders, lambda, new auy<a>(message, s))),
-          FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new auz<a>(), new ava<a>()), new avd<a>())),
-        FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new ave<a>(), new avf<a>()), new avp<a>())
+            Lexer.ifNextToken<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, a, Sugar.typ>(binders, lambda, new TypeLambdaRestore<a>(message, s))),
+          FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new LParenToken<a>(), new ParenTypeInner<a>()), new ParenTypeFollow<a>())),
+        FParsec.Primitives.op_GreaterGreaterEquals(FParsec.Primitives.op_GreaterGreaterDot(new FormulaTypeLBrack<a>(), new FormulaParser<a>()), new FormulaTypeFollow<a>())
         ).Invoke(s);
     }
 
     public static Primitives.Reply<Sugar.typ, a> typ<a>(FParsec.State<a> s) {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new avw<a>(), new awc<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new NoArrowTypParser<a>(), new ArrowTailFollow<a>()).Invoke(s);
     }
 
     //* ARROW OR STAR AND TYPE
     public static Primitives.Reply<FSharpFunc<Sugar.typ, Sugar.typ>, a> arrowOrStarAndType<a>(FParsec.State<a> s) {
-      return FParsec.Primitives.op_GreaterGreaterEquals(new awi<a>(), new awn<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new ArrowOrStarParser<a>(), new ArrowOrStarFollow<a>()).Invoke(s);
     }
     //* END ARROW OR STAR AND TYPE
 
@@ -123,15 +123,15 @@ namespace Microsoft.FStar
       // This text is passed with typList to the first alternative.
       string label = "typArgs 16.1";
       FSharpFunc<FParsec.State<a>, Primitives.Reply<FSharpList<Sugar.typ>, a>> typList =
-        FParsec.Primitives.op_GreaterGreaterEquals(new awo<a>(), new aws<a>());
+        FParsec.Primitives.op_GreaterGreaterEquals(new TypArgsLess<a>(), new TypArgsFollow<a>());
       // The second alternative is tried only if the first fails without consuming input.
       return FParsec.Primitives.op_LessBarGreater(
-        new awt<a>(label, typList),
-        FParsec.Primitives.op_GreaterGreaterEquals(new awu<a>(), new awy<a>())).Invoke(s);
+        new TypArgsBacktrack<a>(label, typList),
+        FParsec.Primitives.op_GreaterGreaterEquals(new TypArgHead<a>(), new TypArgsRestFollow<a>())).Invoke(s);
     }
     public static Primitives.Reply<Sugar.typ, a> noarrow_typ<a>(FParsec.State<a> s) {
       // This is a single bind. The type produced depends on the result of the first parser.
-      return FParsec.Primitives.op_GreaterGreaterEquals(new awz<a>(), new axh<a>()).Invoke(s);
+      return FParsec.Primitives.op_GreaterGreaterEquals(new TypAppHead<a>(), new TypAppFollow<a>()).Invoke(s);
     }
 
     //* END TYPES

@@ -109,11 +109,11 @@ namespace Microsoft.FStar
     // "(a + b) = c" goes on to be read as a relation between terms
     [Serializable] internal class ParenFormulaPeek<a> : FSharpFunc<State<a>, Reply<string, a>>
     {
-      public override Reply<string, a> Invoke(State<a> s) { return Lexer.peekIfNextToken(new auz<a>(), preturn<string, a>("("), new auz<a>(), s); }
+      public override Reply<string, a> Invoke(State<a> s) { return Lexer.peekIfNextToken(new LParenToken<a>(), preturn<string, a>("("), new LParenToken<a>(), s); }
     }
     [Serializable] internal class ParenFormulaParser<a> : FSharpFunc<State<a>, Reply<Sugar.formula, a>>
     {
-      public override Reply<Sugar.formula, a> Invoke(State<a> s) { return Lexer.bt("paren formula 6", op_GreaterGreaterDot(new auz<a>(), new avf<a>()), s); }
+      public override Reply<Sugar.formula, a> Invoke(State<a> s) { return Lexer.bt("paren formula 6", op_GreaterGreaterDot(new LParenToken<a>(), new FormulaParser<a>()), s); }
     }
     [Serializable] internal class ParenFormulaFollow<a> : FSharpFunc<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>
     {
@@ -138,7 +138,7 @@ namespace Microsoft.FStar
     {
       public override FSharpFunc<State<a>, Reply<Sugar.formula, a>> Invoke(Unit _arg1)
       {
-        return op_GreaterGreaterEquals(op_DotGreaterGreater(new avf<a>(), fn<State<a>, Reply<Unit, a>>(Lexer.THEN)), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(c =>
+        return op_GreaterGreaterEquals(op_DotGreaterGreater(new FormulaParser<a>(), fn<State<a>, Reply<Unit, a>>(Lexer.THEN)), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(c =>
           op_GreaterGreaterEquals(op_DotGreaterGreater(new Formula1Parser<a>(), fn<State<a>, Reply<Unit, a>>(Lexer.ELSE)), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(f1 =>
             op_GreaterGreaterEquals(new Formula1Parser<a>(), fn<Sugar.formula, FSharpFunc<State<a>, Reply<Sugar.formula, a>>>(f2 =>
               op_BarGreaterGreater(new FormulaRange<a>(), fn<long, Sugar.formula>(r => Sugar.formula.NewForm_ite(c, f1, f2, r)))))))));
@@ -177,7 +177,7 @@ namespace Microsoft.FStar
     //* atom: a type (a predicate applied to its arguments), else a relation between two terms
     [Serializable] internal class WildTypAtomParser<a> : FSharpFunc<State<a>, Reply<Sugar.typ, a>>
     {
-      public override Reply<Sugar.typ, a> Invoke(State<a> s) { return op_DotGreaterGreater(new atq<a>(), fn<State<a>, Reply<Unit, a>>(atomEnd)).Invoke(s); }
+      public override Reply<Sugar.typ, a> Invoke(State<a> s) { return op_DotGreaterGreater(new TypParser<a>(), fn<State<a>, Reply<Unit, a>>(atomEnd)).Invoke(s); }
     }
     [Serializable] internal class TypAtomBacktrack<a> : FSharpFunc<State<a>, Reply<Sugar.typ, a>>
     {
@@ -242,7 +242,7 @@ namespace Microsoft.FStar
       public override FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>> Invoke(FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>> binders)
       {
         return op_GreaterGreaterEquals(op_DotGreaterGreater(Lexer.btOptList("pattern 26", fn<State<a>, Reply<FSharpList<Sugar.atom>, a>>(inst_pattern)), new DotToken<a>()), fn<FSharpList<Sugar.atom>, FSharpFunc<State<a>, Reply<Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>, a>>>(pats =>
-          op_BarGreaterGreater(new avf<a>(), fn<Sugar.formula, Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>>(phi => new Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>(binders, pats, phi)))));
+          op_BarGreaterGreater(new FormulaParser<a>(), fn<Sugar.formula, Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>>(phi => new Tuple<FSharpList<Util.Disj<Tuple<Sugar.ident, Sugar.typ>, Tuple<Sugar.ident, Sugar.kind>>>, FSharpList<Sugar.atom>, Sugar.formula>(binders, pats, phi)))));
       }
     }
     [Serializable] internal class InstPatternLBrace<a> : FSharpFunc<State<a>, Reply<string, a>> { public override Reply<string, a> Invoke(State<a> st) { return Lexer.LBRACE(st); } }

@@ -22,9 +22,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class aro<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    internal class LetToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
     {
-      internal aro()
+      internal LetToken()
       {
       }
     
@@ -38,9 +38,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class arp<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class LetBindingsRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal arp()
+      internal LetBindingsRange()
       {
       }
     
@@ -54,9 +54,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class arq<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    internal class RecToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
     {
-      internal arq()
+      internal RecToken()
       {
       }
     
@@ -68,7 +68,7 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class arr<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<Microsoft.FSharp.Core.Unit>, a>>
+    internal class RecOpt<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpOption<Microsoft.FSharp.Core.Unit>, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
@@ -76,7 +76,7 @@ namespace Microsoft.FStar
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p;
     
-      internal arr(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p)
+      internal RecOpt(string msg, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p)
       {
         this.msg = msg;
         this.p = p;
@@ -94,9 +94,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ars<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpList<Sugar.binding>, a>>
+    internal class LocalBindingListParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpList<Sugar.binding>, a>>
     {
-      internal ars()
+      internal LocalBindingListParser()
       {
       }
     
@@ -108,13 +108,13 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class art : FSharpFunc<FSharpList<Sugar.binding>, BindingSet>
+    internal class BindingSetBuilder : FSharpFunc<FSharpList<Sugar.binding>, BindingSet>
     {
       public long r;
     
       public FSharpOption<Microsoft.FSharp.Core.Unit> recOpt;
     
-      internal art(long r, FSharpOption<Microsoft.FSharp.Core.Unit> recOpt)
+      internal BindingSetBuilder(long r, FSharpOption<Microsoft.FSharp.Core.Unit> recOpt)
       {
         this.r = r;
         this.recOpt = recOpt;
@@ -136,11 +136,11 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class aru<a> : FSharpFunc<FSharpOption<Microsoft.FSharp.Core.Unit>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>
+    internal class RecOptFollow<a> : FSharpFunc<FSharpOption<Microsoft.FSharp.Core.Unit>, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>
     {
       public long r;
     
-      internal aru(long r)
+      internal RecOptFollow(long r)
       {
         this.r = r;
       }
@@ -151,15 +151,15 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>> Invoke(FSharpOption<Microsoft.FSharp.Core.Unit> recOpt)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<FSharpList<Sugar.binding>, a, BindingSet>(new ars<a>(), new art(this.r, recOpt));
+        return FParsec.Primitives.op_BarGreaterGreater<FSharpList<Sugar.binding>, a, BindingSet>(new LocalBindingListParser<a>(), new BindingSetBuilder(this.r, recOpt));
       }
     }
     
     
     [Serializable]
-    internal class arv<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>
+    internal class LetRangeFollow<a> : FSharpFunc<long, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<BindingSet, a>>>
     {
-      internal arv()
+      internal LetRangeFollow()
       {
       }
     
@@ -172,16 +172,16 @@ namespace Microsoft.FStar
         // Label passed to Lexer.btOpt with the REC parser; with no "rec" token the binding list is
         // still parsed and recOpt comes back as None.
         string msg = "rec 12";
-        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p = new arq<a>();
-        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<Microsoft.FSharp.Core.Unit>, a, BindingSet>(new arr<a>(msg, p), new aru<a>(r));
+        FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>> p = new RecToken<a>();
+        return FParsec.Primitives.op_GreaterGreaterEquals<FSharpOption<Microsoft.FSharp.Core.Unit>, a, BindingSet>(new RecOpt<a>(msg, p), new RecOptFollow<a>(r));
       }
     }
     
     
     [Serializable]
-    internal class arw<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    internal class AndToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
     {
-      internal arw()
+      internal AndToken()
       {
       }
     
@@ -193,18 +193,18 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal partial class arx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.binding, a>>
+    internal partial class LocalBindingParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.binding, a>>
     {
-      internal arx()
+      internal LocalBindingParser()
       {
       }
     }
     
     
     [Serializable]
-    internal class ary<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class AnonTypeUnderscore<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal ary()
+      internal AnonTypeUnderscore()
       {
       }
     
@@ -216,9 +216,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class arz<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class AnonTypeRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal arz()
+      internal AnonTypeRange()
       {
       }
     
@@ -230,9 +230,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asa : FSharpFunc<long, Sugar.typ>
+    internal class AnonTypeBuilder : FSharpFunc<long, Sugar.typ>
     {
-      internal asa()
+      internal AnonTypeBuilder()
       {
       }
     
@@ -245,9 +245,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asb<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    internal class MetaTidToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
     {
-      internal asb()
+      internal MetaTidToken()
       {
       }
     
@@ -259,9 +259,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asc<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class MetaTidRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal asc()
+      internal MetaTidRange()
       {
       }
     
@@ -273,11 +273,11 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asd : FSharpFunc<long, Sugar.typ>
+    internal class MetaTidBuilder : FSharpFunc<long, Sugar.typ>
     {
       public int i;
     
-      internal asd(int i)
+      internal MetaTidBuilder(int i)
       {
         this.i = i;
       }
@@ -291,23 +291,23 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ase<a> : FSharpFunc<int, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class MetaTidFollow<a> : FSharpFunc<int, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
-      internal ase()
+      internal MetaTidFollow()
       {
       }
     
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(int i)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new asc<a>(), new asd(i));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new MetaTidRange<a>(), new MetaTidBuilder(i));
       }
     }
     
     
     [Serializable]
-    internal class asf<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
+    internal class MetaNamedToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Microsoft.FSharp.Core.Unit, a>>
     {
-      internal asf()
+      internal MetaNamedToken()
       {
       }
     
@@ -319,9 +319,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asg<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<byte[], a>>
+    internal class MetaNamedString<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<byte[], a>>
     {
-      internal asg()
+      internal MetaNamedString()
       {
       }
     
@@ -333,9 +333,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ash<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    internal class MetaNamedType<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
     {
-      internal ash()
+      internal MetaNamedType()
       {
       }
     
@@ -347,9 +347,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asi<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class MetaNamedRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal asi()
+      internal MetaNamedRange()
       {
       }
     
@@ -360,13 +360,13 @@ namespace Microsoft.FStar
     }
     
     
-    internal class asj : FSharpFunc<long, Sugar.typ>
+    internal class MetaNamedBuilder : FSharpFunc<long, Sugar.typ>
     {
       public byte[] s;
     
       public Sugar.typ t;
     
-      internal asj(byte[] s, Sugar.typ t)
+      internal MetaNamedBuilder(byte[] s, Sugar.typ t)
       {
         this.s = s;
         this.t = t;
@@ -381,26 +381,26 @@ namespace Microsoft.FStar
     }
     
     
-    internal class ask<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class MetaNamedTypeFollow<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
       public byte[] s;
     
-      internal ask(byte[] s)
+      internal MetaNamedTypeFollow(byte[] s)
       {
         this.s = s;
       }
     
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.typ t)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new asi<a>(), new asj(this.s, t));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new MetaNamedRange<a>(), new MetaNamedBuilder(this.s, t));
       }
     }
     
     
     [Serializable]
-    internal class asl<a> : FSharpFunc<byte[], FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class MetaNamedStringFollow<a> : FSharpFunc<byte[], FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
-      internal asl()
+      internal MetaNamedStringFollow()
       {
       }
     
@@ -408,15 +408,15 @@ namespace Microsoft.FStar
       {
         // Named meta type: string bytes, then a typ1 argument, then the position, in that order; s
         // is captured so the name is decoded only once the position is known.
-        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(new ash<a>(), new ask<a>(s));
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(new MetaNamedType<a>(), new MetaNamedTypeFollow<a>(s));
       }
     }
     
     
     [Serializable]
-    internal class asm<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
+    internal class QuantTvarParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
     {
-      internal asm()
+      internal QuantTvarParser()
       {
       }
     
@@ -428,9 +428,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asn<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class ColonColonToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal asn()
+      internal ColonColonToken()
       {
       }
     
@@ -441,7 +441,7 @@ namespace Microsoft.FStar
     }
     
     
-    internal class aso<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    internal class QuantTvarRestore<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
@@ -449,7 +449,7 @@ namespace Microsoft.FStar
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FParsec.State<a> state;
     
-      internal aso(string msg, FParsec.State<a> state)
+      internal QuantTvarRestore(string msg, FParsec.State<a> state)
       {
         this.msg = msg;
         this.state = state;
@@ -457,7 +457,7 @@ namespace Microsoft.FStar
     
       public override FParsec.Primitives.Reply<Sugar.typ, a> Invoke(FParsec.State<a> b)
       {
-        // Both aso and atd rewind to the saved state through Lexer.prestore, so a failed lookahead
+        // Both QuantTvarRestore and NamedArrowRestore rewind to the saved state through Lexer.prestore, so a failed lookahead
         // consumes nothing from the caller's point of view.
         return Lexer.prestore<a, Sugar.typ>(this.msg, this.state, b);
       }
@@ -465,9 +465,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asp<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>
+    internal class AscribedKindParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.kind, a>>
     {
-      internal asp()
+      internal AscribedKindParser()
       {
       }
     
@@ -479,9 +479,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asq<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class QuantArrow<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal asq()
+      internal QuantArrow()
       {
       }
     
@@ -493,9 +493,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asr<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    internal class QuantBodyType<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
     {
-      internal asr()
+      internal QuantBodyType()
       {
       }
     
@@ -507,9 +507,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ass<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class QuantRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal ass()
+      internal QuantRange()
       {
       }
     
@@ -521,7 +521,7 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ast : FSharpFunc<long, Sugar.typ>
+    internal class QuantTypeBuilder : FSharpFunc<long, Sugar.typ>
     {
       public Sugar.ident tv;
     
@@ -529,7 +529,7 @@ namespace Microsoft.FStar
     
       public Sugar.typ t;
     
-      internal ast(Sugar.ident tv, Sugar.kind k, Sugar.typ t)
+      internal QuantTypeBuilder(Sugar.ident tv, Sugar.kind k, Sugar.typ t)
       {
         this.tv = tv;
         this.k = k;
@@ -546,13 +546,13 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asu<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class QuantBodyFollow<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
       public Sugar.ident tv;
     
       public Sugar.kind k;
     
-      internal asu(Sugar.ident tv, Sugar.kind k)
+      internal QuantBodyFollow(Sugar.ident tv, Sugar.kind k)
       {
         this.tv = tv;
         this.k = k;
@@ -560,17 +560,17 @@ namespace Microsoft.FStar
     
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.typ t)
       {
-        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new ass<a>(), new ast(this.tv, this.k, t));
+        return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(new QuantRange<a>(), new QuantTypeBuilder(this.tv, this.k, t));
       }
     }
     
     
     [Serializable]
-    internal class asv<a> : FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class QuantKindFollow<a> : FSharpFunc<Sugar.kind, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
       public Sugar.ident tv;
     
-      internal asv(Sugar.ident tv)
+      internal QuantKindFollow(Sugar.ident tv)
       {
         this.tv = tv;
       }
@@ -578,17 +578,17 @@ namespace Microsoft.FStar
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.kind k)
       {
         // Order matters: the arrow must come directly after the kind, and only typ after it
-        // becomes the body; the position is read last through ast.
-        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.typ>(new asq<a>(), new asr<a>()), new asu<a>(this.tv, k));
+        // becomes the body; the position is read last through QuantTypeBuilder.
+        return FParsec.Primitives.op_GreaterGreaterEquals<Sugar.typ, a, Sugar.typ>(FParsec.Primitives.op_GreaterGreaterDot<string, a, Sugar.typ>(new QuantArrow<a>(), new QuantBodyType<a>()), new QuantBodyFollow<a>(this.tv, k));
       }
     }
     
     
-    internal class asw<a> : FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class QuantTvarFollow<a> : FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
       public FParsec.State<a> s;
     
-      internal asw(FParsec.State<a> s)
+      internal QuantTvarFollow(FParsec.State<a> s)
       {
         this.s = s;
       }
@@ -599,24 +599,24 @@ namespace Microsoft.FStar
       /// </summary>
       public override FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>> Invoke(Sugar.ident tv)
       {
-        asn<a> p = new asn<a>();
+        ColonColonToken<a> p = new ColonColonToken<a>();
         string msg = "try tvar";
-        // The state from before tvar consumed input; it is needed so the restore in aso can rewind
+        // The state from before tvar consumed input; it is needed so the restore in QuantTvarRestore can rewind
         // to it.
         FParsec.State<a> state = this.s;
         // If the next token is "::", the type variable is kind-annotated: parse a kind, "->" and a
         // body to form a quantified type. Otherwise the input is restored to the state saved
         // before tvar, using the "try tvar" label, so that other type alternatives can try the
         // same tokens.
-        return Parser.ifNextTokenNot<string, a, Sugar.typ>(p, new aso<a>(msg, state), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.typ>(new asp<a>(), new asv<a>(tv)));
+        return Parser.ifNextTokenNot<string, a, Sugar.typ>(p, new QuantTvarRestore<a>(msg, state), FParsec.Primitives.op_GreaterGreaterEquals<Sugar.kind, a, Sugar.typ>(new AscribedKindParser<a>(), new QuantKindFollow<a>(tv)));
       }
     }
     
     
     [Serializable]
-    internal class asx<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
+    internal class TypeTvarParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
     {
-      internal asx()
+      internal TypeTvarParser()
       {
       }
     
@@ -628,9 +628,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asy<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class TvarTypeRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal asy()
+      internal TvarTypeRange()
       {
       }
     
@@ -642,18 +642,18 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class asz : FSharpFunc<long, Sugar.typ>
+    internal class TvarTypeBuilder : FSharpFunc<long, Sugar.typ>
     {
       public Sugar.ident tv;
     
-      internal asz(Sugar.ident tv)
+      internal TvarTypeBuilder(Sugar.ident tv)
       {
         this.tv = tv;
       }
     
       public override Sugar.typ Invoke(long r)
       {
-        // A bare type variable carries no kind (None, passed as null); only the "::" path in ast
+        // A bare type variable carries no kind (None, passed as null); only the "::" path in QuantTypeBuilder
         // attaches one.
         return Sugar.typ.NewType_var(Sugar.typar.NewTypar(this.tv, (FSharpOption<Sugar.kind>) null), r);
       }
@@ -661,9 +661,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ata<a> : FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal class TvarTypeFollow<a> : FSharpFunc<Sugar.ident, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
-      internal ata()
+      internal TvarTypeFollow()
       {
       }
     
@@ -671,15 +671,15 @@ namespace Microsoft.FStar
       {
         return FParsec.Primitives.op_BarGreaterGreater<long, a, Sugar.typ>(
           (FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>) 
-          new asy<a>(), new asz(tv));
+          new TvarTypeRange<a>(), new TvarTypeBuilder(tv));
       }
     }
     
     
     [Serializable]
-    internal class atb<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
+    internal class IdentParser<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.ident, a>>
     {
-      internal atb()
+      internal IdentParser()
       {
       }
     
@@ -691,9 +691,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class atc<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
+    internal class ColonToken<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<string, a>>
     {
-      internal atc()
+      internal ColonToken()
       {
       }
     
@@ -704,7 +704,7 @@ namespace Microsoft.FStar
     }
     
     
-    internal class atd<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    internal class NamedArrowRestore<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
     {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public string msg;
@@ -712,7 +712,7 @@ namespace Microsoft.FStar
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FParsec.State<a> state;
     
-      internal atd(string msg, FParsec.State<a> state)
+      internal NamedArrowRestore(string msg, FParsec.State<a> state)
       {
         this.msg = msg;
         this.state = state;
@@ -726,9 +726,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ate<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    internal class NamedArrowDomain<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
     {
-      internal ate()
+      internal NamedArrowDomain()
       {
       }
     
@@ -740,9 +740,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class atf<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>>, a>>
+    internal class NamedArrowOrStar<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>>, a>>
     {
-      internal atf()
+      internal NamedArrowOrStar()
       {
       }
     
@@ -754,9 +754,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class atg<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
+    internal class NamedArrowCodomain<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>
     {
-      internal atg()
+      internal NamedArrowCodomain()
       {
       }
     
@@ -768,9 +768,9 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ath<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
+    internal class TypRange<a> : FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<long, a>>
     {
-      internal ath()
+      internal TypRange()
       {
       }
     
@@ -782,7 +782,7 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal class ati : FSharpFunc<long, Sugar.typ>
+    internal class NamedArrowBuilder : FSharpFunc<long, Sugar.typ>
     {
       public Sugar.ident id;
     
@@ -792,7 +792,7 @@ namespace Microsoft.FStar
     
       public Sugar.typ codomain;
     
-      internal ati(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT, Sugar.typ codomain)
+      internal NamedArrowBuilder(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT, Sugar.typ codomain)
       {
         this.id = id;
         this.t = t;
@@ -812,7 +812,7 @@ namespace Microsoft.FStar
     
     
     [Serializable]
-    internal partial class atj<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
+    internal partial class NamedArrowCodomainFollow<a> : FSharpFunc<Sugar.typ, FSharpFunc<FParsec.State<a>, FParsec.Primitives.Reply<Sugar.typ, a>>>
     {
       public Sugar.ident id;
     
@@ -824,7 +824,7 @@ namespace Microsoft.FStar
       /// Holds the binder name, the domain type and the constructor chosen by arrowOrStar until the
       /// codomain is parsed.
       /// </summary>
-      internal atj(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT)
+      internal NamedArrowCodomainFollow(Sugar.ident id, Sugar.typ t, FSharpFunc<FSharpOption<Sugar.ident>, FSharpFunc<Sugar.typ, FSharpFunc<Sugar.typ, FSharpFunc<long, Sugar.typ>>>> mkT)
       {
         this.id = id;
         this.t = t;

@@ -136,7 +136,7 @@ namespace Microsoft.FStar
           fn<Sugar.synexpr, FSharpFunc<State<a>, Reply<Sugar.binding, a>>>(e => op_BarGreaterGreater(new PatternRange<a>(), fn<long, Sugar.binding>(r => Sugar.binding.NewBinding(p, e, r)))));
       }
     }
-    internal partial class arx<a>
+    internal partial class LocalBindingParser<a>
     {
       public override Reply<Sugar.binding, a> Invoke(State<a> s) { return localBinding(s); }
     }
