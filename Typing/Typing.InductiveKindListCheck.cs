@@ -34,7 +34,7 @@ public partial class Typing {
           var name = ((Env.MkIKind)head).field_1;
           // Each entry's kind is checked in empty free-variable and local-binding contexts with an
           // empty name scope, so kinds may not refer to surrounding variables.
-          var checkKind = Typing.x_4896_5.Invoke(kind)
+          var checkKind = Typing.topLevelCheckKind.Invoke(kind)
             .Invoke(x_4908_1)
             .Invoke(new Prims.Nil<Env.fvbinding>())
             .Invoke(new Prims.Nil<Env.locbinding>());

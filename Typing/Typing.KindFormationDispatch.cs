@@ -76,10 +76,10 @@ public partial class Typing
             if (kind is Terms.K_Base)
             {
                 baseKind = ((Terms.K_Base)kind).field_1;
-                // The base rule from x_4705_6 takes only the basekind payload and the context,
+                // The base rule from checkBaseKind takes only the basekind payload and the context,
                 // with no binder name. That is why this branch is one application shorter than the
                 // two product branches.
-                baseChecker = Typing.x_4705_6.Invoke(x_4736);
+                baseChecker = Typing.checkBaseKind.Invoke(x_4736);
                 baseWithKind = baseChecker.Invoke(baseKind);
                 baseWithInductives = baseWithKind.Invoke(x_4736_2);
                 baseWithFvBindings = baseWithInductives.Invoke(x_4736_3);
@@ -93,10 +93,10 @@ public partial class Typing
                 prodKSecond = ((Terms.K_ProdK)kind).field_3;
                 prodKFirst = ((Terms.K_ProdK)kind).field_2;
                 prodKName = ((Terms.K_ProdK)kind).field_1;
-                // The product-of-kinds rule comes from the static x_4712_8, applied to the same
+                // The product-of-kinds rule comes from the static checkKindProductOverKind, applied to the same
                 // fix5 bundle. Both component kinds are then passed as separate curried arguments,
                 // first and then second.
-                prodKChecker = Typing.x_4712_8.Invoke(x_4736);
+                prodKChecker = Typing.checkKindProductOverKind.Invoke(x_4736);
                 prodKWithName = prodKChecker.Invoke(prodKName);
                 // prodKFirst and prodKSecond have the same C# type (Terms.kind). Applying them in
                 // the wrong order would compile without error and silently check the wrong
@@ -117,10 +117,10 @@ public partial class Typing
                 prodTKind = ((Terms.K_ProdT)kind).field_3;
                 prodTType = ((Terms.K_ProdT)kind).field_2;
                 prodTName = ((Terms.K_ProdT)kind).field_1;
-                // The product-over-type rule is taken from the static x_4724_8 and given the same
+                // The product-over-type rule is taken from the static checkKindProductOverType and given the same
                 // fix5 bundle. The inner rule can then call back into any of the five mutually
                 // recursive checkers, including this one, for the type and the body kind.
-                prodTChecker = Typing.x_4724_8.Invoke(x_4736);
+                prodTChecker = Typing.checkKindProductOverType.Invoke(x_4736);
                 // The arguments must be applied in exactly this order: name, type, body kind,
                 // inductives, free-variable bindings, local bindings, environment proof. The
                 // curried signature fixes that order. Two of them share a C# type, but swapping

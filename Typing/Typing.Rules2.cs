@@ -83,7 +83,7 @@ public partial class Typing
       LF noGlobals = new Nil<Env.fvbinding>();
       if (prod != null)
       {
-        var dom = (KindWf)Typing.x_4900_5.Invoke(prod.field_2).Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(env);
+        var dom = (KindWf)Typing.topLevelKindOfType.Invoke(prod.field_2).Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(env);
         Terms.K_Base k = dom.fst as Terms.K_Base;
         if (k == null) return Fail<FiniteSet.W<Typing.constrAfn>>("Constructor argument must have a base kind: " + Show(prod.field_2));
         Env.locbinding binder = new Env.LB_BvarTy(prod.field_1, prod.field_2);
@@ -108,7 +108,7 @@ public partial class Typing
       if (found.__tag != 2) return Fail<FiniteSet.W<Typing.constrAfn>>("A constructor must build its own inductive type: " + Show(x_4926_4));
       var hit = (DconDepTuple<Env.ikind, DepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>>)((Some<DepTuple<Env.ikind, DepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>>>)found).field_1;
       var mem = ((DconDepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>)hit.snd).snd;
-      var kinded = (KindWf)Typing.x_4900_5.Invoke(x_4926_4).Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(env);
+      var kinded = (KindWf)Typing.topLevelKindOfType.Invoke(x_4926_4).Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(env);
       return new FiniteSet.MkW<Typing.constrAfn>(new Typing.CA_Base(x_4926_2, x_4926_1, x_4926_3, x_4926_4, x_4926_5, nameAndBase.fst, ((Env.MkIKind)hit.fst).field_2, mem, nameAndBase.snd, kinded.snd));
     }
   }

@@ -17,12 +17,12 @@ public partial class Typing
         if(variable is Terms.GV_Bound<string>)
         {
           var index = ((Terms.GV_Bound<string>)variable).field_1;
-          return Typing.x_4518_6.Invoke(x_4683).Invoke(index).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+          return Typing.kindOfBoundTypeVar.Invoke(x_4683).Invoke(index).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
         }
         if(variable is Terms.GV_Free<string>)
         {
           var name = ((Terms.GV_Free<string>)variable).field_1;
-          return Typing.x_4527_6.Invoke(x_4683).Invoke(name).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+          return Typing.kindOfFreeTypeVar.Invoke(x_4683).Invoke(name).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
         }
         // Neither bound nor free: the variable case is treated as impossible and raises with the
         // same message as the outer fallthrough.
@@ -34,12 +34,12 @@ public partial class Typing
       }
       if(x_4683_1 is Terms.T_Unit)
       {
-        return Typing.x_4536_5.Invoke(x_4683).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfUnitType.Invoke(x_4683).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_Ind)
       {
         var name = ((Terms.T_Ind)x_4683_1).field_1;
-        return Typing.x_4542_6.Invoke(x_4683).Invoke(name).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfInductiveType.Invoke(x_4683).Invoke(name).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_VApp)
       {
@@ -47,13 +47,13 @@ public partial class Typing
         // head before the argument.
         var argument = ((Terms.T_VApp)x_4683_1).field_2;
         var head = ((Terms.T_VApp)x_4683_1).field_1;
-        return Typing.x_4551_7.Invoke(x_4683).Invoke(head).Invoke(argument).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfTypeValueApp.Invoke(x_4683).Invoke(head).Invoke(argument).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_App)
       {
         var argument = ((Terms.T_App)x_4683_1).field_2;
         var head = ((Terms.T_App)x_4683_1).field_1;
-        return Typing.x_4576_7.Invoke(x_4683).Invoke(head).Invoke(argument).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfTypeApp.Invoke(x_4683).Invoke(head).Invoke(argument).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_Prod)
       {
@@ -62,40 +62,40 @@ public partial class Typing
         var codomain = ((Terms.T_Prod)x_4683_1).field_3;
         var domain = ((Terms.T_Prod)x_4683_1).field_2;
         var binder = ((Terms.T_Prod)x_4683_1).field_1;
-        return Typing.x_4596_8.Invoke(x_4683).Invoke(binder).Invoke(domain).Invoke(codomain).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfProductType.Invoke(x_4683).Invoke(binder).Invoke(domain).Invoke(codomain).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_ProdK)
       {
         var body = ((Terms.T_ProdK)x_4683_1).field_3;
         var kind = ((Terms.T_ProdK)x_4683_1).field_2;
         var binder = ((Terms.T_ProdK)x_4683_1).field_1;
-        return Typing.x_4613_8.Invoke(x_4683).Invoke(binder).Invoke(kind).Invoke(body).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfKindBinderProduct.Invoke(x_4683).Invoke(binder).Invoke(kind).Invoke(body).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_Ref)
       {
         var refinement = ((Terms.T_Ref)x_4683_1).field_3;
         var baseType = ((Terms.T_Ref)x_4683_1).field_2;
         var binder = ((Terms.T_Ref)x_4683_1).field_1;
-        return Typing.x_4628_8.Invoke(x_4683).Invoke(binder).Invoke(baseType).Invoke(refinement).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfRefinementType.Invoke(x_4683).Invoke(binder).Invoke(baseType).Invoke(refinement).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_Lam)
       {
         var body = ((Terms.T_Lam)x_4683_1).field_3;
         var argType = ((Terms.T_Lam)x_4683_1).field_2;
         var binder = ((Terms.T_Lam)x_4683_1).field_1;
-        return Typing.x_4648_8.Invoke(x_4683).Invoke(binder).Invoke(argType).Invoke(body).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfTypeLambda.Invoke(x_4683).Invoke(binder).Invoke(argType).Invoke(body).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       if(x_4683_1 is Terms.T_Afn)
       {
         var body = ((Terms.T_Afn)x_4683_1).field_1;
-        return Typing.x_4664_6.Invoke(x_4683).Invoke(body).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfAffineType.Invoke(x_4683).Invoke(body).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       // Ascription passes the ascribed type before its kind, matching field order.
       if(x_4683_1 is Terms.T_Ascribe)
       {
         var ascribed = ((Terms.T_Ascribe)x_4683_1).field_1;
         var kind = ((Terms.T_Ascribe)x_4683_1).field_2;
-        return Typing.x_4674_7.Invoke(x_4683).Invoke(ascribed).Invoke(kind).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
+        return Typing.kindOfAscribedType.Invoke(x_4683).Invoke(ascribed).Invoke(kind).Invoke(x_4683_2).Invoke(x_4683_3).Invoke(x_4683_4).Invoke(x_4683_5);
       }
       // Any type form not matched above raises; every listed form returns before reaching here.
       Prims.All raise = Prims.raise;
