@@ -47,7 +47,7 @@ public partial class Typing
 
             // The argument of this curried call is the kind and derivation just computed. Tag 1
             // means the argument's type differs from the formal. Tag 2 carries the value typing.
-            Prims.optionP<Typing.value_ty> argumentCheck = Typing.x_4022_11.Invoke(x_4094_16).Invoke(x_4094_1).Invoke(x_4094_2).Invoke(x_4094_3).Invoke(x_4094_18).Invoke(x_4094_5).Invoke(x_4094_17).Invoke(x_4094_13).Invoke(kind).Invoke(x_4094_21).Invoke(kindDerivation);
+            Prims.optionP<Typing.value_ty> argumentCheck = Typing.subsumeValueType.Invoke(x_4094_16).Invoke(x_4094_1).Invoke(x_4094_2).Invoke(x_4094_3).Invoke(x_4094_18).Invoke(x_4094_5).Invoke(x_4094_17).Invoke(x_4094_13).Invoke(kind).Invoke(x_4094_21).Invoke(kindDerivation);
             // A mismatch is the only user-facing failure in this method. It goes through
             // Prims.raise with a message, not an exception for an incomplete pattern match.
             if (argumentCheck.__tag == 1)

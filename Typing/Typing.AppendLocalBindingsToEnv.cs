@@ -62,10 +62,10 @@ public partial class Typing {
                 // field_5 is the environment-extension function in the five-function fixpoint
                 // record. The other four fields are not needed here.
                 extend = mkFix.field_5;
-                // Recursive call on the tail, rebuilt from x_4258 with the same leading arguments
+                // Recursive call on the tail, rebuilt from appendLocalBindings with the same leading arguments
                 // so the tail sees the same fixpoint, inductives and free-variable bindings. Only
                 // the first list shrinks, so recursion ends at the empty-list case.
-                appendWithFix = Typing.x_4258.Invoke(x_4258_1);
+                appendWithFix = Typing.appendLocalBindings.Invoke(x_4258_1);
                 appendWithInductives = appendWithFix.Invoke(x_4258_2);
                 appendWithFvbs = appendWithInductives.Invoke(x_4258_3);
                 appendWithLocs = appendWithFvbs.Invoke(x_4258_4);

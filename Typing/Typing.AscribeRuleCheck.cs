@@ -58,8 +58,8 @@ public partial class Typing {
 
             // Only firstNames from the inferred result is passed to the subtyping check;
             // secondNames and the partition skip it. The argument order has to follow the curried
-            // signature of x_4036_11 exactly.
-            var subtypeResult = Typing.x_4036_11.Invoke(x_4328_1).Invoke(x_4328_3).Invoke(x_4328_4).Invoke(x_4328_5).Invoke(firstNames).Invoke(x_4328_7).Invoke(srcTy).Invoke(x_4328_2).Invoke(dstKind).Invoke(exprDerivation).Invoke(dstWellFormed);
+            // signature of subsumeExprType exactly.
+            var subtypeResult = Typing.subsumeExprType.Invoke(x_4328_1).Invoke(x_4328_3).Invoke(x_4328_4).Invoke(x_4328_5).Invoke(firstNames).Invoke(x_4328_7).Invoke(srcTy).Invoke(x_4328_2).Invoke(dstKind).Invoke(exprDerivation).Invoke(dstWellFormed);
             // Tag 2 is the Some case holding a subtyping derivation. Any other result falls
             // through to the failure path.
             if (subtypeResult.__tag == 2) {

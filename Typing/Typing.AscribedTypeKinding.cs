@@ -44,7 +44,7 @@ public partial class Typing
       var freshkind = tprf.fst;
       var thisProofTy = tprf.snd;
 
-      var tefxctx = Typing.x_4009_9.Invoke(x_4674_1);
+      var tefxctx = Typing.subsumeTypeKind.Invoke(x_4674_1);
       var tefvlg = tefxctx.Invoke(x_4674_3);
       var teftgma = tefvlg.Invoke(x_4674_4);
       var tefisE = teftgma.Invoke(x_4674_5);

@@ -54,7 +54,7 @@ public partial class Typing {
       // The general rule is given every captured argument in the same order this closure received
       // them, including the original derivation, so it sees the call as if this step had not been
       // tried.
-      return Typing.x_4049_12.Invoke(x_4069_1).Invoke(x_4069_2).Invoke(x_4069_3).Invoke(x_4069_4).Invoke(x_4069_5).Invoke(x_4069_6).Invoke(x_4069_7).Invoke(x_4069_8).Invoke(x_4069_9).Invoke(x_4069_10).Invoke(x_4069_11).Invoke(x_4069_12);
+      return Typing.weakenExprMoveVariable.Invoke(x_4069_1).Invoke(x_4069_2).Invoke(x_4069_3).Invoke(x_4069_4).Invoke(x_4069_5).Invoke(x_4069_6).Invoke(x_4069_7).Invoke(x_4069_8).Invoke(x_4069_9).Invoke(x_4069_10).Invoke(x_4069_11).Invoke(x_4069_12);
     }
   }
 

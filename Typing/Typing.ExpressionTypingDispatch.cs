@@ -220,7 +220,7 @@ public partial class Typing {
                     // DconDepTuple.
                     throw new Exception("Incomplete pattern match!");
                 }
-                // Application is delegated as a whole to x_4119_9, so this method adds no checks
+                // Application is delegated as a whole to applicationRule, so this method adds no checks
                 // of its own. The delegate's result is returned unchanged.
                 if (!(expression is Terms.E_App)) {
                 } else {
@@ -230,7 +230,7 @@ public partial class Typing {
                     appFun = ((Terms.E_App)expression).field_1;
                     // The fixpoint record is passed first, so the delegate can recurse through the
                     // same checkers.
-                    appFn = x_4119_9.Invoke(x_4337);
+                    appFn = applicationRule.Invoke(x_4337);
                     // The function expression is supplied before the argument value, and after
                     // them come the six context arguments in the shared order.
                     appWithFun = appFn.Invoke(appFun);
@@ -244,7 +244,7 @@ public partial class Typing {
                     // and produces the full result tuple.
                     return appWithMode.Invoke(x_4337_7);
                 }
-                // A type application is delegated to x_4132_9. It receives the expression being
+                // A type application is delegated to typeApplicationRule. It receives the expression being
                 // applied, then the type argument, then the shared context.
                 if (!(expression is Terms.E_TApp)) {
                 } else {
@@ -252,7 +252,7 @@ public partial class Typing {
                     // first has no effect on the call order below.
                     tappType = ((Terms.E_TApp)expression).field_2;
                     tappExpr = ((Terms.E_TApp)expression).field_1;
-                    tappFn = x_4132_9.Invoke(x_4337);
+                    tappFn = typeApplicationRule.Invoke(x_4337);
                     // The expression must be supplied before the type, matching the delegate's
                     // parameter order.
                     tappWithExpr = tappFn.Invoke(tappExpr);
@@ -266,7 +266,7 @@ public partial class Typing {
                     // partition become this method's result.
                     return tappWithMode.Invoke(x_4337_7);
                 }
-                // A let binding is delegated to x_4155_10 with three parts of its own: the bound
+                // A let binding is delegated to letInRule with three parts of its own: the bound
                 // name, the bound expression and the body.
                 if (!(expression is Terms.E_LetIn)) {
                 } else {
@@ -274,7 +274,7 @@ public partial class Typing {
                     letBody = ((Terms.E_LetIn)expression).field_3;
                     letBound = ((Terms.E_LetIn)expression).field_2;
                     letName = ((Terms.E_LetIn)expression).field_1;
-                    letFn = x_4155_10.Invoke(x_4337);
+                    letFn = letInRule.Invoke(x_4337);
                     // The name is supplied first, then the bound expression, then the body.
                     // Swapping the bound expression and the body would still type-check, because
                     // both are Terms.expr, but they would be checked in each other's roles.
@@ -290,13 +290,13 @@ public partial class Typing {
                     // body is left to the delegate.
                     return letWithMode.Invoke(x_4337_7);
                 }
-                // An assumption carries only a type. It is delegated to x_4185_8, with no
+                // An assumption carries only a type. It is delegated to assumeRule, with no
                 // sub-expression to check.
                 if (!(expression is Terms.E_Assume)) {
                 } else {
                     // field_1 is the only component of E_Assume that is read.
                     assumedType = ((Terms.E_Assume)expression).field_1;
-                    assumeFn = x_4185_8.Invoke(x_4337);
+                    assumeFn = assumeRule.Invoke(x_4337);
                     // The assumed type is supplied right after the fixpoint record, followed by
                     // the shared context.
                     assumeWithType = assumeFn.Invoke(assumedType);
@@ -309,7 +309,7 @@ public partial class Typing {
                     return assumeWithMode.Invoke(x_4337_7);
                 }
                 // A match is checked in two steps. The pattern must first be the MkPattern form;
-                // only then is the match delegated to x_4306_13.
+                // only then is the match delegated to matchScrutineeRule.
                 if (!(expression is Terms.E_Match)) {
                 } else {
                     // field_4 is the else branch, field_3 the then branch, field_2 the pattern and
@@ -328,7 +328,7 @@ public partial class Typing {
                         patternVars = ((Terms.MkPattern)matchPattern).field_3;
                         patternTyVars = ((Terms.MkPattern)matchPattern).field_2;
                         patternCtor = ((Terms.MkPattern)matchPattern).field_1;
-                        matchFn = x_4306_13.Invoke(x_4337);
+                        matchFn = matchScrutineeRule.Invoke(x_4337);
                         // The order is scrutinee, constructor, type variables, variables, then
                         // branch, then else. The two name lists share a type, as do the two
                         // branches, so a swap within either pair would not be caught by the
@@ -358,14 +358,14 @@ public partial class Typing {
                     // cases apart.
                     return matchRaiseTyped.Invoke("Impos 6");
                 }
-                // An ascription is delegated to x_4328_9 with the expression and the type it is
+                // An ascription is delegated to ascribeRule with the expression and the type it is
                 // ascribed.
                 if (!(expression is Terms.E_Ascribe)) {
                 } else {
                     // field_1 is the expression and field_2 the ascribed type.
                     ascribedType = ((Terms.E_Ascribe)expression).field_2;
                     ascribedExpr = ((Terms.E_Ascribe)expression).field_1;
-                    ascribeFn = x_4328_9.Invoke(x_4337);
+                    ascribeFn = ascribeRule.Invoke(x_4337);
                     // The expression is supplied before the type, matching the delegate's
                     // parameter order.
                     ascribeWithExpr = ascribeFn.Invoke(ascribedExpr);

@@ -92,9 +92,9 @@ public partial class Typing {
       var bodyPartition = bodyPartitionPair.fst;
       var bodyDerivation = bodyPartitionPair.snd;
 
-      // Typing.x_4069 takes the body's names, scope, partition and derivation and returns a new
+      // Typing.weakenExprVariable takes the body's names, scope, partition and derivation and returns a new
       // triple with derivation. Only that returned triple is used from here on.
-      var resultTyping = Typing.x_4069.Invoke(x_4461_1).Invoke(x_4461_7).Invoke(bodyNames).Invoke(bodyScope).Invoke(bodyPartition).Invoke(x_4461_4).Invoke(x_4461_5).Invoke(bodyLocals).Invoke(x_4461_8).Invoke(x_4461_3).Invoke(bodyType).Invoke(bodyDerivation);
+      var resultTyping = Typing.weakenExprVariable.Invoke(x_4461_1).Invoke(x_4461_7).Invoke(bodyNames).Invoke(bodyScope).Invoke(bodyPartition).Invoke(x_4461_4).Invoke(x_4461_5).Invoke(bodyLocals).Invoke(x_4461_8).Invoke(x_4461_3).Invoke(bodyType).Invoke(bodyDerivation);
 
       if (!(resultTyping is ExprNames resultNamesPair)) {
         throw new Exception("Incomplete pattern match!");
@@ -125,11 +125,11 @@ public partial class Typing {
       var partition = partUncons.Invoke(x_4461_1).Invoke(x_4461_7).Invoke(resultNames).Invoke(resultScope).Invoke(resultPartition);
 
       // The derivation keeps the outer locals x_4461_6, not bodyLocals, together with the
-      // parameter kind derivation and the derivation returned by x_4069. The body derivation
+      // parameter kind derivation and the derivation returned by weakenExprVariable. The body derivation
       // itself is not stored.
       var derivation = new Typing.WFV_Fun(x_4461_4, x_4461_5, x_4461_6, resultNames, x_4461_8, x_4461_2, baseKind, bodyType, x_4461_1, x_4461_3, arrowType, concreteKind, arrowQual, paramKindDerivation, resultDerivation);
 
-      // The returned names and scope come from x_4069. Only the partition is the one rebuilt
+      // The returned names and scope come from weakenExprVariable. Only the partition is the one rebuilt
       // above.
       return new Prims.DconDepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>(
         arrowType,

@@ -84,7 +84,7 @@ public partial class Typing {
 
       // The combining step takes both results in full, the arrow's binder, argument and result
       // types, and the stripped qualifier, and the argument order must match its parameters.
-      return Typing.x_4094_23.Invoke(x_4119)
+      return Typing.checkAppArgument.Invoke(x_4119)
         .Invoke(x_4119_3)
         .Invoke(x_4119_4)
         .Invoke(x_4119_5)

@@ -67,7 +67,7 @@ public partial class Typing {
             // The typer takes the expression first, then inductives, free-variable bindings, local
             // bindings, names and mode, and finally the environment; the graph is not passed to it
             // and is used only to build the environment.
-            typeOfExpr = Typing.x_4892_7.Invoke(x_5150_6);
+            typeOfExpr = Typing.topLevelTypeOfExpr.Invoke(x_5150_6);
             withInductives = typeOfExpr.Invoke(x_5150);
             withBindings = withInductives.Invoke(x_5150_1);
             withLocals = withBindings.Invoke(x_5150_3);

@@ -84,7 +84,7 @@ public partial class Typing
 			// The result carries the extended bindings, an Append proof linking them to the
 			// inputs, and the environment the then branch runs in. All three are forwarded, and
 			// the proof goes to the final builder.
-			var extended = Typing.x_4258.Invoke(x_4279).Invoke(x_4279_1).Invoke(x_4279_2).Invoke(x_4280).Invoke(extendedBindings).Invoke(x_4280_10);
+			var extended = Typing.appendLocalBindings.Invoke(x_4279).Invoke(x_4279_1).Invoke(x_4279_2).Invoke(x_4280).Invoke(extendedBindings).Invoke(x_4280_10);
 			if (extended.__tag != 1)
 				throw new Exception("Incomplete pattern match!");
 			var extendedCase = (Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<FiniteSet.Append<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>)extended;
@@ -167,7 +167,7 @@ public partial class Typing
 				// are forwarded to one builder. Both branch derivations are passed, but only
 				// thenType is passed as the result type, which is sound only because of the
 				// equality check above.
-				return Typing.x_4219_18.Invoke(x_4279).Invoke(x_4279_1).Invoke(x_4279_2).Invoke(x_4279_3).Invoke(x_4279_4).Invoke(x_4279_5).Invoke(x_4279_6).Invoke(x_4279_7).Invoke(x_4279_8).Invoke(x_4279_9)
+				return Typing.matchDerivationRule.Invoke(x_4279).Invoke(x_4279_1).Invoke(x_4279_2).Invoke(x_4279_3).Invoke(x_4279_4).Invoke(x_4279_5).Invoke(x_4279_6).Invoke(x_4279_7).Invoke(x_4279_8).Invoke(x_4279_9)
 					.Invoke(x_4279_10).Invoke(x_4279_11).Invoke(x_4279_12).Invoke(x_4279_13).Invoke(x_4279_14).Invoke(x_4279_15).Invoke(x_4279_16).Invoke(x_4279_17)
 					.Invoke(x_4280).Invoke(x_4280_1).Invoke(x_4280_2).Invoke(x_4280_3).Invoke(x_4280_4).Invoke(x_4280_5).Invoke(x_4280_6).Invoke(x_4280_7).Invoke(x_4280_8)
 					.Invoke(constType).Invoke(weakened).Invoke(patternBindings).Invoke(patternTypes).Invoke(patternValues).Invoke(patternProof)

@@ -71,11 +71,11 @@ public partial class Typing
       if (kind is Terms.K_Base kindBase)
       {
         Terms.basekind baseKind = kindBase.field_1;
-        // Hands the full state to x_4279_18: the original captured arguments, then each result
+        // Hands the full state to matchBranchesRule: the original captured arguments, then each result
         // pulled apart above, and finally both the original context x_4306_12 and extendedCtx.
         // Both contexts go along, so the step after this sees the outer context and the
         // pattern-extended one side by side.
-        return Typing.x_4279_18.Invoke(x_4306).Invoke(x_4306_7).Invoke(x_4306_8).Invoke(x_4306_9).Invoke(x_4306_10).Invoke(x_4306_11)
+        return Typing.matchBranchesRule.Invoke(x_4306).Invoke(x_4306_7).Invoke(x_4306_8).Invoke(x_4306_9).Invoke(x_4306_10).Invoke(x_4306_11)
           .Invoke(x_4306_1).Invoke(x_4306_2).Invoke(x_4306_3).Invoke(x_4306_4).Invoke(x_4306_5).Invoke(x_4306_6)
           .Invoke(typArgs).Invoke(typZip).Invoke(valArgs).Invoke(valZip).Invoke(dconType).Invoke(dconComp)
           .Invoke(locals).Invoke(bindings).Invoke(valueType).Invoke(names).Invoke(moreNames).Invoke(partition).Invoke(valueTyping)

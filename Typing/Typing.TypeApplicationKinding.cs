@@ -70,7 +70,7 @@ public partial class Cy_0_32250 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.l
                               // well-formedness proofs; tag 1 means the kinds differ, tag 2
                               // carries the proof that they match, and any other tag falls through
                               // to the throw at the end.
-                              var kind_check = Typing.x_4009_9.Invoke(x_4576_2).Invoke(x_4576_3).Invoke(x_4576_4).Invoke(x_4576_5).Invoke(arg_kind).Invoke(formal_kind).Invoke(formal_base_kind).Invoke(arg_kind_ok).Invoke(formal_kind_ok);
+                              var kind_check = Typing.subsumeTypeKind.Invoke(x_4576_2).Invoke(x_4576_3).Invoke(x_4576_4).Invoke(x_4576_5).Invoke(arg_kind).Invoke(formal_kind).Invoke(formal_base_kind).Invoke(arg_kind_ok).Invoke(formal_kind_ok);
                               if (kind_check.__tag == 1)
                               {
                                   // Both kinds are printed before raising, so the error output

@@ -77,7 +77,7 @@ public partial class Typing
                                                 // exists. A tag of 2 carries the wfT proof that
                                                 // WFE_TApp needs. The argument kind is the first
                                                 // kind passed in and the formal kind is the second.
-                                                var subsumption = Typing.x_4009_9.Invoke(x_4132_2).Invoke(x_4132_3).Invoke(x_4132_4).Invoke(x_4132_5).Invoke(argumentKind).Invoke(formalKind).Invoke(baseKind).Invoke(argumentKindProof).Invoke(formalKindProof);
+                                                var subsumption = Typing.subsumeTypeKind.Invoke(x_4132_2).Invoke(x_4132_3).Invoke(x_4132_4).Invoke(x_4132_5).Invoke(argumentKind).Invoke(formalKind).Invoke(baseKind).Invoke(argumentKindProof).Invoke(formalKindProof);
                                                 if (subsumption.__tag == 1)
                                                 {
                                                     // Both kinds are printed before raising so the

@@ -75,7 +75,7 @@ public partial class Typing {
             {
                 // The original option bs is passed back in whole along with the looked-up type and
                 // proof, so the general routine need not repeat the lookup.
-                var ak = Typing.x_4394_10;
+                var ak = Typing.boundVarRule;
                 var al = ak.Invoke(bs);
                 var am = al.Invoke(x_4409_2);
                 var an = am.Invoke(x_4409_3);

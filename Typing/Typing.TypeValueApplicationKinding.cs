@@ -60,7 +60,7 @@ public partial class Typing {
                         // type, using the formal's own kinding. Tag 1 means the types do not
                         // match. Tag 2 carries the converted value derivation, which the WFT_VApp
                         // node needs in place of the raw argument derivation.
-                        var matched = Typing.x_4022_11.Invoke(x_4551_2).Invoke(x_4551_3).Invoke(x_4551_4).Invoke(x_4551_5).Invoke(firstNames).Invoke(new Type_level()).Invoke(argType).Invoke(formalType).Invoke(formalKinding.fst).Invoke(argDerivation).Invoke(formalKinding.snd);
+                        var matched = Typing.subsumeValueType.Invoke(x_4551_2).Invoke(x_4551_3).Invoke(x_4551_4).Invoke(x_4551_5).Invoke(firstNames).Invoke(new Type_level()).Invoke(argType).Invoke(formalType).Invoke(formalKinding.fst).Invoke(argDerivation).Invoke(formalKinding.snd);
                         // Both types are printed before failing so that the mismatch shows in the
                         // output, since the failure message itself names neither type.
                         if (matched.__tag == 1) {

@@ -19,7 +19,7 @@ public partial class Typing {
         // instead of a rule.
         if (variable.__tag == 1) {
           string boundName = ((Terms.GV_Bound<string>) variable).field_1;
-          return Typing.x_4409_8.Invoke(x_4502)
+          return Typing.typeLevelVarRule.Invoke(x_4502)
             .Invoke(boundName)
             .Invoke(x_4502_2)
             .Invoke(x_4502_3)
@@ -30,7 +30,7 @@ public partial class Typing {
         }
         if (variable.__tag == 2) {
           string freeName = ((Terms.GV_Free<string>) variable).field_1;
-          return Typing.x_4424_8.Invoke(x_4502)
+          return Typing.freeVarRule.Invoke(x_4502)
             .Invoke(freeName)
             .Invoke(x_4502_2)
             .Invoke(x_4502_3)
@@ -46,7 +46,7 @@ public partial class Typing {
         return failVar.Invoke("Value subtyping NYI");
       }
       if (value is Terms.V_Unit) {
-        return Typing.x_4437_7.Invoke(x_4502)
+        return Typing.unitValueRule.Invoke(x_4502)
           .Invoke(x_4502_2)
           .Invoke(x_4502_3)
           .Invoke(x_4502_4)
@@ -58,7 +58,7 @@ public partial class Typing {
         Terms.V_Const constant = (Terms.V_Const) value;
         // A constant passes its three fields to its rule ahead of the shared arguments, so their
         // order must match that rule's parameters.
-        return Typing.x_4443_10.Invoke(x_4502)
+        return Typing.constructorValueRule.Invoke(x_4502)
           .Invoke(constant.field_1)
           .Invoke(constant.field_2)
           .Invoke(constant.field_3)
@@ -71,7 +71,7 @@ public partial class Typing {
       }
       if (value is Terms.V_Fun) {
         Terms.V_Fun function = (Terms.V_Fun) value;
-        return Typing.x_4461_10.Invoke(x_4502)
+        return Typing.funValueRule.Invoke(x_4502)
           .Invoke(function.field_1)
           .Invoke(function.field_2)
           .Invoke(function.field_3)
@@ -84,7 +84,7 @@ public partial class Typing {
       }
       if (value is Terms.V_FunT) {
         Terms.V_FunT typeFunction = (Terms.V_FunT) value;
-        return Typing.x_4481_10.Invoke(x_4502)
+        return Typing.typeFunValueRule.Invoke(x_4502)
           .Invoke(typeFunction.field_1)
           .Invoke(typeFunction.field_2)
           .Invoke(typeFunction.field_3)
@@ -99,7 +99,7 @@ public partial class Typing {
         Terms.V_Ascribe ascription = (Terms.V_Ascribe) value;
         // An ascription carries two fields, so this rule takes one fewer argument than the
         // constant and function rules.
-        return Typing.x_4493_9.Invoke(x_4502)
+        return Typing.ascribedValueRule.Invoke(x_4502)
           .Invoke(ascription.field_1)
           .Invoke(ascription.field_2)
           .Invoke(x_4502_2)

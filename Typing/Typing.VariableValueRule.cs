@@ -50,13 +50,13 @@ public partial class Typing {
                 new Prims.DconDepTuple<FiniteSet.Partition<string>, Typing.value_ty>(partition, derivation))));
         }
         if (baseKind is Terms.BK_Prop) {
-          return Typing.x_4368_10.Invoke(x_4394_1).Invoke(x_4394_2).Invoke(x_4394_3).Invoke(x_4394_4).Invoke(x_4394_5).Invoke(x_4394_6).Invoke(x_4394_7).Invoke(x_4394_8).Invoke(typeWf).Invoke(x_4394_9);
+          return Typing.propVarRule.Invoke(x_4394_1).Invoke(x_4394_2).Invoke(x_4394_3).Invoke(x_4394_4).Invoke(x_4394_5).Invoke(x_4394_6).Invoke(x_4394_7).Invoke(x_4394_8).Invoke(typeWf).Invoke(x_4394_9);
         }
       }
 
       // Non-base kinds, and base kinds other than BK_Comp and BK_Prop, end here. This call also
       // receives the kind itself.
-      return Typing.x_4380_11.Invoke(x_4394_1).Invoke(x_4394_2).Invoke(x_4394_3).Invoke(x_4394_4).Invoke(x_4394_5).Invoke(x_4394_6).Invoke(x_4394_7).Invoke(x_4394_8).Invoke(kind).Invoke(typeWf).Invoke(x_4394_9);
+      return Typing.affineVarRule.Invoke(x_4394_1).Invoke(x_4394_2).Invoke(x_4394_3).Invoke(x_4394_4).Invoke(x_4394_5).Invoke(x_4394_6).Invoke(x_4394_7).Invoke(x_4394_8).Invoke(kind).Invoke(typeWf).Invoke(x_4394_9);
     }
   }
 }
