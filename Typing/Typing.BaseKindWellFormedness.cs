@@ -59,7 +59,7 @@ public partial class Typing {
       // The environment check is curried in the order inductives, free-variable bindings, local
       // bindings, then the optional tuple. Each partial application below must keep that order,
       // because the argument types alone do not stop two lists from being swapped.
-      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>>>> withInductives = Typing.x_3449_7.Invoke(x_4705_2);
+      FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>>>> withInductives = Typing.extractWfEnv.Invoke(x_4705_2);
       FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>>> withFreeVars = withInductives.Invoke(x_4705_3);
       FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>> withLocals = withFreeVars.Invoke(x_4705_4);
       // Full application happens here and runs the environment check. Every earlier step only

@@ -22,19 +22,19 @@ var bvarTy = (object)binding as Env.LB_BvarTy;
 if (bvarTy != null) {
 // The argument order here must match the curried parameter order of the checker: fixpoint,
 // inductives, free variables, locals, the two binding fields, environment result, then name.
-return Typing.x_4787_8.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(bvarTy.field_1).Invoke(bvarTy.field_2).Invoke(x_4879_5).Invoke(name);
+return Typing.extendEnvWithTermVar.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(bvarTy.field_1).Invoke(bvarTy.field_2).Invoke(x_4879_5).Invoke(name);
 }
 var bvarKind = (object)binding as Env.LB_BvarKind;
 if (bvarKind != null) {
-return Typing.x_4806_8.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(bvarKind.field_1).Invoke(bvarKind.field_2).Invoke(x_4879_5).Invoke(name);
+return Typing.extendEnvWithTypeVar.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(bvarKind.field_1).Invoke(bvarKind.field_2).Invoke(x_4879_5).Invoke(name);
 }
 var valueEq = (object)binding as Env.LB_VlEq;
 if (valueEq != null) {
-return Typing.x_4821_8.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(valueEq.field_1).Invoke(valueEq.field_2).Invoke(x_4879_5).Invoke(name);
+return Typing.extendEnvWithValueEquation.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(valueEq.field_1).Invoke(valueEq.field_2).Invoke(x_4879_5).Invoke(name);
 }
 var typeEq = (object)binding as Env.LB_TyEq;
 if (typeEq != null) {
-return Typing.x_4848_8.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(typeEq.field_1).Invoke(typeEq.field_2).Invoke(x_4879_5).Invoke(name);
+return Typing.extendEnvWithTypeEquation.Invoke(x_4879).Invoke(x_4879_1).Invoke(x_4879_2).Invoke(x_4879_3).Invoke(typeEq.field_1).Invoke(typeEq.field_2).Invoke(x_4879_5).Invoke(name);
 }
 // Reached only when the binding is none of the four handled cases, including a null binding; raise
 // is instantiated at the result type so it fits this method's return.

@@ -81,9 +81,9 @@ public partial class Typing {
     }
 
     private ExtendResult Fail(string message) {
-      // Failure is reported through x_4762_5 with the binding that was being added, built from the
+      // Failure is reported through envExtensionFailure with the binding that was being added, built from the
       // name and type.
-      return Typing.x_4762_5.Invoke(x_4787_1).Invoke(x_4787_2).Invoke(x_4787_3).Invoke(new Env.LB_BvarTy(x_4787_4, x_4787_5)).Invoke(message);
+      return Typing.envExtensionFailure.Invoke(x_4787_1).Invoke(x_4787_2).Invoke(x_4787_3).Invoke(new Env.LB_BvarTy(x_4787_4, x_4787_5)).Invoke(message);
     }
 
     private static string Show<T>(T value) {

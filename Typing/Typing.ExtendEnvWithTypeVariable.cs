@@ -136,7 +136,7 @@ public partial class Typing {
 
         /// <summary>
         /// Builds a message from the context, the kind and the name list with the new name
-        /// prepended, then delegates to the failure handler x_4762_5. The binding passed to the
+        /// prepended, then delegates to the failure handler envExtensionFailure. The binding passed to the
         /// handler is the one that was rejected.
         /// </summary>
         private EnvResult ReportFailure(string context, Prims.list<string> names) {
@@ -152,7 +152,7 @@ public partial class Typing {
             string message = Util.strcat3.Invoke(context)
                 .Invoke("extenv failed3: Ill-formed kind or duplicate name: ")
                 .Invoke(detail);
-            var onFailure = Typing.x_4762_5.Invoke(x_4806_1).Invoke(x_4806_2).Invoke(x_4806_3);
+            var onFailure = Typing.envExtensionFailure.Invoke(x_4806_1).Invoke(x_4806_2).Invoke(x_4806_3);
             return onFailure.Invoke(new Env.LB_BvarKind(x_4806_4, x_4806_5)).Invoke(message);
         }
     }

@@ -34,7 +34,7 @@ public partial class Typing {
                     // succeeds, so an unbound name reports the lookup failure rather than an
                     // environment error. All four environment arguments are passed through
                     // unchanged.
-                    FiniteSet.W<Typing.wfEnv> wellFormed = Typing.x_3449_7.Invoke(x_4527_2).Invoke(x_4527_3).Invoke(x_4527_4).Invoke(x_4527_5);
+                    FiniteSet.W<Typing.wfEnv> wellFormed = Typing.extractWfEnv.Invoke(x_4527_2).Invoke(x_4527_3).Invoke(x_4527_4).Invoke(x_4527_5);
                     // Only a wrapped result (tag 1) carries the environment proof needed to build
                     // the FVar judgment.
                     if (wellFormed.__tag == 1) {
@@ -129,7 +129,7 @@ public partial class Typing {
         public override Prims.DepTuple<Terms.kind, Typing.wfT> Invoke(Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4536_4) {
             // The unit type has no parts to check, so well-formedness of the environment is the
             // only premise.
-            FiniteSet.W<Typing.wfEnv> wellFormed = Typing.x_3449_7.Invoke(x_4536_1).Invoke(x_4536_2).Invoke(x_4536_3).Invoke(x_4536_4);
+            FiniteSet.W<Typing.wfEnv> wellFormed = Typing.extractWfEnv.Invoke(x_4536_1).Invoke(x_4536_2).Invoke(x_4536_3).Invoke(x_4536_4);
             if (wellFormed.__tag == 1) {
                 Typing.wfEnv env = ((FiniteSet.MkW<Typing.wfEnv>)wellFormed).field_1;
                 // Unit is always given the computational base kind, whatever the environment

@@ -36,7 +36,7 @@ public partial class Typing {
                                     // The environment is checked only after the lookup succeeds,
                                     // so an unbound name reports the lookup failure and not an
                                     // environment error.
-                                    FiniteSet.W<Typing.wfEnv> wfResult = Typing.x_3449_7.Invoke(x_4424_2).Invoke(x_4424_3).Invoke(x_4424_4).Invoke(x_4424_7);
+                                    FiniteSet.W<Typing.wfEnv> wfResult = Typing.extractWfEnv.Invoke(x_4424_2).Invoke(x_4424_3).Invoke(x_4424_4).Invoke(x_4424_7);
                                     {
                                         // Only tag 1 carries the well-formedness witness that the
                                         // typing proof needs; any other result is treated as an

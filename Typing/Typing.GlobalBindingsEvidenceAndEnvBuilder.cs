@@ -303,7 +303,7 @@ public partial class Typing
                 return bb;
             }
             // For a cons cell the tail is checked recursively first. Its option result is passed
-            // unchanged into Typing.x_4888_6, which then decides whether the head binding extends
+            // unchanged into Typing.topLevelExtendEnv, which then decides whether the head binding extends
             // the tail's evidence.
             if (av.__tag == 2) {
                 au = ((Prims.Cons<Env.locbinding>)av).field_2;
@@ -312,7 +312,7 @@ public partial class Typing
                 aq = ap.Invoke(this.x_5142_2);
                 ar = aq.Invoke(this.x_5142_3);
                 @as = ar.Invoke(au);
-                ak = Typing.x_4888_6.Invoke(this.x_5142_1);
+                ak = Typing.topLevelExtendEnv.Invoke(this.x_5142_1);
                 al = ak.Invoke(this.x_5142_2);
                 am = al.Invoke(au);
                 an = am.Invoke(at);

@@ -63,7 +63,7 @@ public partial class Typing {
                     // applied to the optional binding triple; passing different lists here would
                     // make G evidence for some other environment than the one the derivation
                     // claims.
-                    Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>>>> envCheck1 = Typing.x_3449_7.Invoke(x_4542_2);
+                    Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>>>> envCheck1 = Typing.extractWfEnv.Invoke(x_4542_2);
                     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>>> envCheck2 = envCheck1.Invoke(x_4542_3);
                     Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.wfEnv>> envCheck3 = envCheck2.Invoke(x_4542_4);
                     FiniteSet.W<Typing.wfEnv> envWitness = envCheck3.Invoke(x_4542_5);

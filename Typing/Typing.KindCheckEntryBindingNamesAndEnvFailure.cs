@@ -58,9 +58,9 @@ public partial class Typing {
         if (bvarTy != null) {
           Terms.typ tau = bvarTy.field_2;
           string x = bvarTy.field_1;
-          // The recursive call goes through the shared Typing.x_4746 instance. Recursion depth
+          // The recursive call goes through the shared Typing.localBindingNames instance. Recursion depth
           // equals the list length, so a very long binding list can exhaust the stack.
-          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.x_4746.Invoke(rest);
+          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.localBindingNames.Invoke(rest);
           // Tag 1 is the only pair shape the recursion returns. Any other tag means the result was
           // not built here and is reported as an incomplete match.
           if (restResult.__tag == 1) {
@@ -82,7 +82,7 @@ public partial class Typing {
         if (bvarKind != null) {
           Terms.kind k = bvarKind.field_2;
           string x = bvarKind.field_1;
-          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.x_4746.Invoke(rest);
+          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.localBindingNames.Invoke(rest);
           if (restResult.__tag == 1) {
             Prims.DconDepTuple<Prims.list<string>, Env.BindingBvars> tuple = (Prims.DconDepTuple<Prims.list<string>, Env.BindingBvars>)restResult;
             Env.BindingBvars bbvars = tuple.snd;
@@ -100,7 +100,7 @@ public partial class Typing {
         if (vlEq != null) {
           Terms.value vrhs = vlEq.field_2;
           Terms.value vlhs = vlEq.field_1;
-          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.x_4746.Invoke(rest);
+          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.localBindingNames.Invoke(rest);
           if (restResult.__tag == 1) {
             Prims.DconDepTuple<Prims.list<string>, Env.BindingBvars> tuple = (Prims.DconDepTuple<Prims.list<string>, Env.BindingBvars>)restResult;
             Env.BindingBvars bbvars = tuple.snd;
@@ -119,7 +119,7 @@ public partial class Typing {
         if (tyEq != null) {
           Terms.typ a2 = tyEq.field_2;
           Terms.typ a1 = tyEq.field_1;
-          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.x_4746.Invoke(rest);
+          Prims.DepTuple<Prims.list<string>, Env.BindingBvars> restResult = Typing.localBindingNames.Invoke(rest);
           if (restResult.__tag == 1) {
             Prims.DconDepTuple<Prims.list<string>, Env.BindingBvars> tuple = (Prims.DconDepTuple<Prims.list<string>, Env.BindingBvars>)restResult;
             Env.BindingBvars bbvars = tuple.snd;

@@ -118,7 +118,7 @@ public partial class Typing
     }
     public override ValueResult Invoke(EnvOpt x_4368_9)
     {
-      FiniteSet.W<Typing.wfEnv> envResult = Typing.x_3449_7.Invoke(x_4368).Invoke(x_4368_1).Invoke(x_4368_2).Invoke(x_4368_9);
+      FiniteSet.W<Typing.wfEnv> envResult = Typing.extractWfEnv.Invoke(x_4368).Invoke(x_4368_1).Invoke(x_4368_2).Invoke(x_4368_9);
       if (envResult.__tag != 1) throw new System.Exception("Incomplete pattern match!");
       Typing.wfEnv envWf = ((FiniteSet.MkW<Typing.wfEnv>)envResult).field_1;
       FiniteSet.Partition<string> partition = ((FSharpFunc<Prims.list<string>, FiniteSet.Partition<string>>)FiniteSet.partAllR.TyApp<string>()).Invoke(x_4368_3);
@@ -141,7 +141,7 @@ public partial class Typing
   static EnvOpt EnvFailure(Prims.list<Env.inductive> i, Prims.list<Env.fvbinding> f, Prims.list<Env.locbinding> l, Env.locbinding b, string context, string what)
   {
     string text = ((FSharpFunc<Env.locbinding, string>)Util.tostr.TyApp<Env.locbinding>()).Invoke(b);
-    return Typing.x_4762_5.Invoke(i).Invoke(f).Invoke(l).Invoke(b).Invoke(Util.strcat3.Invoke(context).Invoke(what).Invoke(text));
+    return Typing.envExtensionFailure.Invoke(i).Invoke(f).Invoke(l).Invoke(b).Invoke(Util.strcat3.Invoke(context).Invoke(what).Invoke(text));
   }
   /// <summary>
   /// Extends the environment x_4848_6 with the assumption that the types x_4848_4 and x_4848_5 are

@@ -110,7 +110,7 @@ public partial class Typing {
       // The environment check runs only after the capability was found, so a failing lookup never
       // pays for it; its result is unpacked with no failure branch, so any tag other than MkW is
       // reported as an unmatched case.
-      FiniteSet.W<Typing.wfEnv> envCheck = Typing.x_3449_7.Invoke(x_4380).Invoke(x_4380_1).Invoke(x_4380_2).Invoke(x_4380_10);
+      FiniteSet.W<Typing.wfEnv> envCheck = Typing.extractWfEnv.Invoke(x_4380).Invoke(x_4380_1).Invoke(x_4380_2).Invoke(x_4380_10);
       if (envCheck.__tag != 1) {
         throw new Exception("Incomplete pattern match!");
       }

@@ -87,7 +87,7 @@ public partial class Typing
         Terms.K_Base k = dom.fst as Terms.K_Base;
         if (k == null) return Fail<FiniteSet.W<Typing.constrAfn>>("Constructor argument must have a base kind: " + Show(prod.field_2));
         Env.locbinding binder = new Env.LB_BvarTy(prod.field_1, prod.field_2);
-        EnvOpt extended = Typing.x_4888_6.Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(binder).Invoke(env).Invoke("constructor: ");
+        EnvOpt extended = Typing.topLevelExtendEnv.Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(binder).Invoke(env).Invoke("constructor: ");
         var rest = (FiniteSet.MkW<Typing.constrAfn>)new Cy_0_34627(x_4926_1, x_4926_2, new Cons<Env.locbinding>(binder, x_4926_3), prod.field_3, x_4926_5).Invoke(extended);
         Typing.AffineCheck check;
         if (k.field_1 is Terms.BK_Afn)

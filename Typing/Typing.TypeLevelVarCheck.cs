@@ -52,7 +52,7 @@ public partial class Typing {
                 var ba = az.Invoke(x_4409_5);
                 // Well-formedness of the environment is recovered from x_4409_7 and must be an
                 // MkW, because its inner proof is a field of WFV_VarT.
-                var au = Typing.x_3449_7.Invoke(x_4409_2);
+                var au = Typing.extractWfEnv.Invoke(x_4409_2);
                 var av = au.Invoke(x_4409_3);
                 var aw = av.Invoke(x_4409_4);
                 var ax = aw.Invoke(x_4409_7);

@@ -95,8 +95,8 @@ public partial class Typing {
                     kind = ((Prims.DconDepTuple<Terms.kind, FiniteSet.Mem<Env.locbinding>>)found).fst;
                     // The environment check is curried and applied in the order inductives,
                     // free-variable bindings, local bindings, then the optional argument. The
-                    // argument list must match what Typing.x_3449_7 expects.
-                    checkEnv = Typing.x_3449_7.Invoke(x_4518_2);
+                    // argument list must match what Typing.extractWfEnv expects.
+                    checkEnv = Typing.extractWfEnv.Invoke(x_4518_2);
                     checkEnvFv = checkEnv.Invoke(x_4518_3);
                     checkEnvLoc = checkEnvFv.Invoke(x_4518_4);
                     envResult = checkEnvLoc.Invoke(x_4518_5);

@@ -27,7 +27,7 @@ public partial class Typing {
         if (baseKind is Terms.BK_Comp) {
           // The WFV_Var evidence also needs proof that the environment is well formed, so it is
           // recomputed here from the same binding lists.
-          FiniteSet.W<Typing.wfEnv> envResult = Typing.x_3449_7.Invoke(x_4394_1).Invoke(x_4394_2).Invoke(x_4394_3).Invoke(x_4394_9);
+          FiniteSet.W<Typing.wfEnv> envResult = Typing.extractWfEnv.Invoke(x_4394_1).Invoke(x_4394_2).Invoke(x_4394_3).Invoke(x_4394_9);
           // A tag other than 1 means no environment evidence could be built, and the check fails
           // with an exception.
           if (!(envResult.__tag == 1)) throw new Exception("Incomplete pattern match!");
