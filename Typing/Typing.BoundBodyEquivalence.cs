@@ -23,7 +23,7 @@ public partial class Typing
   }
   /// <summary>
   /// Deferred computation of the bound variables that occur free in the second body. It is wrapped
-  /// in a thunk, so the list is built only if the callee of x_3544_3 invokes it.
+  /// in a thunk, so the list is built only if the callee of renameCaptures invokes it.
   /// </summary>
   public class FreeBoundVarsOfRightBody : FSharpFunc<Unit, Prims.list<string>>
   {
@@ -160,7 +160,7 @@ public partial class Typing
           kindEquiv = ((Prims.SomeP<Typing.kind_equiv>)(object)kindResult).field_1;
           // Decides from the two bound names and the thunk of free bound variables whether the
           // right body must be renamed. When this is false, the bodies are compared as they stand.
-          bj = Typing.x_3544_3.Invoke(x_3576_5);
+          bj = Typing.renameCaptures.Invoke(x_3576_5);
           bk = bj.Invoke(x_3576_6);
           FSharpFunc<FSharpFunc<Unit, Prims.list<string>>, bool> cm = bk;
           ck = new Typing.FreeBoundVarsOfRightBody(x_3576_10);

@@ -89,7 +89,7 @@ public partial class Typing {
           bm = ((Prims.SomeP<Typing.type_equiv>)(object)bt).field_1;
           // The predicate takes both names and the list of strings derived from the right body.
           // Its result alone picks between the renaming path and the direct path.
-          bj = Typing.x_3544_3.Invoke(x_3553_5);
+          bj = Typing.renameCaptures.Invoke(x_3553_5);
           bk = bj.Invoke(x_3553_6);
           Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> cm = bk;
           // The list is passed as a Unit thunk, so it is built only if the predicate invokes it.

@@ -66,7 +66,7 @@ public partial class Typing {
         }
         // Recursion continues after a match, so every matching binding in the list is printed, not
         // only the first; it stops only at the empty list.
-        return Typing.x_3523.Invoke(x_3523_1).Invoke(x_3523_2).Invoke(rest);
+        return Typing.typeEqualityTrace.Invoke(x_3523_1).Invoke(x_3523_2).Invoke(rest);
       }
       // Only tags 1 and 2 are handled; any other tag value reaches this throw.
       throw new Exception("Incomplete pattern match!");

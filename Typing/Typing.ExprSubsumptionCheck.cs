@@ -89,7 +89,7 @@ public partial class Typing {
       // A subtyping search from the first type to the second, run against the inductive,
       // free-variable and local binding lists. The name list and the mode are not passed to it.
       Prims.optionP<Typing.Subtyping> ks =
-        Typing.x_3976_5.Invoke(x_4036_1).Invoke(x_4036_2).Invoke(x_4036_3).Invoke(x_4036_6).Invoke(x_4036_7);
+        Typing.subtypeCheck.Invoke(x_4036_1).Invoke(x_4036_2).Invoke(x_4036_3).Invoke(x_4036_6).Invoke(x_4036_7);
       // Tag 1 is NoneP, meaning no subtyping proof was found. The check then fails with NoneP
       // rather than throwing.
       if (ks.__tag == 1) {

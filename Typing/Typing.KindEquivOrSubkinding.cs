@@ -36,7 +36,7 @@ public partial class Typing {
                 // The equivalence checker is curried over inductives, globals and locals, in that
                 // order. Partial application must follow that order, or the environments are bound
                 // to the wrong parameters.
-                equivWithInductives = Typing.x_3713_6.Invoke(x_4772_1);
+                equivWithInductives = Typing.kindEquivCheck.Invoke(x_4772_1);
                 equivWithGlobals = equivWithInductives.Invoke(x_4772_2);
                 equivWithLocals = equivWithGlobals.Invoke(x_4772_3);
                 Typing.wfT subsumedWf;
@@ -82,7 +82,7 @@ public partial class Typing {
                 if (equivResult.__tag == 1) {
                     // The subkinding checker takes the same three environment lists in the same
                     // order as the equivalence checker, followed by the two kinds.
-                    subkindWithInductives = Typing.x_3990_5.Invoke(x_4772_1);
+                    subkindWithInductives = Typing.subkindCheck.Invoke(x_4772_1);
                     subkindWithGlobals = subkindWithInductives.Invoke(x_4772_2);
                     subkindWithLocals = subkindWithGlobals.Invoke(x_4772_3);
                     subkindFrom = subkindWithLocals.Invoke(x_4772_6);

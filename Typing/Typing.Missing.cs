@@ -9,7 +9,7 @@ using ValueResult = Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>,
 
 /// <summary>
 /// Typing closures that no first-commit file holds, written from their callers: the deferred
-/// free-name lists handed to the renaming test (x_3544_3), the type-equality lookup predicate, the
+/// free-name lists handed to the renaming test (renameCaptures), the type-equality lookup predicate, the
 /// variable rule for propositions, and the environment extensions by a type or value equality.
 /// </summary>
 public partial class Typing

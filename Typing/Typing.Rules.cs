@@ -67,7 +67,7 @@ public partial class Typing
       return new NoneP<Typing.KindCompatElim>();
     }
   }
-  /// <summary>x_2517: the local bindings with the right-hand names of the alias list pushed in front (AL2Merge_R).</summary>
+  /// <summary>mergeAliasBindings: the local bindings with the right-hand names of the alias list pushed in front (AL2Merge_R).</summary>
   public class Cy_0_27805 : FSharpFunc<LL, FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>>>
   {
     public override FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>> Invoke(LL x_2517) { return new Cy_0_27804(x_2517); }
@@ -132,17 +132,17 @@ public partial class Typing
     }
   }
 
-  /// <summary>The equivalence checkers tied together: the type step x_3596_7 and the kind step x_3665_7.</summary>
-  static Util.fix2<LI, TQ, LI, KQ> EquivKnot() { return new Util.MkFix2<LI, TQ, LI, KQ>(Typing.x_3596_7, Typing.x_3665_7); }
+  /// <summary>The equivalence checkers tied together: the type step typeEquivStep and the kind step kindEquivStep.</summary>
+  static Util.fix2<LI, TQ, LI, KQ> EquivKnot() { return new Util.MkFix2<LI, TQ, LI, KQ>(Typing.typeEquivStep, Typing.kindEquivStep); }
   /// <summary>The normalisers tied together: the type step (Cy_0_29155) and the kind step (Cy_0_29189).</summary>
   static Util.fix2<LI, TE, LI, KE> NormKnot() { return new Util.MkFix2<LI, TE, LI, KE>(new Cy_0_29155(), new Cy_0_29189()); }
 
-  /// <summary>x_3713_6: kind equivalence, started from the knot.</summary>
+  /// <summary>kindEquivCheck: kind equivalence, started from the knot.</summary>
   public class Cy_0_27812 : FSharpFunc<LI, KQ>
   {
-    public override KQ Invoke(LI x_3713) { return Typing.x_3665_7.Invoke(EquivKnot()).Invoke(x_3713); }
+    public override KQ Invoke(LI x_3713) { return Typing.kindEquivStep.Invoke(EquivKnot()).Invoke(x_3713); }
   }
-  /// <summary>x_3821_5: kind normalisation, started from the knot.</summary>
+  /// <summary>normalizeKind: kind normalisation, started from the knot.</summary>
   public class Cy_0_27813 : FSharpFunc<LI, KE>
   {
     public override KE Invoke(LI x_3821) { return new Cy_0_29189().Invoke(NormKnot()).Invoke(x_3821); }

@@ -533,7 +533,7 @@ public partial class Typing
     public Terms.typ x_3836_5;
     public Cy_0_29466(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>> x_3836, Prims.list<Env.inductive> x_3836_1, Prims.list<Env.fvbinding> x_3836_2, Prims.list<Env.locbinding> x_3836_3, Prims.list<Typing.al2binding> x_3836_4, Terms.typ x_3836_5) { this.x_3836 = x_3836; this.x_3836_1 = x_3836_1; this.x_3836_2 = x_3836_2; this.x_3836_3 = x_3836_3; this.x_3836_4 = x_3836_4; this.x_3836_5 = x_3836_5; }
   }
-  // The subtyping checker's stages (x_3836_7 = Cy_0_29472).
+  // The subtyping checker's stages (subtypeStep = Cy_0_29472).
   public class Cy_0_29467 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>
   {
     public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>> x_3836;
@@ -589,7 +589,7 @@ public partial class Typing
     public Terms.kind x_3913_5;
     public Cy_0_29601(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>> x_3913, Prims.list<Env.inductive> x_3913_1, Prims.list<Env.fvbinding> x_3913_2, Prims.list<Env.locbinding> x_3913_3, Prims.list<Typing.al2binding> x_3913_4, Terms.kind x_3913_5) { this.x_3913 = x_3913; this.x_3913_1 = x_3913_1; this.x_3913_2 = x_3913_2; this.x_3913_3 = x_3913_3; this.x_3913_4 = x_3913_4; this.x_3913_5 = x_3913_5; }
   }
-  // The subkinding checker's stages (x_3913_7 = Cy_0_29607).
+  // The subkinding checker's stages (subkindStep = Cy_0_29607).
   public class Cy_0_29602 : FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>
   {
     public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>> x_3913;

@@ -106,7 +106,7 @@ public partial class Typing {
                 eb = ((Util.MkFix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>)(object)ed).field_1;
                 // Kind equivalence is tried first. If it succeeds, the result is SK_Refl wrapping
                 // that proof, and no structural case below is examined.
-                dv = Typing.x_3713_6.Invoke(x_3913_1);
+                dv = Typing.kindEquivCheck.Invoke(x_3913_1);
                 dw = dv.Invoke(x_3913_2);
                 dx = dw.Invoke(x_3913_3);
                 dy = dx.Invoke(x_3913_4);
@@ -255,11 +255,11 @@ public partial class Typing {
                                     fp = new Typing.AL2_Type(dl, di, dj);
                                     fq = new Prims.Cons<Typing.al2binding>(fp, x_3913_4);
                                     cz = fq;
-                                    // x_3544_3 decides from the two binder names and a deferred
+                                    // renameCaptures decides from the two binder names and a deferred
                                     // list whether renaming is needed. The list is passed as a
                                     // function of unit, built from the second body dk by
                                     // Cy_0_28793.
-                                    cw = Typing.x_3544_3.Invoke(dl);
+                                    cw = Typing.renameCaptures.Invoke(dl);
                                     cx = cw.Invoke(di);
                                     Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> ge = cx;
                                     fo = new Typing.Cy_0_28793(dk);
@@ -437,7 +437,7 @@ public partial class Typing {
                                     // The same renaming test as in the K_ProdT case. Here the
                                     // deferred list is built from the second body bv by
                                     // Cy_0_28793.
-                                    bh = Typing.x_3544_3.Invoke(bw);
+                                    bh = Typing.renameCaptures.Invoke(bw);
                                     bi = bh.Invoke(bt);
                                     Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> hg = bi;
                                     ev = new Typing.Cy_0_28793(bv);

@@ -25,7 +25,7 @@ public partial class Typing {
             Prims.DepTuple<Terms.kind, Typing.kind_equiv> normalizedRight;
             Terms.kind normalLeft;
             Typing.kind_equiv leftEquiv;
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> normalizeLeftFvbindings = Typing.x_3821_5.Invoke(x_3990);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> normalizeLeftFvbindings = Typing.normalizeKind.Invoke(x_3990);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>> normalizeLeftLocbindings = normalizeLeftFvbindings.Invoke(x_3990_1);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> normalizeLeftAl2bindings = normalizeLeftLocbindings.Invoke(x_3990_2);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> normalizeLeftInContext = normalizeLeftAl2bindings;
@@ -56,7 +56,7 @@ public partial class Typing {
                 normalLeft = ((Prims.DconDepTuple<Terms.kind, Typing.kind_equiv>)(object)normalizedLeft).fst;
                 // The right kind is normalised only once the left side has produced a pair, so a
                 // left failure never reaches this work.
-                normalizeRightFvbindings = Typing.x_3821_5.Invoke(x_3990);
+                normalizeRightFvbindings = Typing.normalizeKind.Invoke(x_3990);
                 normalizeRightLocbindings = normalizeRightFvbindings.Invoke(x_3990_1);
                 normalizeRightAl2bindings = normalizeRightLocbindings.Invoke(x_3990_2);
                 Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> normalizeRightInContext = normalizeRightAl2bindings;
@@ -67,11 +67,11 @@ public partial class Typing {
                 } else {
                     rightEquiv = ((Prims.DconDepTuple<Terms.kind, Typing.kind_equiv>)(object)normalizedRight).snd;
                     normalRight = ((Prims.DconDepTuple<Terms.kind, Typing.kind_equiv>)(object)normalizedRight).fst;
-                    // The checker is applied to a fixpoint built from x_3836_7 and x_3913_7. Its
+                    // The checker is applied to a fixpoint built from subtypeStep and subkindStep. Its
                     // recursive calls go through that pair, so both members must keep the curried
                     // shapes in the type arguments.
-                    Microsoft.FSharp.Core.FSharpFunc<Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>> subkindChecker = Typing.x_3913_7;
-                    fixpoint = new Util.MkFix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>(Typing.x_3836_7, Typing.x_3913_7);
+                    Microsoft.FSharp.Core.FSharpFunc<Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>> subkindChecker = Typing.subkindStep;
+                    fixpoint = new Util.MkFix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.Subkinding>>>>>>>(Typing.subtypeStep, Typing.subkindStep);
                     checkInductives = subkindChecker.Invoke(fixpoint);
                     checkFvbindings = checkInductives.Invoke(x_3990);
                     checkLocbindings = checkFvbindings.Invoke(x_3990_1);
@@ -270,7 +270,7 @@ public partial class Typing {
             // The subkind check is called with the same three environment lists as the type, and
             // its direction runs from x_4009_4 to x_4009_5. Swapping the two kinds would ask
             // whether the target is below the source.
-            subkindFvbindings = Typing.x_3990_5.Invoke(x_4009_1);
+            subkindFvbindings = Typing.subkindCheck.Invoke(x_4009_1);
             subkindLocbindings = subkindFvbindings.Invoke(x_4009_2);
             subkindFrom = subkindLocbindings.Invoke(x_4009_3);
             subkindTo = subkindFrom.Invoke(x_4009_4);

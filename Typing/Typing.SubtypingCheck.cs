@@ -18,7 +18,7 @@ public partial class Typing {
                 var subtype = fix.field_1;
                 // Type equivalence is tried before any structural rule. When it succeeds, the
                 // answer is ST_Refl, even if both sides are refinements or products.
-                Prims.optionP<Typing.type_equiv> equivalence = Typing.x_3710_6.Invoke(x_3836_1).Invoke(x_3836_2).Invoke(x_3836_3).Invoke(x_3836_4).Invoke(x_3836_5).Invoke(x_3836_6);
+                Prims.optionP<Typing.type_equiv> equivalence = Typing.typeEquivCheck.Invoke(x_3836_1).Invoke(x_3836_2).Invoke(x_3836_3).Invoke(x_3836_4).Invoke(x_3836_5).Invoke(x_3836_6);
                 if (equivalence is Prims.SomeP<Typing.type_equiv>) {
                     var equivProof = ((Prims.SomeP<Typing.type_equiv>)equivalence).field_1;
                     return new Prims.SomeP<Typing.Subtyping>(new Typing.ST_Refl(x_3836_1, x_3836_2, x_3836_3, x_3836_4, x_3836_5, x_3836_6, equivProof));
@@ -66,7 +66,7 @@ public partial class Typing {
                             var leftProof = ((Prims.SomeP<Typing.Subtyping>)leftResult).field_1;
                             // The second context list (locals) and the al2binding list are merged.
                             // mergeProof is what ties mergedLocals to those inputs in ST_RefRight.
-                            var merge = Typing.x_2517.Invoke(x_3836_3).Invoke(x_3836_4);
+                            var merge = Typing.mergeAliasBindings.Invoke(x_3836_3).Invoke(x_3836_4);
                             if (merge is Prims.DconDepTuple<Prims.list<Env.locbinding>, Typing.AL2Merge_R>) {
                                 var mergeProof = ((Prims.DconDepTuple<Prims.list<Env.locbinding>, Typing.AL2Merge_R>)merge).snd;
                                 var mergedLocals = ((Prims.DconDepTuple<Prims.list<Env.locbinding>, Typing.AL2Merge_R>)merge).fst;
@@ -116,7 +116,7 @@ public partial class Typing {
                                 // When this holds, rightRange is rewritten so that rightName
                                 // becomes the value variable leftName. This lets both ranges speak
                                 // about the same bound name.
-                                bool needsRename = Typing.x_3544_3.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28336(rightRange));
+                                bool needsRename = Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28336(rightRange));
                                 if (needsRename) {
                                     var renamed = Subst.subst_tv.Invoke(rightRange).Invoke(rightName).Invoke(new Terms.V_Var(new Terms.GV_Bound<string>(leftName)));
                                     if (renamed is Prims.DconDepTuple<Terms.typ, Subst.SubstT>) {
@@ -190,7 +190,7 @@ public partial class Typing {
                                 // Works like the value-product case, but the substitution is
                                 // type-for-type (subst_tt with T_Var), and the alias entry is
                                 // AL2_Kind.
-                                bool needsRename = Typing.x_3544_3.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28336(rightBody));
+                                bool needsRename = Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28336(rightBody));
                                 if (needsRename) {
                                     var renamed = Subst.subst_tt.Invoke(rightBody).Invoke(rightName).Invoke(new Terms.T_Var(new Terms.GV_Bound<string>(leftName)));
                                     if (renamed is Prims.DconDepTuple<Terms.typ, Subst.SubstT>) {

@@ -227,7 +227,7 @@ public partial class Typing {
       }
       else {
         // field_2 is the kind-equivalence function. It is stored here but never called in this
-        // method; kind comparisons go through x_3576_11 instead.
+        // method; kind comparisons go through kindBoundBodyEquiv instead.
         it = ((Util.MkFix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>)(object) iu).field_2;
         // field_1 is the type-equivalence function itself. Every structural recursion and every
         // symmetric retry goes through it, not through a direct call, so the recursion stays
@@ -460,10 +460,10 @@ public partial class Typing {
               hd = ((Terms.T_Prod)(object) im).field_3;
               hc = ((Terms.T_Prod)(object) im).field_2;
               hb = ((Terms.T_Prod)(object) im).field_1;
-              // x_3553_11 compares binder types that carry a name. It takes both names, both
+              // typeBoundBodyEquiv compares binder types that carry a name. It takes both names, both
               // domains and both codomains, each pair in left-then-right order, and returns both
               // sub-derivations at once as a pair.
-              gq = Typing.x_3553_11.Invoke(x_3596);
+              gq = Typing.typeBoundBodyEquiv.Invoke(x_3596);
               gr = gq.Invoke(x_3596_1);
               gs = gr.Invoke(x_3596_2);
               gt = gs.Invoke(x_3596_3);
@@ -549,7 +549,7 @@ public partial class Typing {
               gd = ((Terms.T_Ref)(object) im).field_3;
               gc = ((Terms.T_Ref)(object) im).field_2;
               gb = ((Terms.T_Ref)(object) im).field_1;
-              fq = Typing.x_3553_11.Invoke(x_3596);
+              fq = Typing.typeBoundBodyEquiv.Invoke(x_3596);
               fr = fq.Invoke(x_3596_1);
               fs = fr.Invoke(x_3596_2);
               ft = fs.Invoke(x_3596_3);
@@ -632,7 +632,7 @@ public partial class Typing {
               fd = ((Terms.T_Lam)(object) im).field_3;
               fc = ((Terms.T_Lam)(object) im).field_2;
               fb = ((Terms.T_Lam)(object) im).field_1;
-              eq = Typing.x_3553_11.Invoke(x_3596);
+              eq = Typing.typeBoundBodyEquiv.Invoke(x_3596);
               er = eq.Invoke(x_3596_1);
               es = er.Invoke(x_3596_2);
               et = es.Invoke(x_3596_3);
@@ -716,9 +716,9 @@ public partial class Typing {
               ed = ((Terms.T_ProdK)(object) im).field_3;
               ec = ((Terms.T_ProdK)(object) im).field_2;
               eb = ((Terms.T_ProdK)(object) im).field_1;
-              // x_3576_11 returns a pair of a kind derivation (fst) and a type derivation (snd).
+              // kindBoundBodyEquiv returns a pair of a kind derivation (fst) and a type derivation (snd).
               // The binder kinds are therefore proved with kind equivalence, not type equivalence.
-              dq = Typing.x_3576_11.Invoke(x_3596);
+              dq = Typing.kindBoundBodyEquiv.Invoke(x_3596);
               dr = dq.Invoke(x_3596_1);
               ds = dr.Invoke(x_3596_2);
               dt = ds.Invoke(x_3596_3);
@@ -996,9 +996,9 @@ public partial class Typing {
                   bf = be.Invoke(bq);
                   bb = Prims.print_stderr;
                   bc = bb.Invoke(bf);
-                  // x_3523 is called with both types and the locbindings. Its Unit result is not
+                  // typeEqualityTrace is called with both types and the locbindings. Its Unit result is not
                   // used, and it does not change the answer, which is NoneP.
-                  ay = Typing.x_3523.Invoke(x_3596_5);
+                  ay = Typing.typeEqualityTrace.Invoke(x_3596_5);
                   az = ay.Invoke(x_3596_6);
                   ba = az.Invoke(x_3596_3);
                   // A bound left variable with no recorded equality fails here. No symmetric retry

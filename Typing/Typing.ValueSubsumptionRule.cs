@@ -105,7 +105,7 @@ public partial class Typing {
             // Asks whether the value's type is a subtype of the expected type in the same three
             // environments, with the value's type passed first and the expected type second.
             // Swapping them would check the opposite direction.
-            var matchValue = Typing.x_3976_5.Invoke(this.x_4022_1).Invoke(this.x_4022_2).Invoke(this.x_4022_3).Invoke(this.x_4022_6).Invoke(this.x_4022_7);
+            var matchValue = Typing.subtypeCheck.Invoke(this.x_4022_1).Invoke(this.x_4022_2).Invoke(this.x_4022_3).Invoke(this.x_4022_6).Invoke(this.x_4022_7);
             // Tag 1 is the empty case, meaning no subtyping evidence was found, so the value is
             // rejected with NoneP and no exception.
             if (matchValue.__tag == 1) {
