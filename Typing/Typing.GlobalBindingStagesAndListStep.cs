@@ -137,7 +137,7 @@ public partial class Typing
       // lists, both name sets and the current evidence, giving new evidence and updated name lists
       // and sets.
       Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>> checkedBinding =
-      Typing.x_5054_8.Invoke(x_5095_1).Invoke(x_5095_2).Invoke(binding).Invoke(x_5095_4).Invoke(x_5095_5).Invoke(x_5095_6).Invoke(x_5095_7).Invoke(x_5095_8);
+      Typing.checkGlobalBinding.Invoke(x_5095_1).Invoke(x_5095_2).Invoke(binding).Invoke(x_5095_4).Invoke(x_5095_5).Invoke(x_5095_6).Invoke(x_5095_7).Invoke(x_5095_8);
       // All four nested layers must be the concrete DconDepTuple case before their fields can be
       // read; if any layer is some other DepTuple subclass the match fails and the throw below is
       // reached.
@@ -149,7 +149,7 @@ public partial class Typing
         // Recurses on the tail with the outputs of this step, so each binding is checked against
         // the names and evidence produced by the binding before it. With bindings a then b, b sees
         // the name sets already extended by a.
-        return Typing.x_5095.Invoke(x_5095_1)
+        return Typing.checkGlobalBindingList.Invoke(x_5095_1)
           .Invoke(new Prims.Cons<Env.fvbinding>(binding, x_5095_2))
           .Invoke(rest)
           .Invoke(firstNamesResult.fst)

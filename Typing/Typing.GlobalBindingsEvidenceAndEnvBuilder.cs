@@ -113,14 +113,14 @@ public partial class Typing
                 return bn;
             }
             // Tag 2 is a cons cell: the tail is checked first by a recursive call through
-            // Typing.x_5102, so the head binding is added on top of evidence that already covers
+            // Typing.globalBindingsEvidence, so the head binding is added on top of evidence that already covers
             // the rest of the list.
             if (be.__tag == 2) {
                 bd = ((Prims.Cons<Env.fvbinding>)be).field_2;
                 bc = ((Prims.Cons<Env.fvbinding>)be).field_1;
                 // The recursion reuses the same inductives and the same wfI proof at every level,
                 // so that proof is built only once, before the walk over the bindings starts.
-                az = Typing.x_5102.Invoke(this.x_5102_1);
+                az = Typing.globalBindingsEvidence.Invoke(this.x_5102_1);
                 ba = az.Invoke(this.x_5102_2);
                 bb = ba.Invoke(bd);
                 // Each nested DepTuple is unpacked one level at a time. Tag 1 is the only
@@ -140,9 +140,9 @@ public partial class Typing
                                 ar = ((Prims.DconDepTuple<Env.VlNames, Env.TyNames>)au).fst;
                                 // The head binding, the checked tail, both string lists, the
                                 // VlNames and TyNames, and the tail's wfIG are passed to
-                                // Typing.x_5054_8 in this order. Changing the order of the curried
+                                // Typing.checkGlobalBinding in this order. Changing the order of the curried
                                 // arguments changes which value each parameter receives.
-                                ak = Typing.x_5054_8.Invoke(this.x_5102_1);
+                                ak = Typing.checkGlobalBinding.Invoke(this.x_5102_1);
                                 al = ak.Invoke(bd);
                                 am = al.Invoke(bc);
                                 an = am.Invoke(av);
@@ -199,7 +199,7 @@ public partial class Typing
     }
     
     /// <summary>
-    /// Entry closure: checks the inductives through Typing.x_5018, then checks the global bindings
+    /// Entry closure: checks the inductives through Typing.checkInductiveDeclarations, then checks the global bindings
     /// against them.
     /// </summary>
     public class Cy_0_35075 : FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>
@@ -221,7 +221,7 @@ public partial class Typing
             // The inductive declarations are checked first. The resulting wfI proof is then handed
             // to the walk over the global bindings, so a failure here stops the work before any
             // global binding is looked at.
-            Prims.DepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>> aq = Typing.x_5018.Invoke(x_5137);
+            Prims.DepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>> aq = Typing.checkInductiveDeclarations.Invoke(x_5137);
             if (aq.__tag == 1) {
                 ap = ((Prims.DconDepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>)aq).snd;
                 ao = ((Prims.DconDepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>)aq).fst;
@@ -230,7 +230,7 @@ public partial class Typing
                 if (ap.__tag == 1) {
                     an = ((Prims.DconDepTuple<Typing.DistinctINames, Typing.DistinctConstrs>)ap).snd;
                     am = ((Prims.DconDepTuple<Typing.DistinctINames, Typing.DistinctConstrs>)ap).fst;
-                    ak = Typing.x_5102.Invoke(x_5137);
+                    ak = Typing.globalBindingsEvidence.Invoke(x_5137);
                     al = ak.Invoke(ao);
                     return al.Invoke(x_5137_1);
                 }
@@ -308,7 +308,7 @@ public partial class Typing
             if (av.__tag == 2) {
                 au = ((Prims.Cons<Env.locbinding>)av).field_2;
                 at = ((Prims.Cons<Env.locbinding>)av).field_1;
-                ap = Typing.x_5142.Invoke(this.x_5142_1);
+                ap = Typing.initialEnv.Invoke(this.x_5142_1);
                 aq = ap.Invoke(this.x_5142_2);
                 ar = aq.Invoke(this.x_5142_3);
                 @as = ar.Invoke(au);

@@ -83,7 +83,7 @@ public partial class Typing {
           // The tail is processed first because every proof for the head is built on the tail's
           // well-formedness proof and distinctness proofs.
           Prims.DepTuple<wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>> _unmatchedVar_3676_702 =
-            Typing.x_5018.Invoke(as_1);
+            Typing.checkInductiveDeclarations.Invoke(as_1);
           if (_unmatchedVar_3676_702.__tag == 1) {
             Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs> _unmatchedVar_3676_703 =
               ((Prims.DconDepTuple<wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>)
@@ -99,14 +99,14 @@ public partial class Typing {
               // wrapped in W and unwrapped below only when its tag is 1, so a duplicate name ends
               // in the exception.
               FiniteSet.W<Typing.DistinctINames> idInames =
-                Typing.x_4984_7.Invoke(as_1).Invoke(_unmatchedVar_3676_705).Invoke(_unmatchedVar_3678);
+                Typing.extendDistinctINames.Invoke(as_1).Invoke(_unmatchedVar_3676_705).Invoke(_unmatchedVar_3678);
               FiniteSet.W<Typing.DistinctConstrs> idIConstr_names =
-                Typing.x_5003_7.Invoke(as_1).Invoke(_unmatchedVar_3676_704).Invoke(_unmatchedVar_3678);
+                Typing.extendDistinctConstrs.Invoke(as_1).Invoke(_unmatchedVar_3676_704).Invoke(_unmatchedVar_3678);
               // Kinds are checked against the tail only, so a type's parameter kinds cannot
               // mention the type itself. The None argument means no base kind is fixed in advance,
               // and the check returns the one it infers, knd1.
               Prims.DepTuple<Terms.basekind, wfIKinds> y__wfgGenerated =
-                Typing.x_4908.Invoke(as_1).Invoke(new WFIG_Nil(as_1, wfgtail)).Invoke(K_)
+                Typing.checkInductiveKinds.Invoke(as_1).Invoke(new WFIG_Nil(as_1, wfgtail)).Invoke(K_)
                   .Invoke(new Prims.None<Terms.basekind>());
               if (y__wfgGenerated.__tag == 1) {
                 wfIKinds wfIKki = ((Prims.DconDepTuple<Terms.basekind, wfIKinds>)y__wfgGenerated).snd;
@@ -133,9 +133,9 @@ public partial class Typing {
                       Env.inductive emptyInd = new Env.MkIndType(K_, new Prims.Nil<Env.constructor>());
                       Prims.list<Env.inductive> res_wfIn3 = new Prims.Cons<Env.inductive>(emptyInd, as_1);
                       FiniteSet.W<Typing.DistinctINames> idEmptyInames =
-                        Typing.x_4984_7.Invoke(as_1).Invoke(_unmatchedVar_3676_705).Invoke(emptyInd);
+                        Typing.extendDistinctINames.Invoke(as_1).Invoke(_unmatchedVar_3676_705).Invoke(emptyInd);
                       FiniteSet.W<Typing.DistinctConstrs> idEmptyConstr_names =
-                        Typing.x_5003_7.Invoke(as_1).Invoke(_unmatchedVar_3676_704).Invoke(emptyInd);
+                        Typing.extendDistinctConstrs.Invoke(as_1).Invoke(_unmatchedVar_3676_704).Invoke(emptyInd);
                       Prims.DepTuple<FiniteSet.W<Typing.DistinctINames>, FiniteSet.W<Typing.DistinctConstrs>>
                         y_outputs_010 =
                           new Prims.DconDepTuple<FiniteSet.W<Typing.DistinctINames>,
@@ -162,7 +162,7 @@ public partial class Typing {
                             // refer to the type being declared. Only the kinds and the computed
                             // base kind knd1 are shared with the final proof.
                             FiniteSet.W<wfConstrs> y__wfcGenerated =
-                              Typing.x_4966.Invoke(res_wfIn3).Invoke(new WFIG_Nil(res_wfIn3, res_wfIn9))
+                              Typing.checkConstructors.Invoke(res_wfIn3).Invoke(new WFIG_Nil(res_wfIn3, res_wfIn9))
                                 .Invoke(K_).Invoke(Constrs_).Invoke(knd1);
                             if (y__wfcGenerated.__tag == 1) {
                               wfConstrs res_wfcGenerated = ((FiniteSet.MkW<wfConstrs>)y__wfcGenerated).field_1;

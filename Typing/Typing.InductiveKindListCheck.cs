@@ -47,7 +47,7 @@ public partial class Typing {
             var headKind = ((Prims.DconDepTuple<Terms.basekind, Typing.wfK>)kindResult).fst;
             // The tail is checked with this head's base kind passed down, so the last element's
             // empty case returns that same kind.
-            var restResult = Typing.x_4908.Invoke(x_4908_1)
+            var restResult = Typing.checkInductiveKinds.Invoke(x_4908_1)
               .Invoke(x_4908_2)
               .Invoke(tail)
               .Invoke(new Prims.Some<Terms.basekind>(headKind));

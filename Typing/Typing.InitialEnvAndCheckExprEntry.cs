@@ -56,7 +56,7 @@ public partial class Typing {
             // The environment builder is applied one argument at a time in the order inductives,
             // free-variable bindings, graph, local bindings; the curried types fix this order and
             // a swap will not compile.
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> envFromInductives = Typing.x_5142.Invoke(x_5150);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> envFromInductives = Typing.initialEnv.Invoke(x_5150);
             Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> envFromBindings = envFromInductives.Invoke(x_5150_1);
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> envFromGraph = envFromBindings.Invoke(x_5150_2);
             // The environment is rebuilt from the same inductives, free-variable bindings and

@@ -157,7 +157,7 @@ public partial class Typing
   }
 
   /// <summary>
-  /// x_4984_7: the inductive names stay distinct when the declaration x_4984_2 joins x_4984: its
+  /// extendDistinctINames: the inductive names stay distinct when the declaration x_4984_2 joins x_4984: its
   /// kinds' names are added to the flattened names, which must remain distinct.
   /// </summary>
   public class Cy_0_27816 : FSharpFunc<LI, FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>>>

@@ -38,8 +38,8 @@ namespace Main {
         }
         Prims.list<Env.inductive> inds = Reader.List(inductives);
         Prims.list<Env.fvbinding> fvs = Reader.List(globals);
-        var wfI = ((Prims.DconDepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>)Typing.x_5018.Invoke(inds)).fst;
-        var wfIG = ((Prims.DconDepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>)Typing.x_5102.Invoke(inds).Invoke(wfI).Invoke(fvs)).fst;
+        var wfI = ((Prims.DconDepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>)Typing.checkInductiveDeclarations.Invoke(inds)).fst;
+        var wfIG = ((Prims.DconDepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>)Typing.globalBindingsEvidence.Invoke(inds).Invoke(wfI).Invoke(fvs)).fst;
         Prims.list<Env.locbinding> locals = new Prims.Nil<Env.locbinding>();
         foreach (var binding in lets)
           locals = Certify.certifyLetBinding.Invoke(false).Invoke(args[1]).Invoke(inds).Invoke(fvs).Invoke(wfIG).Invoke(locals).Invoke(binding.Item1).Invoke(binding.Item2).Certify_bindings;
