@@ -61,7 +61,7 @@ public partial class Typing {
                                         {
                                             var subst_x = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue2).snd;
                                             var t_x = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue2).fst;
-                                            var g = Typing.x_3490.Invoke(x_3490_1);
+                                            var g = Typing.bindConstructorVars.Invoke(x_3490_1);
                                             var gA = g.Invoke(x_3490_2);
                                             var gB = gA.Invoke(x_3490_3);
                                             // Recurses on the instantiated type with the new
@@ -153,7 +153,7 @@ public partial class Typing {
                                                         {
                                                             var e_x = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue5).fst;
                                                             var subst_e = ((DconDepTuple<Terms.typ, Subst.SubstT>)matchValue5).snd;
-                                                            var l = Typing.x_3490.Invoke(x_3490_1);
+                                                            var l = Typing.bindConstructorVars.Invoke(x_3490_1);
                                                             var lA = l.Invoke(x_3490_2);
                                                             var lB = lA.Invoke(x_3490_3);
                                                             // Passes an empty type-variable list because this

@@ -175,7 +175,7 @@ public partial class Typing {
                 // The concreteness test uses the expected kind x_4966_5. By this point it has
                 // already compared equal to the constructor's actual base kind, so checking either
                 // kind gives the same answer.
-                Prims.optionP<Typing.ConcreteKind> concreteCheck = (Prims.optionP<Typing.ConcreteKind>) Typing.x_3453_3.Invoke(x_4966_5);
+                Prims.optionP<Typing.ConcreteKind> concreteCheck = (Prims.optionP<Typing.ConcreteKind>) Typing.concreteKindOf.Invoke(x_4966_5);
                 // The afn result and the concreteness result are paired so that a single match can
                 // unpack both. Neither is inspected until the pair is opened.
                 Prims.DepTuple<FiniteSet.W<Typing.constrAfn>, Prims.optionP<Typing.ConcreteKind>> checks = (Prims.DepTuple<FiniteSet.W<Typing.constrAfn>, Prims.optionP<Typing.ConcreteKind>>) new Prims.DconDepTuple<FiniteSet.W<Typing.constrAfn>, Prims.optionP<Typing.ConcreteKind>> (afnResult, concreteCheck);

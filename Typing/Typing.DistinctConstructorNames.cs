@@ -57,10 +57,10 @@ public partial class Typing {
                                 (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Util.Zip<Env.constructor, string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Env.constructor, Prims.DepTuple<string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Append<string>, Util.Zip<Env.constructor, string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>>>>>>>>>>)extendZipString.TyApp<Env.ex<Terms.typ, Util.Eq<Env.constructor>>>();
                             // extendZip receives the known constructors and their names, the
                             // existing zip, and the full constructor list, and uses
-                            // Typing.x_2437_3 to give each constructor a name and its witness; tag
+                            // Typing.constructorNameAndType to give each constructor a name and its witness; tag
                             // 1 is treated as failure and tag 2 as a result.
                             Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Append<string>, Util.Zip<Env.constructor, string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>>>>> extendZipResult =
-                                extendZipFn.Invoke(constrList).Invoke(constrNames).Invoke(fieldsZip).Invoke(allConstrs).Invoke(Typing.x_2437_3);
+                                extendZipFn.Invoke(constrList).Invoke(constrNames).Invoke(fieldsZip).Invoke(allConstrs).Invoke(Typing.constructorNameAndType);
                             // On failure the error names the inductive being added, so the type
                             // causing the conflict can be identified.
                             if (extendZipResult.__tag == 1) {

@@ -55,7 +55,7 @@ public partial class Typing {
           Terms.basekind kind = baseKind.field_1;
           // Only a base kind that x_4787_3453_3 accepts as concrete may be given to a term
           // variable; a None here leads to the first failure message.
-          Prims.optionP<Typing.ConcreteKind> concrete = Typing.x_3453_3.Invoke(kind);
+          Prims.optionP<Typing.ConcreteKind> concrete = Typing.concreteKindOf.Invoke(kind);
           Prims.SomeP<Typing.ConcreteKind> someConcrete = concrete as Prims.SomeP<Typing.ConcreteKind>;
           if(someConcrete != null){
             // The new well-formedness proof is built from the not-member evidence, the

@@ -184,10 +184,10 @@ public partial class Typing {
       if (typ_ is Terms.T_VApp) {
         var value_ = ((Terms.T_VApp)typ_).field_2;
         var typ_1 = ((Terms.T_VApp)typ_).field_1;
-        // Recurses through the shared static Typing.x_2404 on the head only, so the argument type
+        // Recurses through the shared static Typing.inductiveHeadOfType on the head only, so the argument type
         // or value is never inspected. The recursion depth equals the number of stacked
         // applications.
-        var r_is_tmp_3 = Typing.x_2404.Invoke(typ_1);
+        var r_is_tmp_3 = Typing.inductiveHeadOfType.Invoke(typ_1);
         // A head that is not an inductive type makes the whole application fail. Tag 1 is None and
         // tag 2 is Some.
         if (r_is_tmp_3.__tag == 1) {
@@ -213,7 +213,7 @@ public partial class Typing {
       if (typ_ is Terms.T_App) {
         var typ_2 = ((Terms.T_App)typ_).field_2;
         var typ_3 = ((Terms.T_App)typ_).field_1;
-        var r_is_tmp_5 = Typing.x_2404.Invoke(typ_3);
+        var r_is_tmp_5 = Typing.inductiveHeadOfType.Invoke(typ_3);
         if (r_is_tmp_5.__tag == 1) {
           return new Prims.None<Prims.DepTuple<string, Typing.BaseType>>();
         }

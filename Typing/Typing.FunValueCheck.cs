@@ -47,7 +47,7 @@ public partial class Typing {
       }
       var baseKind = baseKindCase.field_1;
 
-      var concreteKindOption = Typing.x_3453_3.Invoke(baseKind);
+      var concreteKindOption = Typing.concreteKindOf.Invoke(baseKind);
       // Tag 1 is the case with no concrete kind, so a base kind with no concrete counterpart is
       // rejected with the same message as a non-base kind.
       if (concreteKindOption.__tag == 1) {
@@ -111,8 +111,8 @@ public partial class Typing {
       var resultDerivation = resultPartitionPair.snd;
 
       // The arrow type is built from the parameter name, the parameter type and the body type.
-      // Typing.x_2913_4 pairs it with an AQual that depends on resultNames.
-      var qualifiedArrow = Typing.x_2913_4.Invoke(resultNames).Invoke(new Terms.T_Prod(x_4461_1, x_4461_2, bodyType));
+      // Typing.affineQualify pairs it with an AQual that depends on resultNames.
+      var qualifiedArrow = Typing.affineQualify.Invoke(resultNames).Invoke(new Terms.T_Prod(x_4461_1, x_4461_2, bodyType));
       if (!(qualifiedArrow is Prims.DconDepTuple<Terms.typ, Typing.AQual> arrowPair)) {
         throw new Exception("Incomplete pattern match!");
       }

@@ -42,7 +42,7 @@ public partial class Typing {
 
       // Strips qualifiers from the function's type; any result other than tag 1 means no function
       // type was found and is reported as an error, not a crash.
-      var stripped = Typing.x_2908_3.Invoke(funcType);
+      var stripped = Typing.stripQualifier.Invoke(funcType);
       if (stripped.__tag != 1) {
         return RaiseNotFunction(funcType);
       }

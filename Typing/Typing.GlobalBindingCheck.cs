@@ -43,7 +43,7 @@ public partial class Typing {
                         Terms.basekind kb = ((Terms.K_Base)(_4_15557)).field_1;
                         // A base kind must map to a ConcreteKind; if it does not, the binding
                         // fails with "wfg: fail1", the same message as a duplicate name.
-                        Prims.optionP<Typing.ConcreteKind> k = Typing.x_3453_3.Invoke(kb);
+                        Prims.optionP<Typing.ConcreteKind> k = Typing.concreteKindOf.Invoke(kb);
                         Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Util.DisjStar<FiniteSet.Mem<string>, FiniteSet.NotMem<string>>>> FStar_1018_5066 = (Microsoft.FSharp.Core.FSharpFunc<string, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Util.DisjStar<FiniteSet.Mem<string>, FiniteSet.NotMem<string>>>>)FiniteSet.decideMem.TyApp<string>();
                         Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Util.DisjStar<FiniteSet.Mem<string>, FiniteSet.NotMem<string>>> FStar_1024_5067 = FStar_1018_5066.Invoke(y);
                         // Membership is decided only against the value name list, so a value may

@@ -41,7 +41,7 @@ public partial class Typing {
               var rangeBase = ((Terms.K_Base)rangeKind).field_1;
               // Tag 1 is the rejection path. Tag 2 carries the ConcreteKind witness that the
               // derivation needs.
-              var concrete = Typing.x_3453_3.Invoke(rangeBase);
+              var concrete = Typing.concreteKindOf.Invoke(rangeBase);
               if (concrete.__tag == 1) {
                 var rangeToString = (FSharpFunc<Terms.basekind, string>)(object) Util.tostr.TyApp<Terms.basekind>();
                 var rangeText = rangeToString.Invoke(rangeBase);

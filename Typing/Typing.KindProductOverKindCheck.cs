@@ -40,7 +40,7 @@ public partial class Typing
 
             // Compatibility is checked domain-then-range; swapping the arguments would ask a
             // different question if the relation is not symmetric.
-            var compat = Typing.x_2459_6.Invoke(domainKind).Invoke(rangeKind);
+            var compat = Typing.checkKindCompat.Invoke(domainKind).Invoke(rangeKind);
             // Tag 2 carries a KindCompat witness, which the product proof needs; tag 1 carries
             // none and leads to the error path.
             if (compat.__tag == 2)

@@ -61,7 +61,7 @@ public partial class Typing {
 
       // Tag 2 holds a VIndexKindCompat witness and tag 1 means incompatible. Any other tag falls
       // through to the final throw.
-      var compat = Typing.x_2474_6.Invoke(domainBase).Invoke(codomainBase);
+      var compat = Typing.checkVIndexKindCompat.Invoke(domainBase).Invoke(codomainBase);
       if (compat.__tag == 2) {
         Typing.VIndexKindCompat proof = ((Prims.SomeP<Typing.VIndexKindCompat>)compat).field_1;
         // The witness and both sub-proofs go into WFK_ProdT. The arrow's kind is the range's base

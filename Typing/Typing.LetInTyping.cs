@@ -244,10 +244,10 @@ public partial class Typing {
                                         throw new System.Exception("Incomplete pattern match!");
                                       } else {
                                         Terms.basekind bodyBaseKind = ((Terms.K_Base)(object)secondKind).field_1;
-                                        // x_2487_2 is given the body base kind first and the bound
+                                        // checkKindCompatElim is given the body base kind first and the bound
                                         // base kind second. Swapping the two arguments changes
                                         // which pair is tested.
-                                        Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompatElim>> compatWithBody = Typing.x_2487_2.Invoke(bodyBaseKind);
+                                        Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompatElim>> compatWithBody = Typing.checkKindCompatElim.Invoke(bodyBaseKind);
                                         Prims.optionP<Typing.KindCompatElim> compat = compatWithBody.Invoke(boundBaseKind);
                                         // Tag 1 of optionP is the empty case. The let form is
                                         // rejected with a message naming both kinds.
@@ -259,7 +259,7 @@ public partial class Typing {
                                           Microsoft.FSharp.Core.FSharpFunc<string, string> concatBody = concat1.Invoke(bodyKindText);
                                           // The message puts the body kind before the separator
                                           // and the bound kind after it, the same order as the
-                                          // arguments given to x_2487_2.
+                                          // arguments given to checkKindCompatElim.
                                           string bodyWithSeparator = concatBody.Invoke(" ^^ ");
                                           Prims.All toStrGeneric2 = Util.tostr;
                                           Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, string> toStr2 = (Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, string>)(object)toStrGeneric2.TyApp<Terms.basekind>();

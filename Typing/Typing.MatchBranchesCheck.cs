@@ -59,7 +59,7 @@ public partial class Typing
 			// The pattern is matched against constType, so the constant must be typed before this
 			// call. A failed match surfaces as an exception from the tag check below rather than
 			// as a separate error result.
-			var patternMatch = Typing.x_3041_4.Invoke(x_4279_8).Invoke(x_4279_9).Invoke(constType).Invoke(x_4280_2);
+			var patternMatch = Typing.unifyAndMatchPattern.Invoke(x_4279_8).Invoke(x_4279_9).Invoke(constType).Invoke(x_4280_2);
 			if (patternMatch.__tag != 1)
 				throw new Exception("Incomplete pattern match!");
 			var patternMatchCase = (Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>)patternMatch;

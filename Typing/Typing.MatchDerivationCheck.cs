@@ -55,7 +55,7 @@ public partial class Typing
       // Asks whether eliminating a value of this base kind into the target universe is allowed.
       // Tag 1 means no evidence exists and tag 2 carries the KindCompatElim proof that the
       // derivation needs.
-      Prims.optionP<Typing.KindCompatElim> compat = Typing.x_2487_2.Invoke(baseKind).Invoke(x_4220_7);
+      Prims.optionP<Typing.KindCompatElim> compat = Typing.checkKindCompatElim.Invoke(baseKind).Invoke(x_4220_7);
       if (compat.__tag == 1)
       {
         FSharpFunc<string, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> raiseCompat = (FSharpFunc<string, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>)Prims.raise.TyApp<Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>();

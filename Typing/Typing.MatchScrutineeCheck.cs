@@ -41,10 +41,10 @@ public partial class Typing
       Terms.typ dconType = dcon.fst;
       Env.ICompBinds_C dconComp = dcon.snd;
 
-      // Binds the pattern's variables: x_3490 receives the constructor's type plus the type and
+      // Binds the pattern's variables: bindConstructorVars receives the constructor's type plus the type and
       // value arguments and returns new local bindings and an extended context. It runs only after
       // the lookup succeeds, because it needs dconType.
-      if (!(Typing.x_3490.Invoke(x_4306).Invoke(x_4306_7).Invoke(x_4306_8).Invoke(x_4306_9).Invoke(dconType).Invoke(x_4306_3).Invoke(x_4306_4).Invoke(x_4306_12) is Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Typing.Bindings, Ctx>> extended)) throw new System.Exception("Incomplete pattern match!");
+      if (!(Typing.bindConstructorVars.Invoke(x_4306).Invoke(x_4306_7).Invoke(x_4306_8).Invoke(x_4306_9).Invoke(dconType).Invoke(x_4306_3).Invoke(x_4306_4).Invoke(x_4306_12) is Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Typing.Bindings, Ctx>> extended)) throw new System.Exception("Incomplete pattern match!");
       Prims.list<Env.locbinding> locals = extended.fst;
       if (!(extended.snd is Prims.DconDepTuple<Typing.Bindings, Ctx> extendedBindings)) throw new System.Exception("Incomplete pattern match!");
       Typing.Bindings bindings = extendedBindings.fst;

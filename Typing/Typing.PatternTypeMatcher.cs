@@ -4,7 +4,7 @@ public partial class Typing {
 
 public partial class Cy_0_27930: FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>> {
 /// <summary>
-/// This class is the innermost step of the curried matcher x_2983, applied as context, then names,
+/// This class is the innermost step of the curried matcher matchPatternValueVars, applied as context, then names,
 /// then current type, then target. It handles one name per call and returns bindings, the values
 /// used, and PatternTypeMatch evidence. An empty or exhausted name list, an unmatched type or an
 /// unexpected shape ends in an exception, never in a partial result.
@@ -23,9 +23,9 @@ return ((Microsoft.FSharp.Core.FSharpFunc<string, Prims.DepTuple<Prims.list<Env.
 } else if (output_var_0 is Prims.Cons<string>) {
 string v_tag = ((Prims.Cons<string>)(object)output_var_0).field_1;
 Prims.list<string> v_ts = ((Prims.Cons<string>)(object)output_var_0).field_2;
-// x_2975_5 builds a per-name test for bindings. FiniteSet.find returns the first binding in
+// valueEqualityFor builds a per-name test for bindings. FiniteSet.find returns the first binding in
 // x_2983_1 that passes the test, together with the test's witness and a membership proof.
-Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Prims.optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>> pat_var_0 = Typing.x_2975_5.Invoke(v_tag);
+Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Prims.optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>> pat_var_0 = Typing.valueEqualityFor.Invoke(v_tag);
 Prims.All dictElem_0 = (Prims.All)(object)FiniteSet.find.TyApp<Env.locbinding>();
 Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Prims.optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Env.locbinding, Prims.DepTuple<Env.ex<Terms.value, Util.Eq<Env.locbinding>>, FiniteSet.Mem<Env.locbinding>>>>>> pat_var_1 = (Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Prims.optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Env.locbinding, Prims.DepTuple<Env.ex<Terms.value, Util.Eq<Env.locbinding>>, FiniteSet.Mem<Env.locbinding>>>>>>)(object)dictElem_0.TyApp<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>();
 Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Env.locbinding, Prims.DepTuple<Env.ex<Terms.value, Util.Eq<Env.locbinding>>, FiniteSet.Mem<Env.locbinding>>>>> pat_var_2 = pat_var_1.Invoke(pat_var_0);
@@ -76,7 +76,7 @@ Subst.SubstT v_s = ((Prims.DconDepTuple<Terms.typ, Subst.SubstT>)(object)output_
 Terms.typ v_tau = ((Prims.DconDepTuple<Terms.typ, Subst.SubstT>)(object)output_var_15).fst;
 // The recursion is on v_ts, the tail of the name list, which makes the list shorter on every call.
 // It reuses the same context x_2983_1 and target x_2983_4.
-Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>> output_var_16 = Typing.x_2983.Invoke(x_2983_1).Invoke(v_ts).Invoke(v_tau).Invoke(x_2983_4);
+Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>> output_var_16 = Typing.matchPatternValueVars.Invoke(x_2983_1).Invoke(v_ts).Invoke(v_tau).Invoke(x_2983_4);
 if (output_var_16 is Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>) {
 Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch> output_var_17 = ((Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>)(object)output_var_16).snd;
 Prims.list<Env.locbinding> v_g1 = ((Prims.DconDepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>)(object)output_var_16).fst;
@@ -120,11 +120,11 @@ throw new System.Exception("Incomplete pattern match!");
 }
 throw new System.Exception("Incomplete pattern match!");
 }
-// Reached when no binding in x_2983_1 satisfies the x_2975_5 predicate for v_tag, so v_tag stays
+// Reached when no binding in x_2983_1 satisfies the valueEqualityFor predicate for v_tag, so v_tag stays
 // unreplaced in x_2983_3 and the remaining names are matched against the same type. The collected
 // bindings and values come back unchanged, with no entry for v_tag.
 if (output_var_6.__tag == 1) {
-Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> pat_var_15 = Typing.x_2983.Invoke(x_2983_1);
+Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> pat_var_15 = Typing.matchPatternValueVars.Invoke(x_2983_1);
 Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> pat_var_16 = pat_var_15.Invoke(v_ts);
 Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>> pat_var_17 = pat_var_16.Invoke(x_2983_3);
 Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>> output_var_19 = pat_var_17.Invoke(x_2983_4);

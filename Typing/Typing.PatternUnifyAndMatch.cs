@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 public partial class Typing
 {
   /// <summary>
-  /// Curried stage of x_3014 that holds the bindings and both name lists, then captures one type
+  /// Curried stage of matchPatternTypeVars that holds the bindings and both name lists, then captures one type
   /// and builds Cy_0_28025.
   /// </summary>
   public class MatchTypeVarsAwaitingPatternType : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>
@@ -26,7 +26,7 @@ public partial class Typing
     }
   }
   /// <summary>
-  /// Curried stage of x_3014 that holds the bindings and the first name list, then waits for the
+  /// Curried stage of matchPatternTypeVars that holds the bindings and the first name list, then waits for the
   /// second.
   /// </summary>
   public class MatchTypeVarsAwaitingSecondNames : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>
@@ -46,7 +46,7 @@ public partial class Typing
     }
   }
   /// <summary>
-  /// Curried stage of x_3014 that holds only the bindings.
+  /// Curried stage of matchPatternTypeVars that holds only the bindings.
   /// </summary>
   public class MatchTypeVarsAwaitingFirstNames : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>
   {
@@ -63,7 +63,7 @@ public partial class Typing
     }
   }
   /// <summary>
-  /// Entry point of the curried x_3014 chain. Each argument is stored in a new closure, and nothing
+  /// Entry point of the curried matchPatternTypeVars chain. Each argument is stored in a new closure, and nothing
   /// is evaluated until all five arguments are supplied.
   /// </summary>
   public class Cy_0_28029 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>>
@@ -81,7 +81,7 @@ public partial class Typing
   /// <summary>
   /// Last stage of a curried function over two name lists, the pattern type and the scrutinee type.
   /// It unifies the pattern type with the scrutinee type and, on success, passes the resulting
-  /// bindings on to x_3014.
+  /// bindings on to matchPatternTypeVars.
   /// </summary>
   public class UnifyPatternAwaitingScrutineeType : FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>
   {
@@ -130,16 +130,16 @@ public partial class Typing
         (FSharpFunc<string, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>)(object)Prims.raise.TyApp<Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>();
         return _raise.Invoke("Type of pattern does not match type of scrutinee");
       }
-      // Tag 2 is Some: the unifier's bindings are passed as the first argument to x_3014, followed
+      // Tag 2 is Some: the unifier's bindings are passed as the first argument to matchPatternTypeVars, followed
       // by both name lists and both types in their original order.
       if (_res.__tag == 2)
       {
         Prims.list<Env.locbinding> _ir3 = ((Prims.Some<Prims.list<Env.locbinding>>)(object)_res).field_1;
         bool _ir4 =
         Prims.debug_println.Invoke("returned from unify");
-        // The pattern type and scrutinee type are passed on unchanged, so x_3014 sees the same
+        // The pattern type and scrutinee type are passed on unchanged, so matchPatternTypeVars sees the same
         // pair that unify_typ accepted.
-        return Typing.x_3014.Invoke(_ir3).Invoke(this.x_3041).Invoke(this.x_3041_1).Invoke(this.x_3041_2).Invoke(x_3041_3);
+        return Typing.matchPatternTypeVars.Invoke(_ir3).Invoke(this.x_3041).Invoke(this.x_3041_1).Invoke(this.x_3041_2).Invoke(x_3041_3);
       }
       // Reached only if the option carries a tag other than 1 or 2.
       throw new System.Exception("Incomplete pattern match!");

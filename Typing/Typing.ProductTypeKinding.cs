@@ -89,9 +89,9 @@ public partial class Typing {
         throw new System.Exception("Incomplete pattern match!");
       }
       Terms.basekind domainBase = ((Terms.K_Base)domainKind).field_1;
-      // Typing.x_3453_3 classifies a base kind. Tag 1 takes the error path; tag 2 (SomeP) carries
+      // Typing.concreteKindOf classifies a base kind. Tag 1 takes the error path; tag 2 (SomeP) carries
       // the ConcreteKind evidence that WFT_Prod requires.
-      Prims.optionP<Typing.ConcreteKind> domainConcrete = Typing.x_3453_3.Invoke(domainBase);
+      Prims.optionP<Typing.ConcreteKind> domainConcrete = Typing.concreteKindOf.Invoke(domainBase);
       // The error message is the fixed prefix followed by the base kind rendered by Util.tostr.
       // Prims.raise is instantiated at this method's return type, so this return only exists to
       // satisfy the signature.
@@ -166,7 +166,7 @@ public partial class Typing {
         throw new System.Exception("Incomplete pattern match!");
       }
       Terms.basekind rangeBase = ((Terms.K_Base)rangeKind).field_1;
-      Prims.optionP<Typing.ConcreteKind> rangeConcrete = Typing.x_3453_3.Invoke(rangeBase);
+      Prims.optionP<Typing.ConcreteKind> rangeConcrete = Typing.concreteKindOf.Invoke(rangeBase);
       // The range gets its own message so the error says which side of the arrow lacked a concrete
       // kind.
       if (rangeConcrete.__tag == 1) {

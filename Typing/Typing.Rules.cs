@@ -33,7 +33,7 @@ public partial class Typing
       return new SomeP<Typing.KindCompat>(new Typing.KC_PropAll(k));
     }
   }
-  /// <summary>x_2474_6: VIndexKindCompat of a value-indexed arrow (domain kind, range kind).</summary>
+  /// <summary>checkVIndexKindCompat: VIndexKindCompat of a value-indexed arrow (domain kind, range kind).</summary>
   public class Cy_0_27801 : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>>>
   {
     public override FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>> Invoke(Terms.basekind x_2474) { return new Cy_0_27800(x_2474); }
@@ -50,7 +50,7 @@ public partial class Typing
       return new SomeP<Typing.VIndexKindCompat>(new Typing.VKC_PropAll(k));
     }
   }
-  /// <summary>x_2487_2: KindCompatElim of a let (body kind, bound kind): the same kind, or a computational or affine body.</summary>
+  /// <summary>checkKindCompatElim: KindCompatElim of a let (body kind, bound kind): the same kind, or a computational or affine body.</summary>
   public class Cy_0_27803 : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>>>
   {
     public override FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>> Invoke(Terms.basekind x_2487) { return new Cy_0_27802(x_2487); }
@@ -88,7 +88,7 @@ public partial class Typing
       return new DconDepTuple<LL, Typing.AL2Merge_R>(new Cons<Env.locbinding>(new Env.LB_BvarKind(k.field_2, k.field_3), rest.fst), new Typing.AL2M_ConsKind(x_2517, k.field_1, k.field_2, k.field_3, c.field_2, rest.fst, rest.snd));
     }
   }
-  /// <summary>x_2908_3: a type without its affine qualifier, with the StripQual evidence.</summary>
+  /// <summary>stripQualifier: a type without its affine qualifier, with the StripQual evidence.</summary>
   public class Cy_0_27806 : FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.StripQual>>
   {
     public override DepTuple<Terms.typ, Typing.StripQual> Invoke(Terms.typ t)
@@ -98,7 +98,7 @@ public partial class Typing
       return new DconDepTuple<Terms.typ, Typing.StripQual>(t, new Typing.StripQual_Id(t));
     }
   }
-  /// <summary>x_2913_4: a type made affine when it captures affine names, with the AQual evidence.</summary>
+  /// <summary>affineQualify: a type made affine when it captures affine names, with the AQual evidence.</summary>
   public class Cy_0_27808 : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>>>
   {
     public override FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>> Invoke(Prims.list<string> x_2913) { return new Cy_0_27807(x_2913); }
@@ -113,7 +113,7 @@ public partial class Typing
       return new DconDepTuple<Terms.typ, Typing.AQual>(new Terms.T_Afn(t), new Typing.AQual_Q(x_2913, t));
     }
   }
-  /// <summary>x_2975_5: accepts the value equality that binds the pattern variable x_2975 (LB_VlEq (x, v)).</summary>
+  /// <summary>valueEqualityFor: accepts the value equality that binds the pattern variable x_2975 (LB_VlEq (x, v)).</summary>
   public class Cy_0_27810 : FSharpFunc<string, FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>>
   {
     public override FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>> Invoke(string x_2975) { return new Cy_0_27809(x_2975); }

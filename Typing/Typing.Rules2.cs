@@ -100,7 +100,7 @@ public partial class Typing
         else check = new Typing.AC_Erase(x_4926_5);
         return new FiniteSet.MkW<Typing.constrAfn>(new Typing.CA_Prod(x_4926_2, x_4926_1, x_4926_3, prod.field_1, prod.field_2, k.field_1, prod.field_3, x_4926_5, dom.snd, rest.field_1, check));
       }
-      Prims.option<DepTuple<string, Typing.BaseType>> based = Typing.x_2404.Invoke(x_4926_4);
+      Prims.option<DepTuple<string, Typing.BaseType>> based = Typing.inductiveHeadOfType.Invoke(x_4926_4);
       if (based.__tag != 2) return Fail<FiniteSet.W<Typing.constrAfn>>("A constructor must build its inductive type: " + Show(x_4926_4));
       var nameAndBase = (DconDepTuple<string, Typing.BaseType>)((Some<DepTuple<string, Typing.BaseType>>)based).field_1;
       var find = (FSharpFunc<FSharpFunc<Env.ikind, optionP<Util.TT>>, FSharpFunc<Prims.list<Env.ikind>, option<DepTuple<Env.ikind, DepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>>>>>)((Prims.All)FiniteSet.find.TyApp<Env.ikind>()).TyApp<Util.TT>();
@@ -121,14 +121,14 @@ public partial class Typing
     /// Matches the pattern's type variables x_3014_2 against the equations x_3014_1 found by
     /// unification: a variable with an equation is replaced in the pattern type (PTM_TypeCons),
     /// one without keeps its place (PTM_TypeConsNotMem); the value variables are then matched by
-    /// x_2983. The type arguments come back in the order of the variables.
+    /// matchPatternValueVars. The type arguments come back in the order of the variables.
     /// </summary>
     public override DepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>> Invoke(Terms.typ x_3014_5)
     {
       Cons<string> tvars = x_3014_2 as Cons<string>;
       if (tvars == null)
       {
-        var values = (DconDepTuple<LL, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>)Typing.x_2983.Invoke(x_3014_1).Invoke(x_3014_3).Invoke(x_3014_4).Invoke(x_3014_5);
+        var values = (DconDepTuple<LL, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>)Typing.matchPatternValueVars.Invoke(x_3014_1).Invoke(x_3014_3).Invoke(x_3014_4).Invoke(x_3014_5);
         return new DconDepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>(values.fst,
           new DconDepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>(new Nil<Terms.typ>(), values.snd));
       }
@@ -143,7 +143,7 @@ public partial class Typing
       }
       if (found == null)
       {
-        var rest = (DconDepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>)Typing.x_3014.Invoke(x_3014_1).Invoke(tvars.field_2).Invoke(x_3014_3).Invoke(x_3014_4).Invoke(x_3014_5);
+        var rest = (DconDepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>)Typing.matchPatternTypeVars.Invoke(x_3014_1).Invoke(tvars.field_2).Invoke(x_3014_3).Invoke(x_3014_4).Invoke(x_3014_5);
         var restTypes = (DconDepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>)rest.snd;
         var restValues = (DconDepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>)restTypes.snd;
         return new DconDepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>(rest.fst,
@@ -157,7 +157,7 @@ public partial class Typing
       if (member.__tag != 1) return Fail<DepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>("Impossible---free variables invariant (type variable " + tag + ")");
       var mem = ((Util.InlStar<FiniteSet.Mem<Util.tup<string, FreeNames.vsortT>>, FiniteSet.NotMem<Util.tup<string, FreeNames.vsortT>>>)member).field_1;
       var substituted = (DconDepTuple<Terms.typ, Subst.SubstT>)Subst.subst_tt.Invoke(x_3014_4).Invoke(tag).Invoke(found);
-      var inner = (DconDepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>)Typing.x_3014.Invoke(x_3014_1).Invoke(tvars.field_2).Invoke(x_3014_3).Invoke(substituted.fst).Invoke(x_3014_5);
+      var inner = (DconDepTuple<LL, DepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>)Typing.matchPatternTypeVars.Invoke(x_3014_1).Invoke(tvars.field_2).Invoke(x_3014_3).Invoke(substituted.fst).Invoke(x_3014_5);
       var innerTypes = (DconDepTuple<Prims.list<Terms.typ>, DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>)inner.snd;
       var innerValues = (DconDepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>)innerTypes.snd;
       var appended = (DconDepTuple<LL, FiniteSet.Append<Env.locbinding>>)((FSharpFunc<LL, FSharpFunc<LL, DepTuple<LL, FiniteSet.Append<Env.locbinding>>>>)FiniteSet.append_pf.TyApp<Env.locbinding>())

@@ -27,14 +27,14 @@ using EnvOption = Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple
 /// </summary>
 public partial class Typing
 {
-  public static FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<string, Typing.BaseType>>> x_2404;
-  public static FSharpFunc<Env.constructor, Prims.DepTuple<string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>> x_2437_3;
-  public static FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>>> x_2983;
-  public static FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>> x_3014;
-  public static FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>> x_3041_4;
+  public static FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<string, Typing.BaseType>>> inductiveHeadOfType;
+  public static FSharpFunc<Env.constructor, Prims.DepTuple<string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>> constructorNameAndType;
+  public static FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>>> matchPatternValueVars;
+  public static FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>> matchPatternTypeVars;
+  public static FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>> unifyAndMatchPattern;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>>> extractWfEnv;
-  public static FSharpFunc<Terms.basekind, Prims.optionP<ConcreteKind>> x_3453_3;
-  public static FSharpFunc<fix5<FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.basekind, wfK>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.kind, wfT>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>>>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<Terms.typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<list<Env.locbinding>, DepTuple<Typing.Bindings, option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>>>>>>>>>>> x_3490;
+  public static FSharpFunc<Terms.basekind, Prims.optionP<ConcreteKind>> concreteKindOf;
+  public static FSharpFunc<fix5<FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.basekind, wfK>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.kind, wfT>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>>>>>>>, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<Terms.typ, FSharpFunc<list<string>, FSharpFunc<list<string>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<list<Env.locbinding>, DepTuple<Typing.Bindings, option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>>>>>>>>>>> bindConstructorVars;
   public static FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<list<Env.locbinding>, Unit>>> typeEqualityTrace;
   public static FSharpFunc<string, FSharpFunc<string, FSharpFunc<FSharpFunc<Unit, list<string>>, bool>>> renameCaptures;
   public static FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>>>>>>>>> typeBoundBodyEquiv;
@@ -88,7 +88,7 @@ public partial class Typing
   public static FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>>> checkGlobalBinding;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>>> checkGlobalBindingList;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>> globalBindingsEvidence;
-  public static FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>>> x_2459_6;
+  public static FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>>> checkKindCompat;
   public static FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>>> typeEquivStep;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>> typeEquivCheck;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>> normalizeType;
@@ -111,12 +111,12 @@ public partial class Typing
   public static FSharpFunc<Typing.fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<EnvOption, AppendResult>>>>>> appendLocalBindings;
   public static FSharpFunc<fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>>, FSharpFunc<string, FSharpFunc<Prims.list<Terms.typ>, FSharpFunc<Prims.list<Terms.value>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>>>>> constructorValueRule;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>>> checkConstructors;
-  public static FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.VIndexKindCompat>>> x_2474_6;
-  public static FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompatElim>>> x_2487_2;
+  public static FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.VIndexKindCompat>>> checkVIndexKindCompat;
+  public static FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompatElim>>> checkKindCompatElim;
   public static FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, Prims.DepTuple<Prims.list<Env.locbinding>, Typing.AL2Merge_R>>> mergeAliasBindings;
-  public static FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.StripQual>> x_2908_3;
-  public static FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.AQual>>> x_2913_4;
-  public static FSharpFunc<string, FSharpFunc<Env.locbinding, Prims.optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>> x_2975_5;
+  public static FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.StripQual>> stripQualifier;
+  public static FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.AQual>>> affineQualify;
+  public static FSharpFunc<string, FSharpFunc<Env.locbinding, Prims.optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>> valueEqualityFor;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> kindEquivCheck;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> normalizeKind;
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>>> extendDistinctINames;
@@ -124,14 +124,14 @@ public partial class Typing
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> check_expr;
   static Typing()
   {
-    x_2404 = new Cy_0_27777();
-    x_2437_3 = new Cy_0_27789();
-    x_2983 = new Cy_0_27933();
-    x_3014 = new Cy_0_28029();
-    x_3041_4 = new Cy_0_28096();
+    inductiveHeadOfType = new Cy_0_27777();
+    constructorNameAndType = new Cy_0_27789();
+    matchPatternValueVars = new Cy_0_27933();
+    matchPatternTypeVars = new Cy_0_28029();
+    unifyAndMatchPattern = new Cy_0_28096();
     extractWfEnv = new Cy_0_28100();
-    x_3453_3 = new Cy_0_28101();
-    x_3490 = new Cy_0_28218();
+    concreteKindOf = new Cy_0_28101();
+    bindConstructorVars = new Cy_0_28218();
     typeEqualityTrace = new Cy_0_28266();
     renameCaptures = new Cy_0_28291();
     typeBoundBodyEquiv = new Cy_0_28363();
@@ -186,7 +186,7 @@ public partial class Typing
     checkGlobalBindingList = new Cy_0_35033();
     globalBindingsEvidence = new Cy_0_35066();
     initialEnv = new Cy_0_35104();
-    x_2459_6 = new Cy_0_27793();
+    checkKindCompat = new Cy_0_27793();
     typeEquivStep = new Cy_0_28752();
     typeEquivCheck = new Cy_0_28900();
     normalizeType = new Cy_0_29206();
@@ -209,12 +209,12 @@ public partial class Typing
     appendLocalBindings = new Cy_0_30622();
     constructorValueRule = new Cy_0_31548();
     checkConstructors = new Cy_0_34743();
-    x_2474_6 = new Cy_0_27801();
-    x_2487_2 = new Cy_0_27803();
+    checkVIndexKindCompat = new Cy_0_27801();
+    checkKindCompatElim = new Cy_0_27803();
     mergeAliasBindings = new Cy_0_27805();
-    x_2908_3 = new Cy_0_27806();
-    x_2913_4 = new Cy_0_27808();
-    x_2975_5 = new Cy_0_27810();
+    stripQualifier = new Cy_0_27806();
+    affineQualify = new Cy_0_27808();
+    valueEqualityFor = new Cy_0_27810();
     kindEquivCheck = new Cy_0_27812();
     normalizeKind = new Cy_0_27813();
     extendDistinctINames = new Cy_0_27816();

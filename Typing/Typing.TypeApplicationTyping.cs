@@ -43,7 +43,7 @@ public partial class Typing
                                 // Qualifiers are removed before matching so that a qualified type
                                 // abstraction is still accepted. If stripping fails, the same
                                 // error is raised as for a type that is not an abstraction.
-                                var stripped = Typing.x_2908_3.Invoke(expressionType);
+                                var stripped = Typing.stripQualifier.Invoke(expressionType);
                                 if (stripped.__tag == 1)
                                 {
                                     var stripProof = ((DconDepTuple<Terms.typ, Typing.StripQual>)stripped).snd;

@@ -143,10 +143,10 @@ public partial class Typing
         throw new Exception("Incomplete pattern match!");
       expression_ty = partitionPair.snd;
       partition_string = partitionPair.fst;
-      // x_2913_4 is applied to firstNames and then to T_ProdK(binder, kind, typ1). It yields the
+      // affineQualify is applied to firstNames and then to T_ProdK(binder, kind, typ1). It yields the
       // final type together with its AQual qualifier. The qualified type, not the bare product, is
       // what the value gets and what WFV_FunT records as its type.
-      typ_AQual_OnTyp = Typing.x_2913_4.Invoke(firstNames);
+      typ_AQual_OnTyp = Typing.affineQualify.Invoke(firstNames);
       // The product type binds the same name and kind as the environment extension. The body type
       // typ1 therefore refers to the binder under this product.
       prodTyp = new Terms.T_ProdK(x_4481_1, x_4481_2, typ1);

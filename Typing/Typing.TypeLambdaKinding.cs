@@ -24,7 +24,7 @@ public partial class Typing {
             Terms.basekind baseKind = ((Terms.K_Base)domainKind).field_1;
             // A tag of 1 means the base kind has no concrete form and is rejected; a tag of 2
             // carries the concrete kind needed to build the proof.
-            Prims.optionP<Typing.ConcreteKind> concrete = Typing.x_3453_3.Invoke(baseKind);
+            Prims.optionP<Typing.ConcreteKind> concrete = Typing.concreteKindOf.Invoke(baseKind);
             if (concrete.__tag == 1) {
               Prims.All baseToStr = Util.tostr;
               FSharpFunc<Terms.basekind, string> baseKindToString = (FSharpFunc<Terms.basekind, string>)(object)baseToStr.TyApp<Terms.basekind>();
