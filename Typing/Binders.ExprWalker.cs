@@ -1,5 +1,5 @@
 public partial class Binders {
-    public partial class Cy_0_10400 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>> {
+    public partial class ExprWalk : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>> {
         /// <summary>
         /// Binds one expression against an incoming scope and returns the scope that results,
         /// paired with a record of how the names were bound. Every sub-expression is bound in turn

@@ -15,7 +15,7 @@ public partial class Binders {
     /// the actual walk runs only when that closure is given an environment.
     /// </summary>
     public override FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>> Invoke(Terms.expr expression) {
-      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>> result = new Binders.Cy_0_10400(this.fixpoint, expression);
+      FSharpFunc<Prims.list<Util.tup<string, FreeNames.vsortT>>, Prims.DepTuple<Prims.list<Util.tup<string, FreeNames.vsortT>>, Binders.h>> result = new Binders.ExprWalk(this.fixpoint, expression);
       return result;
     }
   }

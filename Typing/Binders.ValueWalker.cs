@@ -10,7 +10,7 @@ public partial class Binders {
         /// Threads the environment through one value: each case returns the environment reached
         /// after it plus a g node that records the environment at each step. The fields x_1634 and
         /// x_1634_1 are set in the other part of this partial class through the constructor called
-        /// in Cy_0_10282.
+        /// in ValueWalkValueArg.
         /// </summary>
         public override Prims.DepTuple<Scope,g> Invoke(Scope x_1634_2) {
             // The whole walk is tied through the four-slot fix record; only the MkFix case carries
@@ -188,9 +188,9 @@ public partial class Binders {
     /// Partially applies the binder to the fix record. The value is supplied next, and the
     /// environment is supplied when the returned function is invoked.
     /// </summary>
-    public class Cy_0_10282 : FSharpFunc<Terms.value,FSharpFunc<Scope,Prims.DepTuple<Scope,g>>> {
+    public class ValueWalkValueArg : FSharpFunc<Terms.value,FSharpFunc<Scope,Prims.DepTuple<Scope,g>>> {
         public BinderFix x_1634;
-        public Cy_0_10282(BinderFix x_1634) {
+        public ValueWalkValueArg(BinderFix x_1634) {
             this.x_1634 = x_1634;
         }
         public override FSharpFunc<Scope,Prims.DepTuple<Scope,g>> Invoke(Terms.value x_1634_1) {

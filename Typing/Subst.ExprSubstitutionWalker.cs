@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Subst
 {
-    public partial class Cy_0_14210 : FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.expr, Subst.SubstE>>
+    public partial class ExprSubst : FSharpFunc<Util.Either<Terms.value, Terms.typ>, Prims.DepTuple<Terms.expr, Subst.SubstE>>
     {
         /// <summary>
         /// Substitutes the replacement for one named variable in the expression, returning the

@@ -9,11 +9,11 @@ using static Prims;
 /// <summary>The pieces of Subst that no first-commit file holds.</summary>
 public partial class Subst
 {
-  public partial class Cy_0_14034
+  public partial class ValueSubst
   {
     /// <summary>
     /// Substitutes the replacement for the bound variable x_2068_3 in the value x_2068_1 under the
-    /// scope x_2068_2, like the type case (TypeSubst) and the expression case (Cy_0_14210): a
+    /// scope x_2068_2, like the type case (TypeSubst) and the expression case (ExprSubst): a
     /// matching bound variable not shadowed in the scope is replaced by a value replacement once
     /// the capture and distinct-binder checks pass; every other value is rebuilt from its
     /// substituted parts. A binder that reuses the target name is rejected.
@@ -201,7 +201,7 @@ public partial class Subst
     public string x_2202_1;
     public SubstVv(Terms.value x_2202, string x_2202_1) { this.x_2202 = x_2202; this.x_2202_1 = x_2202_1; }
   }
-  // The expression routine: the fix record, then the expression, the scope and the name (Cy_0_14210 takes the replacement).
+  // The expression routine: the fix record, then the expression, the scope and the name (ExprSubst takes the replacement).
   public class ExprSubstFixArg : FSharpFunc<Fix, FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>>>
   {
     public override FSharpFunc<Terms.expr, FSharpFunc<Scope, FSharpFunc<string, FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>>>>> Invoke(Fix x_2130) { return new ExprSubstExprArg(x_2130); }
@@ -225,7 +225,7 @@ public partial class Subst
     public Terms.expr x_2130_1;
     public Scope x_2130_2;
     public ExprSubstNameArg(Fix x_2130, Terms.expr x_2130_1, Scope x_2130_2) { this.x_2130 = x_2130; this.x_2130_1 = x_2130_1; this.x_2130_2 = x_2130_2; }
-    public override FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>> Invoke(string x_2130_3) { return new Cy_0_14210(x_2130, x_2130_1, x_2130_2, x_2130_3); }
+    public override FSharpFunc<Repl, Prims.DepTuple<Terms.expr, SubstE>> Invoke(string x_2130_3) { return new ExprSubst(x_2130, x_2130_1, x_2130_2, x_2130_3); }
   }
   public class SubstT_Lam : Subst.SubstT
   {

@@ -33,7 +33,7 @@ public partial class Subst {
         }
     }
 
-    public partial class Cy_0_14034 : FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.value, SubstV>> {
+    public partial class ValueSubst : FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.value, SubstV>> {
         public Terms.fix<FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.kind, SubstK>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.typ, SubstT>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.value, SubstV>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.expr, SubstE>>>>> x_2068;
         public Terms.value x_2068_1;
         public list<Util.tup<string, FreeNames.vsortT>> x_2068_2;
@@ -42,7 +42,7 @@ public partial class Subst {
         /// Holds the fixpoint bundle, a value, the scope and a variable name, but not the
         /// replacement. The replacement arrives later as the argument when the closure is invoked.
         /// </summary>
-        public Cy_0_14034(Terms.fix<FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.kind, SubstK>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.typ, SubstT>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.value, SubstV>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.expr, SubstE>>>>> x_2068, Terms.value x_2068_1, list<Util.tup<string, FreeNames.vsortT>> x_2068_2, string x_2068_3) {
+        public ValueSubst(Terms.fix<FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.kind, SubstK>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.typ, SubstT>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.value, SubstV>>>>, FSharpFunc<list<Util.tup<string, FreeNames.vsortT>>, FSharpFunc<string, FSharpFunc<Util.Either<Terms.value, Terms.typ>, DepTuple<Terms.expr, SubstE>>>>> x_2068, Terms.value x_2068_1, list<Util.tup<string, FreeNames.vsortT>> x_2068_2, string x_2068_3) {
             this.x_2068 = x_2068;
             this.x_2068_1 = x_2068_1;
             this.x_2068_2 = x_2068_2;

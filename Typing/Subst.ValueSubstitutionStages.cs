@@ -32,9 +32,9 @@ public partial class Subst
     public override FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>> Invoke(string x_2068_3)
     {
       // Builds the last stage with all four captured arguments in application order: bundle,
-      // value, context, name. The argument order must match the Cy_0_14034 constructor exactly,
+      // value, context, name. The argument order must match the ValueSubst constructor exactly,
       // because several parameters share types and a swap would not be caught by type checking.
-      return new Cy_0_14034(x_2068, x_2068_1, x_2068_2, x_2068_3);
+      return new ValueSubst(x_2068, x_2068_1, x_2068_2, x_2068_3);
     }
   }
   /// <summary>
@@ -99,7 +99,7 @@ public partial class Subst
     }
   }
 
-  public partial class Cy_0_14210 : FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>
+  public partial class ExprSubst : FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>
   {
     public fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2130;
     public expr x_2130_1;
@@ -109,7 +109,7 @@ public partial class Subst
     /// These fields are assigned only here, so the captured state is fixed once the closure is
     /// built.
     /// </summary>
-    public Cy_0_14210(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2130, expr x_2130_1, list<tup<string,vsortT>> x_2130_2, string x_2130_3)
+    public ExprSubst(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2130, expr x_2130_1, list<tup<string,vsortT>> x_2130_2, string x_2130_3)
     {
       this.x_2130 = x_2130;
       this.x_2130_1 = x_2130_1;
