@@ -7,7 +7,7 @@ using CheckerFixpoint = Typing.fix5<Microsoft.FSharp.Core.FSharpFunc<Prims.list<
 
 public partial class Typing{
 
-public partial class Cy_0_32874 : FSharpFunc<CheckerFixpoint, BasekindChecker> {
+public partial class BaseKindEntry : FSharpFunc<CheckerFixpoint, BasekindChecker> {
                                      /// <summary>
                                      /// Ties the base-kind checker into the fixpoint of mutually
                                      /// calling checkers. The checkers tuple passed in is never

@@ -107,8 +107,8 @@ public partial class Typing {
       return new Typing.InductiveKindsAwaitsKinds(x_4908_1, x_4908_2);
   }
   }
-  public class Cy_0_34304 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>>> {
-    public Cy_0_34304() {
+  public class InductiveKindsAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>>> {
+    public InductiveKindsAwaitsInductives() {
   }
     public override FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.option<Terms.basekind>, Prims.DepTuple<Terms.basekind, Typing.wfIKinds>>>> Invoke(Prims.list<Env.inductive> x_4908_1) {
       return new Typing.InductiveKindsAwaitsGlobalsProof(x_4908_1);

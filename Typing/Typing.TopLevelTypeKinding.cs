@@ -100,8 +100,8 @@ public partial class Typing {
   /// supplied. Because of that, partial applications can be stored and reused without doing any
   /// work.
   /// </summary>
-  public class Cy_0_34239 : FSharpFunc<Terms.typ,FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>>> {
-    public Cy_0_34239(){
+  public class TopLevelTypeKindingAwaitsType : FSharpFunc<Terms.typ,FSharpFunc<list<Env.inductive>,FSharpFunc<list<Env.fvbinding>,FSharpFunc<list<Env.locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.kind,Typing.wfT>>>>>> {
+    public TopLevelTypeKindingAwaitsType(){
     }
     /// <summary>
     /// Only the type is captured here. The same partial application can be applied to many

@@ -33,7 +33,7 @@ public partial class Typing {
       this.x_4664_4 = x_4664_4;
     }
   }
-  public partial class Cy_0_32588 : Microsoft.FSharp.Core.FSharpFunc<Fixpoint, Fun> {
+  public partial class TypeLambdaEntry : Microsoft.FSharp.Core.FSharpFunc<Fixpoint, Fun> {
     /// <summary>
     /// Invoking this with a fixpoint gives a checker that still takes a name, two types, the three
     /// environment lists and the optional environment evidence, and returns a kind with evidence
