@@ -6,7 +6,7 @@ using Microsoft.FSharp.Reflection;
 public partial class Typing
 {
     /// <summary>
-    /// Curried step that receives the mode and returns Cy_0_30126, which takes the optional
+    /// Curried step that receives the mode and returns CheckFunctionApplicationAwaitingEnv, which takes the optional
     /// well-formed environment and yields the expression's type. The type comes back together with
     /// two string lists, a partition of strings and the expression_ty proof data.
     /// </summary>
@@ -58,9 +58,9 @@ public partial class Typing
         public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> Invoke(Typing.mode x_4119_7)
         {
             // The mode is passed as the eighth, final captured argument, after the six context
-            // pieces and the recursive bundle. Cy_0_30126 is the step that performs the actual
+            // pieces and the recursive bundle. CheckFunctionApplicationAwaitingEnv is the step that performs the actual
             // check once the environment option is supplied.
-            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> next = new Typing.Cy_0_30126(x_4119, x_4119_1, x_4119_2, x_4119_3, x_4119_4, x_4119_5, x_4119_6, x_4119_7);
+            FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> next = new Typing.CheckFunctionApplicationAwaitingEnv(x_4119, x_4119_1, x_4119_2, x_4119_3, x_4119_4, x_4119_5, x_4119_6, x_4119_7);
             return next;
         }
     }

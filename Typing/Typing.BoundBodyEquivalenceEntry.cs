@@ -56,7 +56,7 @@ public class BoundBodyEquivAwaitingInductives : Microsoft.FSharp.Core.FSharpFunc
 /// Stateless entry point: each Invoke builds a fresh BoundBodyEquivAwaitingInductives, so one instance can be shared
 /// across checks without any captured state leaking between them.
 /// </summary>
-public class Cy_0_28435 : Microsoft.FSharp.Core.FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>>>>>>>>>>>> {
+public class BoundBodyEquivAwaitingCheckers : Microsoft.FSharp.Core.FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.kind_equiv, Typing.type_equiv>>>>>>>>>>>>> {
 
   /// <summary>
   /// Each stage only captures its argument and returns the next stage; no checking happens until
@@ -67,11 +67,11 @@ public class Cy_0_28435 : Microsoft.FSharp.Core.FSharpFunc<Util.fix2<Prims.list<
     return ak;
   }
 
-  public Cy_0_28435() {
+  public BoundBodyEquivAwaitingCheckers() {
   }
 }
 
-public partial class Cy_0_28746 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>> {
+public partial class TypeEquivAwaitingRightType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>> {
 
   /// <summary>
   /// The first five fields line up one-to-one with the leading arguments of fix2's type-equivalence
@@ -87,7 +87,7 @@ public partial class Cy_0_28746 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Pr
   /// </summary>
   public Terms.typ x_3596_5;
 
-  public Cy_0_28746(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3596, Prims.list<Env.inductive> x_3596_1, Prims.list<Env.fvbinding> x_3596_2, Prims.list<Env.locbinding> x_3596_3, Prims.list<Typing.al2binding> x_3596_4, Terms.typ x_3596_5) {
+  public TypeEquivAwaitingRightType(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3596, Prims.list<Env.inductive> x_3596_1, Prims.list<Env.fvbinding> x_3596_2, Prims.list<Env.locbinding> x_3596_3, Prims.list<Typing.al2binding> x_3596_4, Terms.typ x_3596_5) {
     this.x_3596 = x_3596;
     this.x_3596_1 = x_3596_1;
     this.x_3596_2 = x_3596_2;

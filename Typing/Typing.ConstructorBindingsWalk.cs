@@ -7,7 +7,7 @@ using static Subst;
 using static Terms;
 
 public partial class Typing {
-    public partial class Cy_0_28211 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Typing.Bindings, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> {
+    public partial class ConstructorBindingsAwaitingEnv : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Typing.Bindings, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> {
         /// <summary>
         /// Walks the constructor's type in x_3490_5 against two name lists: type-variable names in
         /// x_3490_6 and value-variable names in x_3490_7. x_3490_8 is the environment being

@@ -370,10 +370,10 @@ public partial class Typing {
     }
   }
 
-  public partial class Cy_0_29761 : Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,
+  public partial class SubsumeExprTypeAwaitingExpr : Microsoft.FSharp.Core.FSharpFunc<Terms.expr, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,
     Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Typing.mode, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>>>
   {
-    public Cy_0_29761() {
+    public SubsumeExprTypeAwaitingExpr() {
     }
   }
 }

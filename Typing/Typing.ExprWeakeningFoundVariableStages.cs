@@ -8,9 +8,9 @@ public partial class Typing {
   /// produces the result tuple. The result is a nested DepTuple of two string lists, a string
   /// Partition and an expression_ty.
   /// </summary>
-  public class Cy_0_29936 : FSharpFunc<string,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>>>
+  public class WeakenFoundVariableAwaitingVariable : FSharpFunc<string,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<FiniteSet.Partition<string>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Typing.mode,FSharpFunc<Terms.expr,FSharpFunc<Terms.typ,FSharpFunc<Typing.expression_ty,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.expression_ty>>>>>>>>>>>>>>>
   {
-    public Cy_0_29936()
+    public WeakenFoundVariableAwaitingVariable()
     {
 
     }

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing
 {
-    public partial class Cy_0_29761 : FSharpFunc<Terms.expr, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.expression_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>>> 
+    public partial class SubsumeExprTypeAwaitingExpr : FSharpFunc<Terms.expr, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.expression_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.expression_ty>>>>>>>>>>>> 
     {
         /// <summary>
         /// Captures the expression and defers all remaining typing arguments to SubsumeExprTypeAwaitingInductives.

@@ -2,7 +2,7 @@ using System;
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  public partial class Cy_0_30126
+  public partial class CheckFunctionApplicationAwaitingEnv
       : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> {
     /// <summary>
     /// Types a function application: the function expression first, then the argument value, then

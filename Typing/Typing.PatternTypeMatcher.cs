@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing {
 
-public partial class Cy_0_27930: FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>> {
+public partial class MatchPatternTypeAwaitingTarget: FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>> {
 /// <summary>
 /// This class is the innermost step of the curried matcher matchPatternValueVars, applied as context, then names,
 /// then current type, then target. It handles one name per call and returns bindings, the values
@@ -157,7 +157,7 @@ public MatchPatternTypeAwaitingType(Prims.list<Env.locbinding> x_2983_1, Prims.l
 this.x_2983_1 = x_2983_1;
 this.x_2983_2 = x_2983_2;}
 public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>> Invoke(Terms.typ x_2983_3){
-return new Typing.Cy_0_27930(x_2983_1, x_2983_2, x_2983_3);}
+return new Typing.MatchPatternTypeAwaitingTarget(x_2983_1, x_2983_2, x_2983_3);}
 }
 
 public class MatchPatternTypeAwaitingNames: FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> {
@@ -172,19 +172,19 @@ return new Typing.MatchPatternTypeAwaitingType(x_2983_1, x_2983_2);}
 /// This class is the entry point of the curried matcher. It carries no state, and each application
 /// captures one more argument in a new closure object.
 /// </summary>
-public class Cy_0_27933: FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>>> {
-public Cy_0_27933(){
+public class MatchPatternTypeAwaitingBindings: FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>>> {
+public MatchPatternTypeAwaitingBindings(){
 }
 public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>>> Invoke(Prims.list<Env.locbinding> x_2983_1){
 return new Typing.MatchPatternTypeAwaitingNames(x_2983_1);}
 }
 
-public partial class Cy_0_28025: FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> {
+public partial class MatchTypeVarsAwaitingScrutineeType: FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, PatternTypeMatch>>>> {
 public Prims.list<Env.locbinding> x_3014_1;
 public Prims.list<string> x_3014_2;
 public Prims.list<string> x_3014_3;
 public Terms.typ x_3014_4;
-public Cy_0_28025(Prims.list<Env.locbinding> x_3014_1, Prims.list<string> x_3014_2, Prims.list<string> x_3014_3, Terms.typ x_3014_4){
+public MatchTypeVarsAwaitingScrutineeType(Prims.list<Env.locbinding> x_3014_1, Prims.list<string> x_3014_2, Prims.list<string> x_3014_3, Terms.typ x_3014_4){
 this.x_3014_1 = x_3014_1;
 this.x_3014_2 = x_3014_2;
 this.x_3014_3 = x_3014_3;

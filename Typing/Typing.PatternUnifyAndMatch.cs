@@ -5,7 +5,7 @@ public partial class Typing
 {
   /// <summary>
   /// Curried stage of matchPatternTypeVars that holds the bindings and both name lists, then captures one type
-  /// and builds Cy_0_28025.
+  /// and builds MatchTypeVarsAwaitingScrutineeType.
   /// </summary>
   public class MatchTypeVarsAwaitingPatternType : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>
   {
@@ -21,7 +21,7 @@ public partial class Typing
     public override FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>> Invoke(Terms.typ x_3014_4)
     {
       FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>> _res =
-      new Typing.Cy_0_28025(x_3014_1, x_3014_2, x_3014_3, x_3014_4);
+      new Typing.MatchTypeVarsAwaitingScrutineeType(x_3014_1, x_3014_2, x_3014_3, x_3014_4);
       return _res;
     }
   }
@@ -66,9 +66,9 @@ public partial class Typing
   /// Entry point of the curried matchPatternTypeVars chain. Each argument is stored in a new closure, and nothing
   /// is evaluated until all five arguments are supplied.
   /// </summary>
-  public class Cy_0_28029 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>>
+  public class MatchTypeVarsAwaitingBindings : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>>
   {
-    public Cy_0_28029()
+    public MatchTypeVarsAwaitingBindings()
     {
     }
     public override FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>> Invoke(Prims.list<Env.locbinding> x_3014_1)
@@ -186,9 +186,9 @@ public partial class Typing
   /// <summary>
   /// Entry point of the curried unify-and-match chain; it holds no state.
   /// </summary>
-  public class Cy_0_28096 : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>
+  public class UnifyPatternAwaitingFirstNames : FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>>>
   {
-    public Cy_0_28096()
+    public UnifyPatternAwaitingFirstNames()
     {
     }
     public override FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.DepTuple<Prims.list<Env.locbinding>, Prims.DepTuple<Prims.list<Terms.typ>, Prims.DepTuple<Prims.list<Terms.value>, Typing.PatternTypeMatch>>>>>> Invoke(Prims.list<string> x_3041)
@@ -280,9 +280,9 @@ public partial class Typing
   /// <summary>
   /// Entry point of the curried chain that ends in ExtractWfEnvAwaitingResult; it holds no state.
   /// </summary>
-  public class Cy_0_28100 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>>>
+  public class ExtractWfEnvAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>>>
   {
-    public Cy_0_28100()
+    public ExtractWfEnvAwaitingInductives()
     {
     }
     public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FiniteSet.W<wfEnv>>>> Invoke(Prims.list<Env.inductive> x_3449)

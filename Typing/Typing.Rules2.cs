@@ -115,7 +115,7 @@ public partial class Typing
 }
 public partial class Typing
 {
-  public partial class Cy_0_28025
+  public partial class MatchTypeVarsAwaitingScrutineeType
   {
     /// <summary>
     /// Matches the pattern's type variables x_3014_2 against the equations x_3014_1 found by

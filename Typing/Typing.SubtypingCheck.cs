@@ -2,7 +2,7 @@ using System;
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-    public partial class Cy_0_29466 : FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> {
+    public partial class SubtypeAwaitingRightType : FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> {
         /// <summary>
         /// Final step of a curried subtyping check: decides whether x_3836_5 is a subtype of
         /// x_3836_6 under the contexts x_3836_1..x_3836_4, and returns a derivation or NoneP. Rules

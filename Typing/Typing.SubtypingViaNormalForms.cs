@@ -1,5 +1,5 @@
 public partial class Typing {
-    public partial class Cy_0_29642 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> {
+    public partial class SubtypeViaNormalFormsAwaitingRightType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> {
         public override Prims.optionP<Typing.Subtyping> Invoke(Terms.typ x_3976_4) {
             Typing.Subtyping subtyping;
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>>> al;
@@ -152,7 +152,7 @@ public partial class Typing {
     }
     /// <summary>
     /// Third curried stage. It holds the three environment lists, and each first type applied to it
-    /// yields a Cy_0_29642 waiting for the second type.
+    /// yields a SubtypeViaNormalFormsAwaitingRightType waiting for the second type.
     /// </summary>
     public class SubtypeViaNormalFormsAwaitingLeftType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>> {
         public Prims.list<Env.inductive> x_3976;
@@ -166,7 +166,7 @@ public partial class Typing {
         public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> Invoke(Terms.typ x_3976_3) {
             // A new closure is made for each first type, so partial applications never share
             // state.
-            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> ak = new Typing.Cy_0_29642(x_3976, x_3976_1, x_3976_2, x_3976_3);
+            Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>> ak = new Typing.SubtypeViaNormalFormsAwaitingRightType(x_3976, x_3976_1, x_3976_2, x_3976_3);
             return ak;
         }
     }
@@ -204,8 +204,8 @@ public partial class Typing {
     /// free-variable bindings, local bindings, first type, second type. The al2binding list is not
     /// taken from the caller; it is always empty.
     /// </summary>
-    public class Cy_0_29646 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>> {
-        public Cy_0_29646() {
+    public class SubtypeViaNormalFormsAwaitingInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>>> {
+        public SubtypeViaNormalFormsAwaitingInductives() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> Invoke(Prims.list<Env.inductive> x_3976) {
             Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.Subtyping>>>>> ak = new Typing.SubtypeViaNormalFormsAwaitingFvBindings(x_3976);

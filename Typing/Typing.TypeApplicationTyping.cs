@@ -4,7 +4,7 @@ using static Prims;
 
 public partial class Typing
 {
-    public partial class Cy_0_30250 : FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>
+    public partial class CheckTypeApplicationAwaitingEnv : FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>
     {
         public override DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> Invoke(option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4132_8)
         {

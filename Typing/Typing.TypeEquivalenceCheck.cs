@@ -3,7 +3,7 @@ using System.Numerics;
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  public partial class Cy_0_28746 : FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>> {
+  public partial class TypeEquivAwaitingRightType : FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>> {
     /// <summary>
     /// Decides whether the captured first type (x_3596_5) is equivalent to the argument x_3596_6 in
     /// the captured context: x_3596_1 inductives, x_3596_2 fvbindings, x_3596_3 locbindings,

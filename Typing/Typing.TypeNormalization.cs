@@ -10,7 +10,7 @@ using SubstResult = Prims.DconDepTuple<Terms.typ, Subst.SubstT>;
 
 public partial class Typing
 {
-    public partial class Cy_0_29150 : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>
+    public partial class NormalizeTypeAwaitingType : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>
     {
         /// <summary>
         /// Normalises the type and returns it with a type_equiv proof relating the original to the

@@ -39,10 +39,10 @@ public partial class Typing
     /// equivalence check consults, and returns a function over the type to compare.
     /// </summary>
     public override FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>> Invoke(Prims.list<Typing.al2binding> x_3727_4) {
-  // Hands all five captured values to Cy_0_29150, the stage that takes the type. The argument
+  // Hands all five captured values to NormalizeTypeAwaitingType, the stage that takes the type. The argument
   // order must match that constructor exactly: several parameters share the same list types, so a
   // swap could still compile yet bind the wrong environment.
-  FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>> XXXres = (FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>)(new Typing.Cy_0_29150(x_3727, x_3727_1, x_3727_2, x_3727_3, x_3727_4));
+  FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>> XXXres = (FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>)(new Typing.NormalizeTypeAwaitingType(x_3727, x_3727_1, x_3727_2, x_3727_3, x_3727_4));
   return(XXXres);
     }
 
