@@ -126,8 +126,8 @@ public partial class Typing {
     /// type, membership proof, kind, well-formedness witness, and finally the optional environment.
     /// The result is the checked type paired with the name lists, partition and value typing.
     /// </summary>
-    public class Cy_0_31241 : FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>>> {
-        public Cy_0_31241() {
+    public class AffineVarTakesInductives : FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<string, FSharpFunc<typ, FSharpFunc<Mem<locbinding>, FSharpFunc<kind, FSharpFunc<wfT, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>>>>>> {
+        public AffineVarTakesInductives() {
         }
         /// <summary>
         /// Returns the next link rather than doing any checking. No work happens until the final
@@ -138,7 +138,7 @@ public partial class Typing {
         }
     }
 
-    public partial class Cy_0_31337 : FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>> {
+    public partial class BoundVarCheck : FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>> {
         /// <summary>
         /// The five-way fixpoint passed in here carries the mutually recursive checkers together:
         /// base kinds, kinds, values, expressions and environment extension. All five must keep
@@ -159,7 +159,7 @@ public partial class Typing {
         /// must supply the environment pieces in the same order the curried chain collected them,
         /// or the checker will see a mismatched context.
         /// </summary>
-        public Cy_0_31337(fix5<FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<BvarsPlusWfEnv, DepTuple<basekind, wfK>>>>>, FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<BvarsPlusWfEnv, DepTuple<kind, wfT>>>>>, FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>, FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<locbinding, FSharpFunc<BvarsPlusWfEnv, FSharpFunc<string, BvarsPlusWfEnv>>>>>> x_4394, Prims.list<inductive> x_4394_1, Prims.list<fvbinding> x_4394_2, Prims.list<locbinding> x_4394_3, Prims.list<string> x_4394_4, mode x_4394_5, string x_4394_6, typ x_4394_7, Mem<locbinding> x_4394_8) {
+        public BoundVarCheck(fix5<FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<BvarsPlusWfEnv, DepTuple<basekind, wfK>>>>>, FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<BvarsPlusWfEnv, DepTuple<kind, wfT>>>>>, FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, ListPlus>>>>>>>, FSharpFunc<Prims.list<inductive>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<BvarsPlusWfEnv, DepTuple<typ, DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<fvbinding>, FSharpFunc<Prims.list<locbinding>, FSharpFunc<locbinding, FSharpFunc<BvarsPlusWfEnv, FSharpFunc<string, BvarsPlusWfEnv>>>>>> x_4394, Prims.list<inductive> x_4394_1, Prims.list<fvbinding> x_4394_2, Prims.list<locbinding> x_4394_3, Prims.list<string> x_4394_4, mode x_4394_5, string x_4394_6, typ x_4394_7, Mem<locbinding> x_4394_8) {
             this.x_4394 = x_4394;
             this.x_4394_1 = x_4394_1;
             this.x_4394_2 = x_4394_2;

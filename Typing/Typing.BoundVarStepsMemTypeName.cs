@@ -4,7 +4,7 @@ public partial class Typing
 {
     /// <summary>
     /// Last collecting stage: it has every earlier argument and takes the FiniteSet.Mem proof over
-    /// Env.locbinding. It returns Cy_0_31337, which expects an optional environment. The result
+    /// Env.locbinding. It returns BoundVarCheck, which expects an optional environment. The result
     /// type of that final call is a nested DepTuple: a typ, two string lists, a string Partition
     /// and the value_ty evidence.
     /// </summary>
@@ -37,9 +37,9 @@ public partial class Typing
         public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> Invoke(FiniteSet.Mem<Env.locbinding> x_4394_8)
         {
             // The Mem value becomes the ninth and final captured argument. It is handed straight
-            // to Cy_0_31337 without being inspected, so any membership claim it carries is only
+            // to BoundVarCheck without being inspected, so any membership claim it carries is only
             // checked, if at all, beyond this point.
-            return new Typing.Cy_0_31337(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6, x_4394_7, x_4394_8);
+            return new Typing.BoundVarCheck(x_4394, x_4394_1, x_4394_2, x_4394_3, x_4394_4, x_4394_5, x_4394_6, x_4394_7, x_4394_8);
         }
     }
     /// <summary>
@@ -80,9 +80,9 @@ public partial class Typing
     /// <summary>
     /// Outermost of three chained curried steps: it takes the string argument and returns the next
     /// stage, BoundVarTakesType. The chain runs BoundVarTakesName, then BoundVarTakesType, then BoundVarTakesMembership, then
-    /// Cy_0_31337. Each stage stores what the stages before it took and adds exactly one new
+    /// BoundVarCheck. Each stage stores what the stages before it took and adds exactly one new
     /// argument. No typing work happens in any of these three classes; they only carry values
-    /// forward until Cy_0_31337 has all of them.
+    /// forward until BoundVarCheck has all of them.
     /// </summary>
     public class BoundVarTakesName : FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>
     {

@@ -52,15 +52,15 @@ public class Cy_0_30942:FSharpFunc<mode,FSharpFunc<Prims.option<Prims.DepTuple<P
     }
     /// <summary>
     /// Never evaluates anything itself; it only extends the captured state by the mode, so all
-    /// checking work is deferred until the environment argument reaches Cy_0_30941.
+    /// checking work is deferred until the environment argument reaches MatchScrutineeCheck.
     /// </summary>
     public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<System.String>,Prims.DepTuple<Env.BindingBvars,wfEnv>>>,Prims.DepTuple<Terms.typ,Prims.DepTuple<Prims.list<System.String>,Prims.DepTuple<Prims.list<System.String>,Prims.DepTuple<FiniteSet.Partition<System.String>,expression_ty>>>>> Invoke(mode x_4306_11)
     {
         // The mode argument is the last value this chain collects before the environment option;
-        // Cy_0_30941 receives all twelve values in capture order, so reordering these arguments
+        // MatchScrutineeCheck receives all twelve values in capture order, so reordering these arguments
         // silently feeds the wrong value into a same-typed slot (several are list<string> or
         // Terms.expr).
-        return new Cy_0_30941(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4, x_4306_5, x_4306_6, x_4306_7, x_4306_8, x_4306_9, x_4306_10, x_4306_11);
+        return new MatchScrutineeCheck(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4, x_4306_5, x_4306_6, x_4306_7, x_4306_8, x_4306_9, x_4306_10, x_4306_11);
     }
     
 }

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
 
 public partial class Typing {
-    public partial class Cy_0_31439 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.typ,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> {
+    public partial class FreeVarCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.typ,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>> {
         /// <summary>
         /// Invoked only with a tag-1 option; any other tag falls through to the final throw. The
         /// x_4424_* fields are read from the enclosing partial class, not unpacked from the

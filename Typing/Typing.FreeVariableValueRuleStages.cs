@@ -42,14 +42,14 @@ public class Cy_0_31440 : FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.
   }
   /// <summary>
   /// Because Invoke only allocates the next object, an invalid or unexpected mode is not detected
-  /// here. It travels on to Cy_0_31439 along with the rest.
+  /// here. It travels on to FreeVarCheck along with the rest.
   /// </summary>
   public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>> Invoke(Typing.mode b) {
     // The mode is the last setting captured here, so every earlier one (checkers, label, globals,
-    // Sigma, l, E) must be forwarded in this exact positional order. Cy_0_31439's constructor
+    // Sigma, l, E) must be forwarded in this exact positional order. FreeVarCheck's constructor
     // takes them in the order its caller writes them, and swapping two lists of the same type,
     // such as l and Sigma, would still compile.
-    var omega = new Cy_0_31439(this.checkers, this.label, this.globals, this.Sigma, this.l, this.E, b);
+    var omega = new FreeVarCheck(this.checkers, this.label, this.globals, this.Sigma, this.l, this.E, b);
     return omega;
   }
 }

@@ -98,12 +98,12 @@ public partial class Typing
   public override FSharpFunc<option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>>, DepTuple<typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<Partition<string>, expression_ty>>>>> Invoke(option<DepTuple<list<string>, DepTuple<BindingBvars, wfEnv>>> x_4280_9)
   {
     // The first option argument is stored as given, with no check for None; whatever it holds is
-    // left for Cy_0_30796 to deal with.
+    // left for MatchBranchesCheck to deal with.
     var _this1280 = x_4280_9;
     // Hands on every captured value unchanged, in the same order, with the new argument last;
-    // Cy_0_30796 takes its constructor arguments by position, so dropping or reordering one would
+    // MatchBranchesCheck takes its constructor arguments by position, so dropping or reordering one would
     // pass a value of the same type into the wrong slot without any compile error.
-    return new Cy_0_30796(x_4279,x_4279_1,x_4279_2,x_4279_3,x_4279_4,x_4279_5,x_4279_6,x_4279_7,x_4279_8,x_4279_9,x_4279_10,x_4279_11,x_4279_12,x_4279_13,x_4279_14,x_4279_15,x_4279_16,x_4279_17,x_4280,x_4280_1,x_4280_2,x_4280_3,x_4280_4,x_4280_5,x_4280_6,x_4280_7,x_4280_8,_this1280);
+    return new MatchBranchesCheck(x_4279,x_4279_1,x_4279_2,x_4279_3,x_4279_4,x_4279_5,x_4279_6,x_4279_7,x_4279_8,x_4279_9,x_4279_10,x_4279_11,x_4279_12,x_4279_13,x_4279_14,x_4279_15,x_4279_16,x_4279_17,x_4280,x_4280_1,x_4280_2,x_4280_3,x_4280_4,x_4280_5,x_4280_6,x_4280_7,x_4280_8,_this1280);
   }
   }
 

@@ -110,7 +110,7 @@ public partial class Typing {
     /// tie the recursion. The declared function type is therefore the fix5 bundle type followed by
     /// the full argument chain of the expression checker.
     /// </summary>
-    public class Cy_0_30824 : FSharpFunc<
+    public class MatchBranchesTakesCheckers : FSharpFunc<
             Typing.fix5<
             FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>,
             FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>,
@@ -148,7 +148,7 @@ public partial class Typing {
             Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
             >>>>>>>>>>>>>>>>>>>>>>>>>>>>> {
         // Has no state of its own; everything it needs arrives through Invoke.
-        public Cy_0_30824() {
+        public MatchBranchesTakesCheckers() {
         }
 
         // Takes the recursive-checker bundle as its one argument. Nothing is evaluated yet, so

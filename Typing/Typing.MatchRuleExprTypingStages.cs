@@ -163,14 +163,14 @@ public class Cy_0_30538 : Microsoft.FSharp.Core.FSharpFunc<Typing.expression_ty,
     /// <summary>
     /// Takes the expression typing result and returns the function that still waits for the
     /// optional environment triple. It does no checking of its own. All captured values, followed
-    /// by the new argument as the last constructor argument, go to Cy_0_30537.
+    /// by the new argument as the last constructor argument, go to MatchDerivationCheck.
     /// </summary>
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> Invoke(Typing.expression_ty x_4223_3)
     {
-        // The new argument x_4223_3 is appended after x_4223. Cy_0_30537 must therefore take one
+        // The new argument x_4223_3 is appended after x_4223. MatchDerivationCheck must therefore take one
         // more parameter than this class has fields, in exactly this order. If a field is added
         // here, both this call and that constructor have to change together.
-        Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> ak = new Typing.Cy_0_30537(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_9, x_4222_1, x_4222_2, x_4223, x_4223_3);
+        Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>> ak = new Typing.MatchDerivationCheck(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15, x_4219_16, x_4219_17, x_4220, x_4220_1, x_4220_2, x_4220_3, x_4220_4, x_4220_5, x_4220_6, x_4220_7, x_4220_8, x_4221, x_4221_1, x_4221_2, x_4221_3, x_4221_4, x_4221_5, x_4221_6, x_4221_7, x_4221_9, x_4222_1, x_4222_2, x_4223, x_4223_3);
         // Returns the closure unapplied. The caller supplies the optional environment triple, and
         // only then does the chain produce the typing tuple.
         return ak;

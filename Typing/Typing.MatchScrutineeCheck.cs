@@ -6,7 +6,7 @@ using Fix = Typing.MkFix5<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.induct
 
 public partial class Typing
 {
-  public partial class Cy_0_30941 : FSharpFunc<Ctx, ExprResult>
+  public partial class MatchScrutineeCheck : FSharpFunc<Ctx, ExprResult>
   {
     public override ExprResult Invoke(Ctx x_4306_12)
     {

@@ -45,8 +45,8 @@ public partial class Typing {
   /// <summary>
   /// Holds no state, so a single instance can be shared among callers.
   /// </summary>
-  public class Cy_0_31206 : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>>> {
-    public Cy_0_31206() {
+  public class PropVarTakesInductives : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>>>>> {
+    public PropVarTakesInductives() {
     }
     /// <summary>
     /// Entry point of this chain; nothing is computed until every argument has been supplied.

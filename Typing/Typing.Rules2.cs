@@ -23,7 +23,7 @@ public partial class Typing
         new DconDepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, R>>(names, new DconDepTuple<FiniteSet.Partition<string>, R>(partition, derivation))));
   }
 
-  public partial class Cy_0_30472
+  public partial class AssumeRuleCheck
   {
     /// <summary>assume t: t must be well-formed at the erasable kind; the expression has type t and uses no affine name.</summary>
     public override DepTuple<Terms.typ, DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>> Invoke(EnvOpt env)

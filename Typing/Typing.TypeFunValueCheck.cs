@@ -12,7 +12,7 @@ using EnvExtendFix = Microsoft.FSharp.Core.FSharpFunc<Typing.fix5<Microsoft.FSha
 
 public partial class Typing
 {
-  public partial class Cy_0_31724 : FSharpFunc<WfEnvOption, ValueResult>
+  public partial class TypeFunValueCheck : FSharpFunc<WfEnvOption, ValueResult>
   {
     /// <summary>
     /// Checks a function over a type variable. x_4481_9 is the incoming environment option; the

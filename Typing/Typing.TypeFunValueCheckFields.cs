@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 using static Prims;
 using static Terms;
 public partial class Typing {
-  public partial class Cy_0_31724 : FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, value_ty>>>>> {
+  public partial class TypeFunValueCheck : FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, value_ty>>>>> {
     /// <summary>
     /// Five mutually recursive checkers tied together by one fixpoint, in order: base kind, kind of
     /// a type, value typing, expression typing, and an environment extension step. They are stored
@@ -39,7 +39,7 @@ public partial class Typing {
     /// Every field is stored exactly as given with no checks or copies, so the closure sees
     /// whatever the caller passed, including null.
     /// </summary>
-    public Cy_0_31724(fix5<
+    public TypeFunValueCheck(fix5<
       FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.basekind, wfK>>>>>,
       FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<kind, wfT>>>>>,
       FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>,

@@ -58,10 +58,10 @@ partial class Typing
     /// </summary>
     public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> Invoke(mode mode)
     {
-      // The mode is the last argument captured before the environment. Cy_0_31724 receives all
+      // The mode is the last argument captured before the environment. TypeFunValueCheck receives all
       // nine values, so any change to the field list here has to be matched in that constructor's
       // parameter order.
-      FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> next = new Typing.Cy_0_31724(this.fixpoints, this.name, this.kind, this.body, this.inductives, this.globals, this.locals, this.names, mode);
+      FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> next = new Typing.TypeFunValueCheck(this.fixpoints, this.name, this.kind, this.body, this.inductives, this.globals, this.locals, this.names, mode);
       return next;
     }
   }
@@ -109,7 +109,7 @@ partial class Typing
   /// <summary>
   /// One link in a curried chain that collects the arguments of the value checker one call at a
   /// time. Invoke(locals) yields ValueFunTAwaitsNames, which takes the names list and yields ValueFunTAwaitsMode,
-  /// which takes the mode and yields Cy_0_31724, the closure that receives the optional
+  /// which takes the mode and yields TypeFunValueCheck, the closure that receives the optional
   /// environment. Each link copies forward everything captured so far and adds only its own
   /// argument, so the argument order locals, names, mode, environment is fixed by this chain and
   /// must match the order the callers apply arguments in.
