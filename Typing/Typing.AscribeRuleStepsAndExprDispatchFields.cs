@@ -31,7 +31,7 @@ public partial class Typing
             // Hands the knot and the expression on to the next step, which waits for the expected
             // type. Each Invoke here allocates a new closure, so partial applications made from
             // the same knot never share captured arguments.
-            return new Typing.Cy_0_31021(x_4328, expression);
+            return new Typing.AscribeRuleTakesType(x_4328, expression);
         }
     }
     /// <summary>

@@ -78,14 +78,14 @@ public partial class Typing {
   /// Curried step that takes the locbinding list, the first of the four arguments collected after
   /// the checker set, expression, type, inductive list and fvbinding list are fixed.
   /// </summary>
-  public class Cy_0_31018 : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>>> {
+  public class AscribeRuleTakesLocals : FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<EnvOpt,ExprResult>>>> {
     public Checkers x_4328;
     public Terms.expr x_4328_1;
     public Terms.typ x_4328_2;
     public Prims.list<Env.inductive> x_4328_3;
     public Prims.list<Env.fvbinding> x_4328_4;
     
-    public Cy_0_31018(Checkers x_4328, Terms.expr x_4328_1, Terms.typ x_4328_2, Prims.list<Env.inductive> x_4328_3, Prims.list<Env.fvbinding> x_4328_4)
+    public AscribeRuleTakesLocals(Checkers x_4328, Terms.expr x_4328_1, Terms.typ x_4328_2, Prims.list<Env.inductive> x_4328_3, Prims.list<Env.fvbinding> x_4328_4)
       : base()
     {
       this.x_4328 = x_4328;

@@ -117,7 +117,7 @@ public partial class Typing {
       // failure surfaces when a later argument is supplied. The new argument goes last in the
       // constructor call, after every captured field, and moving it would shift every parameter of
       // the next step.
-      return new Typing.Cy_0_30552(this.x_4219, this.x_4219_1, this.x_4219_2, this.x_4219_3, this.x_4219_4, this.x_4219_5, this.x_4219_6, this.x_4219_7, this.x_4219_8, this.x_4219_9, this.x_4219_10, this.x_4219_11, this.x_4219_12, this.x_4219_13, this.x_4219_14, this.x_4219_15, this.x_4219_16, this.x_4219_17, this.x_4220, this.x_4220_1, this.x_4220_2, this.x_4220_3, this.x_4220_4, this.x_4220_5, this.x_4220_6, this.x_4220_7, this.x_4220_8, this.x_4221, this.x_4221_1, x_4221_2);
+      return new Typing.MatchDerivationTakesMatchedTypes(this.x_4219, this.x_4219_1, this.x_4219_2, this.x_4219_3, this.x_4219_4, this.x_4219_5, this.x_4219_6, this.x_4219_7, this.x_4219_8, this.x_4219_9, this.x_4219_10, this.x_4219_11, this.x_4219_12, this.x_4219_13, this.x_4219_14, this.x_4219_15, this.x_4219_16, this.x_4219_17, this.x_4220, this.x_4220_1, this.x_4220_2, this.x_4220_3, this.x_4220_4, this.x_4220_5, this.x_4220_6, this.x_4220_7, this.x_4220_8, this.x_4221, this.x_4221_1, x_4221_2);
     }
   }
 

@@ -1,7 +1,7 @@
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-public partial class Cy_0_30567 : FSharpFunc<
+public partial class MatchDerivationTakesValueArgZip : FSharpFunc<
 	Util.Zip<string, Terms.value, Util.Eq<Terms.value>>,
 	FSharpFunc<Terms.typ,
 	FSharpFunc<Env.ICompBinds_C,
@@ -111,7 +111,7 @@ public partial class Cy_0_30567 : FSharpFunc<
 			FSharpFunc<Typing.expression_ty,
 			FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,
 			Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
-			>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> ak = new Typing.Cy_0_30566(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15);
+			>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> ak = new Typing.MatchDerivationTakesConstructorType(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14, x_4219_15);
 		// A fresh object is returned on every call, so one partially applied instance can be
 		// invoked with different Zip arguments without the results sharing state.
 		return ak;
@@ -339,7 +339,7 @@ public class MatchDerivationTakesValueArgs : FSharpFunc<
 		Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
 		>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> Invoke (Prims.list<Terms.value> x_4219_14) {
 		// Passes every captured field forward and appends the value list as the fifteenth
-		// argument; Cy_0_30567 later adds the Zip as the sixteenth before building Cy_0_30566.
+		// argument; MatchDerivationTakesValueArgZip later adds the Zip as the sixteenth before building MatchDerivationTakesConstructorType.
 		FSharpFunc<
 			Util.Zip<string, Terms.value, Util.Eq<Terms.value>>,
 			FSharpFunc<Terms.typ,
@@ -373,7 +373,7 @@ public class MatchDerivationTakesValueArgs : FSharpFunc<
 			FSharpFunc<Typing.expression_ty,
 			FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>,
 			Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>
-			>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> ak = new Typing.Cy_0_30567(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14);
+			>>>>>>>>>>>>>>>>>>>>>>>>>>>>>>> ak = new Typing.MatchDerivationTakesValueArgZip(x_4219, x_4219_1, x_4219_2, x_4219_3, x_4219_4, x_4219_5, x_4219_6, x_4219_7, x_4219_8, x_4219_9, x_4219_10, x_4219_11, x_4219_12, x_4219_13, x_4219_14);
 		return ak;
 	}
 }

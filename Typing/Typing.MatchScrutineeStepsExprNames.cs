@@ -53,9 +53,9 @@ public partial class Typing {
         public override FSharpFunc<Terms.expr, FSharpFunc<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<string>, FSharpFunc<Typing.mode, FSharpFunc<option<DepTuple<list<string>, DepTuple<Env.BindingBvars, Typing.wfEnv>>>, DepTuple<Terms.typ, DepTuple<list<string>, DepTuple<list<string>, DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> Invoke(Terms.expr x_4306_5) {
             // The constructor arguments keep the order in which they were gathered: the bundle,
             // the value, the name, the first list, the second list and then this expression.
-            // Cy_0_30947 depends on that order, so a swapped argument will not be caught by the
+            // MatchScrutineeTakesElseBranch depends on that order, so a swapped argument will not be caught by the
             // compiler whenever two of them share a type.
-            return new Typing.Cy_0_30947(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4, x_4306_5);
+            return new Typing.MatchScrutineeTakesElseBranch(x_4306, x_4306_1, x_4306_2, x_4306_3, x_4306_4, x_4306_5);
         }
     }
 

@@ -87,13 +87,13 @@ public partial class Typing
     public override FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>> Invoke(string x_4368_5) { return new Cy_0_31200(x_4368, x_4368_1, x_4368_2, x_4368_3, x_4368_4, x_4368_5); }
   }
 
-  public class Cy_0_31202 : FSharpFunc<Typing.mode, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>
+  public class PropVarTakesMode : FSharpFunc<Typing.mode, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>>>
   {
     public Prims.list<Env.inductive> x_4368;
     public Prims.list<Env.fvbinding> x_4368_1;
     public Prims.list<Env.locbinding> x_4368_2;
     public Prims.list<string> x_4368_3;
-    public Cy_0_31202(Prims.list<Env.inductive> x_4368, Prims.list<Env.fvbinding> x_4368_1, Prims.list<Env.locbinding> x_4368_2, Prims.list<string> x_4368_3) { this.x_4368 = x_4368; this.x_4368_1 = x_4368_1; this.x_4368_2 = x_4368_2; this.x_4368_3 = x_4368_3; }
+    public PropVarTakesMode(Prims.list<Env.inductive> x_4368, Prims.list<Env.fvbinding> x_4368_1, Prims.list<Env.locbinding> x_4368_2, Prims.list<string> x_4368_3) { this.x_4368 = x_4368; this.x_4368_1 = x_4368_1; this.x_4368_2 = x_4368_2; this.x_4368_3 = x_4368_3; }
     public override FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<FiniteSet.Mem<Env.locbinding>, FSharpFunc<Typing.wfT, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>>>>>>> Invoke(Typing.mode x_4368_4) { return new Cy_0_31201(x_4368, x_4368_1, x_4368_2, x_4368_3, x_4368_4); }
   }
   /// <summary>

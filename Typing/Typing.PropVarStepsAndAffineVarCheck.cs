@@ -4,13 +4,13 @@ using Microsoft.FSharp.Core;
 using static Prims;
 
 public partial class Typing {
-  public partial class Cy_0_31203 : FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>> {
+  public partial class PropVarTakesNames : FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>> {
     /// <summary>
     /// Passes the fourth argument on, together with the three captured earlier ones, to the next
     /// step of the chain.
     /// </summary>
     public override FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>> Invoke(Prims.list<string> x_4368_3) {
-      return new Typing.Cy_0_31202(x_4368, x_4368_1, x_4368_2, x_4368_3);
+      return new Typing.PropVarTakesMode(x_4368, x_4368_1, x_4368_2, x_4368_3);
     }
   }
 
@@ -25,7 +25,7 @@ public partial class Typing {
     /// Captures the local bindings and moves to the step that takes the string list.
     /// </summary>
     public override FSharpFunc<Prims.list<string>,FSharpFunc<Typing.mode,FSharpFunc<string,FSharpFunc<Terms.typ,FSharpFunc<FiniteSet.Mem<Env.locbinding>,FSharpFunc<Typing.wfT,FSharpFunc<Prims.option<DepTuple<Prims.list<string>,DepTuple<Env.BindingBvars,Typing.wfEnv>>>,DepTuple<Terms.typ,DepTuple<Prims.list<string>,DepTuple<Prims.list<string>,DepTuple<FiniteSet.Partition<string>,Typing.value_ty>>>>>>>>>>> Invoke(Prims.list<Env.locbinding> x_4368_2) {
-      return new Typing.Cy_0_31203(x_4368, x_4368_1, x_4368_2);
+      return new Typing.PropVarTakesNames(x_4368, x_4368_1, x_4368_2);
     }
   }
 
