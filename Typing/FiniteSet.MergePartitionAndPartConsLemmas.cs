@@ -350,14 +350,14 @@ public partial class FiniteSet {
     /// The last stage of a builder that rebuilds a Partition from x_452_1, x_452_2 and x_452_3 in
     /// that order. No elements are added or moved.
     /// </summary>
-    public class Cy_0_2068<x_447> : FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>> {
+    public class PartPerm1Arg6<x_447> : FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>> {
 
         public Prims.list<x_447> x_452;
         public Prims.list<x_447> x_452_1;
         public Prims.list<x_447> x_452_2;
         public Prims.list<x_447> x_452_3;
 
-        public Cy_0_2068(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1, Prims.list<x_447> x_452_2, Prims.list<x_447> x_452_3) {
+        public PartPerm1Arg6(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1, Prims.list<x_447> x_452_2, Prims.list<x_447> x_452_3) {
             this.x_452 = x_452;
             this.x_452_1 = x_452_1;
             this.x_452_2 = x_452_2;
@@ -373,16 +373,16 @@ public partial class FiniteSet {
     }
 
     /// <summary>
-    /// Stage taking a Perm. It forwards the four captured lists unchanged to Cy_0_2068.
+    /// Stage taking a Perm. It forwards the four captured lists unchanged to PartPerm1Arg6.
     /// </summary>
-    public class Cy_0_2069<x_447> : FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>> {
+    public class PartPerm1Arg5<x_447> : FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>> {
 
         public Prims.list<x_447> x_452;
         public Prims.list<x_447> x_452_1;
         public Prims.list<x_447> x_452_2;
         public Prims.list<x_447> x_452_3;
 
-        public Cy_0_2069(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1, Prims.list<x_447> x_452_2, Prims.list<x_447> x_452_3) {
+        public PartPerm1Arg5(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1, Prims.list<x_447> x_452_2, Prims.list<x_447> x_452_3) {
             this.x_452 = x_452;
             this.x_452_1 = x_452_1;
             this.x_452_2 = x_452_2;
@@ -390,7 +390,7 @@ public partial class FiniteSet {
         }
 
         public override FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>> Invoke(FiniteSet.Perm<x_447> x_452_4) {
-            FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>> uu___618 = new FiniteSet.Cy_0_2068<x_447>(x_452, x_452_1, x_452_2, x_452_3);
+            FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>> uu___618 = new FiniteSet.PartPerm1Arg6<x_447>(x_452, x_452_1, x_452_2, x_452_3);
             return uu___618;
         }
     }
@@ -398,20 +398,20 @@ public partial class FiniteSet {
     /// <summary>
     /// Stage capturing the third list. The next argument expected is a Perm, not a list.
     /// </summary>
-    public class Cy_0_2070<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>> {
+    public class PartPerm1Arg4<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>> {
 
         public Prims.list<x_447> x_452;
         public Prims.list<x_447> x_452_1;
         public Prims.list<x_447> x_452_2;
 
-        public Cy_0_2070(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1, Prims.list<x_447> x_452_2) {
+        public PartPerm1Arg4(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1, Prims.list<x_447> x_452_2) {
             this.x_452 = x_452;
             this.x_452_1 = x_452_1;
             this.x_452_2 = x_452_2;
         }
 
         public override FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>> Invoke(Prims.list<x_447> x_452_3) {
-            FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>> uu___617 = new FiniteSet.Cy_0_2069<x_447>(x_452, x_452_1, x_452_2, x_452_3);
+            FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>> uu___617 = new FiniteSet.PartPerm1Arg5<x_447>(x_452, x_452_1, x_452_2, x_452_3);
             return uu___617;
         }
     }
@@ -419,18 +419,18 @@ public partial class FiniteSet {
     /// <summary>
     /// Stage capturing the second list.
     /// </summary>
-    public class Cy_0_2071<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>> {
+    public class PartPerm1Arg3<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>> {
 
         public Prims.list<x_447> x_452;
         public Prims.list<x_447> x_452_1;
 
-        public Cy_0_2071(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1) {
+        public PartPerm1Arg3(Prims.list<x_447> x_452, Prims.list<x_447> x_452_1) {
             this.x_452 = x_452;
             this.x_452_1 = x_452_1;
         }
 
         public override FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>> Invoke(Prims.list<x_447> x_452_2) {
-            FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>> uu___616 = new FiniteSet.Cy_0_2070<x_447>(x_452, x_452_1, x_452_2);
+            FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>> uu___616 = new FiniteSet.PartPerm1Arg4<x_447>(x_452, x_452_1, x_452_2);
             return uu___616;
         }
     }
@@ -438,16 +438,16 @@ public partial class FiniteSet {
     /// <summary>
     /// Stage capturing the first list after x_452.
     /// </summary>
-    public class Cy_0_2072<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>> {
+    public class PartPerm1Arg2<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>> {
 
         public Prims.list<x_447> x_452;
 
-        public Cy_0_2072(Prims.list<x_447> x_452) {
+        public PartPerm1Arg2(Prims.list<x_447> x_452) {
             this.x_452 = x_452;
         }
 
         public override FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>> Invoke(Prims.list<x_447> x_452_1) {
-            FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>> uu___615 = new FiniteSet.Cy_0_2071<x_447>(x_452, x_452_1);
+            FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>> uu___615 = new FiniteSet.PartPerm1Arg3<x_447>(x_452, x_452_1);
             return uu___615;
         }
     }
@@ -456,15 +456,15 @@ public partial class FiniteSet {
     /// Curried builder over four lists, then a Perm, then a Partition. The argument order is fixed
     /// by the nested FSharpFunc types. Callers must supply the lists before the Perm.
     /// </summary>
-    public class Cy_0_2073<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>>> {
+    public class PartPerm1Arg1<x_447> : FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>>> {
         public override FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>> Invoke(Prims.list<x_447> x_452) {
-            FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>> uu___614 = new FiniteSet.Cy_0_2072<x_447>(x_452);
+            FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<Prims.list<x_447>, FSharpFunc<FiniteSet.Perm<x_447>, FSharpFunc<FiniteSet.Partition<x_447>, FiniteSet.Partition<x_447>>>>>> uu___614 = new FiniteSet.PartPerm1Arg2<x_447>(x_452);
             return uu___614;
         }
     }
 
-    public partial class Cy_0_2074 : Prims.All {
-        public Cy_0_2074() {
+    public partial class PartPerm1Generic : Prims.All {
+        public PartPerm1Generic() {
         }
     }
 }

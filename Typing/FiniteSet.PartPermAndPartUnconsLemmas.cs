@@ -3,16 +3,16 @@ using static Prims;
 
 public partial class FiniteSet
 {
-    public partial class Cy_0_2074 : All
+    public partial class PartPerm1Generic : All
     {
         /// <summary>
-        /// Fixes the element type and returns the curried chain that starts at Cy_0_2073. The
+        /// Fixes the element type and returns the curried chain that starts at PartPerm1Arg1. The
         /// caller must cast the returned object back to this exact function type, because TyApp is
         /// typed as object.
         /// </summary>
         public override object TyApp<x_447>()
         {
-            FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<Perm<x_447>, FSharpFunc<Partition<x_447>, Partition<x_447>>>>>>> ak = new Cy_0_2073<x_447>();
+            FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<list<x_447>, FSharpFunc<Perm<x_447>, FSharpFunc<Partition<x_447>, Partition<x_447>>>>>>> ak = new PartPerm1Arg1<x_447>();
             return ak;
         }
     }
@@ -21,14 +21,14 @@ public partial class FiniteSet
     /// Last link of the chain. Each earlier link copies every captured field into the next one, so
     /// all four lists are present here even though not all of them are used.
     /// </summary>
-    public class Cy_0_2075<x_454> : FSharpFunc<Partition<x_454>, Partition<x_454>>
+    public class PartPerm2Arg6<x_454> : FSharpFunc<Partition<x_454>, Partition<x_454>>
     {
         public list<x_454> x_459;
         public list<x_454> x_459_1;
         public list<x_454> x_459_2;
         public list<x_454> x_459_3;
 
-        public Cy_0_2075(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2, list<x_454> x_459_3)
+        public PartPerm2Arg6(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2, list<x_454> x_459_3)
         {
             this.x_459 = x_459;
             this.x_459_1 = x_459_1;
@@ -53,16 +53,16 @@ public partial class FiniteSet
 
     /// <summary>
     /// Holds the four lists while it waits for the permutation. Each Invoke returns a new
-    /// Cy_0_2075, so a partly applied value can be reused without sharing state.
+    /// PartPerm2Arg6, so a partly applied value can be reused without sharing state.
     /// </summary>
-    public class Cy_0_2076<x_454> : FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>
+    public class PartPerm2Arg5<x_454> : FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>
     {
         public list<x_454> x_459;
         public list<x_454> x_459_1;
         public list<x_454> x_459_2;
         public list<x_454> x_459_3;
 
-        public Cy_0_2076(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2, list<x_454> x_459_3)
+        public PartPerm2Arg5(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2, list<x_454> x_459_3)
         {
             this.x_459 = x_459;
             this.x_459_1 = x_459_1;
@@ -76,22 +76,22 @@ public partial class FiniteSet
         /// </summary>
         public override FSharpFunc<Partition<x_454>, Partition<x_454>> Invoke(Perm<x_454> x_459_4)
         {
-            FSharpFunc<Partition<x_454>, Partition<x_454>> ak = new Cy_0_2075<x_454>(x_459, x_459_1, x_459_2, x_459_3);
+            FSharpFunc<Partition<x_454>, Partition<x_454>> ak = new PartPerm2Arg6<x_454>(x_459, x_459_1, x_459_2, x_459_3);
             return ak;
         }
     }
 
     /// <summary>
     /// Holds three lists and adds the fourth. The field order must match the constructor order of
-    /// Cy_0_2076, because the lists are passed by position.
+    /// PartPerm2Arg5, because the lists are passed by position.
     /// </summary>
-    public class Cy_0_2077<x_454> : FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>
+    public class PartPerm2Arg4<x_454> : FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>
     {
         public list<x_454> x_459;
         public list<x_454> x_459_1;
         public list<x_454> x_459_2;
 
-        public Cy_0_2077(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2)
+        public PartPerm2Arg4(list<x_454> x_459, list<x_454> x_459_1, list<x_454> x_459_2)
         {
             this.x_459 = x_459;
             this.x_459_1 = x_459_1;
@@ -100,7 +100,7 @@ public partial class FiniteSet
 
         public override FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>> Invoke(list<x_454> x_459_3)
         {
-            FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>> ak = new Cy_0_2076<x_454>(x_459, x_459_1, x_459_2, x_459_3);
+            FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>> ak = new PartPerm2Arg5<x_454>(x_459, x_459_1, x_459_2, x_459_3);
             return ak;
         }
     }
@@ -108,12 +108,12 @@ public partial class FiniteSet
     /// <summary>
     /// Holds the first two lists. Partial application stops here until the third list is supplied.
     /// </summary>
-    public class Cy_0_2078<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>
+    public class PartPerm2Arg3<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>
     {
         public list<x_454> x_459;
         public list<x_454> x_459_1;
 
-        public Cy_0_2078(list<x_454> x_459, list<x_454> x_459_1)
+        public PartPerm2Arg3(list<x_454> x_459, list<x_454> x_459_1)
         {
             this.x_459 = x_459;
             this.x_459_1 = x_459_1;
@@ -121,7 +121,7 @@ public partial class FiniteSet
 
         public override FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>> Invoke(list<x_454> x_459_2)
         {
-            FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>> ak = new Cy_0_2077<x_454>(x_459, x_459_1, x_459_2);
+            FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>> ak = new PartPerm2Arg4<x_454>(x_459, x_459_1, x_459_2);
             return ak;
         }
     }
@@ -130,18 +130,18 @@ public partial class FiniteSet
     /// Holds only the first list. Every further Invoke returns a new object and never changes this
     /// one.
     /// </summary>
-    public class Cy_0_2079<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>
+    public class PartPerm2Arg2<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>
     {
         public list<x_454> x_459;
 
-        public Cy_0_2079(list<x_454> x_459)
+        public PartPerm2Arg2(list<x_454> x_459)
         {
             this.x_459 = x_459;
         }
 
         public override FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>> Invoke(list<x_454> x_459_1)
         {
-            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>> ak = new Cy_0_2078<x_454>(x_459, x_459_1);
+            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>> ak = new PartPerm2Arg3<x_454>(x_459, x_459_1);
             return ak;
         }
     }
@@ -149,48 +149,48 @@ public partial class FiniteSet
     /// <summary>
     /// Has no captured state, so one instance can start any number of independent chains.
     /// </summary>
-    public class Cy_0_2080<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>>
+    public class PartPerm2Arg1<x_454> : FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>>
     {
-        public Cy_0_2080()
+        public PartPerm2Arg1()
         {
         }
 
         public override FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>> Invoke(list<x_454> x_459)
         {
-            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>> ak = new Cy_0_2079<x_454>(x_459);
+            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>> ak = new PartPerm2Arg2<x_454>(x_459);
             return ak;
         }
     }
 
-    public class Cy_0_2081 : All
+    public class PartPerm2Generic : All
     {
-        public Cy_0_2081()
+        public PartPerm2Generic()
         {
         }
 
         /// <summary>
-        /// Entry point for the chain Cy_0_2080 through Cy_0_2075. Applying four lists a, b, c, d,
+        /// Entry point for the chain PartPerm2Arg1 through PartPerm2Arg6. Applying four lists a, b, c, d,
         /// then a permutation, then a partition yields Part_Admit(a, c, d).
         /// </summary>
         public override object TyApp<x_454>()
         {
-            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>> ak = new Cy_0_2080<x_454>();
+            FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<list<x_454>, FSharpFunc<Perm<x_454>, FSharpFunc<Partition<x_454>, Partition<x_454>>>>>>> ak = new PartPerm2Arg1<x_454>();
             return ak;
         }
     }
 
     /// <summary>
-    /// Last link of the second chain. Its fields keep the same positions as in Cy_0_2075, and only
+    /// Last link of the second chain. Its fields keep the same positions as in PartPerm2Arg6, and only
     /// the choice of lists passed to Part_Admit differs.
     /// </summary>
-    public class Cy_0_2082<x_461> : FSharpFunc<Partition<x_461>, Partition<x_461>>
+    public class PartPerm3Arg6<x_461> : FSharpFunc<Partition<x_461>, Partition<x_461>>
     {
         public list<x_461> x_465;
         public list<x_461> x_465_1;
         public list<x_461> x_465_2;
         public list<x_461> x_465_3;
 
-        public Cy_0_2082(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2, list<x_461> x_465_3)
+        public PartPerm3Arg6(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2, list<x_461> x_465_3)
         {
             this.x_465 = x_465;
             this.x_465_1 = x_465_1;
@@ -205,21 +205,21 @@ public partial class FiniteSet
         public override Partition<x_461> Invoke(Partition<x_461> x_465_5)
         {
             // The result takes the first, second and fourth lists, in that order, and skips the
-            // third. This differs from the sibling chain under Cy_0_2081, which skips the second
+            // third. This differs from the sibling chain under PartPerm2Generic, which skips the second
             // list, so the two chains give different results from the same inputs.
             Partition<x_461> ak = new Part_Admit<x_461>(x_465, x_465_1, x_465_3);
             return ak;
         }
     }
 
-    public class Cy_0_2083<x_461> : FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>
+    public class PartPerm3Arg5<x_461> : FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>
     {
         public list<x_461> x_465;
         public list<x_461> x_465_1;
         public list<x_461> x_465_2;
         public list<x_461> x_465_3;
 
-        public Cy_0_2083(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2, list<x_461> x_465_3)
+        public PartPerm3Arg5(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2, list<x_461> x_465_3)
         {
             this.x_465 = x_465;
             this.x_465_1 = x_465_1;
@@ -228,23 +228,23 @@ public partial class FiniteSet
         }
 
         /// <summary>
-        /// As in Cy_0_2076, the permutation is not kept, so only the four lists pass on to
-        /// Cy_0_2082.
+        /// As in PartPerm2Arg5, the permutation is not kept, so only the four lists pass on to
+        /// PartPerm3Arg6.
         /// </summary>
         public override FSharpFunc<Partition<x_461>, Partition<x_461>> Invoke(Perm<x_461> x_465_4)
         {
-            FSharpFunc<Partition<x_461>, Partition<x_461>> ak = new Cy_0_2082<x_461>(x_465, x_465_1, x_465_2, x_465_3);
+            FSharpFunc<Partition<x_461>, Partition<x_461>> ak = new PartPerm3Arg6<x_461>(x_465, x_465_1, x_465_2, x_465_3);
             return ak;
         }
     }
 
-    public class Cy_0_2084<x_461> : FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>
+    public class PartPerm3Arg4<x_461> : FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>
     {
         public list<x_461> x_465;
         public list<x_461> x_465_1;
         public list<x_461> x_465_2;
 
-        public Cy_0_2084(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2)
+        public PartPerm3Arg4(list<x_461> x_465, list<x_461> x_465_1, list<x_461> x_465_2)
         {
             this.x_465 = x_465;
             this.x_465_1 = x_465_1;
@@ -253,17 +253,17 @@ public partial class FiniteSet
 
         public override FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>> Invoke(list<x_461> x_465_3)
         {
-            FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>> ak = new Cy_0_2083<x_461>(x_465, x_465_1, x_465_2, x_465_3);
+            FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>> ak = new PartPerm3Arg5<x_461>(x_465, x_465_1, x_465_2, x_465_3);
             return ak;
         }
     }
 
-    public class Cy_0_2085<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>
+    public class PartPerm3Arg3<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>
     {
         public list<x_461> x_465;
         public list<x_461> x_465_1;
 
-        public Cy_0_2085(list<x_461> x_465, list<x_461> x_465_1)
+        public PartPerm3Arg3(list<x_461> x_465, list<x_461> x_465_1)
         {
             this.x_465 = x_465;
             this.x_465_1 = x_465_1;
@@ -271,53 +271,53 @@ public partial class FiniteSet
 
         public override FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>> Invoke(list<x_461> x_465_2)
         {
-            FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>> ak = new Cy_0_2084<x_461>(x_465, x_465_1, x_465_2);
+            FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>> ak = new PartPerm3Arg4<x_461>(x_465, x_465_1, x_465_2);
             return ak;
         }
     }
 
-    public class Cy_0_2086<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>
+    public class PartPerm3Arg2<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>
     {
         public list<x_461> x_465;
 
-        public Cy_0_2086(list<x_461> x_465)
+        public PartPerm3Arg2(list<x_461> x_465)
         {
             this.x_465 = x_465;
         }
 
         public override FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>> Invoke(list<x_461> x_465_1)
         {
-            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>> ak = new Cy_0_2085<x_461>(x_465, x_465_1);
+            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>> ak = new PartPerm3Arg3<x_461>(x_465, x_465_1);
             return ak;
         }
     }
 
-    public class Cy_0_2087<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>>
+    public class PartPerm3Arg1<x_461> : FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>>
     {
-        public Cy_0_2087()
+        public PartPerm3Arg1()
         {
         }
 
         public override FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>> Invoke(list<x_461> x_465)
         {
-            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>> ak = new Cy_0_2086<x_461>(x_465);
+            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>> ak = new PartPerm3Arg2<x_461>(x_465);
             return ak;
         }
     }
 
-    public class Cy_0_2088 : All
+    public class PartPerm3Generic : All
     {
-        public Cy_0_2088()
+        public PartPerm3Generic()
         {
         }
 
         /// <summary>
-        /// Entry point for the chain Cy_0_2087 through Cy_0_2082. With lists a, b, c, d, a
+        /// Entry point for the chain PartPerm3Arg1 through PartPerm3Arg6. With lists a, b, c, d, a
         /// permutation and a partition it yields Part_Admit(a, b, d).
         /// </summary>
         public override object TyApp<x_461>()
         {
-            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>> ak = new Cy_0_2087<x_461>();
+            FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<list<x_461>, FSharpFunc<Perm<x_461>, FSharpFunc<Partition<x_461>, Partition<x_461>>>>>>> ak = new PartPerm3Arg1<x_461>();
             return ak;
         }
     }
@@ -356,7 +356,7 @@ public partial class FiniteSet
 
     /// <summary>
     /// Waits for the third list. It takes no permutation, so this chain is one step shorter than
-    /// the chains under Cy_0_2081 and Cy_0_2088.
+    /// the chains under PartPerm2Generic and PartPerm3Generic.
     /// </summary>
     public class PartUnconsLArg4<x_467> : FSharpFunc<list<x_467>, FSharpFunc<Partition<x_467>, Partition<x_467>>>
     {
