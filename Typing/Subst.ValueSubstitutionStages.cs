@@ -13,7 +13,7 @@ public partial class Subst
   /// Third stage of the chain: it already holds the bundle, the value and the context, and waits
   /// for the name.
   /// </summary>
-  public class Cy_0_14035 : FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>
+  public class ValueSubstNameArg : FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>
   {
     /// <summary>
     /// The bundle holds the kind, type, value and expression substitutions together, so the
@@ -22,7 +22,7 @@ public partial class Subst
     public fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068;
     public value x_2068_1;
     public list<tup<string,vsortT>> x_2068_2;
-    public Cy_0_14035(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068, value x_2068_1, list<tup<string,vsortT>> x_2068_2)
+    public ValueSubstNameArg(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068, value x_2068_1, list<tup<string,vsortT>> x_2068_2)
     {
       this.x_2068 = x_2068;
       this.x_2068_1 = x_2068_1;
@@ -40,11 +40,11 @@ public partial class Subst
   /// <summary>
   /// Second stage of the chain: it holds the bundle and the value, and waits for the context.
   /// </summary>
-  public class Cy_0_14036 : FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>
+  public class ValueSubstScopeArg : FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>
   {
     public fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068;
     public value x_2068_1;
-    public Cy_0_14036(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068, value x_2068_1)
+    public ValueSubstScopeArg(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068, value x_2068_1)
     {
       this.x_2068 = x_2068;
       this.x_2068_1 = x_2068_1;
@@ -56,16 +56,16 @@ public partial class Subst
     /// </summary>
     public override FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>> Invoke(list<tup<string,vsortT>> x_2068_2)
     {
-      return new Cy_0_14035(x_2068, x_2068_1, x_2068_2);
+      return new ValueSubstNameArg(x_2068, x_2068_1, x_2068_2);
     }
   }
   /// <summary>
   /// First stage of the chain after the bundle is supplied: it waits for the value.
   /// </summary>
-  public class Cy_0_14037 : FSharpFunc<value,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>>
+  public class ValueSubstValueArg : FSharpFunc<value,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>>
   {
     public fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068;
-    public Cy_0_14037(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068)
+    public ValueSubstValueArg(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068)
     {
       this.x_2068 = x_2068;
     }
@@ -74,7 +74,7 @@ public partial class Subst
     /// </summary>
     public override FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>> Invoke(value x_2068_1)
     {
-      return new Cy_0_14036(x_2068, x_2068_1);
+      return new ValueSubstScopeArg(x_2068, x_2068_1);
     }
   }
   /// <summary>
@@ -83,9 +83,9 @@ public partial class Subst
   /// yields a DepTuple&lt;value,SubstV&gt;. Each stage only captures its argument and returns the
   /// next stage, so no work happens until the final argument is supplied.
   /// </summary>
-  public class Cy_0_14038 : FSharpFunc<fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>>,FSharpFunc<value,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>>>
+  public class ValueSubstFixArg : FSharpFunc<fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>>,FSharpFunc<value,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>>>
   {
-    public Cy_0_14038()
+    public ValueSubstFixArg()
     {
 
     }
@@ -95,7 +95,7 @@ public partial class Subst
     /// </summary>
     public override FSharpFunc<value,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>> Invoke(fix<FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<kind,SubstK>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<typ,SubstT>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<value,SubstV>>>>,FSharpFunc<list<tup<string,vsortT>>,FSharpFunc<string,FSharpFunc<Either<value,typ>,DepTuple<expr,SubstE>>>>> x_2068)
     {
-      return new Cy_0_14037(x_2068);
+      return new ValueSubstValueArg(x_2068);
     }
   }
 
