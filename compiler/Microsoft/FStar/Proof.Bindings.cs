@@ -399,11 +399,11 @@ namespace Microsoft.FStar
         internal partial class IgnoreExp
         {
             public ExpVisitorFactory parent;
-            public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<Absyn.kind, Tuple<Unit, Unit>>>> _arg19;
-            public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<FSharpList<Tuple<ProofState.polyinst, FSharpList<FSharpList<Tuple<BTV, TYP>>>>>, Unit>>>> _arg18;
-            public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<Unit, Unit>>>> _arg17;
-            public Unit _arg16;
-            public BVS _arg15;
+            public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<Absyn.kind, Tuple<Unit, Unit>>>> kindVisitor;
+            public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<TYP, Tuple<FSharpList<Tuple<ProofState.polyinst, FSharpList<FSharpList<Tuple<BTV, TYP>>>>>, Unit>>>> typVisitor;
+            public FSharpFunc<Unit, FSharpFunc<BVS, FSharpFunc<EXP, Tuple<Unit, Unit>>>> expVisitor;
+            public Unit env;
+            public BVS binders;
         }
 
         internal partial class RewriteTypVisitor<a, b, c>
@@ -415,9 +415,9 @@ namespace Microsoft.FStar
         {
             public ProofCommon.info info;
             public RewriteTypVisitor<a, b, c> parent;
-            public a _arg69;
+            public a kindVisitor;
             public FSharpFunc<Insts, FSharpFunc<b, FSharpFunc<TYP, Rewritten>>> visitor;
-            public c _arg68;
+            public c expVisitor;
             public Insts insts;
             public b binders;
         }

@@ -20,11 +20,11 @@ namespace Microsoft.FStar
     [Serializable]
     internal class ExpVisitorFactory : OptimizedClosures.FSharpFunc<FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>>, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>>, Unit, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>
     {
-      public override FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>> Invoke(FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
+      public override FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>> Invoke(FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> kindVisitor, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> typVisitor, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> expVisitor, Unit env, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> binders)
       {
         // All five arguments, plus this parent, are captured in the order the IgnoreExp constructor
         // expects. If either signature is reordered, the other must be changed to match.
-        return new Proof.IgnoreExp(this, _arg19, _arg18, _arg17, _arg16, _arg15);
+        return new Proof.IgnoreExp(this, kindVisitor, typVisitor, expVisitor, env, binders);
       }
     }
 
@@ -32,14 +32,14 @@ namespace Microsoft.FStar
     internal partial class IgnoreExp : FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>
     {
       [DebuggerNonUserCode]
-      internal IgnoreExp(Proof.ExpVisitorFactory a, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> _arg19, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> _arg18, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> _arg17, Unit _arg16, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> _arg15)
+      internal IgnoreExp(Proof.ExpVisitorFactory a, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<kind, Tuple<Unit, Unit>>>> kindVisitor, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>, Unit>>>> typVisitor, FSharpFunc<Unit, FSharpFunc<FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>, FSharpFunc<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, Tuple<Unit, Unit>>>> expVisitor, Unit env, FSharpList<Disj<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, bvdef<withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>> binders)
       {
         this.parent = a;
-        this._arg19 = _arg19;
-        this._arg18 = _arg18;
-        this._arg17 = _arg17;
-        this._arg16 = _arg16;
-        this._arg15 = _arg15;
+        this.kindVisitor = kindVisitor;
+        this.typVisitor = typVisitor;
+        this.expVisitor = expVisitor;
+        this.env = env;
+        this.binders = binders;
       }
 
       /// <summary>
@@ -47,7 +47,7 @@ namespace Microsoft.FStar
       /// pair of units and leaves no trace.
       /// </summary>
       [DebuggerNonUserCode]
-      public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg14)
+      public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> e)
       {
         // The result is always a pair of two null units, because the F# unit value is represented
         // as null.
@@ -66,7 +66,7 @@ namespace Microsoft.FStar
       {
       }
 
-      public override Tuple<Unit, Unit> Invoke(kind _arg22, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> _arg21, Unit _arg20)
+      public override Tuple<Unit, Unit> Invoke(kind k, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> acc, Unit u)
       {
         return new Tuple<Unit, Unit>(null, null);
       }
@@ -83,7 +83,7 @@ namespace Microsoft.FStar
       {
       }
 
-      public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> _arg25, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> _arg24, Unit _arg23)
+      public override Tuple<Unit, Unit> Invoke(withinfo<__n97c5934c9705f63414a8f628, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>> e, Tuple<FSharpList<Unit>, FSharpList<FSharpList<Tuple<polyinst, FSharpList<FSharpList<Tuple<bvdef<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>, withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>>>>>>>, FSharpList<Unit>> acc, Unit u)
       {
         return new Tuple<Unit, Unit>(null, null);
       }
@@ -100,11 +100,11 @@ namespace Microsoft.FStar
       /// <summary>
       /// The first and the third arguments are only carried along into RewriteTyp.
       /// </summary>
-      public override FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>> Invoke(a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
+      public override FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>> Invoke(a kindVisitor, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c expVisitor, FSharpList<ProofState.polyinst> insts, b binders)
       {
         // Info is passed again on its own, because RewriteTyp uses it for both the instance search and the
         // predicate check.
-        return new Proof.RewriteTyp<a, b, c>(info, this, _arg69, visitor, _arg68, insts, binders);
+        return new Proof.RewriteTyp<a, b, c>(info, this, kindVisitor, visitor, expVisitor, insts, binders);
       }
     }
 
@@ -112,13 +112,13 @@ namespace Microsoft.FStar
     internal partial class RewriteTyp<a, b, c> : FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>
     {
       [DebuggerNonUserCode]
-      internal RewriteTyp(info info, Proof.RewriteTypVisitor<a, b, c> d, a _arg69, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c _arg68, FSharpList<ProofState.polyinst> insts, b binders)
+      internal RewriteTyp(info info, Proof.RewriteTypVisitor<a, b, c> d, a kindVisitor, FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> visitor, c expVisitor, FSharpList<ProofState.polyinst> insts, b binders)
       {
         this.info = info;
         this.parent = d;
-        this._arg69 = _arg69;
+        this.kindVisitor = kindVisitor;
         this.visitor = visitor;
-        this._arg68 = _arg68;
+        this.expVisitor = expVisitor;
         this.insts = insts;
         this.binders = binders;
       }
