@@ -131,7 +131,6 @@ namespace Microsoft.FStar
       public override Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>> Invoke(withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind> t)
       {
         ProofState.polyinst polyinst;
-        FSharpFunc<FSharpList<ProofState.polyinst>, FSharpFunc<b, FSharpFunc<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<ProofState.polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>>> fsharpFunc = this.visitor;
         // Tag 7 is the only case that looks up an existing instance. Any other tag skips the
         // instance list and is handed to the visitor or rejected below.
         if (t.v.Tag == 7)
@@ -148,7 +147,7 @@ namespace Microsoft.FStar
           }
           // On a miss, Proof.newInstance receives the same visitor, instances and binders, so it can build
           // a new instance or fail.
-          return Proof.newInstance<b>(this.info, fsharpFunc, this.insts, this.binders, t, null);
+          return Proof.newInstance<b>(this.info, this.visitor, this.insts, this.binders, t, null);
         }
         else
         {
@@ -165,7 +164,7 @@ namespace Microsoft.FStar
           }
           // This path returns the visitor's tuple as it is, which passes on any instances the
           // visitor added.
-          return FSharpFunc<FSharpList<ProofState.polyinst>, b>.InvokeFast<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>(fsharpFunc, this.insts, this.binders, t);
+          return FSharpFunc<FSharpList<ProofState.polyinst>, b>.InvokeFast<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, Tuple<Tuple<withinfo<__n6a6762bfe0b4a39da6a8bb2b, kind>, FSharpList<Tuple<polyinst, FSharpList<op>>>>, FSharpList<ProofState.polyinst>>>(this.visitor, this.insts, this.binders, t);
         }
       }
     }
