@@ -16,12 +16,12 @@ namespace Microsoft.FStar.Z3Exe {
     /// opState result is the value passed on to f.
     /// </summary>
     [Serializable]
-    internal class BindWithStateA : FSharpFunc<opState, Tuple<Unit, opState>> {
+    internal class BindWithState : FSharpFunc<opState, Tuple<Unit, opState>> {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<opState, Tuple<opState, opState>> sa;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<opState, FSharpFunc<opState, Tuple<Unit, opState>>> f;
-      internal BindWithStateA(FSharpFunc<opState, Tuple<opState, opState>> sa, FSharpFunc<opState, FSharpFunc<opState, Tuple<Unit, opState>>> f) {
+      internal BindWithState(FSharpFunc<opState, Tuple<opState, opState>> sa, FSharpFunc<opState, FSharpFunc<opState, Tuple<Unit, opState>>> f) {
         this.sa = sa;
         this.f = f;
       }
@@ -34,8 +34,8 @@ namespace Microsoft.FStar.Z3Exe {
     /// the next state.
     /// </summary>
     [Serializable]
-    internal class GetStateA : FSharpFunc<opState, Tuple<opState, opState>> {
-      internal GetStateA() {
+    internal class GetState : FSharpFunc<opState, Tuple<opState, opState>> {
+      internal GetState() {
       }
       public override Tuple<opState, opState> Invoke(opState s) {
         return new Tuple<opState, opState>(s, s);
@@ -441,12 +441,12 @@ namespace Microsoft.FStar.Z3Exe {
       }
     }
     [Serializable]
-    internal class BindWithStateB : FSharpFunc<opState, Tuple<Unit, opState>> {
+    internal class BindWithStateForArray : FSharpFunc<opState, Tuple<Unit, opState>> {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<opState, Tuple<opState, opState>> sa;
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public FSharpFunc<opState, FSharpFunc<opState, Tuple<Unit, opState>>> f;
-      internal BindWithStateB(FSharpFunc<opState, Tuple<opState, opState>> sa, FSharpFunc<opState, FSharpFunc<opState, Tuple<Unit, opState>>> f) {
+      internal BindWithStateForArray(FSharpFunc<opState, Tuple<opState, opState>> sa, FSharpFunc<opState, FSharpFunc<opState, Tuple<Unit, opState>>> f) {
         this.sa = sa;
         this.f = f;
       }
@@ -466,11 +466,11 @@ namespace Microsoft.FStar.Z3Exe {
       }
     }
     /// <summary>
-    /// Behaves the same as GetStateA, returning the state as both value and next state.
+    /// Behaves the same as GetState, returning the state as both value and next state.
     /// </summary>
     [Serializable]
-    internal class GetStateB : FSharpFunc<opState, Tuple<opState, opState>> {
-      internal GetStateB() {
+    internal class GetStateForArray : FSharpFunc<opState, Tuple<opState, opState>> {
+      internal GetStateForArray() {
       }
       public override Tuple<opState, opState> Invoke(opState s) {
         return new Tuple<opState, opState>(s, s);

@@ -44,7 +44,7 @@ namespace Microsoft.FStar.Z3Exe
                                 // general path, except tag 4, which throws.
                                 if(tycon.Item2.TailOrNull == null)
                                 {
-                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTypeFunction(name, tycon.Item3));
+                                    return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareTypeFunction(name, tycon.Item3));
                                 }
 
                                 break;
@@ -55,16 +55,16 @@ namespace Microsoft.FStar.Z3Exe
                                 if(tycon.Item2.TailOrNull == null && tycon.Item3.Tag == 1)
                                 {
                                     Sugar.logic_array array = ((Sugar.logic_tag.Logic_array)tags.HeadOrDefault).Item;
-                                    return new EncodingDT.BindWithStateB(new EncodingDT.GetStateB(), new EncodingDT.EncodeArrayFromState(name, array));
+                                    return new EncodingDT.BindWithStateForArray(new EncodingDT.GetStateForArray(), new EncodingDT.EncodeArrayFromState(name, array));
                                 }
 
                                 break;
                             case 3:
-                                return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTypeConstant(name));
+                                return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareTypeConstant(name));
                             case 4:
                                 if(tycon.Item2.TailOrNull == null)
                                 {
-                                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTypeOrProp(name, tycon.Item3, tycon.Item4));
+                                    return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareTypeOrProp(name, tycon.Item3, tycon.Item4));
                                 }
 
                                 // A tag-4 declaration with a non-empty Item2 is treated as
@@ -86,7 +86,7 @@ namespace Microsoft.FStar.Z3Exe
                         return new EncodingDT.ReturnUnit();
                     }
 
-                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareTycon(tycon.Item2, tycon.Item6, tycon.Item5, name, tycon.Item3));
+                    return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareTycon(tycon.Item2, tycon.Item6, tycon.Item5, name, tycon.Item3));
                 }
 
                 case 1:
@@ -109,15 +109,15 @@ namespace Microsoft.FStar.Z3Exe
                     // consulted.
                     if(is_unfold_lid(name))
                     {
-                        return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.AssertUnfolding(typ));
+                        return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.AssertUnfolding(typ));
                     }
 
                     switch(datacon.Item.Item4.Value.Tag)
                     {
                         case Sugar.atag.Tags.Assumption:
-                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.AssertAxiom(args, name, typ));
+                            return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.AssertAxiom(args, name, typ));
                         case Sugar.atag.Tags.Declaration:
-                            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareProofConstructor(args, name, typ));
+                            return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareProofConstructor(args, name, typ));
                     }
 
                     break;
@@ -128,7 +128,7 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_value_decl valueDecl = (Absyn.sigelt.Sig_value_decl)_arg25;
                     typ = valueDecl.Item2;
                     name = valueDecl.Item1;
-                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareValue(typ, name));
+                    return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareValue(typ, name));
                 }
 
                 case 5:
@@ -136,7 +136,7 @@ namespace Microsoft.FStar.Z3Exe
                     Absyn.sigelt.Sig_extern_value externValue = (Absyn.sigelt.Sig_extern_value)_arg25;
                     typ = externValue.Item3;
                     name = externValue.Item2;
-                    return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareValue(typ, name));
+                    return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareValue(typ, name));
                 }
 
                 case 7:
@@ -213,7 +213,7 @@ namespace Microsoft.FStar.Z3Exe
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1})]
         public static FSharpFunc<BasicDT.opState, System.Tuple<Unit, BasicDT.opState>> encodeBinding(Tcenv.env env_pfx, Tcenv.binding b)
         {
-            return new EncodingDT.BindWithStateA(new EncodingDT.GetStateA(), new EncodingDT.DeclareBinding(env_pfx, b));
+            return new EncodingDT.BindWithState(new EncodingDT.GetState(), new EncodingDT.DeclareBinding(env_pfx, b));
         }
 
         [global::Microsoft.FSharp.Core.CompilationArgumentCountsAttribute(new int[]{1, 1, 1})]
