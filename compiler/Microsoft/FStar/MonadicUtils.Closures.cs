@@ -173,7 +173,7 @@ namespace Microsoft
                 }
             }
 
-            internal partial class TypListFunctionA
+            internal partial class SoleTypOfList
             {
                 public override TYP Invoke(FSharpList<TYP> args)
                 {
@@ -185,7 +185,7 @@ namespace Microsoft
                 }
             }
 
-            internal partial class TypListFunctionB
+            internal partial class SoleTypOfListDuplicate
             {
                 public override TYP Invoke(FSharpList<TYP> args)
                 {

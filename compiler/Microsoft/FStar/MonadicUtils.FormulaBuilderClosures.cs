@@ -205,14 +205,14 @@ public static partial class MonadicUtils{
   }
 
   [Serializable]
-  internal partial class TypListFunctionA : FSharpFunc<TypList, Typ> {
-    internal TypListFunctionA() {
+  internal partial class SoleTypOfList : FSharpFunc<TypList, Typ> {
+    internal SoleTypOfList() {
     }
   }
 
   [Serializable]
-  internal partial class TypListFunctionB : FSharpFunc<TypList, Typ> {
-    internal TypListFunctionB() {
+  internal partial class SoleTypOfListDuplicate : FSharpFunc<TypList, Typ> {
+    internal SoleTypOfListDuplicate() {
     }
   }
 
