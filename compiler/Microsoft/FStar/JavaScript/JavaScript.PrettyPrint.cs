@@ -165,8 +165,8 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gd : FSharpFunc<StringBuilder, Unit> {
-      internal gd () {}
+    internal class PropertyColonToken : FSharpFunc<StringBuilder, Unit> {
+      internal PropertyColonToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
         // The separator between a property and its value in an object literal, used by PropertyMapper.
@@ -175,10 +175,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class ge : FSharpFunc<StringBuilder, Unit> {
+    internal class PropertyPrinter : FSharpFunc<StringBuilder, Unit> {
       public FSharpList<FSharpFunc<StringBuilder, Unit>> lst;
 
-      internal ge (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
+      internal PropertyPrinter (FSharpList<FSharpFunc<StringBuilder, Unit>> lst) {
         this.lst = lst;
       }
 
@@ -202,10 +202,10 @@ namespace Microsoft.FStar.JavaScript {
 
       // The list is built back to front with Cons, so output order is the property, then ":", then
       // the value. Reordering the Cons calls changes the emitted text.
-      FSharpList<FSharpFunc<StringBuilder, Unit>> f = FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(PrettyPrint.prop(c), FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(new gd(), FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(PrettyPrint.expr(e), FSharpList<FSharpFunc<StringBuilder, Unit>>.Empty)));
+      FSharpList<FSharpFunc<StringBuilder, Unit>> f = FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(PrettyPrint.prop(c), FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(new PropertyColonToken(), FSharpList<FSharpFunc<StringBuilder, Unit>>.Cons(PrettyPrint.expr(e), FSharpList<FSharpFunc<StringBuilder, Unit>>.Empty)));
         // The three pieces are joined by FormatExt.sep rather than squish, so spacing around ":"
         // follows the separator rule.
-        return new ge(f);
+        return new PropertyPrinter(f);
       }
     }
 
@@ -404,10 +404,10 @@ namespace Microsoft.FStar.JavaScript {
       }
     }
 
-    internal class gx : FSharpFunc<StringBuilder, Unit> {
+    internal class PrefixExprOpText : FSharpFunc<StringBuilder, Unit> {
       public string op;
 
-      internal gx (string op) {
+      internal PrefixExprOpText (string op) {
         this.op = op;
       }
 
@@ -466,7 +466,7 @@ namespace Microsoft.FStar.JavaScript {
       }
 
       public override Unit Invoke (StringBuilder fmt) {
-        // Same as gx. The operator string is appended unchanged.
+        // Same as PrefixExprOpText. The operator string is appended unchanged.
         fmt.Append(op);
         return null;
       }
@@ -499,7 +499,7 @@ namespace Microsoft.FStar.JavaScript {
       internal ConditionalColonToken () {}
 
       public override Unit Invoke (StringBuilder fmt) {
-        // The ":" of a conditional expression. It is kept separate from gd although it writes the
+        // The ":" of a conditional expression. It is kept separate from PropertyColonToken although it writes the
         // same text.
         fmt.Append(":");
         return null;

@@ -363,7 +363,7 @@ namespace Microsoft.FStar.JavaScript {
       public override Unit Invoke(StringBuilder fmt) {
         StringBuilder arg = new StringBuilder();
         operand.Invoke(arg);
-        new gx(op).Invoke(fmt);
+        new PrefixExprOpText(op).Invoke(fmt);
         char last = op.Length > 0 ? op[op.Length - 1] : ' ';
         if (char.IsLetter(last) || ((last == '+' || last == '-') && arg.Length > 0 && arg[0] == last)) fmt.Append(' ');
         fmt.Append(arg);
