@@ -175,8 +175,8 @@ public partial class Typing {
   /// together with a BaseType proof that mirrors the spine. Example: T_App(T_VApp(T_Ind "n", v), t)
   /// yields "n" with BT_TApp over BT_VApp over BT_Ind "n".
   /// </summary>
-  public class Cy_0_27777 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<string, Typing.BaseType>>> {
-    public Cy_0_27777() {
+  public class InductiveHeadAwaitingType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<string, Typing.BaseType>>> {
+    public InductiveHeadAwaitingType() {
     }
 
     public override Prims.option<Prims.DepTuple<string, Typing.BaseType>> Invoke(Terms.typ x_2404_1) {
@@ -304,8 +304,8 @@ public partial class Typing {
   /// Projects an inductive-kind entry into its name and kind, together with a reflexive proof that
   /// rebuilding them gives back the same entry.
   /// </summary>
-  public class Cy_0_27786 : Microsoft.FSharp.Core.FSharpFunc<Env.ikind, Prims.DepTuple<string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>> {
-    public Cy_0_27786() {
+  public class ProjectIKindNameAndKind : Microsoft.FSharp.Core.FSharpFunc<Env.ikind, Prims.DepTuple<string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>> {
+    public ProjectIKindNameAndKind() {
     }
 
     public override Prims.DepTuple<string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>> Invoke(Env.ikind x_2431) {
@@ -330,8 +330,8 @@ public partial class Typing {
   /// Projects a constructor into its name and type, together with the same kind of reflexive
   /// equality proof.
   /// </summary>
-  public class Cy_0_27789 : Microsoft.FSharp.Core.FSharpFunc<Env.constructor, Prims.DepTuple<string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>> {
-    public Cy_0_27789() {
+  public class ProjectConstructorNameAndType : Microsoft.FSharp.Core.FSharpFunc<Env.constructor, Prims.DepTuple<string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>>> {
+    public ProjectConstructorNameAndType() {
     }
 
     public override Prims.DepTuple<string, Env.ex<Terms.typ, Util.Eq<Env.constructor>>> Invoke(Env.constructor x_2437) {
@@ -352,10 +352,10 @@ public partial class Typing {
     }
   }
 
-  public partial class Cy_0_27792 : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>> {
+  public partial class KindCompatAwaitingSecondKind : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>> {
     public Terms.basekind x_2459;
 
-    public Cy_0_27792(Terms.basekind x_2459) {
+    public KindCompatAwaitingSecondKind(Terms.basekind x_2459) {
       this.x_2459 = x_2459;
     }
   }

@@ -296,9 +296,9 @@ public partial class Typing
   /// Maps a base kind to a concrete kind. BK_Erase has no concrete kind and returns NoneP instead
   /// of throwing, so callers must handle the empty case.
   /// </summary>
-  public class Cy_0_28101 : FSharpFunc<Terms.basekind, Prims.optionP<ConcreteKind>>
+  public class ConcreteKindOfBaseKind : FSharpFunc<Terms.basekind, Prims.optionP<ConcreteKind>>
   {
-    public Cy_0_28101()
+    public ConcreteKindOfBaseKind()
     {
     }
     public override Prims.optionP<ConcreteKind> Invoke(Terms.basekind x_3453)

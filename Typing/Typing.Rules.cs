@@ -17,7 +17,7 @@ using KQ = Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft
 /// </summary>
 public partial class Typing
 {
-  public partial class Cy_0_27792
+  public partial class KindCompatAwaitingSecondKind
   {
     /// <summary>KindCompat x_2459 k: an affine binder may only range over erasable or affine kinds; the others over any kind.</summary>
     public override optionP<Typing.KindCompat> Invoke(Terms.basekind k)
@@ -34,14 +34,14 @@ public partial class Typing
     }
   }
   /// <summary>checkVIndexKindCompat: VIndexKindCompat of a value-indexed arrow (domain kind, range kind).</summary>
-  public class Cy_0_27801 : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>>>
+  public class VIndexKindCompatAwaitingDomainKind : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>>>
   {
-    public override FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>> Invoke(Terms.basekind x_2474) { return new Cy_0_27800(x_2474); }
+    public override FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>> Invoke(Terms.basekind x_2474) { return new VIndexKindCompatAwaitingRangeKind(x_2474); }
   }
-  public class Cy_0_27800 : FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>>
+  public class VIndexKindCompatAwaitingRangeKind : FSharpFunc<Terms.basekind, optionP<Typing.VIndexKindCompat>>
   {
     public Terms.basekind x_2474;
-    public Cy_0_27800(Terms.basekind x_2474) { this.x_2474 = x_2474; }
+    public VIndexKindCompatAwaitingRangeKind(Terms.basekind x_2474) { this.x_2474 = x_2474; }
     public override optionP<Typing.VIndexKindCompat> Invoke(Terms.basekind k)
     {
       if (x_2474 is Terms.BK_Afn) return k is Terms.BK_Erase ? new SomeP<Typing.VIndexKindCompat>(new Typing.VKC_AffErs()) : (optionP<Typing.VIndexKindCompat>)new NoneP<Typing.VIndexKindCompat>();
@@ -51,14 +51,14 @@ public partial class Typing
     }
   }
   /// <summary>checkKindCompatElim: KindCompatElim of a let (body kind, bound kind): the same kind, or a computational or affine body.</summary>
-  public class Cy_0_27803 : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>>>
+  public class KindCompatElimAwaitingBodyKind : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>>>
   {
-    public override FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>> Invoke(Terms.basekind x_2487) { return new Cy_0_27802(x_2487); }
+    public override FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>> Invoke(Terms.basekind x_2487) { return new KindCompatElimAwaitingBoundKind(x_2487); }
   }
-  public class Cy_0_27802 : FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>>
+  public class KindCompatElimAwaitingBoundKind : FSharpFunc<Terms.basekind, optionP<Typing.KindCompatElim>>
   {
     public Terms.basekind x_2487;
-    public Cy_0_27802(Terms.basekind x_2487) { this.x_2487 = x_2487; }
+    public KindCompatElimAwaitingBoundKind(Terms.basekind x_2487) { this.x_2487 = x_2487; }
     public override optionP<Typing.KindCompatElim> Invoke(Terms.basekind k)
     {
       if (((FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, bool>>)Prims.op_Equality.TyApp<Terms.basekind>()).Invoke(x_2487).Invoke(k)) return new SomeP<Typing.KindCompatElim>(new Typing.KCE_Id(k));
@@ -68,14 +68,14 @@ public partial class Typing
     }
   }
   /// <summary>mergeAliasBindings: the local bindings with the right-hand names of the alias list pushed in front (AL2Merge_R).</summary>
-  public class Cy_0_27805 : FSharpFunc<LL, FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>>>
+  public class MergeAliasBindingsAwaitingLocBindings : FSharpFunc<LL, FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>>>
   {
-    public override FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>> Invoke(LL x_2517) { return new Cy_0_27804(x_2517); }
+    public override FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>> Invoke(LL x_2517) { return new MergeAliasBindingsAwaitingAl2Bindings(x_2517); }
   }
-  public class Cy_0_27804 : FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>>
+  public class MergeAliasBindingsAwaitingAl2Bindings : FSharpFunc<AL, DepTuple<LL, Typing.AL2Merge_R>>
   {
     public LL x_2517;
-    public Cy_0_27804(LL x_2517) { this.x_2517 = x_2517; }
+    public MergeAliasBindingsAwaitingAl2Bindings(LL x_2517) { this.x_2517 = x_2517; }
     public override DepTuple<LL, Typing.AL2Merge_R> Invoke(AL al)
     {
       Cons<Typing.al2binding> c = al as Cons<Typing.al2binding>;
@@ -89,7 +89,7 @@ public partial class Typing
     }
   }
   /// <summary>stripQualifier: a type without its affine qualifier, with the StripQual evidence.</summary>
-  public class Cy_0_27806 : FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.StripQual>>
+  public class StripQualifierAwaitingType : FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.StripQual>>
   {
     public override DepTuple<Terms.typ, Typing.StripQual> Invoke(Terms.typ t)
     {
@@ -99,14 +99,14 @@ public partial class Typing
     }
   }
   /// <summary>affineQualify: a type made affine when it captures affine names, with the AQual evidence.</summary>
-  public class Cy_0_27808 : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>>>
+  public class AffineQualifyAwaitingNames : FSharpFunc<Prims.list<string>, FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>>>
   {
-    public override FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>> Invoke(Prims.list<string> x_2913) { return new Cy_0_27807(x_2913); }
+    public override FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>> Invoke(Prims.list<string> x_2913) { return new AffineQualifyAwaitingType(x_2913); }
   }
-  public class Cy_0_27807 : FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>>
+  public class AffineQualifyAwaitingType : FSharpFunc<Terms.typ, DepTuple<Terms.typ, Typing.AQual>>
   {
     public Prims.list<string> x_2913;
-    public Cy_0_27807(Prims.list<string> x_2913) { this.x_2913 = x_2913; }
+    public AffineQualifyAwaitingType(Prims.list<string> x_2913) { this.x_2913 = x_2913; }
     public override DepTuple<Terms.typ, Typing.AQual> Invoke(Terms.typ t)
     {
       if (x_2913.__tag == 1) return new DconDepTuple<Terms.typ, Typing.AQual>(t, new Typing.AQual_Nil(t));
@@ -114,14 +114,14 @@ public partial class Typing
     }
   }
   /// <summary>valueEqualityFor: accepts the value equality that binds the pattern variable x_2975 (LB_VlEq (x, v)).</summary>
-  public class Cy_0_27810 : FSharpFunc<string, FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>>
+  public class ValueEqualityForAwaitingName : FSharpFunc<string, FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>>
   {
-    public override FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>> Invoke(string x_2975) { return new Cy_0_27809(x_2975); }
+    public override FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>> Invoke(string x_2975) { return new ValueEqualityForAwaitingBinding(x_2975); }
   }
-  public class Cy_0_27809 : FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>
+  public class ValueEqualityForAwaitingBinding : FSharpFunc<Env.locbinding, optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>>>
   {
     public string x_2975;
-    public Cy_0_27809(string x_2975) { this.x_2975 = x_2975; }
+    public ValueEqualityForAwaitingBinding(string x_2975) { this.x_2975 = x_2975; }
     public override optionP<Env.ex<Terms.value, Util.Eq<Env.locbinding>>> Invoke(Env.locbinding b)
     {
       Env.LB_VlEq eq = b as Env.LB_VlEq;
@@ -138,12 +138,12 @@ public partial class Typing
   static Util.fix2<LI, TE, LI, KE> NormKnot() { return new Util.MkFix2<LI, TE, LI, KE>(new Cy_0_29155(), new Cy_0_29189()); }
 
   /// <summary>kindEquivCheck: kind equivalence, started from the knot.</summary>
-  public class Cy_0_27812 : FSharpFunc<LI, KQ>
+  public class KindEquivCheckAwaitingInductives : FSharpFunc<LI, KQ>
   {
     public override KQ Invoke(LI x_3713) { return Typing.kindEquivStep.Invoke(EquivKnot()).Invoke(x_3713); }
   }
   /// <summary>normalizeKind: kind normalisation, started from the knot.</summary>
-  public class Cy_0_27813 : FSharpFunc<LI, KE>
+  public class NormalizeKindAwaitingInductives : FSharpFunc<LI, KE>
   {
     public override KE Invoke(LI x_3821) { return new Cy_0_29189().Invoke(NormKnot()).Invoke(x_3821); }
   }
@@ -160,21 +160,21 @@ public partial class Typing
   /// extendDistinctINames: the inductive names stay distinct when the declaration x_4984_2 joins x_4984: its
   /// kinds' names are added to the flattened names, which must remain distinct.
   /// </summary>
-  public class Cy_0_27816 : FSharpFunc<LI, FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>>>
+  public class ExtendDistinctINamesAwaitingInductives : FSharpFunc<LI, FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>>>
   {
-    public override FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>> Invoke(LI x_4984) { return new Cy_0_27815(x_4984); }
+    public override FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>> Invoke(LI x_4984) { return new ExtendDistinctINamesAwaitingNames(x_4984); }
   }
-  public class Cy_0_27815 : FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>>
+  public class ExtendDistinctINamesAwaitingNames : FSharpFunc<Typing.DistinctINames, FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>>
   {
     public LI x_4984;
-    public Cy_0_27815(LI x_4984) { this.x_4984 = x_4984; }
-    public override FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>> Invoke(Typing.DistinctINames x_4984_1) { return new Cy_0_27814(x_4984, x_4984_1); }
+    public ExtendDistinctINamesAwaitingNames(LI x_4984) { this.x_4984 = x_4984; }
+    public override FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>> Invoke(Typing.DistinctINames x_4984_1) { return new ExtendDistinctINamesAwaitingDeclaration(x_4984, x_4984_1); }
   }
-  public class Cy_0_27814 : FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>
+  public class ExtendDistinctINamesAwaitingDeclaration : FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctINames>>
   {
     public LI x_4984;
     public Typing.DistinctINames x_4984_1;
-    public Cy_0_27814(LI x_4984, Typing.DistinctINames x_4984_1) { this.x_4984 = x_4984; this.x_4984_1 = x_4984_1; }
+    public ExtendDistinctINamesAwaitingDeclaration(LI x_4984, Typing.DistinctINames x_4984_1) { this.x_4984 = x_4984; this.x_4984_1 = x_4984_1; }
     public override FiniteSet.W<Typing.DistinctINames> Invoke(Env.inductive x_4984_2)
     {
       Typing.DI_Names names = (Typing.DI_Names)x_4984_1;
@@ -186,7 +186,7 @@ public partial class Typing
       var flatten = new FiniteSet.Flatten_Cons<Env.ikind>(ind.field_1, names.x_2441_1, names.x_2442, appended.fst, names.field_6, appended.snd);
       var extend = (FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<string>, FSharpFunc<Util.Zip<Env.ikind, string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<FSharpFunc<Env.ikind, DepTuple<string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>>, option<DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Append<string>, Util.Zip<Env.ikind, string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>>>>>>>>>>)
         ((Prims.All)((Prims.All)FiniteSet.extendZip.TyApp<Env.ikind>()).TyApp<string>()).TyApp<Env.ex<Terms.kind, Util.Eq<Env.ikind>>>();
-      var extended = extend.Invoke(names.x_2442).Invoke(names.x_2442_1).Invoke(names.field_7).Invoke(appended.fst).Invoke(new Cy_0_27786());
+      var extended = extend.Invoke(names.x_2442).Invoke(names.x_2442_1).Invoke(names.field_7).Invoke(appended.fst).Invoke(new ProjectIKindNameAndKind());
       string indText = ((FSharpFunc<Env.inductive, string>)Util.tostr.TyApp<Env.inductive>()).Invoke(x_4984_2);
       if (extended.__tag == 1) return ((FSharpFunc<string, FiniteSet.W<Typing.DistinctINames>>)Prims.raise.TyApp<FiniteSet.W<Typing.DistinctINames>>()).Invoke("extendZip failed for type names: " + indText);
       var e1 = (DconDepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Append<string>, Util.Zip<Env.ikind, string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>>>>)((Some<DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Append<string>, Util.Zip<Env.ikind, string, Env.ex<Terms.kind, Util.Eq<Env.ikind>>>>>>>)extended).field_1;

@@ -774,10 +774,10 @@ public partial class Typing
   }
 
   // Outer stages of chains whose inner stages the first commit holds.
-  public class Cy_0_27793 : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>>>
+  public class KindCompatAwaitingFirstKind : FSharpFunc<Terms.basekind, FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>>>
   {
-    public Cy_0_27793() {  }
-    public override FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>> Invoke(Terms.basekind x_2459) { return new Cy_0_27792(x_2459); }
+    public KindCompatAwaitingFirstKind() {  }
+    public override FSharpFunc<Terms.basekind, Prims.optionP<Typing.KindCompat>> Invoke(Terms.basekind x_2459) { return new KindCompatAwaitingSecondKind(x_2459); }
   }
   public class Cy_0_28747 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>
   {

@@ -124,13 +124,13 @@ public partial class Typing
   public static FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.expr, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> check_expr;
   static Typing()
   {
-    inductiveHeadOfType = new Cy_0_27777();
-    constructorNameAndType = new Cy_0_27789();
+    inductiveHeadOfType = new InductiveHeadAwaitingType();
+    constructorNameAndType = new ProjectConstructorNameAndType();
     matchPatternValueVars = new MatchPatternTypeAwaitingBindings();
     matchPatternTypeVars = new MatchTypeVarsAwaitingBindings();
     unifyAndMatchPattern = new UnifyPatternAwaitingFirstNames();
     extractWfEnv = new ExtractWfEnvAwaitingInductives();
-    concreteKindOf = new Cy_0_28101();
+    concreteKindOf = new ConcreteKindOfBaseKind();
     bindConstructorVars = new ConstructorBindingsAwaitingCheckers();
     typeEqualityTrace = new TraceTypeEqualitiesAwaitingFirstType();
     renameCaptures = new RenameCapturesAwaitingFirstName();
@@ -186,7 +186,7 @@ public partial class Typing
     checkGlobalBindingList = new Cy_0_35033();
     globalBindingsEvidence = new Cy_0_35066();
     initialEnv = new Cy_0_35104();
-    checkKindCompat = new Cy_0_27793();
+    checkKindCompat = new KindCompatAwaitingFirstKind();
     typeEquivStep = new Cy_0_28752();
     typeEquivCheck = new Cy_0_28900();
     normalizeType = new Cy_0_29206();
@@ -209,15 +209,15 @@ public partial class Typing
     appendLocalBindings = new AppendLocalBindingsTakesCheckers();
     constructorValueRule = new ConstructorValueTakesCheckers();
     checkConstructors = new Cy_0_34743();
-    checkVIndexKindCompat = new Cy_0_27801();
-    checkKindCompatElim = new Cy_0_27803();
-    mergeAliasBindings = new Cy_0_27805();
-    stripQualifier = new Cy_0_27806();
-    affineQualify = new Cy_0_27808();
-    valueEqualityFor = new Cy_0_27810();
-    kindEquivCheck = new Cy_0_27812();
-    normalizeKind = new Cy_0_27813();
-    extendDistinctINames = new Cy_0_27816();
+    checkVIndexKindCompat = new VIndexKindCompatAwaitingDomainKind();
+    checkKindCompatElim = new KindCompatElimAwaitingBodyKind();
+    mergeAliasBindings = new MergeAliasBindingsAwaitingLocBindings();
+    stripQualifier = new StripQualifierAwaitingType();
+    affineQualify = new AffineQualifyAwaitingNames();
+    valueEqualityFor = new ValueEqualityForAwaitingName();
+    kindEquivCheck = new KindEquivCheckAwaitingInductives();
+    normalizeKind = new NormalizeKindAwaitingInductives();
+    extendDistinctINames = new ExtendDistinctINamesAwaitingInductives();
     check_expr = new CheckExprAwaitsInductives();
   }
 }
