@@ -6,18 +6,18 @@ public partial class Typing
   /// <summary>
   /// Entry point that ties the checkers together. Given the pair of mutually recursive checkers
   /// (type equivalence and kind equivalence), it returns the curried checker for bound types:
-  /// environments, the two bound names, then four types. The real work is in Cy_0_28362.
+  /// environments, the two bound names, then four types. The real work is in BoundTypeEquivAwaitingInductives.
   /// </summary>
-  public class Cy_0_28363 : FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>>>>>>>>>
+  public class BoundTypeEquivAwaitingCheckers : FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>>>>>>>>>
   {
-    public Cy_0_28363()
+    public BoundTypeEquivAwaitingCheckers()
     {
     }
     public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>>>>>>>> Invoke(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3553)
     {
       // Only captures the checker pair. Every remaining argument arrives later through the curried
       // chain.
-      FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>>>>>>>> closure = new Typing.Cy_0_28362(x_3553);
+      FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<string, FSharpFunc<string, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>>>>>>>> closure = new Typing.BoundTypeEquivAwaitingInductives(x_3553);
       return closure;
     }
   }

@@ -2,7 +2,7 @@ using Microsoft.FSharp.Core;
 using System;
 
 public partial class Typing {
-  public partial class Cy_0_28353 : FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>> {
+  public partial class BoundTypeEquivAwaitingRightBody : FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>> {
     /// <summary>
     /// Decides whether two bounded abstractions are equivalent. Bound on the left is x_3553_7 under
     /// name x_3553_5; bound on the right is x_3553_8 under name x_3553_6; bodies are x_3553_9 and
@@ -93,7 +93,7 @@ public partial class Typing {
           bk = bj.Invoke(x_3553_6);
           Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> cm = bk;
           // The list is passed as a Unit thunk, so it is built only if the predicate invokes it.
-          ck = new Typing.Cy_0_28336(x_3553_10);
+          ck = new Typing.DeferredFreeBvarsOfType(x_3553_10);
           bl = cm.Invoke(ck);
           // Both body paths compare under this extended list. The head records that name1 on the
           // left and name2 on the right stand for the same variable, bounded by the left bound
@@ -209,11 +209,11 @@ public partial class Typing {
     }
   }
   /// <summary>
-  /// This class and Cy_0_28355 are curried stages. Each captures one more argument and returns the
-  /// next stage. Once the right bound is supplied, Cy_0_28353 receives the left body as body1, and
+  /// This class and BoundTypeEquivAwaitingRightBound are curried stages. Each captures one more argument and returns the
+  /// next stage. Once the right bound is supplied, BoundTypeEquivAwaitingRightBody receives the left body as body1, and
   /// its own Invoke takes the right body.
   /// </summary>
-  public class Cy_0_28354 : FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>> {
+  public class BoundTypeEquivAwaitingLeftBody : FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>> {
     public Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> fix;
     public Prims.list<Env.inductive> inductives;
     public Prims.list<Env.fvbinding> fvBindings;
@@ -223,7 +223,7 @@ public partial class Typing {
     public string name2;
     public Terms.typ bound1;
     public Terms.typ bound2;
-    public Cy_0_28354(Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvBindings, Prims.list<Env.locbinding> locBindings, Prims.list<Typing.al2binding> al2Bindings, string name1, string name2, Terms.typ bound1, Terms.typ bound2) {
+    public BoundTypeEquivAwaitingLeftBody(Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvBindings, Prims.list<Env.locbinding> locBindings, Prims.list<Typing.al2binding> al2Bindings, string name1, string name2, Terms.typ bound1, Terms.typ bound2) {
       this.fix = fix;
       this.inductives = inductives;
       this.fvBindings = fvBindings;
@@ -235,15 +235,15 @@ public partial class Typing {
       this.bound2 = bound2;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>> Invoke(Terms.typ body1) {
-      // The argument order must match the order in which Cy_0_28353 reads its fields. fix,
+      // The argument order must match the order in which BoundTypeEquivAwaitingRightBody reads its fields. fix,
       // inductives, fv, loc and al2 come first, then name1, name2, bound1, bound2, body1; body2 is
       // Invoke's own argument. Swapping the names or the bounds would compare the wrong sides and
       // build proofs about the wrong terms.
-      Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>> result = new Typing.Cy_0_28353(fix, inductives, fvBindings, locBindings, al2Bindings, name1, name2, bound1, bound2, body1);
+      Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>> result = new Typing.BoundTypeEquivAwaitingRightBody(fix, inductives, fvBindings, locBindings, al2Bindings, name1, name2, bound1, bound2, body1);
       return result;
     }
   }
-  public class Cy_0_28355 : FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>> {
+  public class BoundTypeEquivAwaitingRightBound : FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>> {
     public Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> fix;
     public Prims.list<Env.inductive> inductives;
     public Prims.list<Env.fvbinding> fvBindings;
@@ -252,7 +252,7 @@ public partial class Typing {
     public string name1;
     public string name2;
     public Terms.typ bound1;
-    public Cy_0_28355(Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvBindings, Prims.list<Env.locbinding> locBindings, Prims.list<Typing.al2binding> al2Bindings, string name1, string name2, Terms.typ bound1) {
+    public BoundTypeEquivAwaitingRightBound(Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvBindings, Prims.list<Env.locbinding> locBindings, Prims.list<Typing.al2binding> al2Bindings, string name1, string name2, Terms.typ bound1) {
       this.fix = fix;
       this.inductives = inductives;
       this.fvBindings = fvBindings;
@@ -265,11 +265,11 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>> Invoke(Terms.typ bound2) {
       // The stage is built only after the right bound is supplied. Until the last stage is
       // invoked, nothing is compared and no checker is run.
-      Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>> result = new Typing.Cy_0_28354(fix, inductives, fvBindings, locBindings, al2Bindings, name1, name2, bound1, bound2);
+      Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>> result = new Typing.BoundTypeEquivAwaitingLeftBody(fix, inductives, fvBindings, locBindings, al2Bindings, name1, name2, bound1, bound2);
       return result;
     }
   }
-  public partial class Cy_0_28356 : FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>> {
+  public partial class BoundTypeEquivAwaitingLeftBound : FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.option<Prims.DepTuple<Typing.type_equiv, Typing.type_equiv>>>>>> {
     public Util.fix2<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Prims.optionP<Typing.type_equiv>>>>>>, Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Typing.al2binding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>>>>>> x_3553;
     public Prims.list<Env.inductive> x_3553_1;
     public Prims.list<Env.fvbinding> x_3553_2;

@@ -161,9 +161,9 @@ public partial class Typing {
   /// Deferred computation of the free bound variables of the captured type; the work is done on
   /// each call, not when the object is built.
   /// </summary>
-  public class Cy_0_28336 : FSharpFunc<Unit, list<string>> {
+  public class DeferredFreeBvarsOfType : FSharpFunc<Unit, list<string>> {
     public Terms.typ x_3553_10;
-    public Cy_0_28336(Terms.typ x_3553_10)
+    public DeferredFreeBvarsOfType(Terms.typ x_3553_10)
     {
       this.x_3553_10 = x_3553_10;
     }
@@ -177,7 +177,7 @@ public partial class Typing {
     }
   }
 
-  public partial class Cy_0_28353 : FSharpFunc<Terms.typ, option<DepTuple<type_equiv, type_equiv>>> {
+  public partial class BoundTypeEquivAwaitingRightBody : FSharpFunc<Terms.typ, option<DepTuple<type_equiv, type_equiv>>> {
     public Util.fix2<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3553;
     public list<Env.inductive> x_3553_1;
     public list<Env.fvbinding> x_3553_2;
@@ -189,7 +189,7 @@ public partial class Typing {
     public Terms.typ x_3553_8;
     public Terms.typ x_3553_9;
     
-    public Cy_0_28353(Util.fix2<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3553, list<Env.inductive> x_3553_1, list<Env.fvbinding> x_3553_2, list<Env.locbinding> x_3553_3, list<al2binding> x_3553_4, string x_3553_5, string x_3553_6, Terms.typ x_3553_7, Terms.typ x_3553_8, Terms.typ x_3553_9)
+    public BoundTypeEquivAwaitingRightBody(Util.fix2<list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, list<Env.inductive>, FSharpFunc<list<Env.fvbinding>, FSharpFunc<list<Env.locbinding>, FSharpFunc<list<al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3553, list<Env.inductive> x_3553_1, list<Env.fvbinding> x_3553_2, list<Env.locbinding> x_3553_3, list<al2binding> x_3553_4, string x_3553_5, string x_3553_6, Terms.typ x_3553_7, Terms.typ x_3553_8, Terms.typ x_3553_9)
     {
       this.x_3553 = x_3553;
       this.x_3553_1 = x_3553_1;

@@ -9,16 +9,16 @@ using static Typing;
 public partial class Typing {
  /// <summary>
  /// Fourth capture stage of the kind check: it holds the fix2 pair and all four binding lists. Each
- /// call gets the first kind and returns a Cy_0_28874 that waits for the second kind. The captured
+ /// call gets the first kind and returns a KindEquivAwaitingRightKind that waits for the second kind. The captured
  /// lists are shared by reference, not copied.
  /// </summary>
- public class Cy_0_28875: FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>{
+ public class KindEquivAwaitingLeftKind: FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>{
 public fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665;
 public Prims.list<Env.inductive> x_3665_1;
 public Prims.list<Env.fvbinding> x_3665_2;
 public Prims.list<Env.locbinding> x_3665_3;
 public Prims.list<Typing.al2binding> x_3665_4;
-public Cy_0_28875(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3, Prims.list<Typing.al2binding> x_3665_4){
+public KindEquivAwaitingLeftKind(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3, Prims.list<Typing.al2binding> x_3665_4){
 this.x_3665=x_3665;
 this.x_3665_1=x_3665_1;
 this.x_3665_2=x_3665_2;
@@ -26,8 +26,8 @@ this.x_3665_3=x_3665_3;
 this.x_3665_4=x_3665_4;}
 public override FSharpFunc<Terms.kind, optionP<kind_equiv>> Invoke(Terms.kind x_3665_5){
 // The first kind is passed after the four lists. It must keep this position to match the
-// constructor order of Cy_0_28874.
-FSharpFunc<Terms.kind, optionP<kind_equiv>> tp3668 = new Cy_0_28874(this.x_3665, this.x_3665_1, this.x_3665_2, this.x_3665_3, this.x_3665_4, x_3665_5);
+// constructor order of KindEquivAwaitingRightKind.
+FSharpFunc<Terms.kind, optionP<kind_equiv>> tp3668 = new KindEquivAwaitingRightKind(this.x_3665, this.x_3665_1, this.x_3665_2, this.x_3665_3, this.x_3665_4, x_3665_5);
 return tp3668;
 }
 }
@@ -35,50 +35,50 @@ return tp3668;
  /// Third capture stage: it adds the al2binding list to the pair, the inductives, the fvbindings
  /// and the locbindings.
  /// </summary>
- public class Cy_0_28876: FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>{
+ public class KindEquivAwaitingAl2Bindings: FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>{
 public fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665;
 public Prims.list<Env.inductive> x_3665_1;
 public Prims.list<Env.fvbinding> x_3665_2;
 public Prims.list<Env.locbinding> x_3665_3;
-public Cy_0_28876(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3){
+public KindEquivAwaitingAl2Bindings(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3){
 this.x_3665=x_3665;
 this.x_3665_1=x_3665_1;
 this.x_3665_2=x_3665_2;
 this.x_3665_3=x_3665_3;}
 public override FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>> Invoke(Prims.list<Typing.al2binding> x_3665_4){
-// Argument order here must match the Cy_0_28875 constructor. Swapping two lists of the same
+// Argument order here must match the KindEquivAwaitingLeftKind constructor. Swapping two lists of the same
 // element type would still compile.
-FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>> tp3921 = new Cy_0_28875(this.x_3665, this.x_3665_1, this.x_3665_2, this.x_3665_3, x_3665_4);
+FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>> tp3921 = new KindEquivAwaitingLeftKind(this.x_3665, this.x_3665_1, this.x_3665_2, this.x_3665_3, x_3665_4);
 return tp3921;
 }
 }
  /// <summary>
  /// Second capture stage: it adds the locbinding list.
  /// </summary>
- public class Cy_0_28877: FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>{
+ public class KindEquivAwaitingLocBindings: FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>{
 public fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665;
 public Prims.list<Env.inductive> x_3665_1;
 public Prims.list<Env.fvbinding> x_3665_2;
-public Cy_0_28877(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2){
+public KindEquivAwaitingLocBindings(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2){
 this.x_3665=x_3665;
 this.x_3665_1=x_3665_1;
 this.x_3665_2=x_3665_2;}
 public override FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>> Invoke(Prims.list<Env.locbinding> x_3665_3){
-FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>> tp4133 = new Cy_0_28876(this.x_3665, this.x_3665_1, this.x_3665_2, x_3665_3);
+FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>> tp4133 = new KindEquivAwaitingAl2Bindings(this.x_3665, this.x_3665_1, this.x_3665_2, x_3665_3);
 return tp4133;
 }
 }
  /// <summary>
  /// First capture stage after the pair: it adds the fvbinding list to the inductives.
  /// </summary>
- public class Cy_0_28878: FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>{
+ public class KindEquivAwaitingFvBindings: FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>{
 public fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665;
 public Prims.list<Env.inductive> x_3665_1;
-public Cy_0_28878(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1){
+public KindEquivAwaitingFvBindings(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1){
 this.x_3665=x_3665;
 this.x_3665_1=x_3665_1;}
 public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>> Invoke(Prims.list<Env.fvbinding> x_3665_2){
-FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>> tp4134 = new Cy_0_28877(this.x_3665, this.x_3665_1, x_3665_2);
+FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>> tp4134 = new KindEquivAwaitingLocBindings(this.x_3665, this.x_3665_1, x_3665_2);
 return tp4134;
 }
 }
@@ -86,12 +86,12 @@ return tp4134;
  /// Holds only the fix2 pair. Each call with an inductive list starts a new, independent chain, so
  /// one pair can serve many environments.
  /// </summary>
- public class Cy_0_28879: FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>>{
+ public class KindEquivAwaitingInductives: FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>>{
 public fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665;
-public Cy_0_28879(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665){
+public KindEquivAwaitingInductives(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665){
 this.x_3665=x_3665;}
 public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>> Invoke(Prims.list<Env.inductive> x_3665_1){
-FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>> tp4135 = new Cy_0_28878(this.x_3665, x_3665_1);
+FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>> tp4135 = new KindEquivAwaitingFvBindings(this.x_3665, x_3665_1);
 return tp4135;
 }
 }
@@ -101,9 +101,9 @@ return tp4135;
  /// locbindings, al2bindings and two kinds. It does no checking itself; it only starts the chain of
  /// capturing closures.
  /// </summary>
- public class Cy_0_28880: FSharpFunc<fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>>>{
+ public class KindEquivAwaitingCheckers: FSharpFunc<fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>>>{
 public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> Invoke(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665){
-FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> tp4136 = new Cy_0_28879(x_3665);
+FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> tp4136 = new KindEquivAwaitingInductives(x_3665);
 return tp4136;
 }
 }
@@ -111,13 +111,13 @@ return tp4136;
  /// Final stage of the curried type check: it holds every argument except the second type. A
  /// None-like optionP result from the underlying check is passed back unchanged.
  /// </summary>
- public class Cy_0_28895: FSharpFunc<Terms.typ, optionP<type_equiv>>{
+ public class TypeEquivCheckAwaitingRightType: FSharpFunc<Terms.typ, optionP<type_equiv>>{
 public Prims.list<Env.inductive> x_3710;
 public Prims.list<Env.fvbinding> x_3710_1;
 public Prims.list<Env.locbinding> x_3710_2;
 public Prims.list<Typing.al2binding> x_3710_3;
 public Terms.typ x_3710_4;
-public Cy_0_28895(Prims.list<Env.inductive> x_3710, Prims.list<Env.fvbinding> x_3710_1, Prims.list<Env.locbinding> x_3710_2, Prims.list<Typing.al2binding> x_3710_3, Terms.typ x_3710_4){
+public TypeEquivCheckAwaitingRightType(Prims.list<Env.inductive> x_3710, Prims.list<Env.fvbinding> x_3710_1, Prims.list<Env.locbinding> x_3710_2, Prims.list<Typing.al2binding> x_3710_3, Terms.typ x_3710_4){
 this.x_3710=x_3710;
 this.x_3710_1=x_3710_1;
 this.x_3710_2=x_3710_2;
@@ -149,26 +149,26 @@ return tp4143;
  /// mirrors the kind-check chain, but no fix2 pair is stored here; the pair is rebuilt only when
  /// both types are known.
  /// </summary>
- public class Cy_0_28896: FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>{
+ public class TypeEquivCheckAwaitingLeftType: FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>{
 public Prims.list<Env.inductive> x_3710;
 public Prims.list<Env.fvbinding> x_3710_1;
 public Prims.list<Env.locbinding> x_3710_2;
 public Prims.list<Typing.al2binding> x_3710_3;
-public Cy_0_28896(Prims.list<Env.inductive> x_3710, Prims.list<Env.fvbinding> x_3710_1, Prims.list<Env.locbinding> x_3710_2, Prims.list<Typing.al2binding> x_3710_3){
+public TypeEquivCheckAwaitingLeftType(Prims.list<Env.inductive> x_3710, Prims.list<Env.fvbinding> x_3710_1, Prims.list<Env.locbinding> x_3710_2, Prims.list<Typing.al2binding> x_3710_3){
 this.x_3710=x_3710;
 this.x_3710_1=x_3710_1;
 this.x_3710_2=x_3710_2;
 this.x_3710_3=x_3710_3;}
 public override FSharpFunc<Terms.typ, optionP<type_equiv>> Invoke(Terms.typ x_3710_4){
-FSharpFunc<Terms.typ, optionP<type_equiv>> tp4144 = new Cy_0_28895(this.x_3710, this.x_3710_1, this.x_3710_2, this.x_3710_3, x_3710_4);
+FSharpFunc<Terms.typ, optionP<type_equiv>> tp4144 = new TypeEquivCheckAwaitingRightType(this.x_3710, this.x_3710_1, this.x_3710_2, this.x_3710_3, x_3710_4);
 return tp4144;
 }
 }
- public partial class Cy_0_28897: FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>{
+ public partial class TypeEquivCheckAwaitingAl2Bindings: FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>{
 public Prims.list<Env.inductive> x_3710;
 public Prims.list<Env.fvbinding> x_3710_1;
 public Prims.list<Env.locbinding> x_3710_2;
-public Cy_0_28897(Prims.list<Env.inductive> x_3710, Prims.list<Env.fvbinding> x_3710_1, Prims.list<Env.locbinding> x_3710_2){
+public TypeEquivCheckAwaitingAl2Bindings(Prims.list<Env.inductive> x_3710, Prims.list<Env.fvbinding> x_3710_1, Prims.list<Env.locbinding> x_3710_2){
 this.x_3710=x_3710;
 this.x_3710_1=x_3710_1;
 this.x_3710_2=x_3710_2;}

@@ -11,7 +11,7 @@ using static FiniteSet;
 /// </summary>
 public partial class Typing
 {
-  public partial class Cy_0_28874
+  public partial class KindEquivAwaitingRightKind
   {
     public fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665;
     public Prims.list<Env.inductive> x_3665_1;
@@ -19,7 +19,7 @@ public partial class Typing
     public Prims.list<Env.locbinding> x_3665_3;
     public Prims.list<Typing.al2binding> x_3665_4;
     public Terms.kind x_3665_5;
-    public Cy_0_28874(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3, Prims.list<Typing.al2binding> x_3665_4, Terms.kind x_3665_5) { this.x_3665 = x_3665; this.x_3665_1 = x_3665_1; this.x_3665_2 = x_3665_2; this.x_3665_3 = x_3665_3; this.x_3665_4 = x_3665_4; this.x_3665_5 = x_3665_5; }
+    public KindEquivAwaitingRightKind(fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, optionP<type_equiv>>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, optionP<kind_equiv>>>>>>> x_3665, Prims.list<Env.inductive> x_3665_1, Prims.list<Env.fvbinding> x_3665_2, Prims.list<Env.locbinding> x_3665_3, Prims.list<Typing.al2binding> x_3665_4, Terms.kind x_3665_5) { this.x_3665 = x_3665; this.x_3665_1 = x_3665_1; this.x_3665_2 = x_3665_2; this.x_3665_3 = x_3665_3; this.x_3665_4 = x_3665_4; this.x_3665_5 = x_3665_5; }
   }
   public partial class Cy_0_34841
   {

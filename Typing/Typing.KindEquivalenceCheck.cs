@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing
 {
-    public partial class Cy_0_28874 : FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>
+    public partial class KindEquivAwaitingRightKind : FSharpFunc<Terms.kind, Prims.optionP<Typing.kind_equiv>>
     {
         /// <summary>
         /// Returns SomeP with a proof term when the two kinds are judged equivalent, NoneP
@@ -77,7 +77,7 @@ public partial class Typing
                 // When this predicate holds, rightName is replaced by leftName in rightBody before
                 // the bodies are compared, and the proof takes the alpha-renaming form.
                 bool needsRename =
-                  Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28793(rightBody));
+                  Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.DeferredFreeBvarsOfKind(rightBody));
                 if (needsRename)
                 {
                     // The substitution returns both the renamed body and a SubstK proof;
@@ -151,7 +151,7 @@ public partial class Typing
                 Prims.list<Typing.al2binding> extended =
                   new Prims.Cons<Typing.al2binding>(new Typing.AL2_Type(leftName, rightName, leftDomain), x_3665_4);
                 bool needsRename =
-                  Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28793(rightBody));
+                  Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.DeferredFreeBvarsOfKind(rightBody));
                 if (needsRename)
                 {
                     // subst_kv puts a V_Var in for the bound name where the K_ProdK case puts a

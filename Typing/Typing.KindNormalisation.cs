@@ -1,7 +1,7 @@
 using System;
 using Microsoft.FSharp.Core;
 public partial class Typing {
-public partial class Cy_0_29184 : FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>> {
+public partial class NormalizeKindAwaitingKind : FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>> {
 
   /// <summary>
   /// Normalises one kind under the four environments captured in x_3802_1 to x_3802_4. It returns
@@ -122,14 +122,14 @@ public partial class Cy_0_29184 : FSharpFunc<Terms.kind, Prims.DepTuple<Terms.ki
 }
 /// <summary>
 /// Last curried stage. It holds the fix pair and three environments and waits for the al2 list.
-/// Each call builds a fresh Cy_0_29184, so one partial application can serve several al2 lists.
+/// Each call builds a fresh NormalizeKindAwaitingKind, so one partial application can serve several al2 lists.
 /// </summary>
-public class Cy_0_29185 : FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> {
+public class NormalizeKindAwaitingAl2Bindings : FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> {
   public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802;
   public Prims.list<Env.inductive> x_3802_1;
   public Prims.list<Env.fvbinding> x_3802_2;
   public Prims.list<Env.locbinding> x_3802_3;
-  public Cy_0_29185(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802, Prims.list<Env.inductive> x_3802_1, Prims.list<Env.fvbinding> x_3802_2, Prims.list<Env.locbinding> x_3802_3) {
+  public NormalizeKindAwaitingAl2Bindings(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802, Prims.list<Env.inductive> x_3802_1, Prims.list<Env.fvbinding> x_3802_2, Prims.list<Env.locbinding> x_3802_3) {
     this.x_3802 = x_3802;
     this.x_3802_1 = x_3802_1;
     this.x_3802_2 = x_3802_2;
@@ -140,7 +140,7 @@ public class Cy_0_29185 : FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<T
   /// The extended al2 list built for a product body passes through here on the recursive call.
   /// </summary>
   public override FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>> Invoke(Prims.list<Typing.al2binding> x_3802_4) {
-    FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>> next = new Typing.Cy_0_29184(this.x_3802, this.x_3802_1, this.x_3802_2, this.x_3802_3, x_3802_4);
+    FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>> next = new Typing.NormalizeKindAwaitingKind(this.x_3802, this.x_3802_1, this.x_3802_2, this.x_3802_3, x_3802_4);
     return next;
   }
 }
@@ -148,12 +148,12 @@ public class Cy_0_29185 : FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<T
 /// Curried stage that holds the fix pair, the inductive list and the fv list, and waits for the loc
 /// list.
 /// </summary>
-public class Cy_0_29186 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>> {
+public class NormalizeKindAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>> {
   public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802;
   public Prims.list<Env.inductive> x_3802_1;
   public Prims.list<Env.fvbinding> x_3802_2;
 
-  public Cy_0_29186(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802, Prims.list<Env.inductive> x_3802_1, Prims.list<Env.fvbinding> x_3802_2) {
+  public NormalizeKindAwaitingLocBindings(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802, Prims.list<Env.inductive> x_3802_1, Prims.list<Env.fvbinding> x_3802_2) {
     this.x_3802 = x_3802;
     this.x_3802_1 = x_3802_1;
     this.x_3802_2 = x_3802_2;
@@ -163,65 +163,65 @@ public class Cy_0_29186 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prim
   /// Passes the captured values on unchanged and adds only the loc list.
   /// </summary>
   public override FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> Invoke(Prims.list<Env.locbinding> x_3802_3) {
-    FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> next = new Typing.Cy_0_29185(this.x_3802, this.x_3802_1, this.x_3802_2, x_3802_3);
+    FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>> next = new Typing.NormalizeKindAwaitingAl2Bindings(this.x_3802, this.x_3802_1, this.x_3802_2, x_3802_3);
     return next;
   }
 }
 /// <summary>
 /// Curried stage that holds the fix pair and the inductive list, and waits for the fv list.
 /// </summary>
-public class Cy_0_29187 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> {
+public class NormalizeKindAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> {
   public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802;
   public Prims.list<Env.inductive> x_3802_1;
 
-  public Cy_0_29187(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802, Prims.list<Env.inductive> x_3802_1) {
+  public NormalizeKindAwaitingFvBindings(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802, Prims.list<Env.inductive> x_3802_1) {
     this.x_3802 = x_3802;
     this.x_3802_1 = x_3802_1;
   }
 
   public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>> Invoke(Prims.list<Env.fvbinding> x_3802_2) {
-    FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>> next = new Typing.Cy_0_29186(this.x_3802, this.x_3802_1, x_3802_2);
+    FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>> next = new Typing.NormalizeKindAwaitingLocBindings(this.x_3802, this.x_3802_1, x_3802_2);
     return next;
   }
 }
 /// <summary>
 /// First environment stage: holds only the fix pair and waits for the inductive list.
 /// </summary>
-public class Cy_0_29188 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> {
+public class NormalizeKindAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> {
   public Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802;
 
-  public Cy_0_29188(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802) {
+  public NormalizeKindAwaitingInductives(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802) {
     this.x_3802 = x_3802;
   }
 
   public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> Invoke(Prims.list<Env.inductive> x_3802_1) {
-    FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> next = new Typing.Cy_0_29187(this.x_3802, x_3802_1);
+    FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>> next = new Typing.NormalizeKindAwaitingFvBindings(this.x_3802, x_3802_1);
     return next;
   }
 }
 /// <summary>
 /// Entry point of the kind normaliser. It takes the fix pair and starts the chain of curried
 /// stages, in order: inductive, fv, loc, al2, then kind. This order matches the order in which
-/// Cy_0_29184 applies the normalisers it takes from the pair.
+/// NormalizeKindAwaitingKind applies the normalisers it takes from the pair.
 /// </summary>
-public class Cy_0_29189 : FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>>> {
+public class NormalizeKindAwaitingCheckers : FSharpFunc<Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>>> {
 
   /// <summary>
   /// No work happens until all four environment lists and the kind have been supplied. Each stage
   /// only allocates the next closure.
   /// </summary>
   public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> Invoke(Util.fix2<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>>>>>, Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> x_3802) {
-    FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> next = new Typing.Cy_0_29188(x_3802);
+    FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<Typing.al2binding>, FSharpFunc<Terms.kind, Prims.DepTuple<Terms.kind, Typing.kind_equiv>>>>>> next = new Typing.NormalizeKindAwaitingInductives(x_3802);
     return next;
   }
 }
-public partial class Cy_0_29202 : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>> {
+public partial class NormalizeTypeFromKnotAwaitingType : FSharpFunc<Terms.typ, Prims.DepTuple<Terms.typ, Typing.type_equiv>> {
   public Prims.list<Env.inductive> x_3818;
   public Prims.list<Env.fvbinding> x_3818_1;
   public Prims.list<Env.locbinding> x_3818_2;
   public Prims.list<Typing.al2binding> x_3818_3;
 
-  public Cy_0_29202(Prims.list<Env.inductive> x_3818, Prims.list<Env.fvbinding> x_3818_1, Prims.list<Env.locbinding> x_3818_2, Prims.list<Typing.al2binding> x_3818_3) {
+  public NormalizeTypeFromKnotAwaitingType(Prims.list<Env.inductive> x_3818, Prims.list<Env.fvbinding> x_3818_1, Prims.list<Env.locbinding> x_3818_2, Prims.list<Typing.al2binding> x_3818_3) {
     this.x_3818 = x_3818;
     this.x_3818_1 = x_3818_1;
     this.x_3818_2 = x_3818_2;

@@ -15,20 +15,20 @@ using ValueResult = Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>,
 public partial class Typing
 {
   /// <summary>Deferred free bound names of a kind (the body of a K_ProdT or K_ProdK).</summary>
-  public class Cy_0_28793 : FSharpFunc<Unit, Prims.list<string>>
+  public class DeferredFreeBvarsOfKind : FSharpFunc<Unit, Prims.list<string>>
   {
     public Terms.kind x_3680;
-    public Cy_0_28793(Terms.kind x_3680) { this.x_3680 = x_3680; }
+    public DeferredFreeBvarsOfKind(Terms.kind x_3680) { this.x_3680 = x_3680; }
     public override Prims.list<string> Invoke(Unit u) { return FreeNames.free_bvars_kind_nopf.Invoke(x_3680); }
   }
   /// <summary>
   /// Accepts a local type equality whose left side is the type x_3750, with the proof that it is;
   /// any other binding is rejected.
   /// </summary>
-  public class Cy_0_28949 : FSharpFunc<Env.locbinding, Prims.optionP<Util.Eq<Terms.typ>>>
+  public class LocalTypeEqualityFor : FSharpFunc<Env.locbinding, Prims.optionP<Util.Eq<Terms.typ>>>
   {
     public Terms.typ x_3750;
-    public Cy_0_28949(Terms.typ x_3750) { this.x_3750 = x_3750; }
+    public LocalTypeEqualityFor(Terms.typ x_3750) { this.x_3750 = x_3750; }
     public override Prims.optionP<Util.Eq<Terms.typ>> Invoke(Env.locbinding b)
     {
       Env.LB_TyEq eq = b as Env.LB_TyEq;

@@ -134,8 +134,8 @@ public partial class Typing
 
   /// <summary>The equivalence checkers tied together: the type step typeEquivStep and the kind step kindEquivStep.</summary>
   static Util.fix2<LI, TQ, LI, KQ> EquivKnot() { return new Util.MkFix2<LI, TQ, LI, KQ>(Typing.typeEquivStep, Typing.kindEquivStep); }
-  /// <summary>The normalisers tied together: the type step (Cy_0_29155) and the kind step (Cy_0_29189).</summary>
-  static Util.fix2<LI, TE, LI, KE> NormKnot() { return new Util.MkFix2<LI, TE, LI, KE>(new Cy_0_29155(), new Cy_0_29189()); }
+  /// <summary>The normalisers tied together: the type step (NormalizeTypeAwaitingCheckers) and the kind step (NormalizeKindAwaitingCheckers).</summary>
+  static Util.fix2<LI, TE, LI, KE> NormKnot() { return new Util.MkFix2<LI, TE, LI, KE>(new NormalizeTypeAwaitingCheckers(), new NormalizeKindAwaitingCheckers()); }
 
   /// <summary>kindEquivCheck: kind equivalence, started from the knot.</summary>
   public class KindEquivCheckAwaitingInductives : FSharpFunc<LI, KQ>
@@ -143,16 +143,16 @@ public partial class Typing
     public override KQ Invoke(LI x_3713) { return Typing.kindEquivStep.Invoke(EquivKnot()).Invoke(x_3713); }
   }
   /// <summary>normalizeKind: kind normalisation, started from the knot.</summary>
-  public class NormalizeKindAwaitingInductives : FSharpFunc<LI, KE>
+  public class NormalizeKindFromKnotAwaitingInductives : FSharpFunc<LI, KE>
   {
-    public override KE Invoke(LI x_3821) { return new Cy_0_29189().Invoke(NormKnot()).Invoke(x_3821); }
+    public override KE Invoke(LI x_3821) { return new NormalizeKindAwaitingCheckers().Invoke(NormKnot()).Invoke(x_3821); }
   }
-  public partial class Cy_0_29202
+  public partial class NormalizeTypeFromKnotAwaitingType
   {
     /// <summary>Type normalisation started from the knot.</summary>
     public override DepTuple<Terms.typ, Typing.type_equiv> Invoke(Terms.typ t)
     {
-      return new Cy_0_29155().Invoke(NormKnot()).Invoke(x_3818).Invoke(x_3818_1).Invoke(x_3818_2).Invoke(x_3818_3).Invoke(t);
+      return new NormalizeTypeAwaitingCheckers().Invoke(NormKnot()).Invoke(x_3818).Invoke(x_3818_1).Invoke(x_3818_2).Invoke(x_3818_3).Invoke(t);
     }
   }
 

@@ -258,11 +258,11 @@ public partial class Typing {
                                     // renameCaptures decides from the two binder names and a deferred
                                     // list whether renaming is needed. The list is passed as a
                                     // function of unit, built from the second body dk by
-                                    // Cy_0_28793.
+                                    // DeferredFreeBvarsOfKind.
                                     cw = Typing.renameCaptures.Invoke(dl);
                                     cx = cw.Invoke(di);
                                     Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> ge = cx;
-                                    fo = new Typing.Cy_0_28793(dk);
+                                    fo = new Typing.DeferredFreeBvarsOfKind(dk);
                                     cy = ge.Invoke(fo);
                                     // When the test returns false, the bodies are compared
                                     // directly under cz (see the call further down). When it
@@ -436,11 +436,11 @@ public partial class Typing {
                                     bk = ex;
                                     // The same renaming test as in the K_ProdT case. Here the
                                     // deferred list is built from the second body bv by
-                                    // Cy_0_28793.
+                                    // DeferredFreeBvarsOfKind.
                                     bh = Typing.renameCaptures.Invoke(bw);
                                     bi = bh.Invoke(bt);
                                     Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.Unit, Prims.list<string>>, bool> hg = bi;
-                                    ev = new Typing.Cy_0_28793(bv);
+                                    ev = new Typing.DeferredFreeBvarsOfKind(bv);
                                     bj = hg.Invoke(ev);
                                     if (!bj) {
                                     } else {

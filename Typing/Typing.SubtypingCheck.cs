@@ -116,7 +116,7 @@ public partial class Typing {
                                 // When this holds, rightRange is rewritten so that rightName
                                 // becomes the value variable leftName. This lets both ranges speak
                                 // about the same bound name.
-                                bool needsRename = Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28336(rightRange));
+                                bool needsRename = Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.DeferredFreeBvarsOfType(rightRange));
                                 if (needsRename) {
                                     var renamed = Subst.subst_tv.Invoke(rightRange).Invoke(rightName).Invoke(new Terms.V_Var(new Terms.GV_Bound<string>(leftName)));
                                     if (renamed is Prims.DconDepTuple<Terms.typ, Subst.SubstT>) {
@@ -190,7 +190,7 @@ public partial class Typing {
                                 // Works like the value-product case, but the substitution is
                                 // type-for-type (subst_tt with T_Var), and the alias entry is
                                 // AL2_Kind.
-                                bool needsRename = Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.Cy_0_28336(rightBody));
+                                bool needsRename = Typing.renameCaptures.Invoke(leftName).Invoke(rightName).Invoke(new Typing.DeferredFreeBvarsOfType(rightBody));
                                 if (needsRename) {
                                     var renamed = Subst.subst_tt.Invoke(rightBody).Invoke(rightName).Invoke(new Terms.T_Var(new Terms.GV_Bound<string>(leftName)));
                                     if (renamed is Prims.DconDepTuple<Terms.typ, Subst.SubstT>) {

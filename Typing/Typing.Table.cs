@@ -134,7 +134,7 @@ public partial class Typing
     bindConstructorVars = new ConstructorBindingsAwaitingCheckers();
     typeEqualityTrace = new TraceTypeEqualitiesAwaitingFirstType();
     renameCaptures = new RenameCapturesAwaitingFirstName();
-    typeBoundBodyEquiv = new Cy_0_28363();
+    typeBoundBodyEquiv = new BoundTypeEquivAwaitingCheckers();
     kindBoundBodyEquiv = new BoundBodyEquivAwaitingCheckers();
     subtypeStep = new Cy_0_29472();
     subkindStep = new Cy_0_29607();
@@ -187,16 +187,16 @@ public partial class Typing
     globalBindingsEvidence = new Cy_0_35066();
     initialEnv = new Cy_0_35104();
     checkKindCompat = new KindCompatAwaitingFirstKind();
-    typeEquivStep = new Cy_0_28752();
-    typeEquivCheck = new Cy_0_28900();
-    normalizeType = new Cy_0_29206();
+    typeEquivStep = new TypeEquivAwaitingCheckers();
+    typeEquivCheck = new TypeEquivCheckAwaitingInductives();
+    normalizeType = new NormalizeTypeFromKnotAwaitingInductives();
     letInRule = new CheckLetInAwaitingCheckers();
     typeOfExprDispatch = new ExprTypingTakesCheckers();
     boundVarRule = new BoundVarTakesCheckers();
     funValueRule = new FunValueTakesCheckers();
     typeFunValueRule = new ValueFunTEntry();
     ascribedValueRule = new ValueAscribeEntry();
-    kindEquivStep = new Cy_0_28880();
+    kindEquivStep = new KindEquivAwaitingCheckers();
     subkindCheck = new SubkindViaNormalFormsAwaitingInductives();
     applicationRule = new CheckFunctionApplicationAwaitingCheckers();
     typeApplicationRule = new CheckTypeApplicationAwaitingCheckers();
@@ -216,7 +216,7 @@ public partial class Typing
     affineQualify = new AffineQualifyAwaitingNames();
     valueEqualityFor = new ValueEqualityForAwaitingName();
     kindEquivCheck = new KindEquivCheckAwaitingInductives();
-    normalizeKind = new NormalizeKindAwaitingInductives();
+    normalizeKind = new NormalizeKindFromKnotAwaitingInductives();
     extendDistinctINames = new ExtendDistinctINamesAwaitingInductives();
     check_expr = new CheckExprAwaitsInductives();
   }

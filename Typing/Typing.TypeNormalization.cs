@@ -39,7 +39,7 @@ public partial class Typing
                 // Searches the local bindings for an entry the predicate accepts for this
                 // variable. The optionP from the predicate is carried back as the Eq proof and
                 // membership witness packed in the match.
-                Prims.option<LocMatch> found = find.Invoke(new Typing.Cy_0_28949(x_3727_5)).Invoke(x_3727_3);
+                Prims.option<LocMatch> found = find.Invoke(new Typing.LocalTypeEqualityFor(x_3727_5)).Invoke(x_3727_3);
                 if (found is Prims.Some<LocMatch> some)
                 {
                     // Only a type-equality binding counts as a hit here. The variable is

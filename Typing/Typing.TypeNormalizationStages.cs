@@ -142,13 +142,13 @@ public class NormalizeTypeAwaitingInductives : FSharpFunc<Prims.list<Env.inducti
 /// Stateless root of the chain; it has no fields, so one instance can be reused for any recursion
 /// handle.
 /// </summary>
-public class Cy_0_29155 : FSharpFunc<Util.fix2<
+public class NormalizeTypeAwaitingCheckers : FSharpFunc<Util.fix2<
 
 Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
 Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
 >,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>>>
   {
-    public Cy_0_29155() {
+    public NormalizeTypeAwaitingCheckers() {
     }
     /// <summary>
     /// Entry of the curried chain: takes the fix2 recursion handle and yields a function over the
@@ -169,7 +169,7 @@ Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.
 
 }
 
-public partial class Cy_0_29184 : FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>
+public partial class NormalizeKindAwaitingKind : FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>
   {
      /// <summary>
      /// Closure for the kind side of the same recursion. It fixes all four environments, with the
@@ -189,7 +189,7 @@ public partial class Cy_0_29184 : FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kin
       /// or bound variables would be matched against the wrong partners.
       /// </summary>
       public Prims.list<Typing.al2binding> x_3802_4;
-    public Cy_0_29184(Util.fix2<
+    public NormalizeKindAwaitingKind(Util.fix2<
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.typ,Prims.DepTuple<Terms.typ,Typing.type_equiv>>>>>,
     Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<Typing.al2binding>,FSharpFunc<Terms.kind,Prims.DepTuple<Terms.kind,Typing.kind_equiv>>>>>
     > x_3802,
