@@ -89,7 +89,7 @@ public partial class Typing
   }
 
   /// Takes the partition of the value's variables.
-  public class Cy_0_30005 : FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, ExprCont>>
+  public class CheckAppArgumentAwaitingValuePartition : FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, ExprCont>>
   {
     public Fix fix;
     public Prims.list<Env.inductive> inductives;
@@ -112,7 +112,7 @@ public partial class Typing
     public Prims.list<string> valueFvs;
     public Prims.list<string> valueBvs;
 
-    public Cy_0_30005(Fix fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> names, mode checkMode, Terms.expr expr, Terms.typ exprTyp, Prims.list<string> exprFvs, Prims.list<string> exprBvs, FiniteSet.Partition<string> exprPartition, expression_ty exprTyping, string varName, Terms.typ declTyp, Terms.typ bodyTyp, StripQual stripQual, Terms.value value, Terms.typ valueTyp, Prims.list<string> valueFvs, Prims.list<string> valueBvs)
+    public CheckAppArgumentAwaitingValuePartition(Fix fix, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> fvbindings, Prims.list<Env.locbinding> locbindings, Prims.list<string> names, mode checkMode, Terms.expr expr, Terms.typ exprTyp, Prims.list<string> exprFvs, Prims.list<string> exprBvs, FiniteSet.Partition<string> exprPartition, expression_ty exprTyping, string varName, Terms.typ declTyp, Terms.typ bodyTyp, StripQual stripQual, Terms.value value, Terms.typ valueTyp, Prims.list<string> valueFvs, Prims.list<string> valueBvs)
     {
       this.fix = fix;
       this.inductives = inductives;
@@ -148,7 +148,7 @@ public partial class Typing
   }
 
   /// Takes the bound variables of the value.
-  public partial class Cy_0_30006 : FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, ExprCont>>>
+  public partial class CheckAppArgumentAwaitingValueBoundNames : FSharpFunc<Prims.list<string>, FSharpFunc<FiniteSet.Partition<string>, FSharpFunc<value_ty, ExprCont>>>
   {
     public Fix x_4094;
     public Prims.list<Env.inductive> x_4094_1;

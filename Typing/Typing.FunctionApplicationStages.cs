@@ -23,9 +23,9 @@ public partial class Typing {
     /// both the bundle and the expression on to the value argument.
     /// </summary>
     public override FSharpFunc<Terms.value, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, Typing.expression_ty>>>>>>>>>>> Invoke(Terms.expr x_4119_1) {
-      // Cy_0_30132 receives the bundle first and the expression second; swapping them would not
+      // CheckFunctionApplicationAwaitingValue receives the bundle first and the expression second; swapping them would not
       // compile, since their types differ.
-      var ak = new Typing.Cy_0_30132(x_4119, x_4119_1);
+      var ak = new Typing.CheckFunctionApplicationAwaitingValue(x_4119, x_4119_1);
       return ak;
     }
   }

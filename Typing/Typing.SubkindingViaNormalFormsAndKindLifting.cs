@@ -372,12 +372,12 @@ public partial class Typing {
     /// Curried stage that adds the source kind, stored as x_4009_4. The order of arguments is type,
     /// inductives, fvbindings, locbindings, source kind, target kind, basekind, wfT, wfK.
     /// </summary>
-    public class Cy_0_29705 : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>> {
+    public class LiftTypeKindAwaitingSourceKind : Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
         public Prims.list<Env.fvbinding> x_4009_2;
         public Prims.list<Env.locbinding> x_4009_3;
-        public Cy_0_29705(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3) {
+        public LiftTypeKindAwaitingSourceKind(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2, Prims.list<Env.locbinding> x_4009_3) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
             this.x_4009_2 = x_4009_2;
@@ -388,11 +388,11 @@ public partial class Typing {
             return next;
         }
     }
-    public partial class Cy_0_29706 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>> {
+    public partial class LiftTypeKindAwaitingLocBindings : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.kind, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Typing.wfT, Microsoft.FSharp.Core.FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
         public Prims.list<Env.fvbinding> x_4009_2;
-        public Cy_0_29706(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2) {
+        public LiftTypeKindAwaitingLocBindings(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1, Prims.list<Env.fvbinding> x_4009_2) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
             this.x_4009_2 = x_4009_2;

@@ -136,11 +136,11 @@ public partial class Typing
     renameCaptures = new RenameCapturesAwaitingFirstName();
     typeBoundBodyEquiv = new BoundTypeEquivAwaitingCheckers();
     kindBoundBodyEquiv = new BoundBodyEquivAwaitingCheckers();
-    subtypeStep = new Cy_0_29472();
-    subkindStep = new Cy_0_29607();
+    subtypeStep = new SubtypeAwaitingCheckers();
+    subkindStep = new SubkindAwaitingCheckers();
     subtypeCheck = new SubtypeViaNormalFormsAwaitingInductives();
-    subsumeTypeKind = new Cy_0_29709();
-    subsumeValueType = new Cy_0_29735();
+    subsumeTypeKind = new LiftTypeKindAwaitingType();
+    subsumeValueType = new SubsumeValueTypeAwaitingValue();
     subsumeExprType = new SubsumeExprTypeAwaitingExpr();
     weakenExprMoveVariable = new MoveVariableAwaitingVariable();
     weakenExprVariable = new WeakenFoundVariableAwaitingVariable();

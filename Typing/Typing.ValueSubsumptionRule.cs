@@ -8,11 +8,11 @@ using static Terms;
 using static Typing;
 
 public partial class Typing {
-    public partial class Cy_0_29706 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>> {
+    public partial class LiftTypeKindAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>> {
         public override FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>> Invoke(Prims.list<Env.locbinding> x_4009_3) {
             // Passes the three captured arguments together with the local bindings to the next
             // closure. A field dropped or reordered here would shift every later argument.
-            return new Typing.Cy_0_29705(this.x_4009, this.x_4009_1, this.x_4009_2, x_4009_3);
+            return new Typing.LiftTypeKindAwaitingSourceKind(this.x_4009, this.x_4009_1, this.x_4009_2, x_4009_3);
         }
     }
 
@@ -22,29 +22,29 @@ public partial class Typing {
     /// signature gives: typ, inductives, free-variable bindings, local bindings, two kinds,
     /// basekind, wfT and wfK. The last result is an optional wfT.
     /// </summary>
-    public class Cy_0_29707 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>> {
+    public class LiftTypeKindAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>> {
         public Terms.typ x_4009;
         public Prims.list<Env.inductive> x_4009_1;
 
-        public Cy_0_29707(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1) {
+        public LiftTypeKindAwaitingFvBindings(Terms.typ x_4009, Prims.list<Env.inductive> x_4009_1) {
             this.x_4009 = x_4009;
             this.x_4009_1 = x_4009_1;
         }
 
         public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4009_2) {
-            return new Typing.Cy_0_29706(this.x_4009, this.x_4009_1, x_4009_2);
+            return new Typing.LiftTypeKindAwaitingLocBindings(this.x_4009, this.x_4009_1, x_4009_2);
         }
     }
 
-    public class Cy_0_29708 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>>> {
+    public class LiftTypeKindAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>>> {
         public Terms.typ x_4009;
 
-        public Cy_0_29708(Terms.typ x_4009) {
+        public LiftTypeKindAwaitingInductives(Terms.typ x_4009) {
             this.x_4009 = x_4009;
         }
 
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>> Invoke(Prims.list<Env.inductive> x_4009_1) {
-            return new Typing.Cy_0_29707(this.x_4009, x_4009_1);
+            return new Typing.LiftTypeKindAwaitingFvBindings(this.x_4009, x_4009_1);
         }
     }
 
@@ -52,16 +52,16 @@ public partial class Typing {
     /// Entry point of the typ-first chain. It holds no state, so one instance can be shared, and
     /// every Invoke builds a fresh closure without touching the receiver.
     /// </summary>
-    public class Cy_0_29709 : FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>>>> {
+    public class LiftTypeKindAwaitingType : FSharpFunc<Terms.typ, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>>>> {
         public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.kind, FSharpFunc<Terms.kind, FSharpFunc<Terms.basekind, FSharpFunc<Typing.wfT, FSharpFunc<Typing.wfK, Prims.optionP<Typing.wfT>>>>>>>>> Invoke(Terms.typ x_4009) {
-            return new Typing.Cy_0_29708(x_4009);
+            return new Typing.LiftTypeKindAwaitingInductives(x_4009);
         }
     }
 
     /// <summary>
     /// Final closure of the value-checking chain, holding every argument except the wfT proof.
     /// </summary>
-    public class Cy_0_29725 : FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>> {
+    public class SubsumeValueTypeAwaitingWfT : FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
@@ -73,7 +73,7 @@ public partial class Typing {
         public Terms.kind x_4022_8;
         public Typing.value_ty x_4022_9;
 
-        public Cy_0_29725(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6, Terms.typ x_4022_7, Terms.kind x_4022_8, Typing.value_ty x_4022_9) {
+        public SubsumeValueTypeAwaitingWfT(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6, Terms.typ x_4022_7, Terms.kind x_4022_8, Typing.value_ty x_4022_9) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -129,7 +129,7 @@ public partial class Typing {
     /// Takes the value's typing evidence and returns the last closure, which still waits for the
     /// wfT proof of the expected type.
     /// </summary>
-    public class Cy_0_29726 : FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>> {
+    public class SubsumeValueTypeAwaitingValueTyping : FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
@@ -140,7 +140,7 @@ public partial class Typing {
         public Terms.typ x_4022_7;
         public Terms.kind x_4022_8;
 
-        public Cy_0_29726(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6, Terms.typ x_4022_7, Terms.kind x_4022_8) {
+        public SubsumeValueTypeAwaitingValueTyping(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6, Terms.typ x_4022_7, Terms.kind x_4022_8) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -153,14 +153,14 @@ public partial class Typing {
         }
 
         public override FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>> Invoke(Typing.value_ty x_4022_9) {
-            return new Typing.Cy_0_29725(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, this.x_4022_6, this.x_4022_7, this.x_4022_8, x_4022_9);
+            return new Typing.SubsumeValueTypeAwaitingWfT(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, this.x_4022_6, this.x_4022_7, this.x_4022_8, x_4022_9);
         }
     }
 
     /// <summary>
     /// Takes the kind. It is only passed along into WFV_Sub and is never inspected in these steps.
     /// </summary>
-    public class Cy_0_29727 : FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>> {
+    public class SubsumeValueTypeAwaitingKind : FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
@@ -170,7 +170,7 @@ public partial class Typing {
         public Terms.typ x_4022_6;
         public Terms.typ x_4022_7;
 
-        public Cy_0_29727(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6, Terms.typ x_4022_7) {
+        public SubsumeValueTypeAwaitingKind(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6, Terms.typ x_4022_7) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -182,7 +182,7 @@ public partial class Typing {
         }
 
         public override FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>> Invoke(Terms.kind x_4022_8) {
-            return new Typing.Cy_0_29726(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, this.x_4022_6, this.x_4022_7, x_4022_8);
+            return new Typing.SubsumeValueTypeAwaitingValueTyping(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, this.x_4022_6, this.x_4022_7, x_4022_8);
         }
     }
 
@@ -190,7 +190,7 @@ public partial class Typing {
     /// Takes the expected type. Inside the final closure this is field x_4022_7, the right-hand
     /// side of the subtyping check.
     /// </summary>
-    public class Cy_0_29728 : FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>> {
+    public class SubsumeValueTypeAwaitingSecondType : FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
@@ -199,7 +199,7 @@ public partial class Typing {
         public Typing.mode x_4022_5;
         public Terms.typ x_4022_6;
 
-        public Cy_0_29728(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6) {
+        public SubsumeValueTypeAwaitingSecondType(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5, Terms.typ x_4022_6) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -210,7 +210,7 @@ public partial class Typing {
         }
 
         public override FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>> Invoke(Terms.typ x_4022_7) {
-            return new Typing.Cy_0_29727(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, this.x_4022_6, x_4022_7);
+            return new Typing.SubsumeValueTypeAwaitingKind(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, this.x_4022_6, x_4022_7);
         }
     }
 
@@ -218,7 +218,7 @@ public partial class Typing {
     /// Takes the value's own type, which becomes x_4022_6, the left-hand side of the subtyping
     /// check.
     /// </summary>
-    public class Cy_0_29729 : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>> {
+    public class SubsumeValueTypeAwaitingFirstType : FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
@@ -226,7 +226,7 @@ public partial class Typing {
         public Prims.list<string> x_4022_4;
         public Typing.mode x_4022_5;
 
-        public Cy_0_29729(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5) {
+        public SubsumeValueTypeAwaitingFirstType(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4, Typing.mode x_4022_5) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -236,21 +236,21 @@ public partial class Typing {
         }
 
         public override FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>> Invoke(Terms.typ x_4022_6) {
-            return new Typing.Cy_0_29728(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, x_4022_6);
+            return new Typing.SubsumeValueTypeAwaitingSecondType(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, this.x_4022_5, x_4022_6);
         }
     }
 
     /// <summary>
     /// Takes the mode. It is only passed along into WFV_Sub.
     /// </summary>
-    public class Cy_0_29730 : FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>> {
+    public class SubsumeValueTypeAwaitingMode : FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
         public Prims.list<Env.locbinding> x_4022_3;
         public Prims.list<string> x_4022_4;
 
-        public Cy_0_29730(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4) {
+        public SubsumeValueTypeAwaitingMode(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3, Prims.list<string> x_4022_4) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -259,20 +259,20 @@ public partial class Typing {
         }
 
         public override FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>> Invoke(Typing.mode x_4022_5) {
-            return new Typing.Cy_0_29729(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, x_4022_5);
+            return new Typing.SubsumeValueTypeAwaitingFirstType(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, this.x_4022_4, x_4022_5);
         }
     }
 
     /// <summary>
     /// Takes the list of strings, which goes unchanged into WFV_Sub.
     /// </summary>
-    public class Cy_0_29731 : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>> {
+    public class SubsumeValueTypeAwaitingNames : FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
         public Prims.list<Env.locbinding> x_4022_3;
 
-        public Cy_0_29731(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3) {
+        public SubsumeValueTypeAwaitingNames(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2, Prims.list<Env.locbinding> x_4022_3) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
@@ -280,7 +280,7 @@ public partial class Typing {
         }
 
         public override FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>> Invoke(Prims.list<string> x_4022_4) {
-            return new Typing.Cy_0_29730(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, x_4022_4);
+            return new Typing.SubsumeValueTypeAwaitingMode(this.x_4022, this.x_4022_1, this.x_4022_2, this.x_4022_3, x_4022_4);
         }
     }
 
@@ -288,19 +288,19 @@ public partial class Typing {
     /// Takes the local bindings. They are used both in the subtyping check and in the evidence that
     /// gets built.
     /// </summary>
-    public class Cy_0_29732 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>> {
+    public class SubsumeValueTypeAwaitingLocBindings : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
         public Prims.list<Env.fvbinding> x_4022_2;
 
-        public Cy_0_29732(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2) {
+        public SubsumeValueTypeAwaitingLocBindings(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1, Prims.list<Env.fvbinding> x_4022_2) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
             this.x_4022_2 = x_4022_2;
         }
 
         public override FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>> Invoke(Prims.list<Env.locbinding> x_4022_3) {
-            return new Typing.Cy_0_29731(this.x_4022, this.x_4022_1, this.x_4022_2, x_4022_3);
+            return new Typing.SubsumeValueTypeAwaitingNames(this.x_4022, this.x_4022_1, this.x_4022_2, x_4022_3);
         }
     }
 
@@ -308,28 +308,28 @@ public partial class Typing {
     /// Takes the free-variable bindings, the second of the three environments used in the subtyping
     /// check.
     /// </summary>
-    public class Cy_0_29733 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>>> {
+    public class SubsumeValueTypeAwaitingFvBindings : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>>> {
         public Terms.value x_4022;
         public Prims.list<Env.inductive> x_4022_1;
 
-        public Cy_0_29733(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1) {
+        public SubsumeValueTypeAwaitingFvBindings(Terms.value x_4022, Prims.list<Env.inductive> x_4022_1) {
             this.x_4022 = x_4022;
             this.x_4022_1 = x_4022_1;
         }
 
         public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_4022_2) {
-            return new Typing.Cy_0_29732(this.x_4022, this.x_4022_1, x_4022_2);
+            return new Typing.SubsumeValueTypeAwaitingLocBindings(this.x_4022, this.x_4022_1, x_4022_2);
         }
     }
 
-    public partial class Cy_0_29734 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>>>> {
+    public partial class SubsumeValueTypeAwaitingInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Typing.mode, FSharpFunc<Terms.typ, FSharpFunc<Terms.typ, FSharpFunc<Terms.kind, FSharpFunc<Typing.value_ty, FSharpFunc<Typing.wfT, Prims.optionP<Typing.value_ty>>>>>>>>>>> {
         public Terms.value x_4022;
 
         /// <summary>
         /// Captures the value being checked. The remaining arguments start with the inductives and
         /// are added by the Invoke of this partial class.
         /// </summary>
-        public Cy_0_29734(Terms.value x_4022) {
+        public SubsumeValueTypeAwaitingInductives(Terms.value x_4022) {
             this.x_4022 = x_4022;
         }
     }
