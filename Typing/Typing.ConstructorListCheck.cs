@@ -3,7 +3,7 @@ using System;
 public partial class Typing {
   /// <summary>
   /// This is the last stage of a curried chain. It holds the inductives, kinds, locals and type,
-  /// and once given the base kind it hands all five values to Cy_0_34627, which then takes the
+  /// and once given the base kind it hands all five values to ConstructorAfnAwaitsEnv, which then takes the
   /// environment option.
   /// </summary>
   public class ConstructorAfnAwaitsBaseKind : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>> {
@@ -15,7 +15,7 @@ public partial class Typing {
       this.x_4926_1 = x_4926_1; this.x_4926_2 = x_4926_2; this.x_4926_3 = x_4926_3; this.x_4926_4 = x_4926_4;
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>> Invoke (Terms.basekind x_4926_5) {
-      Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>) new Typing.Cy_0_34627 (x_4926_1, x_4926_2, x_4926_3, x_4926_4, x_4926_5);
+      Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>) new Typing.ConstructorAfnAwaitsEnv (x_4926_1, x_4926_2, x_4926_3, x_4926_4, x_4926_5);
       return next;
     }
   }
@@ -66,8 +66,8 @@ public partial class Typing {
   /// This is the entry point of the chain and captures nothing. Each Invoke returns a new object,
   /// so partial applications can be shared and reused without affecting one another.
   /// </summary>
-  public class Cy_0_34632 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>>> {
-    public Cy_0_34632 () {
+  public class ConstructorAfnAwaitsInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>>> {
+    public ConstructorAfnAwaitsInductives () {
     }
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> Invoke (Prims.list<Env.inductive> x_4926_1) {
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> next = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>>) new Typing.ConstructorAfnAwaitsKinds (x_4926_1);
@@ -81,12 +81,12 @@ public partial class Typing {
   /// kind-check in an empty environment, have exactly the expected base kind, pass the afn check,
   /// and have a concrete kind.
   /// </summary>
-  public class Cy_0_34739 : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>> {
+  public class ConstructorListAwaitsBaseKind : Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>> {
     public Prims.list<Env.inductive> x_4966_1;
     public Typing.wfIG x_4966_2;
     public Prims.list<Env.ikind> x_4966_3;
     public Prims.list<Env.constructor> x_4966_4;
-    public Cy_0_34739 (Prims.list<Env.inductive> x_4966_1, Typing.wfIG x_4966_2, Prims.list<Env.ikind> x_4966_3, Prims.list<Env.constructor> x_4966_4) {
+    public ConstructorListAwaitsBaseKind (Prims.list<Env.inductive> x_4966_1, Typing.wfIG x_4966_2, Prims.list<Env.ikind> x_4966_3, Prims.list<Env.constructor> x_4966_4) {
       this.x_4966_1 = x_4966_1; this.x_4966_2 = x_4966_2; this.x_4966_3 = x_4966_3; this.x_4966_4 = x_4966_4;
     }
     public override FiniteSet.W<Typing.wfConstrs> Invoke (Terms.basekind x_4966_5) {
@@ -153,7 +153,7 @@ public partial class Typing {
               if (sameKind) {
                 // The constructor-afn check is applied in the order inductives, kinds, empty
                 // locals, constructor type, expected kind, environment option. This matches the
-                // curried chain Cy_0_34632 through Cy_0_34627.
+                // curried chain ConstructorAfnAwaitsInductives through ConstructorAfnAwaitsEnv.
                 Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>> afnCheck = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.ikind>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>>) Typing.checkConstrAfn.Invoke(x_4966_1);
                 Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>> afnInKinds = (Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>>>>>) afnCheck.Invoke(x_4966_3);
                 Prims.list<Env.locbinding> afnLocals = (Prims.list<Env.locbinding>) new Prims.Nil<Env.locbinding>();
@@ -295,11 +295,11 @@ public partial class Typing {
       }
     }
   }
-  public partial class Cy_0_34740 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>> {
+  public partial class ConstructorListAwaitsConstructors : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>> {
     public Prims.list<Env.inductive> x_4966_1;
     public Typing.wfIG x_4966_2;
     public Prims.list<Env.ikind> x_4966_3;
-    public Cy_0_34740 (Prims.list<Env.inductive> x_4966_1, Typing.wfIG x_4966_2, Prims.list<Env.ikind> x_4966_3) {
+    public ConstructorListAwaitsConstructors (Prims.list<Env.inductive> x_4966_1, Typing.wfIG x_4966_2, Prims.list<Env.ikind> x_4966_3) {
       this.x_4966_1 = x_4966_1; this.x_4966_2 = x_4966_2; this.x_4966_3 = x_4966_3;
     }
   }

@@ -1,5 +1,5 @@
 public partial class Typing {
-    public partial class Cy_0_34841 : Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>> {
+    public partial class ExtendDistinctConstrsAwaitingDeclaration : Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>> {
         /// <summary>
         /// Extends the distinct-constructor record with one more inductive type; raises an error
         /// naming that type if zipping its constructors with names fails or if the combined names
@@ -150,13 +150,13 @@ public partial class Typing {
     /// Curried stage that stores the type list and accepts the current record, returning the
     /// function that takes the new inductive.
     /// </summary>
-    public class Cy_0_34842 : Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>> {
+    public class ExtendDistinctConstrsAwaitingNames : Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>> {
         public Prims.list<Env.inductive> x_5003;
-        public Cy_0_34842(Prims.list<Env.inductive> x_5003) {
+        public ExtendDistinctConstrsAwaitingNames(Prims.list<Env.inductive> x_5003) {
             this.x_5003 = x_5003;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>> Invoke(Typing.DistinctConstrs x_5003_1) {
-            Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>> x_5003_2 = new Typing.Cy_0_34841(x_5003, x_5003_1);
+            Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>> x_5003_2 = new Typing.ExtendDistinctConstrsAwaitingDeclaration(x_5003, x_5003_1);
             return x_5003_2;
         }
 
@@ -164,17 +164,17 @@ public partial class Typing {
     /// <summary>
     /// Entry point of the curried chain: type list, then record, then the new inductive.
     /// </summary>
-    public class Cy_0_34843 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>>> {
-        public Cy_0_34843() {
+    public class ExtendDistinctConstrsAwaitingInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>>> {
+        public ExtendDistinctConstrsAwaitingInductives() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>> Invoke(Prims.list<Env.inductive> x_5003) {
-            Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>> x_5003_1 = new Typing.Cy_0_34842(x_5003);
+            Microsoft.FSharp.Core.FSharpFunc<Typing.DistinctConstrs, Microsoft.FSharp.Core.FSharpFunc<Env.inductive, FiniteSet.W<Typing.DistinctConstrs>>> x_5003_1 = new Typing.ExtendDistinctConstrsAwaitingNames(x_5003);
             return x_5003_1;
         }
 
     }
-    public partial class Cy_0_34900 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Prims.DepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>> {
-        public Cy_0_34900() {
+    public partial class InductiveDeclarationsCheck : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Prims.DepTuple<Typing.wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>> {
+        public InductiveDeclarationsCheck() {
         }
     }
 }

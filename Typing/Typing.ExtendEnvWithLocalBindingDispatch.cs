@@ -47,14 +47,14 @@ return raise.Invoke("unmatched");
 /// Curried stage that captures the environment result and returns the final stage, which takes the
 /// name.
 /// </summary>
-public class Cy_0_34157 : FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>> {
+public class LocalBindingAwaitsEnv : FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>> {
 public TypingFix fixpoint;
 public Prims.list<Env.inductive> inductives;
 public Prims.list<Env.fvbinding> freeVars;
 public Prims.list<Env.locbinding> locals;
 public Env.locbinding binding;
 
-public Cy_0_34157(TypingFix fixpoint, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Env.locbinding binding) {
+public LocalBindingAwaitsEnv(TypingFix fixpoint, Prims.list<Env.inductive> inductives, Prims.list<Env.fvbinding> freeVars, Prims.list<Env.locbinding> locals, Env.locbinding binding) {
 this.fixpoint = fixpoint;
 this.inductives = inductives;
 this.freeVars = freeVars;
@@ -71,7 +71,7 @@ return new Typing.LocalBindingDispatch(fixpoint, inductives, freeVars, locals, b
 }
 }
 
-public partial class Cy_0_34158 : FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>> {
+public partial class LocalBindingAwaitsBinding : FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>> {
 /// <summary>
 /// Fixpoint of the five mutually recursive checkers; the last of its five function types has the
 /// same signature as this curried chain.

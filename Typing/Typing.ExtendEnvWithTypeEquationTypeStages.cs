@@ -51,14 +51,14 @@ public partial class Typing {
       }
       /// <summary>
       /// The environment argument is an option, so the absent case (no checked environment yet)
-      /// reaches Cy_0_34081 unchanged and is stored like any other value. Nothing here inspects it
+      /// reaches TypeEquationCheck unchanged and is stored like any other value. Nothing here inspects it
       /// or rejects it.
       /// </summary>
       public override FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> Invoke(Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>> x_4848_6) {
          // Last captured step before the string argument. All seven values, the two types
-         // included, go into Cy_0_34081 in the same order they arrived, so the object it returns
+         // included, go into TypeEquationCheck in the same order they arrived, so the object it returns
          // can run once a string is supplied. No work is done here beyond building that object.
-         FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> T = new Cy_0_34081(x_4848, x_4848_1, x_4848_2, x_4848_3, x_4848_4, x_4848_5, x_4848_6);
+         FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> T = new TypeEquationCheck(x_4848, x_4848_1, x_4848_2, x_4848_3, x_4848_4, x_4848_5, x_4848_6);
          return T;
       }
    }

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing {
 
-    public partial class Cy_0_34984 : FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> {
+    public partial class GlobalBindingAwaitsGlobalsProof : FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> {
 
         public override Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>> Invoke(Typing.wfIG x_5054_7) {
             // The binding decides the branch: a value name is checked for a well-formed type, a
@@ -193,14 +193,14 @@ public partial class Typing {
     /// Curried step that takes the type-name index and returns the final function awaiting the wfIG
     /// proof.
     /// </summary>
-    public class Cy_0_34985 : FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>> {
+    public class GlobalBindingAwaitsTypeNames : FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>> {
         public Prims.list<Env.inductive> x_5054;
         public Prims.list<Env.fvbinding> x_5054_1;
         public Env.fvbinding x_5054_2;
         public Prims.list<string> x_5054_3;
         public Prims.list<string> x_5054_4;
         public Env.VlNames x_5054_5;
-        public Cy_0_34985(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2, Prims.list<string> x_5054_3, Prims.list<string> x_5054_4, Env.VlNames x_5054_5) {
+        public GlobalBindingAwaitsTypeNames(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2, Prims.list<string> x_5054_3, Prims.list<string> x_5054_4, Env.VlNames x_5054_5) {
             this.x_5054 = x_5054;
             this.x_5054_1 = x_5054_1;
             this.x_5054_2 = x_5054_2;
@@ -209,19 +209,19 @@ public partial class Typing {
             this.x_5054_5 = x_5054_5;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> Invoke(Env.TyNames x_5054_6) {
-            return new Cy_0_34984(this.x_5054, this.x_5054_1, this.x_5054_2, this.x_5054_3, this.x_5054_4, this.x_5054_5, x_5054_6);
+            return new GlobalBindingAwaitsGlobalsProof(this.x_5054, this.x_5054_1, this.x_5054_2, this.x_5054_3, this.x_5054_4, this.x_5054_5, x_5054_6);
         }
     }
     /// <summary>
     /// Curried step that takes the value-name index.
     /// </summary>
-    public class Cy_0_34986 : FSharpFunc<Env.VlNames, Microsoft.FSharp.Core.FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>> {
+    public class GlobalBindingAwaitsValueNames : FSharpFunc<Env.VlNames, Microsoft.FSharp.Core.FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>> {
         public Prims.list<Env.inductive> x_5054;
         public Prims.list<Env.fvbinding> x_5054_1;
         public Env.fvbinding x_5054_2;
         public Prims.list<string> x_5054_3;
         public Prims.list<string> x_5054_4;
-        public Cy_0_34986(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2, Prims.list<string> x_5054_3, Prims.list<string> x_5054_4) {
+        public GlobalBindingAwaitsValueNames(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2, Prims.list<string> x_5054_3, Prims.list<string> x_5054_4) {
             this.x_5054 = x_5054;
             this.x_5054_1 = x_5054_1;
             this.x_5054_2 = x_5054_2;
@@ -229,26 +229,26 @@ public partial class Typing {
             this.x_5054_4 = x_5054_4;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>> Invoke(Env.VlNames x_5054_5) {
-            return new Cy_0_34985(this.x_5054, this.x_5054_1, this.x_5054_2, this.x_5054_3, this.x_5054_4, x_5054_5);
+            return new GlobalBindingAwaitsTypeNames(this.x_5054, this.x_5054_1, this.x_5054_2, this.x_5054_3, this.x_5054_4, x_5054_5);
         }
     }
     /// <summary>
     /// Curried step that takes the type name list; each step copies the captured arguments and adds
     /// one.
     /// </summary>
-    public class Cy_0_34987 : FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Env.VlNames, Microsoft.FSharp.Core.FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>>> {
+    public class GlobalBindingAwaitsSecondNames : FSharpFunc<Prims.list<string>, Microsoft.FSharp.Core.FSharpFunc<Env.VlNames, Microsoft.FSharp.Core.FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>>> {
         public Prims.list<Env.inductive> x_5054;
         public Prims.list<Env.fvbinding> x_5054_1;
         public Env.fvbinding x_5054_2;
         public Prims.list<string> x_5054_3;
-        public Cy_0_34987(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2, Prims.list<string> x_5054_3) {
+        public GlobalBindingAwaitsSecondNames(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2, Prims.list<string> x_5054_3) {
             this.x_5054 = x_5054;
             this.x_5054_1 = x_5054_1;
             this.x_5054_2 = x_5054_2;
             this.x_5054_3 = x_5054_3;
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Env.VlNames, Microsoft.FSharp.Core.FSharpFunc<Env.TyNames, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>> Invoke(Prims.list<string> x_5054_4) {
-            return new Cy_0_34986(this.x_5054, this.x_5054_1, this.x_5054_2, this.x_5054_3, x_5054_4);
+            return new GlobalBindingAwaitsValueNames(this.x_5054, this.x_5054_1, this.x_5054_2, this.x_5054_3, x_5054_4);
         }
     }
 }

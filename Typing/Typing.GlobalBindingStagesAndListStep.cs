@@ -6,7 +6,7 @@ public partial class Typing
   /// Curried closure for the binding checker: holds the inductives, the bindings checked so far and
   /// the binding to check, and takes the remaining arguments one at a time.
   /// </summary>
-  public class Cy_0_34988 : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>
+  public class GlobalBindingAwaitsFirstNames : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>
   {
     
     public Prims.list<Env.inductive> x_5054;
@@ -14,7 +14,7 @@ public partial class Typing
     public Prims.list<Env.fvbinding> x_5054_1;
     
     public Env.fvbinding x_5054_2;
-    public Cy_0_34988(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2)
+    public GlobalBindingAwaitsFirstNames(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2)
     {
       this.x_5054 = x_5054;
       this.x_5054_1 = x_5054_1;
@@ -22,7 +22,7 @@ public partial class Typing
     }
     public override FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>> Invoke(Prims.list<string> x_5054_3)
     {
-      return new Typing.Cy_0_34987(
+      return new Typing.GlobalBindingAwaitsSecondNames(
       this.x_5054, this.x_5054_1, this.x_5054_2, x_5054_3);
     }
   }
@@ -30,37 +30,37 @@ public partial class Typing
   /// Curried closure that has received the inductives and the already-checked bindings and still
   /// waits for the binding itself.
   /// </summary>
-  public class Cy_0_34989 : FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>
+  public class GlobalBindingAwaitsBinding : FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>
   {
     
     public Prims.list<Env.inductive> x_5054;
     
     public Prims.list<Env.fvbinding> x_5054_1;
-    public Cy_0_34989(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1)
+    public GlobalBindingAwaitsBinding(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1)
     {
       this.x_5054 = x_5054;
       this.x_5054_1 = x_5054_1;
     }
     public override FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>> Invoke(Env.fvbinding x_5054_2)
     {
-      return new Typing.Cy_0_34988(
+      return new Typing.GlobalBindingAwaitsFirstNames(
       this.x_5054, this.x_5054_1, x_5054_2);
     }
   }
   /// <summary>
   /// Curried closure that has received only the inductive list.
   /// </summary>
-  public class Cy_0_34990 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>>
+  public class GlobalBindingAwaitsCheckedGlobals : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>>
   {
     
     public Prims.list<Env.inductive> x_5054;
-    public Cy_0_34990(Prims.list<Env.inductive> x_5054)
+    public GlobalBindingAwaitsCheckedGlobals(Prims.list<Env.inductive> x_5054)
     {
       this.x_5054 = x_5054;
     }
     public override FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>> Invoke(Prims.list<Env.fvbinding> x_5054_1)
     {
-      return new Typing.Cy_0_34989(
+      return new Typing.GlobalBindingAwaitsBinding(
       this.x_5054, x_5054_1);
     }
   }
@@ -68,16 +68,16 @@ public partial class Typing
   /// Entry point of the curried binding checker; it captures nothing, so one instance can serve
   /// every call.
   /// </summary>
-  public class Cy_0_34991 : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>>>
+  public class GlobalBindingAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>>>
   {
     
-    public Cy_0_34991()
+    public GlobalBindingAwaitsInductives()
     {
       
     }
     public override FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Env.fvbinding,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<wfIG,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Prims.list<string>,Prims.DepTuple<Env.VlNames,Env.TyNames>>>>>>>>>>> Invoke(Prims.list<Env.inductive> x_5054)
     {
-      return new Typing.Cy_0_34990(
+      return new Typing.GlobalBindingAwaitsCheckedGlobals(
       x_5054);
     }
   }
@@ -85,7 +85,7 @@ public partial class Typing
   /// Last stage of the curried list checker: every argument but the evidence is captured, and
   /// invoking with the evidence runs the loop step.
   /// </summary>
-  public class Cy_0_35026 : FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>
+  public class GlobalBindingListAwaitsGlobalsProof : FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>
   {
     
     public Prims.list<Env.inductive> x_5095_1;
@@ -101,7 +101,7 @@ public partial class Typing
     public Env.VlNames x_5095_6;
     
     public Env.TyNames x_5095_7;
-    public Cy_0_35026(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4, Prims.list<string> x_5095_5, Env.VlNames x_5095_6, Env.TyNames x_5095_7)
+    public GlobalBindingListAwaitsGlobalsProof(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4, Prims.list<string> x_5095_5, Env.VlNames x_5095_6, Env.TyNames x_5095_7)
     {
       this.x_5095_1 = x_5095_1;
       this.x_5095_2 = x_5095_2;
@@ -164,7 +164,7 @@ public partial class Typing
   /// <summary>
   /// Curried stage holding everything up to the value-name set and waiting for the type-name set.
   /// </summary>
-  public class Cy_0_35027 : FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>
+  public class GlobalBindingListAwaitsTypeNames : FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>
   {
     
     public Prims.list<Env.inductive> x_5095_1;
@@ -178,7 +178,7 @@ public partial class Typing
     public Prims.list<string> x_5095_5;
     
     public Env.VlNames x_5095_6;
-    public Cy_0_35027(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4, Prims.list<string> x_5095_5, Env.VlNames x_5095_6)
+    public GlobalBindingListAwaitsTypeNames(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4, Prims.list<string> x_5095_5, Env.VlNames x_5095_6)
     {
       this.x_5095_1 = x_5095_1;
       this.x_5095_2 = x_5095_2;
@@ -189,14 +189,14 @@ public partial class Typing
     }
     public override FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>> Invoke(Env.TyNames x_5095_7)
     {
-      return new Cy_0_35026(
+      return new GlobalBindingListAwaitsGlobalsProof(
       this.x_5095_1, this.x_5095_2, this.x_5095_3, this.x_5095_4, this.x_5095_5, this.x_5095_6, x_5095_7);
     }
   }
   /// <summary>
   /// Curried stage waiting for the value-name set.
   /// </summary>
-  public class Cy_0_35028 : FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>
+  public class GlobalBindingListAwaitsValueNames : FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>
   {
     
     public Prims.list<Env.inductive> x_5095_1;
@@ -208,7 +208,7 @@ public partial class Typing
     public Prims.list<string> x_5095_4;
     
     public Prims.list<string> x_5095_5;
-    public Cy_0_35028(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4, Prims.list<string> x_5095_5)
+    public GlobalBindingListAwaitsValueNames(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4, Prims.list<string> x_5095_5)
     {
       this.x_5095_1 = x_5095_1;
       this.x_5095_2 = x_5095_2;
@@ -218,14 +218,14 @@ public partial class Typing
     }
     public override FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>> Invoke(Env.VlNames x_5095_6)
     {
-      return new Typing.Cy_0_35027(
+      return new Typing.GlobalBindingListAwaitsTypeNames(
       this.x_5095_1, this.x_5095_2, this.x_5095_3, this.x_5095_4, this.x_5095_5, x_5095_6);
     }
   }
   /// <summary>
   /// Curried stage waiting for the second name list.
   /// </summary>
-  public class Cy_0_35029 : FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>>
+  public class GlobalBindingListAwaitsSecondNames : FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>>
   {
     
     public Prims.list<Env.inductive> x_5095_1;
@@ -235,7 +235,7 @@ public partial class Typing
     public Prims.list<Env.fvbinding> x_5095_3;
     
     public Prims.list<string> x_5095_4;
-    public Cy_0_35029(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4)
+    public GlobalBindingListAwaitsSecondNames(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3, Prims.list<string> x_5095_4)
     {
       this.x_5095_1 = x_5095_1;
       this.x_5095_2 = x_5095_2;
@@ -244,7 +244,7 @@ public partial class Typing
     }
     public override FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>> Invoke(Prims.list<string> x_5095_5)
     {
-      return new Typing.Cy_0_35028(
+      return new Typing.GlobalBindingListAwaitsValueNames(
       this.x_5095_1, this.x_5095_2, this.x_5095_3, this.x_5095_4, x_5095_5);
     }
   }
@@ -252,7 +252,7 @@ public partial class Typing
   /// Curried stage waiting for the first name list; it has the inductives, the accumulator and the
   /// bindings still to check.
   /// </summary>
-  public class Cy_0_35030 : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>>>
+  public class GlobalBindingListAwaitsFirstNames : FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>>>
   {
     
     public Prims.list<Env.inductive> x_5095_1;
@@ -260,7 +260,7 @@ public partial class Typing
     public Prims.list<Env.fvbinding> x_5095_2;
     
     public Prims.list<Env.fvbinding> x_5095_3;
-    public Cy_0_35030(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3)
+    public GlobalBindingListAwaitsFirstNames(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2, Prims.list<Env.fvbinding> x_5095_3)
     {
       this.x_5095_1 = x_5095_1;
       this.x_5095_2 = x_5095_2;
@@ -268,11 +268,11 @@ public partial class Typing
     }
     public override FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>> Invoke(Prims.list<string> x_5095_4)
     {
-      return new Typing.Cy_0_35029(
+      return new Typing.GlobalBindingListAwaitsSecondNames(
       this.x_5095_1, this.x_5095_2, this.x_5095_3, x_5095_4);
     }
   }
-  public partial class Cy_0_35031 : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>>>>
+  public partial class GlobalBindingListAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<string>,FSharpFunc<Prims.list<string>,FSharpFunc<Env.VlNames,FSharpFunc<Env.TyNames,FSharpFunc<wfIG,Prims.DepTuple<Prims.list<Env.fvbinding>,wfIG>>>>>>>
   {
     
     /// <summary>
@@ -285,7 +285,7 @@ public partial class Typing
     /// prepends to it.
     /// </summary>
     public Prims.list<Env.fvbinding> x_5095_2;
-    public Cy_0_35031(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2)
+    public GlobalBindingListAwaitsGlobals(Prims.list<Env.inductive> x_5095_1, Prims.list<Env.fvbinding> x_5095_2)
     {
       this.x_5095_1 = x_5095_1;
       this.x_5095_2 = x_5095_2;

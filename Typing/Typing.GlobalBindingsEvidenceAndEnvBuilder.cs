@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing
 {
-    public partial class Cy_0_35031 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>
+    public partial class GlobalBindingListAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>
     {
         /// <summary>
         /// Takes the last captured argument and returns the closure that waits for the remaining
@@ -12,7 +12,7 @@ public partial class Typing
         public override FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>> Invoke(Prims.list<Env.fvbinding> x_5095_3)
         {
             FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>> ak =
-              new Typing.Cy_0_35030(x_5095_1, x_5095_2, x_5095_3);
+              new Typing.GlobalBindingListAwaitsFirstNames(x_5095_1, x_5095_2, x_5095_3);
             return ak;
         }
     }
@@ -20,18 +20,18 @@ public partial class Typing
     /// <summary>
     /// Curried stage that captures the inductives and returns the next stage.
     /// </summary>
-    public class Cy_0_35032 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>>
+    public class GlobalBindingListAwaitsCheckedGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>>
     {
         public Prims.list<Env.inductive> x_5095_1;
         
-        public Cy_0_35032(Prims.list<Env.inductive> x_5095_1) {
+        public GlobalBindingListAwaitsCheckedGlobals(Prims.list<Env.inductive> x_5095_1) {
             this.x_5095_1 = x_5095_1;
         }
         
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>> Invoke(Prims.list<Env.fvbinding> x_5095_2)
         {
             FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>> ak =
-              new Typing.Cy_0_35031(x_5095_1, x_5095_2);
+              new Typing.GlobalBindingListAwaitsGlobals(x_5095_1, x_5095_2);
             return ak;
         }
     }
@@ -39,15 +39,15 @@ public partial class Typing
     /// <summary>
     /// Outermost stage of the curried function. It has no state and starts the chain of closures.
     /// </summary>
-    public class Cy_0_35033 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>>>
+    public class GlobalBindingListAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>>>
     {
-        public Cy_0_35033() {
+        public GlobalBindingListAwaitsInductives() {
         }
         
         public override FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>> Invoke(Prims.list<Env.inductive> x_5095_1)
         {
             FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<Prims.list<string>, FSharpFunc<Env.VlNames, FSharpFunc<Env.TyNames, FSharpFunc<Typing.wfIG, Prims.DepTuple<Prims.list<Env.fvbinding>, Typing.wfIG>>>>>>>> ak =
-              new Typing.Cy_0_35032(x_5095_1);
+              new Typing.GlobalBindingListAwaitsCheckedGlobals(x_5095_1);
             return ak;
         }
     }
@@ -56,13 +56,13 @@ public partial class Typing
     /// Closure that builds wfIG evidence for a list of global bindings. It also returns two string
     /// lists and the value and type name sets that those bindings introduce.
     /// </summary>
-    public class Cy_0_35064 : FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>
+    public class GlobalBindingsEvidenceAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>
     {
         public Prims.list<Env.inductive> x_5102_1;
         
         public Typing.wfI x_5102_2;
         
-        public Cy_0_35064(Prims.list<Env.inductive> x_5102_1, Typing.wfI x_5102_2) {
+        public GlobalBindingsEvidenceAwaitsGlobals(Prims.list<Env.inductive> x_5102_1, Typing.wfI x_5102_2) {
             this.x_5102_1 = x_5102_1;
             this.x_5102_2 = x_5102_2;
         }
@@ -166,18 +166,18 @@ public partial class Typing
     /// <summary>
     /// Curried stage that captures the inductives and waits for the wfI proof.
     /// </summary>
-    public class Cy_0_35065 : FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>
+    public class GlobalBindingsEvidenceAwaitsInductivesProof : FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>
     {
         public Prims.list<Env.inductive> x_5102_1;
         
-        public Cy_0_35065(Prims.list<Env.inductive> x_5102_1) {
+        public GlobalBindingsEvidenceAwaitsInductivesProof(Prims.list<Env.inductive> x_5102_1) {
             this.x_5102_1 = x_5102_1;
         }
         
         public override FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> Invoke(Typing.wfI x_5102_2)
         {
             FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> ak =
-              new Typing.Cy_0_35064(x_5102_1, x_5102_2);
+              new Typing.GlobalBindingsEvidenceAwaitsGlobals(x_5102_1, x_5102_2);
             return ak;
         }
     }
@@ -185,15 +185,15 @@ public partial class Typing
     /// <summary>
     /// Stateless outer stage of the global-binding walk.
     /// </summary>
-    public class Cy_0_35066 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>>
+    public class GlobalBindingsEvidenceAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>>
     {
-        public Cy_0_35066() {
+        public GlobalBindingsEvidenceAwaitsInductives() {
         }
         
         public override FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>> Invoke(Prims.list<Env.inductive> x_5102_1)
         {
             FSharpFunc<Typing.wfI, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>> ak =
-              new Typing.Cy_0_35065(x_5102_1);
+              new Typing.GlobalBindingsEvidenceAwaitsInductivesProof(x_5102_1);
             return ak;
         }
     }
@@ -202,11 +202,11 @@ public partial class Typing
     /// Entry closure: checks the inductives through Typing.checkInductiveDeclarations, then checks the global bindings
     /// against them.
     /// </summary>
-    public class Cy_0_35075 : FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>
+    public class DeclarationsCheckAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>
     {
         public Prims.list<Env.inductive> x_5137;
         
-        public Cy_0_35075(Prims.list<Env.inductive> x_5137) {
+        public DeclarationsCheckAwaitsGlobals(Prims.list<Env.inductive> x_5137) {
             this.x_5137 = x_5137;
         }
         
@@ -243,15 +243,15 @@ public partial class Typing
     /// <summary>
     /// Stateless outer stage of the entry closure.
     /// </summary>
-    public class Cy_0_35076 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>
+    public class DeclarationsCheckAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>>>
     {
-        public Cy_0_35076() {
+        public DeclarationsCheckAwaitsInductives() {
         }
         
         public override FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> Invoke(Prims.list<Env.inductive> x_5137)
         {
             FSharpFunc<Prims.list<Env.fvbinding>, Prims.DepTuple<Typing.wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> ak =
-              new Typing.Cy_0_35075(x_5137);
+              new Typing.DeclarationsCheckAwaitsGlobals(x_5137);
             return ak;
         }
     }
@@ -260,7 +260,7 @@ public partial class Typing
     /// Closure that checks the local bindings of an environment. It returns None or Some carrying
     /// the names, the BindingBvars and the wfEnv evidence.
     /// </summary>
-    public class Cy_0_35101 : FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>
+    public class InitialEnvAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>
     {
         public Prims.list<Env.inductive> x_5142_1;
         
@@ -268,7 +268,7 @@ public partial class Typing
         
         public Typing.wfIG x_5142_3;
         
-        public Cy_0_35101(Prims.list<Env.inductive> x_5142_1, Prims.list<Env.fvbinding> x_5142_2, Typing.wfIG x_5142_3) {
+        public InitialEnvAwaitsLocals(Prims.list<Env.inductive> x_5142_1, Prims.list<Env.fvbinding> x_5142_2, Typing.wfIG x_5142_3) {
             this.x_5142_1 = x_5142_1;
             this.x_5142_2 = x_5142_2;
             this.x_5142_3 = x_5142_3;
@@ -327,13 +327,13 @@ public partial class Typing
     /// <summary>
     /// Curried stage that captures the inductives and the globals and waits for the wfIG evidence.
     /// </summary>
-    public class Cy_0_35102 : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>
+    public class InitialEnvAwaitsGlobalsProof : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>
     {
         public Prims.list<Env.inductive> x_5142_1;
         
         public Prims.list<Env.fvbinding> x_5142_2;
         
-        public Cy_0_35102(Prims.list<Env.inductive> x_5142_1, Prims.list<Env.fvbinding> x_5142_2) {
+        public InitialEnvAwaitsGlobalsProof(Prims.list<Env.inductive> x_5142_1, Prims.list<Env.fvbinding> x_5142_2) {
             this.x_5142_1 = x_5142_1;
             this.x_5142_2 = x_5142_2;
         }
@@ -341,12 +341,12 @@ public partial class Typing
         public override FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> Invoke(Typing.wfIG x_5142_3)
         {
             FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>> ak =
-              new Typing.Cy_0_35101(x_5142_1, x_5142_2, x_5142_3);
+              new Typing.InitialEnvAwaitsLocals(x_5142_1, x_5142_2, x_5142_3);
             return ak;
         }
     }
     
-    public partial class Cy_0_35103 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>
+    public partial class InitialEnvAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>
     {
         public Prims.list<Env.inductive> x_5142_1;
     }

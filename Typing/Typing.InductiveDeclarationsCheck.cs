@@ -2,7 +2,7 @@ using System;
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  public partial class Cy_0_34900 : FSharpFunc<
+  public partial class InductiveDeclarationsCheck : FSharpFunc<
       Prims.list<Env.inductive>, Prims.DepTuple<wfI, Prims.DepTuple<Typing.DistinctINames, Typing.DistinctConstrs>>> {
     /// <summary>
     /// Checks a list of inductive declarations and returns a well-formedness proof for the whole
@@ -220,7 +220,7 @@ public partial class Typing {
     }
   }
 
-  public partial class Cy_0_34984 : FSharpFunc<wfIG,
+  public partial class GlobalBindingAwaitsGlobalsProof : FSharpFunc<wfIG,
       Prims.DepTuple<wfIG, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>,
         Prims.DepTuple<Env.VlNames, Env.TyNames>>>>> {
     /// <summary>
@@ -234,7 +234,7 @@ public partial class Typing {
     public Prims.list<string> x_5054_4;
     public Env.VlNames x_5054_5;
     public Env.TyNames x_5054_6;
-    public Cy_0_34984(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2,
+    public GlobalBindingAwaitsGlobalsProof(Prims.list<Env.inductive> x_5054, Prims.list<Env.fvbinding> x_5054_1, Env.fvbinding x_5054_2,
         Prims.list<string> x_5054_3, Prims.list<string> x_5054_4, Env.VlNames x_5054_5, Env.TyNames x_5054_6) {
       this.x_5054 = x_5054;
       this.x_5054_1 = x_5054_1;

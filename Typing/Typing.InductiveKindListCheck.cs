@@ -118,9 +118,9 @@ public partial class Typing {
   /// Predicate that holds for an entry whose name equals the stored name; for example, with stored
   /// name "t", an entry named "t" gives SomeP and any other name gives NoneP.
   /// </summary>
-  public class Cy_0_34620 : FSharpFunc<Env.ikind, Prims.optionP<Util.TT>> {
+  public class IKindHasName : FSharpFunc<Env.ikind, Prims.optionP<Util.TT>> {
     public string x_4952;
-    public Cy_0_34620(string x_4952) {
+    public IKindHasName(string x_4952) {
     this.x_4952 = x_4952;
   }
     public override Prims.optionP<Util.TT> Invoke(Env.ikind x_4953_4) {
@@ -136,13 +136,13 @@ public partial class Typing {
       return new Prims.NoneP<Util.TT>();
     }
   }
-  public partial class Cy_0_34627 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>> {
+  public partial class ConstructorAfnAwaitsEnv : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, FiniteSet.W<Typing.constrAfn>> {
     public Prims.list<Env.inductive> x_4926_1;
     public Prims.list<Env.ikind> x_4926_2;
     public Prims.list<Env.locbinding> x_4926_3;
     public Terms.typ x_4926_4;
     public Terms.basekind x_4926_5;
-    public Cy_0_34627(Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2, Prims.list<Env.locbinding> x_4926_3, Terms.typ x_4926_4, Terms.basekind x_4926_5) {
+    public ConstructorAfnAwaitsEnv(Prims.list<Env.inductive> x_4926_1, Prims.list<Env.ikind> x_4926_2, Prims.list<Env.locbinding> x_4926_3, Terms.typ x_4926_4, Terms.basekind x_4926_5) {
     this.x_4926_1 = x_4926_1;
     this.x_4926_2 = x_4926_2;
     this.x_4926_3 = x_4926_3;

@@ -1,6 +1,6 @@
 public partial class Typing {
-    public partial class Cy_0_35103 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> {
-        public Cy_0_35103(Prims.list<Env.inductive> x_5142_1) {
+    public partial class InitialEnvAwaitsGlobals : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> {
+        public InitialEnvAwaitsGlobals(Prims.list<Env.inductive> x_5142_1) {
             this.x_5142_1 = x_5142_1;
         }
         /// <summary>
@@ -8,18 +8,18 @@ public partial class Typing {
         /// the stage reached after the graph and local bindings are supplied.
         /// </summary>
         public override Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> Invoke(Prims.list<Env.fvbinding> x_5142_2) {
-            Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> next = new Typing.Cy_0_35102(x_5142_1, x_5142_2);
+            Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>> next = new Typing.InitialEnvAwaitsGlobalsProof(x_5142_1, x_5142_2);
             return next;
         }
     }
     /// <summary>
     /// Entry point of the curried environment builder; stateless, so one instance serves all calls.
     /// </summary>
-    public class Cy_0_35104 : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> {
-        public Cy_0_35104() {
+    public class InitialEnvAwaitsInductives : Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>> {
+        public InitialEnvAwaitsInductives() {
         }
         public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> Invoke(Prims.list<Env.inductive> x_5142_1) {
-            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> next = new Typing.Cy_0_35103(x_5142_1);
+            Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Typing.wfIG, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>> next = new Typing.InitialEnvAwaitsGlobals(x_5142_1);
             return next;
         }
     }

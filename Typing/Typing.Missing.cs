@@ -147,7 +147,7 @@ public partial class Typing
   /// Extends the environment x_4848_6 with the assumption that the types x_4848_4 and x_4848_5 are
   /// equal: both must be well-formed at the same kind (WF_WeakTyEq); the names stay as they are.
   /// </summary>
-  public class Cy_0_34081 : FSharpFunc<string, EnvOpt>
+  public class TypeEquationCheck : FSharpFunc<string, EnvOpt>
   {
     public TypingFix x_4848;
     public Prims.list<Env.inductive> x_4848_1;
@@ -156,7 +156,7 @@ public partial class Typing
     public Terms.typ x_4848_4;
     public Terms.typ x_4848_5;
     public EnvOpt x_4848_6;
-    public Cy_0_34081(TypingFix x_4848, Prims.list<Env.inductive> x_4848_1, Prims.list<Env.fvbinding> x_4848_2, Prims.list<Env.locbinding> x_4848_3, Terms.typ x_4848_4, Terms.typ x_4848_5, EnvOpt x_4848_6)
+    public TypeEquationCheck(TypingFix x_4848, Prims.list<Env.inductive> x_4848_1, Prims.list<Env.fvbinding> x_4848_2, Prims.list<Env.locbinding> x_4848_3, Terms.typ x_4848_4, Terms.typ x_4848_5, EnvOpt x_4848_6)
     {
       this.x_4848 = x_4848; this.x_4848_1 = x_4848_1; this.x_4848_2 = x_4848_2; this.x_4848_3 = x_4848_3; this.x_4848_4 = x_4848_4; this.x_4848_5 = x_4848_5; this.x_4848_6 = x_4848_6;
     }

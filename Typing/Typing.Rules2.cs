@@ -71,7 +71,7 @@ public partial class Typing
       return new KindWf(k, new Typing.WFT_Ref(x_4628_4, x_4628_5, x_4628_6, x_4628_1, x_4628_2, k.field_1, x_4628_3, baseKinded.snd, predKinded.snd));
     }
   }
-  public partial class Cy_0_34627
+  public partial class ConstructorAfnAwaitsEnv
   {
     /// <summary>
     /// constrAfn: a constructor's type is a product chain ending in a base type of one of the
@@ -88,7 +88,7 @@ public partial class Typing
         if (k == null) return Fail<FiniteSet.W<Typing.constrAfn>>("Constructor argument must have a base kind: " + Show(prod.field_2));
         Env.locbinding binder = new Env.LB_BvarTy(prod.field_1, prod.field_2);
         EnvOpt extended = Typing.topLevelExtendEnv.Invoke(x_4926_1).Invoke(noGlobals).Invoke(x_4926_3).Invoke(binder).Invoke(env).Invoke("constructor: ");
-        var rest = (FiniteSet.MkW<Typing.constrAfn>)new Cy_0_34627(x_4926_1, x_4926_2, new Cons<Env.locbinding>(binder, x_4926_3), prod.field_3, x_4926_5).Invoke(extended);
+        var rest = (FiniteSet.MkW<Typing.constrAfn>)new ConstructorAfnAwaitsEnv(x_4926_1, x_4926_2, new Cons<Env.locbinding>(binder, x_4926_3), prod.field_3, x_4926_5).Invoke(extended);
         Typing.AffineCheck check;
         if (k.field_1 is Terms.BK_Afn)
         {
@@ -104,7 +104,7 @@ public partial class Typing
       if (based.__tag != 2) return Fail<FiniteSet.W<Typing.constrAfn>>("A constructor must build its inductive type: " + Show(x_4926_4));
       var nameAndBase = (DconDepTuple<string, Typing.BaseType>)((Some<DepTuple<string, Typing.BaseType>>)based).field_1;
       var find = (FSharpFunc<FSharpFunc<Env.ikind, optionP<Util.TT>>, FSharpFunc<Prims.list<Env.ikind>, option<DepTuple<Env.ikind, DepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>>>>>)((Prims.All)FiniteSet.find.TyApp<Env.ikind>()).TyApp<Util.TT>();
-      var found = find.Invoke(new Cy_0_34620(nameAndBase.fst)).Invoke(x_4926_2);
+      var found = find.Invoke(new IKindHasName(nameAndBase.fst)).Invoke(x_4926_2);
       if (found.__tag != 2) return Fail<FiniteSet.W<Typing.constrAfn>>("A constructor must build its own inductive type: " + Show(x_4926_4));
       var hit = (DconDepTuple<Env.ikind, DepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>>)((Some<DepTuple<Env.ikind, DepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>>>)found).field_1;
       var mem = ((DconDepTuple<Util.TT, FiniteSet.Mem<Env.ikind>>)hit.snd).snd;

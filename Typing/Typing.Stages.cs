@@ -505,14 +505,14 @@ public partial class Typing
   {
     public override FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Terms.value, FSharpFunc<Terms.value, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>>> Invoke(fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> x_4821) { return new ValueEquationAwaitsInductives(x_4821); }
   }
-  public partial class Cy_0_34158
+  public partial class LocalBindingAwaitsBinding
   {
-    public Cy_0_34158(TypingFix x_4879, Prims.list<Env.inductive> x_4879_1, Prims.list<Env.fvbinding> x_4879_2, Prims.list<Env.locbinding> x_4879_3) { this.x_4879 = x_4879; this.x_4879_1 = x_4879_1; this.x_4879_2 = x_4879_2; this.x_4879_3 = x_4879_3; }
-    public override FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>> Invoke(Env.locbinding binding) { return new Cy_0_34157(x_4879, x_4879_1, x_4879_2, x_4879_3, binding); }
+    public LocalBindingAwaitsBinding(TypingFix x_4879, Prims.list<Env.inductive> x_4879_1, Prims.list<Env.fvbinding> x_4879_2, Prims.list<Env.locbinding> x_4879_3) { this.x_4879 = x_4879; this.x_4879_1 = x_4879_1; this.x_4879_2 = x_4879_2; this.x_4879_3 = x_4879_3; }
+    public override FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>> Invoke(Env.locbinding binding) { return new LocalBindingAwaitsEnv(x_4879, x_4879_1, x_4879_2, x_4879_3, binding); }
   }
-  public partial class Cy_0_34740
+  public partial class ConstructorListAwaitsConstructors
   {
-    public override Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>> Invoke(Prims.list<Env.constructor> x_4966_4) { return new Cy_0_34739(x_4966_1, x_4966_2, x_4966_3, x_4966_4); }
+    public override Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>> Invoke(Prims.list<Env.constructor> x_4966_4) { return new ConstructorListAwaitsBaseKind(x_4966_1, x_4966_2, x_4966_3, x_4966_4); }
   }
   public partial class NormalizeTypeAwaitingType
   {
@@ -751,20 +751,20 @@ public partial class Typing
     public Prims.list<Env.fvbinding> x_4613_5;
     public Cy_0_32402(fix5<FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.basekind,wfK>>>>>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.kind,wfT>>>>>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<String>,FSharpFunc<mode,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.typ,Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Prims.list<String>,Prims.DepTuple<FiniteSet.Partition<String>,value_ty>>>>>>>>>>,FSharpFunc<Prims.list<Env.inductive>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Prims.list<String>,FSharpFunc<mode,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,Prims.DepTuple<Terms.typ,Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Prims.list<String>,Prims.DepTuple<FiniteSet.Partition<String>,expression_ty>>>>>>>>>>,FSharpFunc<Prims.list<Env.fvbinding>,FSharpFunc<Prims.list<Env.locbinding>,FSharpFunc<Env.locbinding,FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>,FSharpFunc<String,Prims.option<Prims.DepTuple<Prims.list<String>,Prims.DepTuple<Env.BindingBvars,Typing.wfEnv>>>>>>>>> x_4613, string x_4613_1, Terms.kind x_4613_2, Terms.typ x_4613_3, Prims.list<Env.inductive> x_4613_4, Prims.list<Env.fvbinding> x_4613_5) { this.x_4613 = x_4613; this.x_4613_1 = x_4613_1; this.x_4613_2 = x_4613_2; this.x_4613_3 = x_4613_3; this.x_4613_4 = x_4613_4; this.x_4613_5 = x_4613_5; }
     public override FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> Invoke(Prims.list<Env.locbinding> x_4613_6) { return new Cy_0_32401(x_4613, x_4613_1, x_4613_2, x_4613_3, x_4613_4, x_4613_5, x_4613_6); }
-  }  public class Cy_0_34160 : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>>>>
+  }  public class LocalBindingAwaitsGlobals : FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>>>>
   {
     public TypingFix x_4879;
     public Prims.list<Env.inductive> x_4879_1;
-    public Cy_0_34160(TypingFix x_4879, Prims.list<Env.inductive> x_4879_1) { this.x_4879 = x_4879; this.x_4879_1 = x_4879_1; }
-    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>>> Invoke(Prims.list<Env.fvbinding> x_4879_2) { return new Cy_0_34159(x_4879, x_4879_1, x_4879_2); }
+    public LocalBindingAwaitsGlobals(TypingFix x_4879, Prims.list<Env.inductive> x_4879_1) { this.x_4879 = x_4879; this.x_4879_1 = x_4879_1; }
+    public override FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>>> Invoke(Prims.list<Env.fvbinding> x_4879_2) { return new LocalBindingAwaitsLocals(x_4879, x_4879_1, x_4879_2); }
   }
-  public class Cy_0_34159 : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>>>
+  public class LocalBindingAwaitsLocals : FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>>>
   {
     public TypingFix x_4879;
     public Prims.list<Env.inductive> x_4879_1;
     public Prims.list<Env.fvbinding> x_4879_2;
-    public Cy_0_34159(TypingFix x_4879, Prims.list<Env.inductive> x_4879_1, Prims.list<Env.fvbinding> x_4879_2) { this.x_4879 = x_4879; this.x_4879_1 = x_4879_1; this.x_4879_2 = x_4879_2; }
-    public override FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>> Invoke(Prims.list<Env.locbinding> x_4879_3) { return new Cy_0_34158(x_4879, x_4879_1, x_4879_2, x_4879_3); }
+    public LocalBindingAwaitsLocals(TypingFix x_4879, Prims.list<Env.inductive> x_4879_1, Prims.list<Env.fvbinding> x_4879_2) { this.x_4879 = x_4879; this.x_4879_1 = x_4879_1; this.x_4879_2 = x_4879_2; }
+    public override FSharpFunc<Env.locbinding, FSharpFunc<EnvResult, FSharpFunc<string, EnvResult>>> Invoke(Prims.list<Env.locbinding> x_4879_3) { return new LocalBindingAwaitsBinding(x_4879, x_4879_1, x_4879_2, x_4879_3); }
   }
   public partial class Cy_0_32405
   {
@@ -1081,22 +1081,22 @@ public partial class Typing
     public ConstructorValueTakesCheckers() {  }
     public override FSharpFunc<string, FSharpFunc<Prims.list<Terms.typ>, FSharpFunc<Prims.list<Terms.value>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>>>> Invoke(fix5<FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.basekind, wfK>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.kind, wfT>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Prims.list<string>, FSharpFunc<mode, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, expression_ty>>>>>>>>>>, FSharpFunc<Prims.list<Env.fvbinding>, FSharpFunc<Prims.list<Env.locbinding>, FSharpFunc<Env.locbinding, FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>>>>>>> rules) { return new Cy_0_31547(rules); }
   }
-  public class Cy_0_34741 : FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>
+  public class ConstructorListAwaitsKinds : FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>
   {
     public Prims.list<Env.inductive> x_4966_1;
     public Typing.wfIG x_4966_2;
-    public Cy_0_34741(Prims.list<Env.inductive> x_4966_1, Typing.wfIG x_4966_2) { this.x_4966_1 = x_4966_1; this.x_4966_2 = x_4966_2; }
-    public override FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>> Invoke(Prims.list<Env.ikind> x_4966_3) { return new Cy_0_34740(x_4966_1, x_4966_2, x_4966_3); }
+    public ConstructorListAwaitsKinds(Prims.list<Env.inductive> x_4966_1, Typing.wfIG x_4966_2) { this.x_4966_1 = x_4966_1; this.x_4966_2 = x_4966_2; }
+    public override FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>> Invoke(Prims.list<Env.ikind> x_4966_3) { return new ConstructorListAwaitsConstructors(x_4966_1, x_4966_2, x_4966_3); }
   }
-  public class Cy_0_34742 : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>>
+  public class ConstructorListAwaitsGlobalsProof : FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>>
   {
     public Prims.list<Env.inductive> x_4966_1;
-    public Cy_0_34742(Prims.list<Env.inductive> x_4966_1) { this.x_4966_1 = x_4966_1; }
-    public override FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>> Invoke(Typing.wfIG x_4966_2) { return new Cy_0_34741(x_4966_1, x_4966_2); }
+    public ConstructorListAwaitsGlobalsProof(Prims.list<Env.inductive> x_4966_1) { this.x_4966_1 = x_4966_1; }
+    public override FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>> Invoke(Typing.wfIG x_4966_2) { return new ConstructorListAwaitsKinds(x_4966_1, x_4966_2); }
   }
-  public class Cy_0_34743 : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>>>
+  public class ConstructorListAwaitsInductives : FSharpFunc<Prims.list<Env.inductive>, FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>>>
   {
-    public Cy_0_34743() {  }
-    public override FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>> Invoke(Prims.list<Env.inductive> x_4966_1) { return new Cy_0_34742(x_4966_1); }
+    public ConstructorListAwaitsInductives() {  }
+    public override FSharpFunc<Typing.wfIG, FSharpFunc<Prims.list<Env.ikind>, FSharpFunc<Prims.list<Env.constructor>, Microsoft.FSharp.Core.FSharpFunc<Terms.basekind, FiniteSet.W<Typing.wfConstrs>>>>> Invoke(Prims.list<Env.inductive> x_4966_1) { return new ConstructorListAwaitsGlobalsProof(x_4966_1); }
   }
 }
