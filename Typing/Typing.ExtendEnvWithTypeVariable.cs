@@ -46,7 +46,7 @@ using CheckersCase = Typing.MkFix5<
                         Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>>;
 
 public partial class Typing {
-    public partial class Cy_0_33449 : FSharpFunc<string, EnvResult> {
+    public partial class TypeVarBindingCheck : FSharpFunc<string, EnvResult> {
         /// <summary>
         /// Extends a checked environment with a type variable named x_4806_4 of kind x_4806_5. The
         /// variable is added only if the kind checker yields a base kind and the name is proven

@@ -48,14 +48,14 @@ public partial class Typing
     }
     /// <summary>
     /// The argument may be an empty option. It is stored as given and not inspected, so an empty
-    /// witness travels on to Cy_0_33854 unchanged.
+    /// witness travels on to ValueEquationCheck unchanged.
     /// </summary>
     public override FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>> Invoke(Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>> x_4821_6)
     {
       // This is the only point where all six captured values and the witness are handed on
-      // together. The argument order must match the Cy_0_33854 constructor exactly, because
+      // together. The argument order must match the ValueEquationCheck constructor exactly, because
       // several parameters share a type and a swap of the two values would still compile.
-      FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>> ak = new Typing.Cy_0_33854(x_4821, x_4821_1, x_4821_2, x_4821_3, x_4821_4, x_4821_5, x_4821_6);
+      FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>> ak = new Typing.ValueEquationCheck(x_4821, x_4821_1, x_4821_2, x_4821_3, x_4821_4, x_4821_5, x_4821_6);
       return ak;
     }
   }
@@ -94,7 +94,7 @@ public partial class Typing
   }
   /// <summary>
   /// Curried closure chain: ValueEquationAwaitsLocals takes the local bindings, ValueEquationAwaitsFirstValue the first value,
-  /// ValueEquationAwaitsSecondValue the second value, ValueEquationAwaitsEnv the optional environment witness, and Cy_0_33854
+  /// ValueEquationAwaitsSecondValue the second value, ValueEquationAwaitsEnv the optional environment witness, and ValueEquationCheck
   /// finally takes the string. Each stage copies every captured field forward and adds the one new
   /// argument, so no work happens until the last argument arrives.
   /// </summary>

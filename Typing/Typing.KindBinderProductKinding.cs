@@ -3,7 +3,7 @@ using System.Numerics;
 using Microsoft.FSharp.Core;
 
 public partial class Typing {
-  public partial class Cy_0_32401 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
+  public partial class KindBinderProductCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>> {
     /// <summary>
     /// Kinds a type-function arrow: the argument kind is checked first, then the result is kinded
     /// under a scope extended with the bound variable, and only a concrete base kind is accepted.

@@ -1,13 +1,13 @@
 public partial class Typing {
 
-  public partial class Cy_0_32405 : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>> {
+  public partial class KindBinderProductAwaitsType : Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>> {
     /// <summary>
     /// Captures the fixpoint, the name and the kind; the type arrives later through Invoke. The
     /// fixpoint is a tuple of five checking routines (kinds, types, values, expressions and an
     /// environment extension routine), passed unchanged down the chain so the final step can call
     /// back into any of them for mutual recursion.
     /// </summary>
-    public Cy_0_32405(
+    public KindBinderProductAwaitsType(
       Typing.fix5<Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.basekind, Typing.wfK>>>>>,
              Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>,
                Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>,
@@ -51,12 +51,12 @@ public partial class Typing {
     public override Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>
       Invoke(Terms.typ x_4613_3)
     {
-      // The four captured values plus the type go to Cy_0_32404 in this order: fixpoint, name,
-      // kind, type; Cy_0_32404's constructor takes them positionally, so reordering here or there
+      // The four captured values plus the type go to KindBinderProductAwaitsInductives in this order: fixpoint, name,
+      // kind, type; KindBinderProductAwaitsInductives's constructor takes them positionally, so reordering here or there
       // silently mismatches arguments of the same static type only where the types coincide, and
       // otherwise fails to compile.
       Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>
-        ak = new Typing.Cy_0_32404(this.x_4613, this.x_4613_1, this.x_4613_2, x_4613_3);
+        ak = new Typing.KindBinderProductAwaitsInductives(this.x_4613, this.x_4613_1, this.x_4613_2, x_4613_3);
 
       // Returning the new closure instead of calling it keeps application lazy: the environments
       // are not known at this point.
@@ -120,17 +120,17 @@ public partial class Typing {
 
     /// <summary>
     /// Applies the kind and returns the step that waits for the type; the result type is exactly
-    /// the base type of Cy_0_32405.
+    /// the base type of KindBinderProductAwaitsType.
     /// </summary>
     public override Microsoft.FSharp.Core.FSharpFunc<Terms.typ, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>>
       Invoke(Terms.kind x_4613_2)
     {
-      // The kind is stored by position as the third constructor argument of Cy_0_32405; nothing is
+      // The kind is stored by position as the third constructor argument of KindBinderProductAwaitsType; nothing is
       // evaluated yet, the check runs only once every remaining argument has been supplied further
       // down the chain.
       Microsoft.FSharp.Core.FSharpFunc<Terms.typ,
         Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>>>>>
-        ak = new Typing.Cy_0_32405(this.x_4613, this.x_4613_1, x_4613_2);
+        ak = new Typing.KindBinderProductAwaitsType(this.x_4613, this.x_4613_1, x_4613_2);
 
       return ak;
     }

@@ -174,7 +174,7 @@ public partial class Typing
       return Extended(env.fst, new Env.BB_TyEq(x_4848_3, x_4848_4, x_4848_5, env.fst, pair.fst), proof);
     }
   }
-  public partial class Cy_0_33854
+  public partial class ValueEquationCheck
   {
     /// <summary>
     /// Extends the environment x_4821_6 with the assumption that the values x_4821_4 and x_4821_5

@@ -35,7 +35,7 @@ public partial class Typing
       return Typed<Typing.expression_ty>(x_4185_1, x_4185_5, new Typing.WFE_Assume(x_4185_2, x_4185_3, x_4185_4, x_4185_5, x_4185_6, kinded.fst, x_4185_1, kinded.snd));
     }
   }
-  public partial class Cy_0_31795
+  public partial class ValueAscribeCheck
   {
     /// <summary>v : t ascribes t to v when v has t exactly; the names v uses are passed on.</summary>
     public override DepTuple<Terms.typ, DepTuple<Prims.list<string>, DepTuple<Prims.list<string>, DepTuple<FiniteSet.Partition<string>, Typing.value_ty>>>> Invoke(EnvOpt env)

@@ -3,7 +3,7 @@ using Microsoft.FSharp.Core;
 
 public partial class Typing{
 
-public partial class Cy_0_32250 : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>
+public partial class TypeAppCheck : FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Prims.DepTuple<Terms.kind, Typing.wfT>>
   {
       /// <summary>
       /// Checks a type application; succeeds only when the applied type has a product kind and the

@@ -7,7 +7,7 @@ using static Typing;
 
 public partial class Typing
 {
-  public partial class Cy_0_32254 : FSharpFunc<typ,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>>>>>>
+  public partial class TypeAppAwaitsArgument : FSharpFunc<typ,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>>>>>>
   {
     /// <summary>
     /// Recursive bundle shared by the whole chain, forwarded to every step. Changing its type means

@@ -12,7 +12,7 @@ public partial class Typing
   /// bindings. Applying it to the location bindings yields the last step, which still waits for the
   /// optional environment before it can run the kind check.
   /// </summary>
-  public class Cy_0_32251 : FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>>>
+  public class TypeAppAwaitsLocals : FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>>>
   {
     /// <summary>
     /// Bundle of five mutually recursive checkers. It is passed on unchanged to each later step so
@@ -27,7 +27,7 @@ public partial class Typing
     /// Every argument is stored as given. No copy is made and nothing is checked for null, so each
     /// later step shares these objects with the caller.
     /// </summary>
-    public Cy_0_32251(fix5<FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<basekind,wfK>>>>>,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>>>>>,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<list<string>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<string>,DepTuple<list<string>,DepTuple<Partition<string>,value_ty>>>>>>>>>>,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<list<string>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<string>,DepTuple<list<string>,DepTuple<Partition<string>,expression_ty>>>>>>>>>>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<locbinding,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,FSharpFunc<string,option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>>>>>>> x_4576_a, typ x_4576_1_a, typ x_4576_2_a, list<inductive> x_4576_3_a, list<fvbinding> x_4576_4_a)
+    public TypeAppAwaitsLocals(fix5<FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<basekind,wfK>>>>>,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>>>>>,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<list<string>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<string>,DepTuple<list<string>,DepTuple<Partition<string>,value_ty>>>>>>>>>>,FSharpFunc<list<inductive>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<list<string>,FSharpFunc<mode,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<typ,DepTuple<list<string>,DepTuple<list<string>,DepTuple<Partition<string>,expression_ty>>>>>>>>>>,FSharpFunc<list<fvbinding>,FSharpFunc<list<locbinding>,FSharpFunc<locbinding,FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,FSharpFunc<string,option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>>>>>>> x_4576_a, typ x_4576_1_a, typ x_4576_2_a, list<inductive> x_4576_3_a, list<fvbinding> x_4576_4_a)
     {
       {
         x_4576 = x_4576_a;
@@ -43,9 +43,9 @@ public partial class Typing
     /// </summary>
     public override FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>> Invoke(list<locbinding> x_4576_5)
     {
-      // The argument order here must match the parameter order of Cy_0_32250, because every
+      // The argument order here must match the parameter order of TypeAppCheck, because every
       // captured value is handed on by position.
-      FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>> ab = new Typing.Cy_0_32250(x_4576, x_4576_1, x_4576_2, x_4576_3, x_4576_4, x_4576_5);
+      FSharpFunc<option<DepTuple<list<string>,DepTuple<BindingBvars,wfEnv>>>,DepTuple<kind,wfT>> ab = new Typing.TypeAppCheck(x_4576, x_4576_1, x_4576_2, x_4576_3, x_4576_4, x_4576_5);
       return ab;
     }
   }

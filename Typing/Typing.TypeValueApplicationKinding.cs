@@ -13,7 +13,7 @@ using ExprCheck = Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.inductive>, Mi
 using EnvExtend = Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.fvbinding>, Microsoft.FSharp.Core.FSharpFunc<Prims.list<Env.locbinding>, Microsoft.FSharp.Core.FSharpFunc<Env.locbinding, Microsoft.FSharp.Core.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>, Microsoft.FSharp.Core.FSharpFunc<string, Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, Typing.wfEnv>>>>>>>>;
 
 public partial class Typing {
-  public partial class Cy_0_32150 : FSharpFunc<TypingEnv, Prims.DepTuple<Terms.kind, wfT>> {
+  public partial class TypeValueAppCheck : FSharpFunc<TypingEnv, Prims.DepTuple<Terms.kind, wfT>> {
     public override Prims.DepTuple<Terms.kind, wfT> Invoke(TypingEnv x_4551_6) {
       if (x_4551.__tag == 1) {
         // Tag 1 is the case where the recursive checkers are bundled. Field 2 kinds types and

@@ -7,7 +7,7 @@ public partial class Typing
   /// <summary>
   /// Holds the value-typing inputs gathered so far and waits for the checking mode; applying it
   /// yields the closure that still needs the environment proof, with the typing finally produced by
-  /// Cy_0_31795 once that last argument arrives.
+  /// ValueAscribeCheck once that last argument arrives.
   /// </summary>
   public class ValueAscribeAwaitsMode : FS.FSharpFunc<mode, FS.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>>>
   {
@@ -59,10 +59,10 @@ public partial class Typing
     /// </summary>
     public override FS.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> Invoke(mode x_4493_7)
     {
-      // The argument order passed to Cy_0_31795 must follow the field order here, with the mode
+      // The argument order passed to ValueAscribeCheck must follow the field order here, with the mode
       // appended last; swapping two arguments of the same list type would still compile but would
       // bind the wrong inputs.
-      FS.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> ak = new Cy_0_31795(x_4493, x_4493_1, x_4493_2, x_4493_3, x_4493_4, x_4493_5, x_4493_6, x_4493_7);
+      FS.FSharpFunc<Prims.option<Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Env.BindingBvars, wfEnv>>>, Prims.DepTuple<Terms.typ, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<Prims.list<string>, Prims.DepTuple<FiniteSet.Partition<string>, value_ty>>>>> ak = new ValueAscribeCheck(x_4493, x_4493_1, x_4493_2, x_4493_3, x_4493_4, x_4493_5, x_4493_6, x_4493_7);
       return ak;
     }
   }
